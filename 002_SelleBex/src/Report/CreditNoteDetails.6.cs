@@ -1,0 +1,350 @@
+using System;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Text;
+using System.Linq;
+using System.Management;
+using System.Windows.Forms;
+using Guna.UI2.WinForms;
+using System.Drawing.Printing;
+
+namespace SelleBex.Report
+{
+    public partial class CreditNoteDetails : Form
+    {
+        /// <summary>
+        /// Draws one page of the credit note; the framework calls it again while HasMorePages is
+        /// true. Fields m and serials carry the next grid row and serial number across calls, so
+        /// they must not be reset until every row is printed.
+        /// </summary>
+        private void A5NonGstPrint_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            // Header lines stack downward from this y. Each shown line advances top by 16 or 20
+            // before drawing, so skipped empty fields leave no gaps.
+            int top = 37;
+            Bitmap img = SelleBex.Properties.Resources.SalesGstA5;
+            Image newImage = img;
+            e.Graphics.DrawImage(newImage, 0, 10, newImage.Width, newImage.Height);
+
+            if (shopnameE != "")
+            {
+                Font f2 = new Font("Cambria", 14, FontStyle.Bold);
+                float ss = e.Graphics.MeasureString(shopnameE, f2).Width;
+                // Centres the text on the page: start = (page width - text width) / 2. For
+                // example, a 300-wide name on an 850-wide page starts at 275.
+                float sp = (e.PageBounds.Width - ss) / 2;
+                int start = Convert.ToInt16(sp);
+                e.Graphics.DrawString(shopnameE, new Font("Cambria", 14, FontStyle.Bold), Brushes.Black, new Point(start, top));
+            }
+            if (addressE != "")
+            {
+                Font f2 = new Font("Calibri", 10, FontStyle.Bold);
+                float ss = e.Graphics.MeasureString(addressE, f2).Width;
+                float sp = (e.PageBounds.Width - ss) / 2;
+                int start = Convert.ToInt16(sp);
+                e.Graphics.DrawString(addressE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 20));
+            }
+            if (area2E != "")
+            {
+                Font f2 = new Font("Calibri", 10, FontStyle.Bold);
+                float ss = e.Graphics.MeasureString(area2E, f2).Width;
+                float sp = (e.PageBounds.Width - ss) / 2;
+                int start = Convert.ToInt16(sp);
+                e.Graphics.DrawString(area2E, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));
+            }
+            if (placeE != "")
+            {
+                Font f3 = new Font("Calibri", 10, FontStyle.Bold);
+                float ss = e.Graphics.MeasureString(placeE, f3).Width;
+                float sp = (e.PageBounds.Width - ss) / 2;
+                int start = Convert.ToInt16(sp);
+                e.Graphics.DrawString(placeE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));
+            }
+            if (shopcontactE != "")
+            {
+                Font f2 = new Font("Calibri", 10, FontStyle.Bold);
+                float ss = e.Graphics.MeasureString("Contact : " + shopcontactE, f2).Width;
+                float sp = (e.PageBounds.Width - ss) / 2;
+                int start = Convert.ToInt16(sp);
+                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));
+            }
+            // A GSTIN of empty or "0" counts as absent and prints no line. The licence number
+            // below follows the same rule.
+            if (gstnoE == "" || gstnoE == "0")
+            {
+
+            }
+            else
+            {
+                Font f2 = new Font("Calibri", 10, FontStyle.Bold);
+                float ss = e.Graphics.MeasureString("GSTIN : " + gstnoE, f2).Width;
+                float sp = (e.PageBounds.Width - ss) / 2;
+                int start = Convert.ToInt16(sp);
+                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));
+            }
+            if (licenseno == "" || licenseno == "0")
+            {
+
+            }
+            else
+            {
+                Font f3 = new Font("Calibri", 11, FontStyle.Bold);
+                float ss = e.Graphics.MeasureString(licenseno, f3).Width;
+                float sp = (e.PageBounds.Width - ss) / 2;
+                int start = Convert.ToInt16(sp);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));
+            }
+            e.Graphics.DrawString("Party Details:", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(20, 145));
+
+
+            string cus = "";
+            if (checkBox5.Checked)
+            {
+                cus = CustomerNm_txt.Text;
+            }
+            else
+            {
+                cus = CustomerNm_txt.Text;
+            }
+            e.Graphics.DrawString(cus, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(35, 165));
+
+            // When checkBox5 is checked, the address is looked up by the customer's name. The
+            // first matching row wins, and no match prints an empty address.
+            if (checkBox5.Checked)
+            {
+                string cusadd = "";
+                string cuscontact = "";
+
+                string csscus = "select * from CustomerCard_tbl where name=@name";
+                SqlCommand btsd = new SqlCommand(csscus, DataBase.con);
+                btsd.Parameters.AddWithValue("@name", CustomerNm_txt.Text);
+
+                SqlDataReader sdose = btsd.ExecuteReader();
+
+                if (sdose.Read())
+                {
+                    cusadd = sdose["addres"].ToString();
+                    cuscontact = sdose["contact"].ToString();
+                }
+                Graphics gp = e.Graphics;
+                // Measuring with a width of 280 lets the address wrap within a 280-wide box under
+                // the name.
+                SizeF sp1 = gp.MeasureString(cusadd, new System.Drawing.Font(new FontFamily("Cambria"), 8, System.Drawing.FontStyle.Bold), 280);
+                gp.DrawString(cusadd, new System.Drawing.Font(new FontFamily("Cambria"), 8, System.Drawing.FontStyle.Bold), Brushes.Black,
+                new RectangleF(new PointF(37, 180), sp1), System.Drawing.StringFormat.GenericTypographic);
+            }
+
+
+            e.Graphics.DrawString("Invoice No : " + BillNo_txt.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(370, 145));
+            // This throws if BillDate_txt does not hold a parseable date, which aborts the page.
+            DateTime date = Convert.ToDateTime(BillDate_txt.Text);
+            string invdate = date.ToString("dd/MM/yyyy");
+            e.Graphics.DrawString("Date : " + invdate, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(405, 165));
+
+            // The time is the moment of printing, not a stored time, so each reprint shows a
+            // different time.
+            e.Graphics.DrawString("Time : " + System.DateTime.Now.ToString("hh:mm:ss tt"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(405, 185));
+
+            e.Graphics.DrawString("No.Of.Items : " + NoOfItem1_lbl.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(20, 676));
+
+            // This sums every grid row's Qty on each page, so the total is the same on every page.
+            // An empty cell converts to 0.
+            decimal netqty = 0;
+            for (int ss = 0; ss < SaleBill1_Grid.Rows.Count; ss++)
+            {
+                netqty += Convert.ToDecimal(SaleBill1_Grid.Rows[ss].Cells["Qty"].Value);
+            }
+            string nett = netqty.ToString();
+            decimal plss = Convert.ToDecimal(nett);
+            e.Graphics.DrawString("Total Qty : " + plss.ToString("0.00"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(250, 676));
+
+            // An empty final amount is set to "0" so the decimal conversion below does not throw.
+            // This also changes the label shown on the form.
+            if (FinalAmount1_lbl.Text == "")
+            {
+                FinalAmount1_lbl.Text = "0";
+            }
+            if (CustomerNm_txt.Text == "")
+            {
+                decimal y = Convert.ToDecimal(FinalAmount1_lbl.Text);
+                e.Graphics.DrawString("Amount In Words ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(20, 707));
+                // Convert.ToInt32 rounds to the nearest even integer, so 100.50 becomes "100" in
+                // words and 101.50 becomes "102". Paise are never spelled out.
+                string s = ConvertNumbertoWords(Convert.ToInt32(y));
+                Graphics gp = e.Graphics;
+                SizeF sp = gp.MeasureString(s + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), 277);
+                gp.DrawString(s + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), Brushes.Black,
+                new RectangleF(new PointF(22, 730), sp), System.Drawing.StringFormat.GenericTypographic);
+            }
+            else
+            {
+                // For a named customer, the opening amount, credit-note total and payments are
+                // read and combined into cfg. Empty or NULL results fall back to "0" so the
+                // conversions succeed. Only FinalAmount1_lbl feeds the words printed here.
+                string bas = "";
+                string SSs = "select * from CustomerCard_tbl where name=@name";
+                SqlCommand bass = new SqlCommand(SSs, DataBase.con);
+                bass.Parameters.AddWithValue("@name", CustomerNm_txt.Text);
+
+                SqlDataReader sds = bass.ExecuteReader();
+
+                if (sds.Read())
+                {
+                    bas = sds["opnamnt"].ToString();
+                }
+                if (bas == "")
+                {
+                    bas = "0";
+                }
+
+                string bqst = "";
+                string qwqs = "select * from CreditNoteRound_tbl where cusname=@cusname";
+                SqlCommand qwqss = new SqlCommand(qwqs, DataBase.con);
+                qwqss.Parameters.AddWithValue("@cusname", CustomerNm_txt.Text);
+
+                SqlDataReader qqwsqq = qwqss.ExecuteReader();
+
+                if (qqwsqq.Read())
+                {
+                    bqst = qqwsqq["id"].ToString();
+                }
+                if (bqst == "")
+                {
+                    bqst = "0";
+                }
+                string rdss = "";
+                string sqosaq = "select sum(finalamount) from CreditNoteRound_tbl where cusname=@cusname and cashtype='Credit' ";
+                SqlCommand hhss = new SqlCommand(sqosaq, DataBase.con);
+                hhss.Parameters.AddWithValue("@cusname", CustomerNm_txt.Text);
+
+                SqlDataReader nass = hhss.ExecuteReader();
+
+                if (nass.Read())
+                {
+                    rdss = nass[0].ToString();
+                }
+                if (rdss == "")
+                {
+                    rdss = "0";
+                }
+                string bcls = "";
+
+                string bdas = "select sum(amount) from SalesPayment_tbl where name=@name";
+                SqlCommand aass = new SqlCommand(bdas, DataBase.con);
+                aass.Parameters.AddWithValue("@name", CustomerNm_txt.Text);
+
+                SqlDataReader bdsc = aass.ExecuteReader();
+
+                if (bdsc.Read())
+                {
+                    bcls = bdsc[0].ToString();
+                }
+                if (bcls == "")
+                {
+                    bcls = "0";
+                }
+
+                // For example, credit notes 5000 plus opening 1000 minus payments 4500 gives 1500.
+                decimal cfg = Convert.ToDecimal(rdss) + Convert.ToDecimal(bas) - Convert.ToDecimal(bcls);
+
+                decimal y = Convert.ToDecimal(FinalAmount1_lbl.Text);
+                e.Graphics.DrawString("Amount In Words ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(20, 707));
+                string s = ConvertNumbertoWords(Convert.ToInt32(y));
+                Graphics gp = e.Graphics;
+                SizeF sp = gp.MeasureString(s + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), 277);
+                gp.DrawString(s + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), Brushes.Black,
+                new RectangleF(new PointF(22, 730), sp), System.Drawing.StringFormat.GenericTypographic);
+            }
+
+            e.Graphics.DrawString("Taxable ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(360, 707));
+            e.Graphics.DrawString("(-)Discount", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(360, 727));
+            e.Graphics.DrawString("Cgst", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(360, 747));
+            e.Graphics.DrawString("Sgst", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(360, 767));
+            e.Graphics.DrawString("Final", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(360, 787));
+            // The amounts are drawn with format at x 570. The same x is used for the item amount
+            // column, so both line up.
+            e.Graphics.DrawString(TotTaxable_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 570, 707, format);
+            e.Graphics.DrawString(DisCount_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 570, 727, format);
+            e.Graphics.DrawString(CGSTTot_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 570, 747, format);
+            e.Graphics.DrawString(SGSTTot_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 570, 767, format);
+            e.Graphics.DrawString(FinalAmount1_lbl.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 570, 787, format);
+
+            // Every page, including the first, lays the header, footer totals and amount in words
+            // under its rows.
+            int pages = 255;
+            // Item rows start at y 255 on every page. Once the next row would start below 620, the
+            // page ends and the remaining rows go to the next call, leaving the totals area from
+            // 676 down clear.
+            while (m < SaleBill1_Grid.Rows.Count)
+            {
+                if (pages > 620)
+                {
+                    // Returning here keeps m and serials, so the next page resumes at the row that
+                    // did not fit. The pages reset is local only; the next call starts again at
+                    // 255.
+                    e.HasMorePages = true;
+                    pages = 255;
+                    return;
+                }
+
+
+                string pqr = SaleBill1_Grid.Rows[m].Cells["Item"].FormattedValue.ToString();
+                string qr = SaleBill1_Grid.Rows[m].Cells["Item"].FormattedValue.ToString();
+                string qrw = "";
+                // Each row's HSN is fetched from Item_tbl by the item's displayed name. An
+                // unmatched item prints a blank HSN.
+                string casher = "select * from Item_tbl where name=@name";
+                SqlCommand cash = new SqlCommand(casher, DataBase.con);
+                cash.Parameters.AddWithValue("@name", pqr);
+
+                SqlDataReader sdr = cash.ExecuteReader();
+
+                if (sdr.Read())
+                {
+                    qrw = sdr["hsn"].ToString();
+
+                }
+                string qty = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
+                string rate = SaleBill1_Grid.Rows[m].Cells["Rate"].FormattedValue.ToString();
+                // This column always prints 0.
+                string totm = "0";
+
+                string tots = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                e.Graphics.DrawString(serials.ToString(), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(20, pages));
+                int itemlen = qr.Length;
+                Graphics graph = e.Graphics;
+                SizeF sp1 = graph.MeasureString(qr, new System.Drawing.Font(new FontFamily("Calibri"), 8, System.Drawing.FontStyle.Bold), 180);
+                graph.DrawString(qr, new System.Drawing.Font(new FontFamily("Calibri"), 8, System.Drawing.FontStyle.Bold), Brushes.Black,
+                new RectangleF(new PointF(50, pages), sp1), System.Drawing.StringFormat.GenericTypographic);
+
+                e.Graphics.DrawString(qrw, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 285, pages, format);
+                e.Graphics.DrawString(qty, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 350, pages, format);
+                e.Graphics.DrawString(rate, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 420, pages, format);
+                e.Graphics.DrawString(totm, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 485, pages, format);
+                e.Graphics.DrawString(tots, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 570, pages, format);
+
+                // Long names wrap inside the 180-wide box, so extra height is reserved. A
+                // 40-character name advances 35 (20 + 15), and an 80-character name advances 45
+                // (30 + 15).
+                if (itemlen > 70)
+                {
+                    pages += 30;
+                }
+                else if (itemlen > 30)
+                {
+                    pages += 20;
+                }
+                pages += 15;
+                m++;
+                serials++;
+
+            }
+            // Reached only after the last row is drawn. It resets the cursor and serial so a later
+            // print or preview starts from the first row.
+            m = 0;
+            serials = 1;
+        }
+    }
+
+}

@@ -1,0 +1,1109 @@
+using System;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.Web.WebView2.Core;
+using System.Data.Odbc;
+using QRCoder;
+using System.Drawing.Imaging;
+using System.IO;
+
+
+namespace SelleBex.Sales
+{
+    public partial class CreditNote : Form
+    {
+        /// <summary>
+        /// Draws the whole credit note on one page, top to bottom. g is the running vertical
+        /// position for the header and yPos takes over at the item lines. Each block moves it down
+        /// with an inline "g = g + n" or "yPos = yPos + n" inside the DrawString call, so the order
+        /// of the blocks fixes the layout. Nothing sets HasMorePages, so content past the page
+        /// height is not printed.
+        /// </summary>
+        private void TermalEnglishPrint_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            // a is incremented alongside i in the item loops and reset to 1 at the end. Nothing
+            // else in this method reads it.
+            int a = 1;
+
+            int g = 0;
+            string x = "";
+            string y = "";
+            string z = "";
+            // This defaults to "0" so that Convert.ToInt16(mm1) further down still parses when no
+            // logo row exists. That branch runs only when x is "Yes", which cannot happen without
+            // a row, but the default keeps the parse valid anyway.
+            string mm1 = "0";
+            // Only the first row of SalesPrintLogo_tbl is used. If the table is empty, the else
+            // branch prints the header with no logo.
+            string sql12 = "select * from SalesPrintLogo_tbl ";
+            SqlCommand cmd12 = new SqlCommand(sql12, DataBase.con);
+            // This reader is never closed. On the shared DataBase.con connection, a later
+            // ExecuteReader works only if the connection permits several open readers.
+            SqlDataReader rd12 = cmd12.ExecuteReader();
+            if (rd12.Read())
+            {
+
+
+                // The cast throws if Logo is DBNull, so a row with no image stops the whole page
+                // from printing.
+                byte[] a21 = (byte[])(rd12["Logo"]);
+
+                x = ((rd12["Shopnamewithlogo"]).ToString());
+                y = ((rd12["ImgWidth"]).ToString());
+                z = ((rd12["ImgHeight"]).ToString());
+                mm1 = ((rd12["Printheightlogoadjustno"]).ToString());
+
+
+                // The stream is disposed as soon as the using block ends. GDI+ generally needs the
+                // stream that an Image was loaded from to stay open for the image's lifetime, so
+                // later drawing of logoimg may fail.
+                using (var ms = new MemoryStream(a21))
+                {
+                    logoimg = Image.FromStream(ms);
+                }
+
+                // ImgWidth is the stored width used only for centring. DrawImage below draws the
+                // bitmap at its own size, so the stored value should match the real image for it
+                // to sit centred.
+                float width = float.Parse(y);
+
+                // This centres the logo horizontally. For example, a printable width of 280 and an
+                // ImgWidth of 180 put the logo at x = 50.
+                float xx0 = ((e.PageSettings.PrintableArea.Width) - width) / 2;
+                // Convert.ToInt16 rounds to the nearest whole number and throws if the value is
+                // outside the short range.
+                int xxx = Convert.ToInt16(xx0);
+
+
+                Image img1 = logoimg;
+                e.Graphics.DrawImage(img1, xxx, 10);
+
+
+                // The header text starts below the logo: 10 for the top margin plus the stored
+                // ImgHeight. For example, an ImgHeight of 90 gives g = 100.
+                g = 10 + Convert.ToInt16(z);
+            }
+
+            else
+            {
+                // These "0" values keep the layout path working when no logo settings row exists.
+                y = "0";
+                z = "0";
+
+                // "No" forces the text shop name to be printed, because there is no logo to carry
+                // it.
+                x = "No";
+
+                // Without a logo, the header starts 10 units from the top.
+                g = 10;
+            }
+
+
+            // "Yes" means the logo image already contains the shop name, so the text name is
+            // skipped. The stored Printheightlogoadjustno value then pulls the next lines up,
+            // which allows for blank space at the bottom of the image. For example, g = 100 with
+            // an adjustment of 20 gives g = 80.
+            if (x == "Yes")
+            {
+                g = g - Convert.ToInt16(mm1);
+            }
+            else
+            { if (shopnameE != "")
+                {
+                    // The font is measured first and then drawn with an identical new Font, so the
+                    // text is centred. The same measure-then-centre pattern repeats for every
+                    // centred line below.
+                    Font font14 = new Font("Cambria", 15, FontStyle.Bold);
+                    float fontwidth14 = e.Graphics.MeasureString(shopnameE, font14).Width;
+                    float abc14 = (e.PageSettings.PrintableArea.Width - fontwidth14) / 2;
+                    int xx14 = Convert.ToInt16(abc14);
+
+                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx14, g));
+                }
+               
+            }
+
+            // Each header line is printed only when its setting is non-empty. The address advances
+            // by 20 and the later lines by 16, so skipped lines leave no gap.
+            if (addressE != "")
+            {
+                Font font5 = new Font("Calibri", 11, FontStyle.Bold);
+                float fontwidth5 = e.Graphics.MeasureString(addressE, font5).Width;
+                float abc5 = (e.PageSettings.PrintableArea.Width - fontwidth5) / 2;
+                int xx5 = Convert.ToInt16(abc5);
+
+                // The first line after the logo or shop name adds 20, which leaves room below the
+                // 15pt bold shop name.
+                e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx5, g = g + 20));
+            }
+
+            if (area2E != "")
+            {
+                Font font5 = new Font("Calibri", 11, FontStyle.Bold);
+                float fontwidth5 = e.Graphics.MeasureString(area2E, font5).Width;
+                float abc5 = (e.PageSettings.PrintableArea.Width - fontwidth5) / 2;
+                int xx5 = Convert.ToInt16(abc5);
+
+                e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx5, g = g + 16));
+            }
+
+            if (placeE != "")
+            {
+                Font font6 = new Font("Calibri", 11, FontStyle.Bold);
+                float fontwidth6 = e.Graphics.MeasureString(placeE, font6).Width;
+                float abc6 = (e.PageSettings.PrintableArea.Width - fontwidth6) / 2;
+                int xx6 = Convert.ToInt16(abc6);
+
+                e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx6, g = g + 16));
+            }
+
+            if (shopcontactE != "")
+            {
+                Font font7 = new Font("Calibri", 11, FontStyle.Bold);
+                // The measured string must be exactly the drawn string, including the "Contact : "
+                // prefix, or the centring drifts. The GSTIN line below follows the same rule.
+                float fontwidth7 = e.Graphics.MeasureString("Contact : " + shopcontactE, font7).Width;
+                float abc7 = (e.PageSettings.PrintableArea.Width - fontwidth7) / 2;
+                int xx7 = Convert.ToInt16(abc7);
+
+                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx7, g = g + 16));
+            }
+            // Both an empty value and "0" count as "no GSTIN", so a blank setting stored as 0
+            // prints nothing.
+            if (gstnoE == "" || gstnoE == "0")
+            {
+
+            }
+            else
+            {
+                Font font8 = new Font("Calibri", 11, FontStyle.Bold);
+                float fontwidth8 = e.Graphics.MeasureString("GSTIN : " + gstnoE, font8).Width;
+                float abc8 = (e.PageSettings.PrintableArea.Width - fontwidth8) / 2;
+                int xx8 = Convert.ToInt16(abc8);
+
+                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx8, g = g + 16));
+
+            }
+
+            // As with GSTIN, an empty value and "0" both suppress the licence line. The licence
+            // text is printed without any label.
+            if (licenseno == "" || licenseno == "0")
+            {
+
+            }
+            else
+            {
+
+                Font font9 = new Font("Calibri", 11, FontStyle.Bold);
+                float fontwidth9 = e.Graphics.MeasureString(licenseno, font9).Width;
+                float abc9 = (e.PageSettings.PrintableArea.Width - fontwidth9) / 2;
+                int xx9 = Convert.ToInt16(abc9);
+
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx9, g = g + 16));
+            }
+
+            // content is the custom message. Here it is printed only when its position is "Top".
+            // The "Bottom" case is handled near the QR code, so a given message prints in only one
+            // of those places.
+            if (content != null)
+            {
+                if (topbottom == "Top")
+                {
+                    if (centerleft == "Left")
+                    {
+                        string text = content;
+                        Graphics graphics = e.Graphics;
+                        // The message wraps within 240 units. The rectangle's height comes from
+                        // this measurement, so long text grows downward, but g only advances by
+                        // the fixed 25. A multi-line message can therefore overlap the separator
+                        // below it.
+                        SizeF drawingSize = graphics.MeasureString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 240);
+                        graphics.DrawString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, g = g + 25), drawingSize), StringFormat.GenericTypographic);
+
+
+
+                    }
+                    else if (centerleft == "Center")
+                    {
+                        Font font10 = new Font("Calibri", 11, FontStyle.Bold);
+                        float fontwidth10 = e.Graphics.MeasureString(content, font10).Width;
+                        float abc10 = (e.PageSettings.PrintableArea.Width - fontwidth10) / 2;
+                        int xx10 = Convert.ToInt16(abc10);
+
+                        e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx10, g = g + 17));
+
+                    }
+
+
+
+                }
+            }
+
+            // The dash string is longer than any receipt width, so it is clipped at the page edge
+            // and fills the full width whatever the paper size.
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, g = g + 10));
+
+
+
+            e.Graphics.DrawString("BillNo :", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(5, g = g + 13));
+            // The bill number goes on its own line, under its label.
+            e.Graphics.DrawString(serialno, new Font("Calibri", 11, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(5, g = g + 13));
+
+
+            DateTime dt1 = DateTime.Now;
+            string time = dt1.ToLongTimeString();
+            // This uses g - 12 to put the time on the BillNo label's row, in the right-hand
+            // column. The time is the moment of printing, not the bill's stored time.
+            e.Graphics.DrawString("Time :" + time, new Font("Calibri", 8, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(170, g - 12));
+
+            // The date comes from the picker's text, so Convert.ToDateTime uses the current
+            // culture and throws if the text cannot be parsed.
+            DateTime dt = Convert.ToDateTime(dateTimePicker1.Text);
+            // The date row is only 3 below the bill number, which keeps the right-hand column
+            // close to the left one.
+            e.Graphics.DrawString("Date :" + dt.ToString("dd/MM/yyyy"), new Font("Calibri", 8, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(170, g = g + 3));
+            string p = "";
+            // Both branches take the name from the same text box, so the checkbox has no effect on
+            // what is printed.
+            if (Customer_check.Checked == true)
+            {
+                p = CustomerName1_txt.Text;
+            }
+            else
+            {
+                p = CustomerName1_txt.Text;
+            }
+
+            // The customer block and its separator appear only when a name is present. The contact
+            // number is checked separately, so it can print without a name.
+            if (p != "")
+            {
+                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, g = g + 13));
+                e.Graphics.DrawString("Name : " + p, new Font("Calibri", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(10, g = g + 18));
+
+            }
+
+            if (ContactNoComboBox1.Text != "")
+            {
+                e.Graphics.DrawString("Contact : " + ContactNoComboBox1.Text, new Font("Calibri", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(10, g = g + 18));
+            }
+
+
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, g = g + 13));
+
+            // checkBox5 switches to a five-column layout with MRP in a smaller 7pt font. The x
+            // positions of the header row must line up with the value columns in the matching item
+            // loop below.
+            if (checkBox5.Checked == true)
+            {
+                e.Graphics.DrawString("Item", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(10, g = g + 15));
+                e.Graphics.DrawString("MRP", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(120, g));
+                e.Graphics.DrawString("Rate", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(164, g));
+                e.Graphics.DrawString("Qty", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(198, g));
+                e.Graphics.DrawString("Amount", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(233, g));
+            }
+            else
+            {
+                e.Graphics.DrawString("Item", new Font("Tahoma", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(10, g = g + 15));
+                e.Graphics.DrawString("Qty", new Font("Tahoma", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(110, g));
+                e.Graphics.DrawString("Rate", new Font("Tahoma", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(160, g));
+                e.Graphics.DrawString("Amount", new Font("Tahoma", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(217, g));
+            }
+
+
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, g = g + 13));
+
+            // yPos takes over from g here. The item loop moves only yPos, and g is not used again.
+            int yPos = g = g + 15;
+
+            if (checkBox5.Checked == true)
+            {
+                // i is a class field, not a local, so the loop continues from wherever i was left.
+                // It is reset to 0 at the end of this method, so each print starts at the first
+                // row only because of that reset.
+                for (; i < SaleBill1_Grid.Rows.Count; i++, a++)
+                {
+
+                    // Cells are read through FormattedValue, so a grid format with grouping or
+                    // currency symbols has to remain parseable by Convert.ToDecimal in the current
+                    // culture.
+                    decimal xfc1 = Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString()));
+
+                    string xff1 = xfc1.ToString();
+
+                    // The format field controls alignment at these x positions. The numeric
+                    // columns are positioned by the x values given here.
+                    e.Graphics.DrawString(xff1, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 195, yPos, format);
+
+
+                    decimal pt = Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString()));
+                    string pt1 = pt.ToString("0.00");
+
+                    e.Graphics.DrawString(pt1, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 148, yPos, format);
+
+
+                    e.Graphics.DrawString((SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 220, yPos, format);
+
+                    // yff1 and yft1 are parsed but never drawn. The amount printed is recomputed
+                    // below as Qty × Price.
+                    string yff1 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
+                    double yfc1 = Convert.ToDouble(yff1);
+                    string yft1 = yfc1.ToString("0.00");
+
+
+                    // The line amount is Qty × Price, not the grid's Amount cell. For example, 3 ×
+                    // 45.50 prints 136.50.
+                    decimal yy1 = (Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()))) * xfc1;
+                    e.Graphics.DrawString(yy1.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, yPos, format);
+
+                    int itxn = 0;
+
+                    string yff = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
+                    string tyg = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
+                    Graphics graphics = e.Graphics;
+                    // The product name wraps within 110 units in this layout. Its actual height is
+                    // not used to advance yPos.
+                    SizeF drawingSize = graphics.MeasureString(tyg, new Font(new FontFamily("Calibri"), 8, FontStyle.Bold), 110);
+                    graphics.DrawString(tyg, new Font(new FontFamily("Calibri"), 8, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos), drawingSize), StringFormat.GenericTypographic);
+
+
+
+
+                    // The row height is estimated from the character count, not from the measured
+                    // height. Names of 25 or more characters reserve 50, 17–24 reserve 30, and
+                    // shorter names reserve 18. A name that wraps to more lines than estimated
+                    // overlaps the next row.
+                    itxn = tyg.Length;
+
+                    decimal up = Convert.ToDecimal(itxn);
+
+
+
+
+
+                    if (up >= 25)
+                    {
+                        yPos = yPos + 50;
+                    }
+                    else if (up > 16)
+                    {
+                        yPos = yPos + 30;
+                    }
+
+                    else
+                    {
+                        yPos = yPos + 18;
+                    }
+
+                    string fg1 = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
+
+                    string fg2 = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
+
+
+                    decimal itemdis1 = Convert.ToDecimal(fg1);
+                    // A discount sub-line appears only for a positive discount amount, and it adds
+                    // 12 to the row. The percentage is printed exactly as the grid shows it.
+                    if (itemdis1 > 0)
+                    {
+                        e.Graphics.DrawString("Dis% :" + fg2, new Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 10, yPos);
+
+                        string dg3 = itemdis1.ToString("0.00");
+                            
+
+                        // The trailing "-" marks the amount as a deduction, aligned under the line
+                        // amount column.
+                        e.Graphics.DrawString(dg3 + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 270, yPos, format);
+
+                        yPos = yPos + 12;
+                    }
+
+                }
+            }
+            else
+            {
+
+                // This is the four-column layout. It shares the class field i, with the same reset
+                // rule as the other loop.
+                for (; i < SaleBill1_Grid.Rows.Count; i++, a++)
+                {
+
+                    string ff = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
+                    string gcvx1 = "";
+                    // The HSN lookup runs once per row, and its result gcvx1 is not printed. Each
+                    // of these readers also stays open, on the same connection as the rest.
+                    string p1 = "select hsn from item_tbl where name=@name";
+                    SqlCommand da1 = new SqlCommand(p1, DataBase.con);
+                    da1.Parameters.AddWithValue("@name", ff);
+                    SqlDataReader cc1 = da1.ExecuteReader();
+
+
+                    if (cc1.Read())
+                    {
+                        gcvx1 = ((cc1["hsn"]).ToString());
+                    }
+                    decimal fc = Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString()));
+
+                    string ff1 = fc.ToString("0.00");
+
+                    e.Graphics.DrawString(ff1, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
+
+
+                    // ty is formatted here but not drawn. This layout has no MRP column.
+                    decimal ty = Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString()));
+                    string ty1 = ty.ToString("0.00");
+
+                    e.Graphics.DrawString((SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 135, yPos, format);
+
+
+                    string ff2 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
+                    double ff3 = Convert.ToDouble(ff2);
+                    string ff4 = ff3.ToString("0.00");
+
+
+                    decimal yy = (Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()))) * fc;
+                    e.Graphics.DrawString(yy.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 270, yPos, format);
+
+                    int itxn1 = 0;
+                    string tyh = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
+                    Graphics graphics = e.Graphics;
+                    // The name wraps within 114 units at 9pt, a little wider than the 110 units
+                    // used in the other layout.
+                    SizeF drawingSize = graphics.MeasureString(tyh, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 114);
+                    graphics.DrawString(tyh, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos), drawingSize), StringFormat.GenericTypographic);
+
+
+
+                    itxn1 = tyh.Length;
+
+                    decimal up1 = Convert.ToDecimal(itxn1);
+
+                    // The thresholds differ from the other layout: 25 or more characters reserve
+                    // 50, 19–24 reserve 31, and shorter names reserve 18.
+                    if (up1 >= 25)
+                    {
+                        yPos = yPos + 50;
+                    }
+                    else if (up1 >= 19)
+                    {
+                        yPos = yPos + 31;
+                    }
+                    else
+                    {
+                        yPos = yPos + 18;
+                    }
+
+                    string fg = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
+                    string fg4 = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
+
+
+                    decimal itemdis = Convert.ToDecimal(fg);
+                    if (itemdis > 0)
+                    {
+                        e.Graphics.DrawString("Dis% :" + fg4, new Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 10, yPos);
+
+                        string fg10 = itemdis.ToString("0.00");
+
+                        e.Graphics.DrawString(fg10 + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 270, yPos, format);
+
+                        yPos = yPos + 12;
+                    }
+
+                }
+            }
+
+
+            // The closing separator is drawn at the current yPos, with no gap added, directly
+            // under the last row or discount line.
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, yPos));
+
+            // The item count is taken from the form label, not counted from the grid.
+            e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(10, yPos + 15));
+
+            decimal totmrpqty = 0;
+            decimal totrateqty = 0;
+            decimal totorgqty = 0;
+            decimal totalrateamt = 0;
+            decimal totrateamt = 0;
+            decimal totmrpamt = 0;
+            decimal totsaveamt = 0;
+            decimal totdisamt = 0;
+            decimal tototalsave = 0;
+
+
+            // Cells are addressed by position here (1 = MRP, 2 = rate, 7 = quantity), not by name
+            // as in the loops above. Reordering the grid columns changes these totals.
+            // Convert.ToDecimal of a null Value gives 0.
+            for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
+            {
+                totorgqty += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value);
+                totrateqty += (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
+                totmrpqty += (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
+                // totrateamt and totmrpamt hold only the current row. They feed the saving for
+                // that row.
+                totrateamt = (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
+                totmrpamt = (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
+                totsaveamt = Convert.ToDecimal(totmrpamt) - Convert.ToDecimal(totrateamt);
+
+                // Only rows with a positive saving (MRP above rate) add to the MRP total, bill
+                // total and savings. Rows sold at or above MRP are left out of all three.
+                if (totsaveamt > 0)
+                {
+                    totdisamt = totmrpamt + totdisamt;
+
+                    totalrateamt = totrateamt + totalrateamt;
+
+                    tototalsave = tototalsave + totsaveamt;
+                }
+
+            }
+
+
+
+            // These round trips through strings do not change the values.
+            string totmrpqty1 = totmrpqty.ToString();
+            decimal totmrpqty2 = Convert.ToDecimal(totmrpqty1);
+            string totrateqty11 = totorgqty.ToString();
+            decimal totrateqty2 = Convert.ToDecimal(totrateqty11);
+            string totrateqty3 = totrateqty.ToString();
+            decimal totrateqty4 = Convert.ToDecimal(totrateqty3);
+
+            // T.Qty is the sum of the quantity column. The right-hand figure is the sum of rate ×
+            // quantity, before any discounts.
+            e.Graphics.DrawString("T.Qty -: " + totrateqty2.ToString(), new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(120, yPos + 15));
+            e.Graphics.DrawString(totrateqty4.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 270, yPos + 15, format);
+
+            string gstpri = "";
+            // Only the first 'Sales' row of GstSetting_tbl is used. The tax block prints only when
+            // gstprint reads as "True", which is the string form of a true bit value.
+            string oo7 = "select * from GstSetting_tbl where type = 'Sales'";
+            SqlCommand cmd9 = new SqlCommand(oo7, DataBase.con);
+            SqlDataReader rd9 = cmd9.ExecuteReader();
+            if (rd9.Read())
+            {
+                gstpri = ((rd9["gstprint"]).ToString());
+            }
+
+            if (gstpri == "True")
+            {
+                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, yPos = yPos + 28));
+
+
+                // IGST_Check chooses between a two-column IGST table and three columns with CGST
+                // and SGST side by side.
+                if (IGST_Check.Checked == true)
+                {
+                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 180, yPos = yPos + 22, format);
+                    e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 270, yPos, format);
+                }
+                else
+                {
+                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 140, yPos = yPos + 22, format);
+                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 200, yPos, format);
+                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 260, yPos, format);
+
+                }
+
+                // The 0% line prints only when its taxable amount is non-zero, because its tax is
+                // always nil.
+                if (IGST_Check.Checked == true)
+                {
+                    if (gst0taxableamt != 0)
+                    {
+                        decimal gstp = Convert.ToDecimal(gst0taxableamt);
+                        // This inner test means a negative taxable amount prints nothing on the
+                        // IGST side. The CGST/SGST side below has no such test and prints it.
+                        if (gstp > 0)
+                        {
+
+                            e.Graphics.DrawString("IGST 0%", new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, yPos = yPos + 20));
+                            e.Graphics.DrawString(IGST0_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, yPos, format);
+                            e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, yPos, format);
+                        }
+
+
+                    }
+                }
+                else
+                {
+                    if (gst0taxableamt != 0)
+                    {
+                        e.Graphics.DrawString("SALES 0% ", new System.Drawing.Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, yPos = yPos + 25));
+                        e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, yPos, format);
+                        // CGST0_txt is printed in both the CGST and the SGST column. The halves
+                        // are assumed equal.
+                        e.Graphics.DrawString(CGST0_txt.Text, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, yPos, format);
+                        e.Graphics.DrawString(CGST0_txt.Text, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, yPos, format);
+                    }
+
+
+
+                }
+
+                // For each rate, a non-zero IGST amount takes precedence and the CGST/SGST line is
+                // printed only otherwise. Each text box must parse as a decimal, so an empty box
+                // throws.
+                if (Convert.ToDecimal(IGST5_txt.Text) != 0)
+                {
+                    decimal gstp = Convert.ToDecimal(IGST5_txt.Text);
+                    if (gstp > 0)
+                    {
+                        e.Graphics.DrawString("IGST 5%", new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, yPos = yPos + 20));
+                        e.Graphics.DrawString(IGST5_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, yPos, format);
+                        e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, yPos, format);
+                    }
+                }
+                else if (Convert.ToDecimal(SGST25_txt.Text) != 0)
+                {
+                    e.Graphics.DrawString("SALES 5% ", new System.Drawing.Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, yPos = yPos + 25));
+                    e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, yPos, format);
+                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, yPos, format);
+                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, yPos, format);
+                }
+
+
+
+
+
+                if (Convert.ToDecimal(IGST12_txt.Text) != 0)
+                {
+                    decimal gstp = Convert.ToDecimal(IGST12_txt.Text);
+                    if (gstp > 0)
+                    {
+                        e.Graphics.DrawString("IGST 12% ", new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, yPos = yPos + 20));
+                        e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, yPos, format);
+                        e.Graphics.DrawString(IGST12_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, yPos, format);
+                    }
+
+                }
+                else if (Convert.ToDecimal(CGST6_txt.Text) != 0)
+                {
+                    e.Graphics.DrawString("SALES 12% ", new System.Drawing.Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, yPos = yPos + 25));
+                    e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, yPos, format);
+                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, yPos, format);
+                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, yPos, format);
+                }
+
+
+
+                if (Convert.ToDecimal(IGST18_txt.Text) != 0)
+                {
+                    decimal gstp = Convert.ToDecimal(IGST18_txt.Text);
+                    if (gstp > 0)
+                    {
+                        e.Graphics.DrawString("IGST 18% ", new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, yPos = yPos + 20));
+                        e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, yPos, format);
+                        e.Graphics.DrawString(IGST18_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, yPos, format);
+                    }
+
+                }
+                else if (Convert.ToDecimal(SGST9_txt.Text) != 0)
+                {
+                    e.Graphics.DrawString("SALES 18% ", new System.Drawing.Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, yPos = yPos + 25));
+                    e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, yPos, format);
+                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, yPos, format);
+                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, yPos, format);
+                }
+
+
+                if (Convert.ToDecimal(IGST28_txt.Text) != 0)
+                {
+                    decimal gstp = Convert.ToDecimal(IGST28_txt.Text);
+                    if (gstp > 0)
+                    {
+                        // Unlike the other IGST rows, this one indents at 20 and steps by 25.
+                        e.Graphics.DrawString("IGST 28% ", new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(20, yPos = yPos + 25));
+                        e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, yPos, format);
+                        e.Graphics.DrawString(IGST28_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, yPos, format);
+                    }
+                }
+                else if (Convert.ToDecimal(SGST14_txt.Text) != 0)
+                {
+                    e.Graphics.DrawString("SALES 28% ", new System.Drawing.Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, yPos = yPos + 25));
+                    e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, yPos, format);
+                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, yPos, format);
+                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, yPos, format);
+                }
+
+                // The totals row repeats the column layout chosen above, so its x positions must
+                // match the column headings.
+                if (IGST_Check.Checked == true)
+                {
+                    e.Graphics.DrawString("----------", new System.Drawing.Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 180, yPos = yPos + 25, format);
+                    e.Graphics.DrawString("----------", new System.Drawing.Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 280, yPos, format);
+                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 180, yPos = yPos + 25, format);
+                    e.Graphics.DrawString(TotIgst_txt.Text, new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 270, yPos, format);
+                }
+                else
+                {
+
+                    e.Graphics.DrawString("----------", new System.Drawing.Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 120, yPos = yPos + 25, format);
+                    e.Graphics.DrawString("----------", new System.Drawing.Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 200, yPos, format);
+                    e.Graphics.DrawString("----------", new System.Drawing.Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 270, yPos, format);
+                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 120, yPos = yPos + 25, format);
+                    // finalsgstamt fills both columns, again treating the CGST and SGST totals as
+                    // equal.
+                    e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 200, yPos, format);
+                    e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 260, yPos, format);
+                }
+                
+            }
+
+            else
+            {
+                // With tax printing off, only a small gap replaces the tax table.
+                yPos = yPos + 12;
+            }
+
+
+            // Writing "0" back into the form's field lets the parse below succeed. This changes
+            // the form, not only the printout.
+            if (Discount1_txt.Text == "")
+            {
+                Discount1_txt.Text = "0";
+            }
+
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, yPos = yPos + 25));
+
+            decimal DisbillAmt = 0;
+            DisbillAmt = 0;
+
+            // The item discount total is read directly from each row's discountamt cell. A null
+            // value counts as 0.
+            for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
+            {
+                DisbillAmt += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["discountamt"].Value);
+
+            }
+
+            if (DisbillAmt > 0)
+            {
+                // disamt is not used in this branch. Only the summed item discounts are printed.
+                decimal disamt = Convert.ToDecimal(Discount1_txt.Text);
+                e.Graphics.DrawString("ItemDiscount  -: " + (DisbillAmt).ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(5, yPos = yPos + 20));
+
+            }
+
+
+
+
+
+            // The bill-level discount is skipped when it is "0" or "0.00". Any other form of zero,
+            // such as "0.0", still prints.
+            if (Discount1_txt.Text != "" && Discount1_txt.Text != "0" && Discount1_txt.Text != "0.00")
+            {
+                decimal disamt = Convert.ToDecimal(Discount1_txt.Text);
+                e.Graphics.DrawString("Discount      -: " + disamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(5, yPos = yPos + 20));
+
+            }
+
+            // The redeem box must parse as a decimal, so an empty box throws here.
+            if (Convert.ToDecimal(Redeem1_txt.Text) > 0)
+            {
+                e.Graphics.DrawString("Redeem Amount : " + Convert.ToDecimal(Redeem1_txt.Text).ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(3, yPos = yPos + 22));
+
+            }
+
+
+
+
+            // The savings block only appears when some row sold below MRP. If the TodaySavings
+            // setting is enabled, it wins and the three-column MRP/Bill/Savings summary is not
+            // printed.
+            if (tototalsave > 0)
+            {
+
+                string save = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
+                SqlCommand cmdsav = new SqlCommand(save, DataBase.con);
+                SqlDataReader cnvsav = cmdsav.ExecuteReader();
+                if (cnvsav.Read())
+                {
+
+                    e.Graphics.DrawString("TodaySavings ₹: " + tototalsave.ToString("0.00"), new Font("Calibri", 12, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(5, yPos = yPos + 20));
+                }
+                
+                else if (Mrptotalsaveamount == "True")
+                {
+                    e.Graphics.DrawString("MRP Total ", new Font("Calibri", 12, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(5, yPos = yPos + 20));
+                    e.Graphics.DrawString("Bill Total ", new Font("Calibri", 12, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(105, yPos));
+                    e.Graphics.DrawString("Savings ", new Font("Calibri", 13, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(195, yPos));
+
+
+
+                    // These are the MRP total, the bill total and the savings, counting only rows
+                    // with a saving. For example, one row with MRP 100, rate 80 and quantity 2
+                    // prints 200.00, 160.00 and 40.00.
+                    e.Graphics.DrawString(totdisamt.ToString("0.00"), new Font("Calibri", 12, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(5, yPos = yPos + 25));
+                    e.Graphics.DrawString(totalrateamt.ToString("0.00"), new Font("Calibri", 12, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(105, yPos));
+                    e.Graphics.DrawString(tototalsave.ToString("0.00"), new Font("Calibri", 14, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(193, yPos));
+                }
+
+
+
+            }
+
+
+            // The grand total comes from the form label, not from the sums above, and it must
+            // parse as a decimal.
+            decimal FinalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
+            Font font15 = new Font("Tahoma", 14, FontStyle.Bold);
+            float fontwidth15 = e.Graphics.MeasureString("Total ₹: " + FinalAmount.ToString("0.00"), font15).Width;
+            float abc15 = (e.PageSettings.PrintableArea.Width - fontwidth15) / 2;
+            int xx15 = Convert.ToInt16(abc15);
+            e.Graphics.DrawString("Total ₹: " + FinalAmount.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(xx15, yPos = yPos + 33));
+
+
+
+            // Paid and remaining amounts are printed only when this setting row exists with status
+            // 'True'.
+            string yo1 = "select * from CustomizeSetting_tbl where name ='Print PaidBalance' and status = 'True' ";
+            SqlCommand cmdyt1 = new SqlCommand(yo1, DataBase.con);
+            SqlDataReader cnvyt1 = cmdyt1.ExecuteReader();
+            if (cnvyt1.Read())
+            {
+                decimal Paid = Convert.ToDecimal(Paid1_txt.Text);
+
+                decimal Remaining = Convert.ToDecimal(Remaining1_txt.Text);
+
+                e.Graphics.DrawString("Paid Amount -: " + Paid.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(5, yPos = yPos + 35));
+                e.Graphics.DrawString("Remaining Amount -: " + Remaining.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(5, yPos = yPos + 20));
+            }
+
+            // The terms heading appears when either description is set. Each bullet's text starts
+            // at x 45 and wraps within 250 units.
+            if (Description1 != "" || Description2 != "")
+            {
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, yPos = yPos + 26));
+                e.Graphics.DrawString("Terms & Conditions  ", new Font("Calibri", 12, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(10, yPos = yPos + 22));
+
+
+                if (Description1 != "")
+                {
+
+                    // Each bullet adds a fixed 28, whatever the wrapped height of the text, so
+                    // long terms can overlap the next block.
+                    e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(15, yPos = yPos + 28));
+                    Graphics graphics = e.Graphics;
+                    SizeF drawingSize = graphics.MeasureString(Description1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
+                    graphics.DrawString(Description1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, yPos), drawingSize), StringFormat.GenericTypographic);
+                }
+
+
+                if (Description2 != "")
+                {
+
+                    e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(15, yPos = yPos + 28));
+                    Graphics graphics = e.Graphics;
+                    SizeF drawingSize = graphics.MeasureString(Description2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
+                    graphics.DrawString(Description2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, yPos), drawingSize), StringFormat.GenericTypographic);
+                }
+            }
+
+
+
+
+            // A plain UPI QR code, with no amount, takes precedence over the amount QR code. The
+            // bottom message is printed only inside one of these three branches.
+            if (qrstatus == "True")
+            {
+                QRCodeGenerator qrGenerator = new QRCodeGenerator();
+
+
+                // The link carries only the payee and name. MerchantName is concatenated without
+                // URL encoding, so spaces or '&' in it reach the link as they are, followed by a
+                // trailing space.
+                QRCodeData qrCodeData = qrGenerator.CreateQrCode("upi://pay?pa=" + upi + "&pn=" + MerchantName + " ", QRCodeGenerator.ECCLevel.Q);
+
+
+                QRCode qrCode = new QRCode(qrCodeData);
+
+
+
+                // GetGraphic(2) draws 2 pixels per module. The image size therefore grows with the
+                // length of the link, while the fixed step of 77 below does not.
+                Bitmap qrCodeImage = qrCode.GetGraphic(2);
+
+
+
+                float xy01 = (e.PageSettings.PrintableArea.Width);
+
+                float xy1 = qrCodeImage.Width;
+                // This centres the QR code. For example, a printable width of 280 and a QR width
+                // of 66 put it at x = 107.
+                float zy1 = (xy01 - xy1) / 2;
+
+
+
+                e.Graphics.DrawImage(qrCodeImage, zy1, yPos = yPos + 20);
+                yPos = yPos + 77;
+
+                if (content != null)
+                {
+                    if (topbottom == "Bottom")
+                    {
+                        if (centerleft == "Left")
+                        {
+                            string text = content;
+                            Graphics graphics = e.Graphics;
+                            SizeF drawingSize = graphics.MeasureString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 240);
+                            graphics.DrawString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos = yPos + 25), drawingSize), StringFormat.GenericTypographic);
+
+
+
+                        }
+                        else if (centerleft == "Center")
+                        {
+                            Font font1 = new Font("Calibri", 11, FontStyle.Bold);
+                            float fontwidth1 = e.Graphics.MeasureString(content, font1).Width;
+                            float abc1 = (e.PageSettings.PrintableArea.Width - fontwidth1) / 2;
+                            int xx1 = Convert.ToInt16(abc1);
+
+                            e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx1, yPos = yPos + 22));
+
+
+                        }
+
+                        yPos = yPos + 20;
+
+
+                    }
+                }
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, yPos = yPos + 12));
+
+            }
+            else if (qramtstatus == "True")
+            {
+
+                decimal ToteightAmt12 = Convert.ToDecimal(FinalAmount1_lbl.Text);
+
+                QRCodeGenerator qrGenerator = new QRCodeGenerator();
+                // This version adds the bill total and "&cu=INR". ToString() uses the current
+                // culture, so a culture with a comma decimal separator would write a comma in the
+                // amount.
+                string upiPaymentString = "upi://pay?pa=" + upi + "&pn=" + MerchantName + "&am=" + ToteightAmt12.ToString() + "&cu=INR";
+
+                QRCodeData qrCodeData = qrGenerator.CreateQrCode(upiPaymentString, QRCodeGenerator.ECCLevel.Q);
+
+
+                QRCode qrCode = new QRCode(qrCodeData);
+
+
+
+                Bitmap qrCodeImage = qrCode.GetGraphic(2);
+
+
+
+                float xy001 = (e.PageSettings.PrintableArea.Width);
+
+                float xy11 = qrCodeImage.Width;
+                float zy11 = (xy001 - xy11) / 2;
+
+                e.Graphics.DrawImage(qrCodeImage, zy11, yPos = yPos + 25);
+
+                yPos = yPos + 80;
+
+                if (content != null)
+                {
+                    if (topbottom == "Bottom")
+                    {
+                        if (centerleft == "Left")
+                        {
+                            string text = content;
+                            Graphics graphics = e.Graphics;
+                            SizeF drawingSize = graphics.MeasureString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 240);
+                            graphics.DrawString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos = yPos + 25), drawingSize), StringFormat.GenericTypographic);
+
+
+
+                        }
+                        else if (centerleft == "Center")
+                        {
+                            Font font2 = new Font("Calibri", 11, FontStyle.Bold);
+                            float fontwidth2 = e.Graphics.MeasureString(content, font2).Width;
+                            float abc2 = (e.PageSettings.PrintableArea.Width - fontwidth2) / 2;
+                            int xx2 = Convert.ToInt16(abc2);
+
+                            e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx2, yPos = yPos + 22));
+
+
+                        }
+                        yPos = yPos + 20;
+
+                    }
+                }
+                // This separator uses Courier New, unlike the Calibri separator in the branch
+                // above, so the dash width differs between the two.
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, yPos = yPos + 12));
+
+            }
+            else
+            {
+
+                // With no QR code, a bottom message still prints. The step here is 28 instead of
+                // the 25 used under a QR code.
+                if (content != null)
+                {
+                    if (topbottom == "Bottom")
+                    {
+                        if (centerleft == "Left")
+                        {
+                            string text = content;
+                            Graphics graphics = e.Graphics;
+                            SizeF drawingSize = graphics.MeasureString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 240);
+                            graphics.DrawString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos = yPos + 28), drawingSize), StringFormat.GenericTypographic);
+
+
+
+                        }
+                        else if (centerleft == "Center")
+                        {
+                            Font font3 = new Font("Calibri", 11, FontStyle.Bold);
+                            float fontwidth3 = e.Graphics.MeasureString(content, font3).Width;
+                            float abc3 = (e.PageSettings.PrintableArea.Width - fontwidth3) / 2;
+                            int xx3 = Convert.ToInt16(abc3);
+
+                            e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx3, yPos = yPos + 22));
+
+
+                        }
+                        yPos = yPos + 15;
+
+                    }
+                }
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, yPos = yPos + 30));
+
+
+            }
+
+
+
+            Font font4 = new Font("Calibri", 8, FontStyle.Bold);
+            float fontwidth4 = e.Graphics.MeasureString("*** Thank You Visit Again ***", font4).Width;
+            float abc4 = (e.PageSettings.PrintableArea.Width - fontwidth4) / 2;
+            int xx4 = Convert.ToInt16(abc4);
+
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(xx4, yPos = yPos + 15));
+
+
+            Font font = new Font("Calibri", 7, FontStyle.Bold);
+            // The measured string must stay identical to the drawn string for the line to centre.
+            float fontwidth = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 555 0100", font).Width;
+            float abc = (e.PageSettings.PrintableArea.Width - fontwidth) / 2;
+            int xx = Convert.ToInt16(abc);
+
+
+
+            e.Graphics.DrawString("Technology Partner Velnomex - 1800 555 0100", new Font("Calibri", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(xx, yPos = yPos + 20));
+
+            // Resetting the class field i matters. Without it, the next print would start its item
+            // loops past the last row and print no items.
+            i = 0;
+            a = 1;
+
+    }
+
+
+
+
+    }
+}

@@ -1,0 +1,682 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Printing;
+using System.IO.Ports;
+using System.Linq;
+using System.Management;
+using System.Net.NetworkInformation;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using System.Net.Mail;
+using SelleBex.Management;
+using Microsoft.Web.WebView2.Core;
+using SelleBex.PrintDocs;
+using Guna.UI2.AnimatorNS;
+using RFusionExport;
+using FluentFTP.Helpers;
+
+namespace SelleBex.Sales
+{
+    public partial class QuotationEdit : Form
+    {
+
+        private void DotMatrixPrint_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            int a = 1;
+
+
+            ShopInfo();
+            int Yposition = 10; 
+
+            if (shopnameE != "")
+            {
+                
+                Font fs = new Font("Cambria", 15, FontStyle.Bold);
+                float fss = e.Graphics.MeasureString(shopnameE, fs).Width;
+                // Each header line is centred the same way, within the printable area width. A
+                // line wider than the page gives a negative x and gets clipped on the left.
+                float m0 = ((e.PageSettings.PrintableArea.Width) - fss) / 2;
+                int i0 = Convert.ToInt16(m0);
+                e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(i0, Yposition));
+            }
+            if (addressE != "")
+            {
+
+                Font u = new Font("Calibri", 11, FontStyle.Bold);
+                float us = e.Graphics.MeasureString(addressE, u).Width;
+                float m14 = ((e.PageSettings.PrintableArea.Width) - us) / 2;
+                int i14 = Convert.ToInt16(m14);
+                e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(i14, Yposition = Yposition + 20));
+            }
+            if (area2E != "")
+            {
+
+                Font u = new Font("Calibri", 11, FontStyle.Bold);
+                float us = e.Graphics.MeasureString(area2E, u).Width;
+                float m14 = ((e.PageSettings.PrintableArea.Width) - us) / 2;
+                int i14 = Convert.ToInt16(m14);
+                e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(i14, Yposition = Yposition + 16));
+            }
+            if (placeE != "")
+            {
+
+                Font u = new Font("Calibri", 11, FontStyle.Bold);
+                float us = e.Graphics.MeasureString(placeE, u).Width;
+                float m14 = ((e.PageSettings.PrintableArea.Width) - us) / 2;
+                int i14 = Convert.ToInt16(m14);
+                e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(i14, Yposition = Yposition + 16));
+            }
+
+            if (shopcontactE != "")
+            {
+
+                Font u = new Font("Calibri", 11, FontStyle.Bold);
+                float us = e.Graphics.MeasureString("Contact : " + shopcontactE, u).Width;
+                float m14 = ((e.PageSettings.PrintableArea.Width) - us) / 2;
+                int i14 = Convert.ToInt16(m14);
+                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(i14, Yposition = Yposition + 16));
+            }
+            // The GSTIN and license lines are left out when the value is empty or "0".
+            if (gstnoE == "" || gstnoE == "0" )
+            {
+
+            }
+            else
+            {
+                Font u = new Font("Calibri", 11, FontStyle.Bold);
+                float us = e.Graphics.MeasureString("GSTIN : " + gstnoE, u).Width;
+                float m14 = ((e.PageSettings.PrintableArea.Width) - us) / 2;
+                int i14 = Convert.ToInt16(m14);
+                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(i14, Yposition = Yposition + 16));
+            }
+            if (licenseno == "" || licenseno == "0")
+            {
+
+            }
+            else
+            {
+                Font u = new Font("Calibri", 11, FontStyle.Bold);
+                float us = e.Graphics.MeasureString(licenseno, u).Width;
+                float m14 = ((e.PageSettings.PrintableArea.Width) - us) / 2;
+                int i14 = Convert.ToInt16(m14);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(i14, Yposition = Yposition + 16));
+            }
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, Yposition = Yposition + 12));
+
+            e.Graphics.DrawString("BillNo : " + Billno_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, Yposition = Yposition + 13));
+            e.Graphics.DrawString("Date    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, Yposition = Yposition + 18));
+
+            DateTime n = DateTime.Now;
+            string time = n.ToLongTimeString();
+            string t55 = "";
+            // Both branches read the same box, so the checkbox does not change the printed name.
+            // The Name line and its separator appear only when the box has text.
+            if (Customer_check.Checked)
+            {
+                t55  = CustomerName1_txt.Text;
+            }
+            else
+            {
+                t55 =CustomerName1_txt.Text;
+            }
+            if (t55 != "")
+            {
+                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, Yposition = Yposition + 13));
+                e.Graphics.DrawString("Name : " + t55, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, Yposition = Yposition + 18));
+
+            }
+         
+             if (ContactNoComboBox1.Text != "")
+            {
+                e.Graphics.DrawString("Contact : " + ContactNoComboBox1.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, Yposition = Yposition + 18));
+            }
+
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, Yposition = Yposition + 13));
+
+
+            int x8 = 5;
+
+            e.Graphics.DrawString("Sno" , new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x8, Yposition = Yposition + 13));
+            
+        
+            e.Graphics.DrawString("Item", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x8 = x8 + 35, Yposition));
+
+            e.Graphics.DrawString("Qty", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x8 =x8+ 243, Yposition));
+
+            String s = "";
+            string g2 = "select * from KitchenPrinter_tbl where mrp='True' and type = 'Quotation' ";
+            SqlCommand cmmm1 = new SqlCommand(g2, DataBase.con);
+            // This reader and the later ones are never closed. On one connection without multiple
+            // active result sets, the next ExecuteReader throws while an earlier reader is still
+            // open.
+            SqlDataReader rr1 = cmmm1.ExecuteReader();
+            // A matching row in KitchenPrinter_tbl turns the Mrp column on. s carries that choice
+            // into the row loop, so the header and the row cells stay in step. When it is off,
+            // Rate and Amount each move 50 units to the left in the header.
+            if (rr1.Read())
+            {
+                 s = "True";
+                e.Graphics.DrawString("Mrp", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x8 = x8 + 50, Yposition));
+            }
+            e.Graphics.DrawString("Rate", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x8 = x8 + 50, Yposition));
+
+            e.Graphics.DrawString("Amount", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x8 = x8 + 50, Yposition));
+
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, Yposition = Yposition + 12));
+          
+
+
+
+
+
+
+            // ly is the running baseline for the item rows and everything below them. From here
+            // on, Yposition is no longer advanced.
+            int ly = Yposition = Yposition + 15;
+
+
+            int pw =0;
+            // Loop over the grid rows, starting from the class field i, not a local variable. It
+            // is reset to 0 only at the end of this method. Because HasMorePages is never set,
+            // every row is drawn on one page whatever its length.
+            while (i < SaleBill1_Grid.Rows.Count)
+            {
+                int xy = 5;
+                e.Graphics.DrawString(serialsno.ToString(), new Font("Times New Roman", 8, FontStyle.Bold), Brushes.Black, new Point(xy, ly));
+                e.Graphics.DrawString((SaleBill1_Grid.Rows[i].Cells["productname"].FormattedValue.ToString()), new Font("Times New Roman", 8, FontStyle.Bold), Brushes.Black, new Point(xy = xy +35, ly));
+
+                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["qty"].FormattedValue.ToString(), new Font("Times New Roman", 8, FontStyle.Bold), Brushes.Black, new Point(xy = xy + 270, ly), format);
+
+                if (s == "True")
+                {
+                    e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString(), new Font("Times New Roman", 8, FontStyle.Bold), Brushes.Black, new Point(xy = xy + 55, ly), format);
+                }
+                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString(), new Font("Times New Roman", 8, FontStyle.Bold), Brushes.Black, new Point(xy = xy + 55, ly), format);
+
+                string ss1= SaleBill1_Grid.Rows[i].Cells["qty"].FormattedValue.ToString();
+                string ss2= SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString();
+                // The printed amount is qty × Price, taken from the formatted cell text. Any
+                // discount is not taken off, so qty 3 at 40.00 prints 120.00 even with a discount.
+                // Text that does not parse as a decimal throws here.
+                decimal dd = Convert.ToDecimal(ss1) * Convert.ToDecimal(ss2);
+                e.Graphics.DrawString(dd.ToString("0.00"), new Font("Times New Roman", 8, FontStyle.Bold), Brushes.Black, new Point(xy = xy + 70, ly), format);
+
+
+                string discperc = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
+                string discamt = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
+                decimal ll = Convert.ToDecimal(discperc);
+                // Only rows with a positive discount percent get an extra small line below them.
+                // On that line ly moves down a second time, so the row takes 30 units instead of
+                // 15.
+                if (ll > 0)
+                {
+                    e.Graphics.DrawString("Dis%: "+discperc, new Font("Times New Roman", 6, FontStyle.Bold), Brushes.Black, new Point(8, ly=ly + 15));
+                    e.Graphics.DrawString("Dis₹: " + discamt, new Font("Times New Roman", 6, FontStyle.Bold), Brushes.Black, new Point(xy, ly), format);
+
+                }
+
+            
+                // Keep the x position of the Amount column from the last row drawn. The grand
+                // total is drawn at this x so it lines up under the row amounts. If the grid has
+                // no rows, pw stays 0.
+                pw = xy;
+                i++;
+                a++;
+                serialsno++;
+                ly =ly+15;
+            }
+
+
+
+            
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, ly));
+
+            e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, ly + 15));
+            decimal d3 = 0;
+            for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
+            {
+                d3 = d3 + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Qty"].Value);
+
+            }
+
+           
+            // The string round trip leaves the value unchanged. The sum prints with the decimal's
+            // own scale, for example 3.000 if the quantities carry three decimal places.
+            string s3 = d3.ToString();
+            decimal ss3 = Convert.ToDecimal(s3);
+            e.Graphics.DrawString("T.Qty -: " + ss3, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(160, ly + 15));
+            decimal total12 = 0;
+            for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
+            {
+                // total12 is the sum of mrprate × Qty and total1 is the sum of Price × Qty.
+                // Savings is their difference. For example, an MRP of 50 and a price of 45 for 2
+                // units gives 100 − 90 = 10.
+                total12 = total12 + (Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells["Qty"].Value));
+
+            }
+           
+            string s4 = total12.ToString();
+            decimal ss4 = Convert.ToDecimal(s4);
+
+
+            decimal total1 = 0;
+            for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
+            {
+                total1 = total1 + (Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells["Qty"].Value));
+
+            }
+
+            string s5 = total1.ToString();
+            decimal ss = Convert.ToDecimal(s5);
+
+            string ggg = "";
+            string ggg1 = "select * from GstSetting_tbl where type = 'Quotation'";
+            SqlCommand cmmm = new SqlCommand(ggg1, DataBase.con);
+            SqlDataReader rrrr = cmmm.ExecuteReader();
+            if (rrrr.Read())
+            {
+                ggg = rrrr["gstprint"].ToString();
+            }
+
+
+            e.Graphics.DrawString(ss.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, pw , ly + 15, format);
+        
+            // The GST block appears only when GstSetting_tbl has a Quotation row with gstprint set
+            // to True. Otherwise a 12-unit gap takes its place.
+            if (ggg == "True")
+            {
+                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, ly = ly + 28));
+                e.Graphics.DrawString("TaxbleAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 170, ly = ly + 22, format);
+                // The same CGST and SGST headers are drawn once per row, all at the same spot.
+                // This gives one visible header on the page and none when the grid is empty.
+                for (int x = 0; x < SaleBill1_Grid.Rows.Count; x++)
+                {
+
+                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 285, ly, format);
+                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 400, ly, format);
+
+
+                }
+                decimal t = 0;
+                decimal t1 = 0;
+                decimal t2 = 0;
+                decimal t3 = 0;
+                decimal t4 = 0;
+                decimal t5 = 0;
+                decimal t6 = 0;
+                decimal t7 = 0;
+                decimal t8 = 0;
+                decimal t9 = 0;
+                // Group SGST amounts and taxable values by the row's sgstperc text. The match is
+                // exact string equality, so "2.50" or "9.0" falls to the else branch and shows a
+                // message box in the middle of printing.
+                for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
+                {
+
+                    String Des = (SaleBill1_Grid.Rows[i].Cells["sgstperc"].Value.ToString());
+                    if (Des == "0")
+                    {
+                        t = t + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                        t4 = t4 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                    }
+                    else if (Des == "2.5")
+                    {
+                        t1 = t1 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                        t5 = t5 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+
+                    }
+                    else if (Des == "6")
+                    {
+                        t2 = t2 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                        t6 = t6 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+
+                    }
+                    else if (Des == "9")
+                    {
+
+                        t3 = t3 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                        t7 = t7 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+
+                    }
+                    else if (Des == "14")
+                    {
+                        t8 = t8 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                        t9 = t9 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+
+                    }
+                    else
+                    {
+                        MessageBox.Show("Invalid Vat Percentage..");
+                    }
+
+                }
+                decimal gst0sgst = 0;
+                decimal gst5sgst = 0;
+                decimal gst6sgst = 0;
+                decimal gst9sgst = 0;
+                decimal gst14sgst = 0;
+                decimal gst0taxable = 0;
+                decimal gst5taxableamt = 0;
+                decimal gst6taxableamt = 0;
+                decimal gst9taxableamt = 0;
+                decimal gst14taxableamt = 0;
+                // Same grouping keyed on cgstperc. Each slab's taxable value is summed here a
+                // second time. Only the gst*sgst totals decide which slab lines are printed below.
+                for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
+                {
+
+                    String Des = (SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString());
+                    if (Des == "0")
+                    {
+                        gst0sgst = gst0sgst + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
+                      gst0taxable = gst0taxable + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+
+                    }
+                    else if (Des == "2.5")
+                    {
+                        gst5sgst = gst5sgst + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
+                        gst5taxableamt = gst5taxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+
+                    }
+                    else if (Des == "6")
+                    {
+                        gst6sgst = gst6sgst + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
+                        gst6taxableamt = gst6taxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+
+                    }
+                    else if (Des == "9")
+                    {
+                        gst9sgst = gst9sgst + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
+                        gst9taxableamt = gst9taxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+
+                    }
+                    else if (Des == "14")
+                    {
+                        gst14sgst = gst14sgst + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
+                        gst14taxableamt = gst14taxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+
+                    }
+                    else
+                    {
+                        MessageBox.Show("Invalid Vat Percentage..");
+                    }
+
+                }
+                if (gst0sgst != 0)
+                {
+                    // The label gives the combined rate: each half-rate key (2.5, 6, 9, 14) prints
+                    // as double that value (5%, 12%, 18%, 28%). The 0% line is shown only when
+                    // gst0sgst, the 0% CGST total, is not zero.
+                    e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, ly = ly + 25));
+                    var a0 = Convert.ToDecimal(gst0taxable);
+                    e.Graphics.DrawString((gst0taxableamt).ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, ly, format);
+                    e.Graphics.DrawString(gst0sgst.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, ly, format);
+                    e.Graphics.DrawString(t.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, ly, format);
+
+                }
+                if (gst5sgst != 0)
+                {
+                    e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, ly = ly + 25));
+                    var a25 = Convert.ToDecimal(gst5taxableamt);
+                    // The 5%, 12%, 18% and 28% lines take their taxable value from the
+                    // taxable5/12/18/28 fields. They take both tax columns from the form's text
+                    // boxes, not from the sums just worked out here. The same box text is printed
+                    // under CGST and under SGST.
+                    e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, ly, format);
+                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, ly, format);
+                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, ly, format);
+                }
+                if (gst6sgst != 0)
+                {
+                    e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, ly = ly + 25));
+                    var a6 = Convert.ToDecimal(gst6taxableamt);
+                    e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, ly, format);
+                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, ly, format);
+                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, ly, format);
+                }
+                if (gst9sgst != 0)
+                {
+
+                    e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, ly = ly + 25));
+                    var a9 = Convert.ToDecimal(gst9taxableamt);
+                    e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, ly, format);
+                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, ly, format);
+                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, ly, format);
+                }
+                if (gst14sgst != 0)
+                {
+                    e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, ly = ly + 25));
+                    var a14 = Convert.ToDecimal(gst14taxableamt);
+                    e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, ly, format);
+
+                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, ly, format);
+                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, ly, format);
+                }
+
+                e.Graphics.DrawString("---------------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 170, ly=ly + 20, format);
+                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 290, ly, format);
+                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 405, ly, format);
+
+
+
+                decimal u1 = 0;
+                for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
+                {
+
+                    u1 = u1 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
+
+
+                }
+                decimal u2 = 0;
+                for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
+                {
+
+                    u2 = u2 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+
+
+                }
+                decimal u3 = 0;
+                for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
+                {
+
+                    u3 = u3 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+
+
+                }
+                // The totals row uses FinalTaxable_txt and finalsgstamt for both the CGST and SGST
+                // columns, not u1, u2 and u3.
+                e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 170, ly = ly + 20, format);
+
+
+
+                e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 285, ly, format);
+                e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 400, ly, format);
+
+                
+
+            }
+            else
+            {
+                ly = ly + 12;
+            }
+
+
+
+
+
+
+
+
+            // An empty discount box is written back as "0", which changes the form's text on
+            // screen as well. This keeps the Convert.ToDecimal calls on it from failing during
+            // printing.
+            if (Discount1_txt.Text == "")
+            {
+                Discount1_txt.Text = "0";
+            }
+
+
+            decimal savings = Convert.ToDecimal(total12) - Convert.ToDecimal(total1);
+
+
+
+
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, ly = ly + 15));
+
+     
+
+
+            decimal totalitemdiscount;
+            totalitemdiscount = 0;
+            for (int x = 0; x < SaleBill1_Grid.Rows.Count; x++)
+            {
+                totalitemdiscount = totalitemdiscount + Convert.ToDecimal(SaleBill1_Grid.Rows[x].Cells["discountamt"].Value);
+
+            }
+            if(totalitemdiscount > 0)
+            {
+                decimal discount = Convert.ToDecimal(Discount1_txt.Text);
+                e.Graphics.DrawString("ItemDiscount  -: " + totalitemdiscount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, ly = ly + 20));
+            }
+       
+            // The bill-level discount line is skipped for "", "0" and "0.00". Any other zero
+            // spelling, such as "0.0", still prints a zero discount line.
+            if (Discount1_txt.Text != "" && Discount1_txt.Text != "0" && Discount1_txt.Text != "0.00")
+            {
+                decimal discount = Convert.ToDecimal(Discount1_txt.Text);
+
+
+                e.Graphics.DrawString("Discount      -: " + discount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, ly = ly + 20));
+            }
+
+            // RoundOff1_txt must hold a number. Empty text makes the conversion throw and stops
+            // the page.
+            decimal round = Convert.ToDecimal(RoundOff1_txt.Text);
+
+            if (round != 0)
+            {
+              
+                e.Graphics.DrawString("RoundOff      -: " +round.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, ly = ly + 20));
+            }
+            // The savings line needs both a positive MRP-minus-price difference and an enabled
+            // 'Print TodaySavings' row in CustomizeSetting_tbl.
+            if (savings > 0)
+            {
+                string tr = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
+                SqlCommand ytr = new SqlCommand(tr, DataBase.con);
+                SqlDataReader uio = ytr.ExecuteReader();
+                if (uio.Read())
+                {
+                   
+
+
+                    e.Graphics.DrawString("TodaySavings ₹: " + savings.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, ly = ly + 20));
+                }
+                
+            }
+
+
+
+
+            // The printed total comes from FinalAmount1_lbl, not from the sums above. That way
+            // discounts and round-off are already included.
+            decimal tot = Convert.ToDecimal(FinalAmount1_lbl.Text);
+
+            {
+                Font prFont = new Font("Tahoma", 14, FontStyle.Bold);
+
+                // Centre the total: x = (printable width − text width) / 2. For example, a width
+                // of 280 and text 180 wide gives x = 50. Convert.ToInt16 rounds this to the
+                // nearest whole number and throws if the value falls outside the short range.
+                float strWidth = e.Graphics.MeasureString("Total ₹: " + tot.ToString("0.00"), prFont).Width;
+
+                float m = ((e.PageSettings.PrintableArea.Width) - strWidth) / 2;
+
+                int i = Convert.ToInt16(m);
+                e.Graphics.DrawString("Total ₹: " + tot.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(i, ly = ly + 33));
+
+            }
+
+           
+
+
+
+
+            if (Description1 != "" || Description2 != "") 
+                
+            {
+                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, ly = ly + 26));
+
+
+
+                e.Graphics.DrawString("Terms & Conditions  ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(10, ly = ly + 22));
+
+                
+                if (Description1 != "")
+                {
+
+                    e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, ly = ly + 28));
+
+                    Graphics gffg = e.Graphics;
+                    // Each term is wrapped to 250 units wide at x = 45, drawn into the box size
+                    // that was measured for it. The next bullet moves down only a fixed 28 units,
+                    // so a term that wraps to more than two lines can overlap the next one.
+                    SizeF size = gffg.MeasureString(Description1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
+
+                    gffg.DrawString(Description1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, ly), size), StringFormat.GenericTypographic);
+                }
+                if(Description2 != "")
+                {
+                    e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, ly = ly + 28));
+                    Graphics gffg = e.Graphics;
+               
+                    SizeF size = gffg.MeasureString(Description2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
+
+                gffg.DrawString(Description2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, ly), size), StringFormat.GenericTypographic);
+
+                }
+
+            }else
+            {
+
+            }
+
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, ly = ly + 25));
+
+         
+
+
+            Font prFont1 = new Font("Calibri", 8, FontStyle.Bold);
+
+            float strWidth1 = e.Graphics.MeasureString("*** Thank You Visit Again ***", prFont1).Width;
+
+            float m1 = ((e.PageSettings.PrintableArea.Width) - strWidth1) / 2;
+
+            int i1 = Convert.ToInt16(m1);
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(i1, ly = ly + 15));
+
+
+            Font prFont2 = new Font("Calibri", 7, FontStyle.Bold);
+
+            float strWidth2 = e.Graphics.MeasureString("Technology Partner Northwind Labs - 0000 000 0000", prFont2).Width;
+
+            float m2 = ((e.PageSettings.PrintableArea.Width) - strWidth2) / 2;
+
+            int i2 = Convert.ToInt16(m2);
+            e.Graphics.DrawString("Technology Partner Northwind Labs - 0000 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(i2, ly = ly + 20));
+
+
+            // Reset the row index, the local counter and the serial number, so the next print
+            // starts again from the first row with serial 1. Without this, a second print would
+            // begin past the last row and show no items.
+            i = 0;
+            a = 1;
+
+            serialsno = 1;
+
+
+        }
+    }
+
+}

@@ -1,0 +1,543 @@
+using System;
+using System.Linq;
+using System.Media;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using System.Drawing.Printing;
+using System.Drawing.Text;
+namespace SelleBex.Sales
+{
+    public partial class QuotationEdit : Form
+    {
+        #region MethodAdd
+        /*Add Button Method Classes*/
+        void AddBtn()
+        {
+            try
+            {
+                string test = "0";
+                string test1 = "";
+                string test2 = "";
+                decimal quan = 0;
+                // Every row is assumed to have non-null ProductName, Price, ExpDt and BatchID
+                // cells. If any is null, ToString throws and the catch below reports it.
+                foreach (DataGridViewRow add in SaleBill1_Grid.Rows)
+                {
+                    string prd = add.Cells["ProductName"].Value.ToString();
+                    string prc = add.Cells["Price"].Value.ToString();
+                    string ept = add.Cells["ExpDt"].Value.ToString();
+                    string bno = add.Cells["BatchID"].Value.ToString();
+                    // This matches on product, price text and batch, but not on expiry. The last
+                    // matching row wins: rowIndex and gridsignal keep the values from that row.
+                    // Price is compared as text, so "10" and "10.00" count as different lines.
+                    if (prd == getprod && prc == UnitPrice1_txt.Text && bno == getbatchid)
+                    {
+                        test = "1";
+                        rowIndex = add.Index;
+                        gridsignal = "yes";
+                        test1 = add.Cells["Qty"].Value.ToString();
+                        // This reads the cell object itself, not its Value, and test2 is not used
+                        // after this.
+                        test2 = add.Cells["Amount"].ToString();
+                    }
+                    // This match also needs the expiry to agree, not the product name, so quan can
+                    // count rows that the test above did not match. A product is on the quotation
+                    // already only when both conditions hold.
+                    if (bno == getbatchid && prc == UnitPrice1_txt.Text && ept == expdts)
+                    {
+                        quan = quan + Convert.ToDecimal(add.Cells["Qty"].Value);
+                    }
+                }
+                if (PurStockVal == "")
+                {
+                    PurStockVal = "0";
+                }
+                if (Amount1_txt.Text == "")
+                {
+                    Amount1_txt.Text = "0";
+                }
+                string getsp = "";
+
+                // When test is still "0", no row matched, so a new line is added. Otherwise the
+                // quantity of the row at rowIndex is raised.
+                if (test == "0")
+                {
+                    //----Quantity Check-------
+                    string qtycheckstr = "";
+                    string qtycheckqur = "select * from Permissions_tbl where qtycheck = 'true' ";
+                    SqlCommand qtycheck = new SqlCommand(qtycheckqur, DataBase.con);
+                    // This reader and the one opened below are never closed. Whether a second open
+                    // reader on DataBase.con is allowed depends on how that connection is set up.
+                    SqlDataReader qtycheckrd = qtycheck.ExecuteReader();
+                    // A new line is added only when some Permissions_tbl row has qtycheck set to
+                    // 'true'. If there is none, nothing is added, with no message. The item stock
+                    // in qtycheckdec is read, but it is not compared against the entered quantity.
+                    if (qtycheckrd.Read())
+                    {
+                        if (ShachetQty_txt.Text == "")
+                        {
+                            ShachetQty_txt.Text = "0";
+                        }
+                        // The item is looked up by either name column. Only the first row returned
+                        // is used, and its hsn value is copied onto the new line.
+                        string quau = "select * from Item_tbl where name=@prod or Tamil=@prod ";
+                        SqlCommand quac = new SqlCommand(quau, DataBase.con);
+                        quac.Parameters.AddWithValue("@prod", getprod ?? "");
+                        SqlDataReader quard = quac.ExecuteReader();
+                        if (quard.Read())
+                        {
+                            qtycheckstr = quard["qty"].ToString();
+                            // This throws if the item's qty is empty or not a number, and the
+                            // whole add is then aborted by the catch.
+                            decimal qtycheckdec = Convert.ToDecimal(qtycheckstr);
+                            decimal qtycheckdec1 = Convert.ToDecimal(ShachetQty_txt.Text);
+                            getsp = quard["hsn"].ToString();
+                            decimal qtycheckdec2 = Convert.ToDecimal(Amount1_txt.Text);
+                           
+                            // A zero or negative amount, or a zero quantity, is rejected before
+                            // any row is added, so no empty line is left in the grid.
+                            if (getprod == "" || Amount1_txt.Text == "" || ShachetQty_txt.Text == "0" || qtycheckdec2 <= 0)
+                            {
+                                MessageBox.Show("Kindly check your information..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                ProdId1_txt.Focus();
+                            }
+                            else
+                            {
+                                int n = SaleBill1_Grid.Rows.Add();
+                                if (Quantity_txt.Text == "")
+                                {
+                                    Quantity_txt.Text = "0";
+                                }
+                                if (ShachetQty_txt.Text == "")
+                                {
+                                    ShachetQty_txt.Text = "0";
+                                }
+                                if (getcessperc == "")
+                                {
+                                    getcessperc = "0";
+                                }
+
+                                SaleBill1_Grid.Rows[n].Cells["batchno"].Value = getbatch;
+                                SaleBill1_Grid.Rows[n].Cells["id"].Value = "";
+                                SaleBill1_Grid.Rows[n].Cells["salesid"].Value = "0";
+                                SaleBill1_Grid.Rows[n].Cells["barcode"].Value = ProdId1_txt.Text;
+                                SaleBill1_Grid.Rows[n].Cells["BatchID"].Value = getbatchid;
+                                SaleBill1_Grid.Rows[n].Cells["ExpDt"].Value = expdts;
+                                SaleBill1_Grid.Rows[n].Cells["box"].Value = 0;
+                                SaleBill1_Grid.Columns["box"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                                SaleBill1_Grid.Rows[n].Cells["shachet"].Value = 0;
+                                SaleBill1_Grid.Columns["shachet"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                                SaleBill1_Grid.Columns["ProductName"].Width = 300;
+                                SaleBill1_Grid.Rows[n].Cells["ProductName"].Value = getprod;
+                                if (mrp == "") { mrp = "0"; };
+                                decimal qtycheckdec3 = Convert.ToDecimal(mrp);
+                                SaleBill1_Grid.Rows[n].Cells["mrprate"].Value = qtycheckdec3.ToString("0.00");
+                                decimal bb = Convert.ToDecimal(UnitPrice1_txt.Text);
+                                SaleBill1_Grid.Rows[n].Cells["price"].Value = bb;
+                                SaleBill1_Grid.Columns["price"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                                // The qty column takes finalqty, not the entered ShachetQty_txt
+                                // value. The NonGst taxable value below multiplies this same
+                                // finalqty by the unit price.
+                                SaleBill1_Grid.Rows[n].Cells["qty"].Value = finalqty;
+                                SaleBill1_Grid.Columns["qty"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                                decimal amt2 = Convert.ToDecimal(Amount1_txt.Text);
+                                SaleBill1_Grid.Rows[n].Cells["amount"].Value = amt2;
+                                SaleBill1_Grid.Columns["amount"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                                SaleBill1_Grid.Rows[n].Cells["cgstperc"].Value = getcgstperc;
+                                SaleBill1_Grid.Rows[n].Cells["cessperc"].Value = getcessperc;
+                                SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value = getsgstperc;
+                                SaleBill1_Grid.Rows[n].Cells["igstperc"].Value = getigstperc;
+                                // purprice starts as the purchase amount. In the tax-added branch
+                                // it is overwritten with the purchase amount plus the CGST, SGST
+                                // and cess amounts.
+                                SaleBill1_Grid.Rows[n].Cells["purprice"].Value = purchaseamt;
+                                SaleBill1_Grid.Rows[n].Cells["Discountperc"].Value = "0";
+                                SaleBill1_Grid.Rows[n].Cells["discountamt"].Value = "0";
+                                SaleBill1_Grid.Rows[n].Cells["hsn"].Value = getsp;
+                                if (gstmethod == "NonGst")
+                                {
+                                    SaleBill1_Grid.Rows[n].Cells["cgstperc"].Value = "0";
+                                    SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = "0";
+                                    SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value = "0";
+                                    SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = "0";
+                                    SaleBill1_Grid.Rows[n].Cells["igstperc"].Value = "0";
+                                    SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = "0";
+                                    SaleBill1_Grid.Rows[n].Cells["cessperc"].Value = "0";
+                                    SaleBill1_Grid.Rows[n].Cells["cessamount"].Value = "0";
+                                    SaleBill1_Grid.Rows[n].Cells["taxable"].Value = bb * finalqty;
+                                }
+                                else if (gstmethod == "IncludeGst")
+                                {
+                                    if (CurDis_txt.Text == "")
+                                    {
+                                        CurDis_txt.Text = "0";
+                                    }
+                                    // Tax is backed out of an amount that already includes it, so
+                                    // each share is rate × price ÷ (100 + total rate). Example:
+                                    // price 118 at 9% CGST and 9% SGST gives 9 × 118 / 118 = 9.000
+                                    // each, leaving 100.00 taxable. Cess is not part of gstfinep;
+                                    // it is divided by (100 + cess rate) on its own.
+                                    decimal gstfinep = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc) + Convert.ToDecimal(getigstperc);
+                                    // CurDis_txt is a percentage taken off the amount before tax
+                                    // is backed out. For example, 118 at 10% gives a discount of
+                                    // 11.80 and leaves 106.20.
+                                    decimal dd = Convert.ToDecimal(amt2) * Convert.ToDecimal(CurDis_txt.Text);
+                                    decimal di = dd / 100;
+                                    decimal pp = Convert.ToDecimal(amt2) - di;
+                                    SaleBill1_Grid.Rows[n].Cells["discountamt"].Value = di.ToString("0.00");
+                                    decimal gg = Convert.ToDecimal(getcgstperc) * pp;
+                                    decimal cg = gg / (100 + gstfinep);
+                                    SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = cg.ToString("0.000");
+                                    decimal ss = Convert.ToDecimal(getsgstperc) * pp;
+                                    decimal sg = ss / (100 + gstfinep);
+                                    SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = sg.ToString("0.000");
+                                    decimal ii = Convert.ToDecimal(getigstperc) * pp;
+                                    decimal ig = ii / (100 + gstfinep);
+                                    SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = ig.ToString("0.000");
+                                    decimal fg = Convert.ToDecimal(getcessperc) * pp;
+                                    decimal cd = fg / (100 + Convert.ToDecimal(getcessperc));
+                                    SaleBill1_Grid.Rows[n].Cells["cessamount"].Value = cd.ToString("0.000");
+                                    // The taxable value is worked from the tax amounts already
+                                    // rounded to three places, so taxable plus taxes adds back to
+                                    // pp to within rounding.
+                                    decimal TAXABLEamt = (Convert.ToDecimal(pp) - (Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["cessamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["igstamount"].Value)));
+                                    SaleBill1_Grid.Rows[n].Cells["taxable"].Value = TAXABLEamt.ToString("0.00");
+                                    decimal ff = pp;
+                                    // Amount1_txt is overwritten with the discounted amount. The
+                                    // grid cell keeps the undiscounted amt2.
+                                    Amount1_txt.Text = ff.ToString("0.00");
+                                    // All three GST amounts are computed first, and then only the
+                                    // set that applies is kept. IGST is used when the box is
+                                    // checked; otherwise CGST and SGST are used.
+                                    if (IGST_Check.Checked == true)
+                                    {
+                                        SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = "0";
+                                        SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = "0";
+                                        SaleBill1_Grid.Rows[n].Cells["cgstperc"].Value = "0";
+                                        SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value = "0";
+                                    }
+                                    else
+                                    {
+                                        SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = "0";
+                                        SaleBill1_Grid.Rows[n].Cells["igstperc"].Value = "0";
+                                    }
+                                }
+                                else
+                                {
+                                    // With tax added on top, each share is amount × rate ÷ 100.
+                                    // Example: 100 at 9% gives 9.00. CGST, SGST and cess are
+                                    // rounded to two places here, while IGST is rounded to three.
+                                    decimal a = Convert.ToDecimal(amt2) * Convert.ToDecimal(getcgstperc);
+                                    decimal b = a / 100;
+                                    SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = b.ToString("0.00");
+                                    decimal c = Convert.ToDecimal(amt2) * Convert.ToDecimal(getsgstperc);
+                                    decimal d = c / 100;
+                                    SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = d.ToString("0.00");
+                                    decimal e1 = Convert.ToDecimal(amt2) * Convert.ToDecimal(getigstperc);
+                                    decimal f = e1 / 100;
+                                    SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = f.ToString("0.000");
+                                    decimal h = Convert.ToDecimal(amt2) * Convert.ToDecimal(getcessperc);
+                                    decimal j = h / 100;
+                                    SaleBill1_Grid.Rows[n].Cells["cessamount"].Value = j.ToString("0.00");
+                                    //----------------------------------------
+                                    decimal TAXABLEa = Convert.ToDecimal(amt2);
+                                    SaleBill1_Grid.Rows[n].Cells["taxable"].Value = TAXABLEa.ToString("0.00");
+                                    // The line amount becomes taxable plus all tax amounts. Those
+                                    // amounts are read back from the cells, so the displayed
+                                    // rounding carries into the total.
+                                    SaleBill1_Grid.Rows[n].Cells["amount"].Value = (Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["taxable"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["cessamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["igstamount"].Value)).ToString("0.00");
+                                    decimal ee = Convert.ToDecimal(purchaseamt) + (Convert.ToDecimal(b) + Convert.ToDecimal(d) + Convert.ToDecimal(j));
+                                    SaleBill1_Grid.Rows[n].Cells["purprice"].Value = ee.ToString("0.00");
+                                    // The kept tax amounts are zeroed only after the amount above
+                                    // is totalled. The line amount therefore still includes
+                                    // whatever total tax rates the item had.
+                                    if (IGST_Check.Checked == true)
+                                    {
+                                        SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = "0";
+                                        SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = "0";
+                                        SaleBill1_Grid.Rows[n].Cells["cgstperc"].Value = "0";
+                                        SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value = "0";
+                                    }
+                                    else
+                                    {
+                                        SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = "0";
+                                        SaleBill1_Grid.Rows[n].Cells["igstperc"].Value = "0";
+                                    }
+                                }
+                                // seno is the form-wide serial number. It only grows, so removing
+                                // lines elsewhere leaves gaps in the numbering.
+                                seno += 1;
+                                SaleBill1_Grid.Rows[n].Cells["Sno"].Value = seno;
+                            }
+                        }
+
+                    }
+                }
+                else
+                {
+                    if (getprod == "" || Amount1_txt.Text == "")
+                    {
+                        MessageBox.Show("Kindly Follow Proper Method..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    }
+                    else
+                    {
+                       
+                        // The existing row is found again with expiry added to the match. If no
+                        // row matches, qtytot and amounttot keep their values from an earlier
+                        // call.
+                        foreach (DataGridViewRow subtot in SaleBill1_Grid.Rows)
+                        {
+                            string exptt = subtot.Cells["ProductName"].Value.ToString();
+                            string exp = subtot.Cells["ProductName"].Value.ToString();
+                            string ex = subtot.Cells["Price"].Value.ToString();
+                            string exps = subtot.Cells["ExpDt"].Value.ToString();
+                            string expb = subtot.Cells["BatchID"].Value.ToString();
+                            if (exp == getprod && ex == UnitPrice1_txt.Text && expb == getbatchid && exps == expdts)
+                            {
+                                string prc = subtot.Cells["Qty"].Value.ToString();
+                                // The entered quantity is added to the quantity already on the
+                                // row. For example, a row holding 2 plus an entry of 1 gives 3,
+                                // and at a price of 50 the total is 150.
+                                qtytot = Convert.ToDecimal(prc) + Convert.ToDecimal(ShachetQty_txt.Text);
+                                amounttot = qtytot * Convert.ToDecimal(UnitPrice1_txt.Text);
+                            }
+                        }
+                        // rowIndex was set by the first loop, which did not compare expiry. It can
+                        // therefore point at a different row from the one qtytot was worked out
+                        // from.
+                        DataGridViewRow newRow = SaleBill1_Grid.Rows[rowIndex];
+                        SaleBill1_Grid.Columns["ProductName"].Width = 300;
+                        newRow.Cells["Qty"].Value = qtytot;
+                        SaleBill1_Grid.Rows[rowIndex].Cells["Total"].Value = amounttot.ToString("0.00");
+                        //discount
+                        string disss = newRow.Cells["Discountperc"].Value.ToString();
+                        // The line keeps its own discount percentage from the grid. For example,
+                        // 150 at 10% gives 15.00 off.
+                        decimal dispe = (amounttot * Convert.ToDecimal(disss) / 100);
+                        newRow.Cells["discountamt"].Value = dispe.ToString("0.00");//-----------------------------
+                        SaleBill1_Grid.Columns["qty"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                        if (CurDis_txt.Text == "")
+                        {
+                            CurDis_txt.Text = "0";
+                        }
+                        // The rates are reloaded from the row itself, so a merge reuses the rates
+                        // the line was first added with. These reads happen before the zeroing
+                        // below, so the dropped rates still go into gstfinep and the tax maths.
+                        getcgstperc = newRow.Cells["cgstperc"].Value.ToString();
+                        getsgstperc = newRow.Cells["sgstperc"].Value.ToString();
+                        getigstperc = Convert.ToDecimal(newRow.Cells["igstperc"].Value.ToString());
+                        getcessperc = newRow.Cells["cessperc"].Value.ToString();
+
+                        // Unlike on a new line, the unused tax columns are zeroed before the tax
+                        // is recomputed. The IncludeGst and tax-added branches then write all
+                        // three amounts again.
+                        if (IGST_Check.Checked == true)
+                        {
+                            newRow.Cells["cgstamount"].Value = "0";
+                            newRow.Cells["sgstamount"].Value = "0";
+                            newRow.Cells["cgstperc"].Value = "0";
+                            newRow.Cells["sgstperc"].Value = "0";
+                        }
+                        else
+                        {
+                            newRow.Cells["igstamount"].Value = "0";
+                            newRow.Cells["igstperc"].Value = "0";
+                        }
+                        //-------------------------
+                        if (gstmethod == "NonGst")
+                        {
+                            newRow.Cells["cgstperc"].Value = "0";
+                            newRow.Cells["cgstamount"].Value = "0";
+                            newRow.Cells["sgstperc"].Value = "0";
+                            newRow.Cells["sgstamount"].Value = "0";
+                            newRow.Cells["igstperc"].Value = "0";
+                            newRow.Cells["igstamount"].Value = "0";
+                            newRow.Cells["cessperc"].Value = "0";
+                            newRow.Cells["cessamount"].Value = "0";
+                            newRow.Cells["taxable"].Value = (amounttot - dispe).ToString("0.00");//--------------------
+                            SaleBill1_Grid.Rows[rowIndex].Cells["amount"].Value = (amounttot - dispe).ToString("0.00");//-----------------
+                            SaleBill1_Grid.Columns["amount"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                        }
+                        else if (gstmethod == "IncludeGst")
+                        {
+                            if (CurDis_txt.Text == "")
+                            {
+                                CurDis_txt.Text = "0";
+                            }
+                            decimal gstfinep = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc) + Convert.ToDecimal(getigstperc);
+                            // The discount here comes from the row's own Discountperc, not from
+                            // CurDis_txt.
+                            decimal pp = Convert.ToDecimal(amounttot) - dispe;//---------------shopping---------------------
+                            SaleBill1_Grid.Rows[rowIndex].Cells["amount"].Value = pp.ToString("0.00");
+                            SaleBill1_Grid.Columns["amount"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                            //-------------------------------------------------------------------------------------
+                            decimal gg = Convert.ToDecimal(getcgstperc) * pp;
+                            decimal cg = gg / (100 + gstfinep);
+                            newRow.Cells["cgstamount"].Value = cg.ToString("0.000");
+                            decimal ss = Convert.ToDecimal(getsgstperc) * pp;
+                            decimal sg = ss / (100 + gstfinep);
+                            newRow.Cells["sgstamount"].Value = sg.ToString("0.000");
+                            decimal ii = Convert.ToDecimal(getigstperc) * pp;
+                            decimal ig = ii / (100 + gstfinep);
+                            newRow.Cells["igstamount"].Value = ig.ToString("0.000");
+                            decimal fg = Convert.ToDecimal(getcessperc) * pp;
+                            decimal cd = fg / (100 + Convert.ToDecimal(getcessperc));
+                            newRow.Cells["cessamount"].Value = cd.ToString("0.000");
+                            //----------------------------------------
+                            decimal TAXABLEamt = (Convert.ToDecimal(pp) - (Convert.ToDecimal(newRow.Cells["cgstamount"].Value) + Convert.ToDecimal(newRow.Cells["sgstamount"].Value) + Convert.ToDecimal(newRow.Cells["cessamount"].Value) + Convert.ToDecimal(newRow.Cells["igstamount"].Value)));
+                            newRow.Cells["taxable"].Value = TAXABLEamt.ToString("0.00");
+                            decimal ff = pp;
+                            Amount1_txt.Text = ff.ToString("0.00");
+                        }
+                        else
+                        {
+                            decimal TAXABLEa = Convert.ToDecimal(amounttot) - Convert.ToDecimal(dispe);//-------------shopping------------
+                            newRow.Cells["taxable"].Value = TAXABLEa.ToString("0.00");
+                            decimal a = Convert.ToDecimal(TAXABLEa) * Convert.ToDecimal(getcgstperc);
+                            decimal b = a / 100;
+                            newRow.Cells["cgstamount"].Value = b.ToString("0.00");
+                            decimal c = Convert.ToDecimal(TAXABLEa) * Convert.ToDecimal(getsgstperc);
+                            decimal d = c / 100;
+                            newRow.Cells["sgstamount"].Value = d.ToString("0.00");
+                            decimal e1 = Convert.ToDecimal(TAXABLEa) * Convert.ToDecimal(getigstperc);
+                            decimal f = e1 / 100;
+                            newRow.Cells["igstamount"].Value = f.ToString("0.000");
+                            decimal h = Convert.ToDecimal(TAXABLEa) * Convert.ToDecimal(getcessperc);
+                            decimal j = h / 100;
+                            newRow.Cells["cessamount"].Value = j.ToString("0.00");
+                            //------------------------------------------
+                            decimal cgssgstc = Convert.ToDecimal(newRow.Cells["taxable"].Value) + Convert.ToDecimal(newRow.Cells["cgstamount"].Value) + Convert.ToDecimal(newRow.Cells["sgstamount"].Value) + Convert.ToDecimal(newRow.Cells["cessamount"].Value) + Convert.ToDecimal(newRow.Cells["igstamount"].Value);
+                            newRow.Cells["amount"].Value = cgssgstc.ToString("0.00");
+                            decimal ee = Convert.ToDecimal(purchaseamt) + (Convert.ToDecimal(b) + Convert.ToDecimal(d) + Convert.ToDecimal(j));
+                            newRow.Cells["purprice"].Value = ee.ToString("0.00");
+                        }
+                        SaleBill1_Grid.Rows[rowIndex].Cells["box"].Value = 0;
+                        SaleBill1_Grid.Columns["box"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                        SaleBill1_Grid.Rows[rowIndex].Cells["shachet"].Value = 0;
+                        SaleBill1_Grid.Columns["shachet"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                    }
+                }
+
+                // The item count is the number of grid rows, not the total quantity. This assumes
+                // the grid has no extra row for new entries.
+                int rowCount = SaleBill1_Grid.Rows.Count;
+                NoOfItem1_lbl.Text = rowCount.ToString();
+
+                /*Total Calculation Add Button*/
+                //TotalQty--->TotAmount--->SubTotal--->RoundOff1_txt--->NetAmount---->FinalAmount--->DiscountPerc--->Discount
+                decimal a1 = 0;
+                for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
+                {
+                    a1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                }
+                string ft = a1.ToString();
+                decimal f3 = Convert.ToDecimal(ft);
+                TotQty_txt.Text = f3.ToString("0.00");
+                //--------------------------------------
+                decimal TAXABLEa2 = 0;
+                for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
+                {
+                    TAXABLEa2 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                }
+                string ft2 = TAXABLEa2.ToString();
+                decimal f29 = Convert.ToDecimal(ft2);
+                TotTaxable_txt.Text = f29.ToString("0.00");
+                //-------------------------------------
+                FinalTaxable_txt.Text = f29.ToString("0.00");
+                // Adding an item resets the bill-level discount to zero, so any discount entered
+                // earlier has to be applied again.
+                DiscountPerc_txt.Text = "0";
+                Discount1_txt.Text = "0";
+                //-------------------------------------
+                decimal b1 = 0;
+                for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
+                {
+                    b1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                }
+                string f5 = b1.ToString();
+                decimal f6 = Convert.ToDecimal(f5);
+                SGSTTot_txt.Text = f6.ToString("0.00");
+                //-----------------------------------------
+                decimal c1 = 0;
+                for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
+                {
+                    c1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
+                }
+                string f7 = c1.ToString();
+                decimal f8 = Convert.ToDecimal(f7);
+                CGSTTot_txt.Text = f8.ToString("0.00");
+                //-----------------------------------------
+                decimal d1 = 0;
+                for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
+                {
+                    d1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["igstamount"].Value);
+                }
+                string f9 = d1.ToString();
+                decimal f10 = Convert.ToDecimal(f9);
+                TotIgst_txt.Text = f10.ToString("0.00");
+                //--------------------------------------------
+                if (SubTotal1_txt.Text == "")
+                {
+                    SubTotal1_txt.Text = "0";
+                }
+                decimal sa = 0;
+                for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
+                {
+                    sa += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                }
+                string f2 = sa.ToString();
+                decimal f1 = Convert.ToDecimal(f2);
+                SubTotal1_txt.Text = f1.ToString("0.00");
+                // The net amount is the subtotal rounded to a whole number by the "0" format, and
+                // the round-off is that value minus the exact subtotal. For example, a subtotal of
+                // 236.40 gives a net of 236 and a round-off of -0.40.
+                NetAmount1_txt.Text = f1.ToString("0");
+                FinalAmount1_lbl.Text = f1.ToString("0");
+                //RoundOff
+                decimal RoundOff1 = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(f1);
+                RoundOff1_txt.Text = RoundOff1.ToString("0.00");
+                // This MRP × quantity total is built up but never shown or stored.
+                double QtyTemp = 0;
+                for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
+                {
+                    string mmm = SaleBill1_Grid.Rows[i].Cells["mrprate"].Value.ToString();
+                    if (mmm == "") { mmm = "0"; };
+                    double rqc = Convert.ToDouble(mmm);
+                    double qqsd = rqc * Convert.ToDouble(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                    QtyTemp += qqsd;
+                }
+
+                guna2CustomGradientPanel2.Visible = false;
+                ProdId1_txt.Focus();
+                getbatchid = "";
+                getprod = "";
+                StockVal_lbl.Text = "0";
+                ProdName1_txt.Text = null;
+                Quantity_txt.Text = "";
+                Amount1_txt.Text = "";
+                UnitPrice1_txt.Text = "";
+                ProdId1_txt.Text = "";
+                // After a reset, the entry quantity defaults to 1, ready for the next scan.
+                ShachetQty_txt.Text = "1";
+                CurDis_txt.Text = "0";
+                Discount1_txt.Text = "0";
+
+                //----------------------------para clear---------
+                quan = 0;
+                BatchNo_txt.Text = "";
+                getprod = "";
+                expdts = "";
+                ProdId1_txt.Focus();
+                DiscountPerc_txt.Text = "0";
+                //--------------------------------------------
+            }
+
+            catch (Exception xq)
+            {
+                MessageBox.Show("Exception" + xq);
+            }
+        }
+        #endregion MethodAdd
+    }
+
+}
