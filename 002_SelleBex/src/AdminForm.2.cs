@@ -5,7 +5,6 @@ using Microsoft.Web.WebView2.Core;
 using Microsoft.Win32;
 using SolmeTra;
 using RFusionExport;
-using SeleniumExtras.WaitHelpers;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;

@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using SelleBex.Forms;
-using userControl;
-using static SelleBex.LicensingManager;
 
 namespace SelleBex
 {

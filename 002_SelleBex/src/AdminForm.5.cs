@@ -1,8 +1,4 @@
 using Guna.UI2.WinForms;
-using SelleBex.Controller;
-using SelleBex.Controller.ControllerCompany;
-using SelleBex.Settings;
-using SelleBex.SMSWhatsapp;
 using System;
 using System.Drawing;
 using System.IO;

@@ -16,10 +16,7 @@ using FontAwesome.Sharp;
 using Newtonsoft.Json;
 using OpenQA.Selenium;
 using QRCoder;
-using static SelleBex.Groupnameline_frm;
-using static SelleBex.Linings_frm;
 using Guna.UI2.WinForms;
-using SelleBex.Migrations;
 using SelleBex.Properties;
 
 

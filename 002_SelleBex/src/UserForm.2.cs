@@ -1,6 +1,5 @@
 using FontAwesome.Sharp;
 using QRCoder;
-using SelleBex.SubForms;
 using System;
 using System.Data;
 using System.Data.SqlClient;

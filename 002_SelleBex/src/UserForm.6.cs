@@ -1,14 +1,9 @@
 using FontAwesome.Sharp;
 using Newtonsoft.Json;
-using RFusion.Export;
-using SelleBex.Classes;
-using SelleBex.Pages;
-using SelleBex.Pages.Purchase;
 using System;
 using System.Drawing;
 using System.Net.Http;
 using System.Windows.Forms;
-using static SelleBex.Pages.Sales.SalesReport;
 
 namespace SelleBex {
     public partial class UserForm : Form {

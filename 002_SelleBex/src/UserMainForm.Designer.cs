@@ -2,10 +2,6 @@ namespace SelleBex
 {
     partial class UserMainForm
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
 
@@ -3262,97 +3258,5 @@ namespace SelleBex
         }
 
         #endregion
-        private System.Windows.Forms.MenuStrip menuStrip2;
-        private System.Windows.Forms.Panel panel7;
-        private System.Windows.Forms.Panel panel5;
-        private System.Windows.Forms.Panel panel6;
-        private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel2;
-        private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel4;
-        private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel3;
-        private System.Windows.Forms.Panel Closing_pnl;
-        private System.Windows.Forms.Panel Desktop;
-        private Guna.UI2.WinForms.Guna2CustomGradientPanel Setting_pnl;
-        private Guna.UI2.WinForms.Guna2GradientButton LogOut_btn;
-        private Guna.UI2.WinForms.Guna2GradientButton Minimize_btn;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Panel panel10;
-        private System.Windows.Forms.Label SalesAmnt_lbl;
-        private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.Panel panel9;
-        private System.Windows.Forms.Label PurchaseAmnt_txt;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Panel panel8;
-        private FontAwesome.Sharp.IconPictureBox iconPictureBox10;
-        private System.Windows.Forms.Label Date_lbl;
-        private FontAwesome.Sharp.IconPictureBox iconPictureBox9;
-        private System.Windows.Forms.Label label14;
-        private System.Windows.Forms.Label Time_lbl;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Label label21;
-        private System.Windows.Forms.DataVisualization.Charting.Chart Income_chart;
-        private System.Windows.Forms.DataVisualization.Charting.Chart Expense_chart;
-        private System.Windows.Forms.Panel panel4;
-        private FontAwesome.Sharp.IconPictureBox Refresh_pic;
-        private FontAwesome.Sharp.IconPictureBox iconCurrentChildForm;
-        private FontAwesome.Sharp.IconPictureBox InfoPic_pic;
-        private FontAwesome.Sharp.IconPictureBox Setting_pic;
-        private Guna.UI2.WinForms.Guna2TextBox Search_txt;
-        private FontAwesome.Sharp.IconPictureBox Notification_pic;
-        private FontAwesome.Sharp.IconPictureBox help_pic;
-        private Guna.UI2.WinForms.Guna2CustomGradientPanel Notifications_pnl;
-        private System.Windows.Forms.PictureBox pictureBox6;
-        private Guna.UI2.WinForms.Guna2GradientButton Update_btn;
-        private FontAwesome.Sharp.IconPictureBox iconPictureBox2;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Label SoftwareVersion_lbl;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label Expiry_lbl;
-        private System.Windows.Forms.Label EndDate_lbl;
-        private Guna.UI2.WinForms.Guna2GradientButton Upgrade_btn;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label StartDate_lbl;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label TrailID_lbl;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Panel panel13;
-        private System.Windows.Forms.Label CreditNote_lbl;
-        private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.Panel panel12;
-        private System.Windows.Forms.Label Debitnote_lbl;
-        private System.Windows.Forms.Label label19;
-        private System.Windows.Forms.Panel panel11;
-        private System.Windows.Forms.Label label22;
-        private Guna.UI2.WinForms.Guna2DataGridView dataGridView1;
-        private System.Windows.Forms.Panel panel14;
-        private System.Windows.Forms.Panel panel16;
-        private System.Windows.Forms.Button Top6_btn;
-        private System.Windows.Forms.Button Top5_btn;
-        private System.Windows.Forms.Button Top4_btn;
-        private System.Windows.Forms.Button Top3_btn;
-        private System.Windows.Forms.Button Top2_btn;
-        private System.Windows.Forms.Button Top1_btn;
-        private System.Windows.Forms.Panel panel15;
-        private System.Windows.Forms.Label label20;
-        private Guna.UI2.WinForms.Guna2CirclePictureBox guna2CirclePictureBox1;
-        private System.Windows.Forms.Panel panel19;
-        private System.Windows.Forms.Label label29;
-        private System.Windows.Forms.Label label23;
-        private System.Windows.Forms.PictureBox pictureBox2;
-        private System.Windows.Forms.PictureBox pictureBox3;
-        private System.Windows.Forms.PictureBox pictureBox5;
-        private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.PictureBox pictureBox4;
-        private Guna.UI2.WinForms.Guna2HtmlLabel label177;
-        private Guna.UI2.WinForms.Guna2GradientButton FrmClose_btn;
-        private Guna.UI2.WinForms.Guna2GradientButton Noclose_btn;
-        private Guna.UI2.WinForms.Guna2GradientButton Yesclose_btn;
-        private System.Windows.Forms.Label label2;
-        private Guna.UI2.WinForms.Guna2CustomGradientPanel Closing1_pnl;
-        private Guna.UI2.WinForms.Guna2GradientButton Submitandclose_btn;
-        private Guna.UI2.WinForms.Guna2TextBox Feedback_txt;
-        private System.Windows.Forms.Label label25;
-        private System.Windows.Forms.Label label17;
-        private System.Windows.Forms.PictureBox updatepic;
     }
 }

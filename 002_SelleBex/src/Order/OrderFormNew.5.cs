@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Suite;
-using SelleBex.User;
-using SelleBex.User.UsControl;
 using FontAwesome.Sharp;
 using Guna.UI2.AnimatorNS;
 using OpenQA.Selenium.Support.Extensions;

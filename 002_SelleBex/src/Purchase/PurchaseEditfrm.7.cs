@@ -1,4 +1,3 @@
-using ExtensionMethods;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Enums;

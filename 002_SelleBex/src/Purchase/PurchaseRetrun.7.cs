@@ -2,7 +2,6 @@ namespace SelleBex.Purchase
 {
     using Guna.UI2.WinForms;
     using Guna.UI2.WinForms.Suite;
-    using iTextSharp.text.pdf.qrcode;
     using Newtonsoft.Json;
     using System;
     using System.Linq;

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using Guna.UI2.WinForms.Suite;
-using SuperMarketManagement.Data;
-using SuperMarketManagement.ReportView;
 using System.Runtime.InteropServices;
 
 namespace SelleBex.Purchase

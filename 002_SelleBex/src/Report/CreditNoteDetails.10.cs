@@ -12,7 +12,6 @@ using System.Data.OleDb;
 using System.Net.Mail;
 using System.Net.Http;
 using System.IO.IsolatedStorage;
-using SelleBex.SaleBytes;
 using SelleBex.Report;
 
 namespace SelleBex.Report

@@ -9,9 +9,6 @@ using System.Linq;
 using System.Management;
 using System.Windows.Forms;
 using SelleBex;
-using SelleBex.Competitor;
-using SelleBex.KitchenSample;
-using SelleBex.Class;
 
 namespace SelleBex.Report
 {

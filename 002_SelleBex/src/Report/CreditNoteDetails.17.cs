@@ -8,7 +8,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
-using SelleBex.Faccess;
 
 namespace SelleBex.Report
 {

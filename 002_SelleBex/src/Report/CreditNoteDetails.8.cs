@@ -1,4 +1,3 @@
-using RFusionPOS;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;

@@ -1,4 +1,3 @@
-using DalnoDex;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -6,9 +5,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using static DalnoDex.ItemStkUpdateClass;
-using static DalnoDex.ItemWiseDiffPrice;
-using static DalnoDex.LimitSettingform;
 
 namespace SelleBex.Report
 {

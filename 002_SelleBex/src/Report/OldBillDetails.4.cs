@@ -10,7 +10,6 @@ using OpenQA.Selenium.DevTools;
 using OpenQA.Selenium.Interactions;
 using PdfSharp.Pdf;
 using QRCoder;
-using RFusion.Exports;
 using SelleBex;
 using System;
 using System.Data.SqlClient;

@@ -1,8 +1,4 @@
-using DateTest;
-using LicenseGenerator;
-using Purchase.Purchase;
 using QRCoder;
-using SaleMan;
 using SelleBex.Sales;
 using System;
 using System.Data.SqlClient;

@@ -1,4 +1,3 @@
-using GeneralShop.GeneralShop;
 using Guna.UI2.WinForms;
 using SelleBex.Purchase;
 using System;

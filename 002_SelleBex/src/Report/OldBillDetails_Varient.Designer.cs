@@ -7,22 +7,6 @@ namespace SelleBex.Report
 {
     public partial class OldBillDetails : Form
     {
-        private PrintPreviewDialog printPreviewDialog1;
-        private Guna.UI2.WinForms.Guna2CheckBox checkBox5;
-        private System.Drawing.Printing.PrintDocument PrintTamil4InchMrp;
-        private System.Drawing.Printing.PrintDocument PrintEnglish4InchMrp;
-        private System.Drawing.Printing.PrintDocument Print4InchTamil;
-        private System.Drawing.Printing.PrintDocument Print4InchEnglish;
-        private System.Drawing.Printing.PrintDocument A5Print;
-        private System.Drawing.Printing.PrintDocument A4Print;
-        private System.Drawing.Printing.PrintDocument DotMatrixPrint;
-        private PrintPreviewDialog printPreviewDialog4;
-        private System.Drawing.Printing.PrintDocument A5Landscape;
-        private System.Drawing.Printing.PrintDocument Tamil;
-        private System.Drawing.Printing.PrintDocument English;
-        string printstatus;
-        string printername1;
-        string printtype;
 
         private void Preview_btn_Click(object sender, EventArgs e)
         {

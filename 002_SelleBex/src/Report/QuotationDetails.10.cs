@@ -1,6 +1,4 @@
-using DGVPrinterHelper;
 using Guna.UI2.WinForms;
-using SelleBex.DataBase;
 using System;
 using System.Drawing;
 using System.Drawing.Printing;

@@ -18,30 +18,6 @@ namespace SelleBex.Report
             InitializeComponent();
         }
 
-        private string cusname;
-        private string amount;
-        private Guna2TextBox TotTaxable_txt;
-        private Guna2TextBox NoOfItem1_lbl;
-        private Guna2TextBox Discount1_txt;
-        private Guna2TextBox SGSTTot_txt;
-        private Guna2TextBox FinalAmount1_lbl;
-        private Guna2TextBox CGSTTot_txt;
-        private Guna2CheckBox MRP_Check;
-        private Guna2TextBox BillNo_txt;
-        private Guna2TextBox BillDate_txt;
-        private Guna2TextBox CustomerNm_txt;
-        private Guna2DataGridView SaleBill1_Grid;
-        private string shopnameE;
-        private string addressE;
-        private string area2E;
-        private string gstnoE;
-        private string shopcontactE;
-        private string placeE;
-        private string licenseno;
-
-        StringFormat format = new StringFormat();
-        int m;
-        int serials = 1;
 
         private void A5NonGstPrint_PrintPage(object sender, PrintPageEventArgs e)
         {

@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using SelleBex.Style;
 using Guna.UI2.WinForms;
 using QRCoder;
 

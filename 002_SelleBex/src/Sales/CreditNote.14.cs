@@ -1,7 +1,6 @@
 using FluentFTP;
 using Microsoft.Web.WebView2.WinForms;
 using QRCoder;
-using SolmeTra.BackupRestoreHelper;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;

@@ -10,7 +10,6 @@ using System.ComponentModel;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System.Net.NetworkInformation;
-using Pos;
 
 
 #endregion

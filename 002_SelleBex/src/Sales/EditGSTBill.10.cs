@@ -3,18 +3,12 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using SelleBex.Classes;
 using System.Media;
-using Printing;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
-using Axis.RFusion.Core;
-using Axis.RFusion.Backup;
 using System.Security.Principal;
 using Guna.UI2.WinForms;
 using QRCoder;
-using SelleBex.BackupandFTP;
-using SelleBex.Sqllite;
 
 namespace SelleBex.Sales
 {

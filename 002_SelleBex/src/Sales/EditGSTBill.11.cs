@@ -12,7 +12,6 @@ using QRCoder;
 using SolmeTra;
 using System.Net.NetworkInformation;
 using System.Management;
-using SuperMarketManagement.Fonts;
 
 namespace SelleBex.Sales
 {

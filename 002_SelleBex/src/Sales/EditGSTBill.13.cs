@@ -7,7 +7,6 @@ using System.Management.Instrumentation;
 using System.Drawing.Printing;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Cryptography;
-using SelleBex.Database;
 
 namespace SelleBex.Sales
 {

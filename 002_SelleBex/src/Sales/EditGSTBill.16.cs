@@ -1,7 +1,6 @@
 using System.Drawing.Printing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using SelleBex.HOME;
 using Guna.UI2.WinForms;
 using System.Data.SqlClient;
 

@@ -1,4 +1,3 @@
-using DGVPrinterHelper;
 using QRCoder;
 using System;
 using System.Data.SqlClient;

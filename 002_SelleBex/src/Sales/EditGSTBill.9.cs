@@ -11,7 +11,6 @@ namespace SelleBex.Sales
     using System.Net.NetworkInformation;
     using System.Net.Sockets;
     using System.Windows.Forms;
-    using WindowsFormsApp5;
 
     public partial class EditGSTBill : Form
     {

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.IO;
 using SelleBex.Properties;
-using SelleBex.Loader;
 using SelleBex.Sales;
 using System.Drawing.Printing;
-using Service;
 
 namespace SelleBex.Sales
 {

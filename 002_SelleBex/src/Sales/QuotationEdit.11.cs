@@ -9,12 +9,7 @@ using System.IO;
 using System.Linq;
 using System.Management;
 using System.Windows.Forms;
-using DGVPrinterHelper;
 using QRCoder;
-using SelleBex.Login;
-using SelleBex.SendMessage;
-using SelleBex.SuperMarket;
-using RFClasses;
 using System.Globalization;
 
 

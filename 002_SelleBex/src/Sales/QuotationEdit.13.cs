@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
-using SelleBex.SupplyShop;
 using System.Data.SqlClient;
 using Guna.UI2.WinForms;
 using System.Net.Http;

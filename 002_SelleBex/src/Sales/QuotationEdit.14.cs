@@ -26,7 +26,6 @@ using Path = System.IO.Path;
 using System.Security.Cryptography;
 using SelleBex.Sales;
 using System.Security.Policy;
-using DeliveryBoyfinal;
 using System.Collections.Concurrent;
 using System.Dynamic;
 using Guna.UI2.WinForms.Suite;

@@ -1,4 +1,3 @@
-using DatabaseLogic;
 using System;
 using System.Data.SqlClient;
 using System.Linq;

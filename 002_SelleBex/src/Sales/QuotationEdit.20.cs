@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
 using QRCoder;
-using SelleBex.Common;
 using Font = System.Drawing.Font;
 using Screen = System.Windows.Forms.Screen;
 using Task = System.Threading.Tasks.Task;

@@ -1,7 +1,6 @@
 using FontAwesome.Sharp;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using SelleBex.Classes;
 
 namespace SelleBex.Sales
 {

@@ -1,7 +1,5 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using SelleBex.Reports;
-using SelleBex.Slip;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -14,7 +12,6 @@ using System.Windows.Forms;
 using System.Timers;
 using System.Net.NetworkInformation;
 using System.Net.Mail;
-using SelleBex.Transaction.Sales;
 using SelleBex.Properties;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;

@@ -2,20 +2,12 @@ using FontAwesome.Sharp;
 using Guna.UI2.AnimatorNS;
 using Guna.UI2.WinForms;
 using QRCoder;
-using SelleBex.Associates.Purchase;
-using SelleBex.Associates.Purchase.क्रय;
-using SelleBex.Choose_Company_Year;
-using SelleBex.Reports;
-using SelleBex.Sales.Sale_Entry;
-using SelleBex.SaleVoucherTableAdapters;
 using System;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Management;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using static SelleBex.Additional_Option.BackupPage;
-using static SelleBex.Module.Method;
 
 namespace SelleBex.Sales
 {

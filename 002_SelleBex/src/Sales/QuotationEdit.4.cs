@@ -13,7 +13,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
 using PdfSharp.Pdf.IO;
-using SelleBex.OtherForms;
 
 namespace SelleBex.Sales
 {

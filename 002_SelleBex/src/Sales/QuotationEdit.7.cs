@@ -13,10 +13,7 @@ using PdfSharp.Drawing;
 using PdfSharp.Drawing.Layout;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
-using SelleBex.CashBank;
-using SelleBex.Login;
 using SelleBex.Report;
-using static SelleBex.Sales.Sale_BillSetting;
 
 namespace SelleBex.Sales
 {

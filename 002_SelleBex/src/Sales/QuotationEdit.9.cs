@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using SeleniumExtras.WaitHelpers;
 using DataTable = System.Data.DataTable;
 using Image = System.Drawing.Image;
 using Microsoft.VisualBasic;

@@ -1,8 +1,6 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using QRCoder;
-using SelleBex.report;
-using SelleBex.Service;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;

@@ -10,7 +10,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static SelleBex.Settings.Saleprice_Setting;
 
 namespace SelleBex.Sales
 {

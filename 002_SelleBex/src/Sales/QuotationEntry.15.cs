@@ -6,7 +6,6 @@ using System.Drawing.Drawing2D;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using DGVPrinterHelper;
 using Guna.UI2.WinForms.Suite;
 
 namespace SelleBex.Sales

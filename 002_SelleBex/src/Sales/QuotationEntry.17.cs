@@ -4,7 +4,6 @@ using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
-using SelleBex.Query;
 using System.Drawing.Printing;
 using QRCoder;
 using Newtonsoft.Json;
@@ -14,7 +13,6 @@ using SolmeTra;
 using OpenQA.Selenium.Chrome;
 using OpenQA.Selenium;
 using RFusionExport;
-using SeleniumExtras.WaitHelpers;
 using OpenQA.Selenium.Support.UI;
 using System.Security.Policy;
 

@@ -9,65 +9,6 @@ namespace SelleBex.Sales
 {
     public partial class QuotationEntry : Form
     {
-        private Guna2HtmlLabel StockVal_lbl;
-        private ComboBox ProdName1_txt;
-        private Guna2TextBox ProdId1_txt;
-        private Guna2CustomGradientPanel guna2CustomGradientPanel2;
-        private Guna2DataGridView PrevBill1_Grid;
-        private Guna2TextBox SGSTTot_txt;
-        private Guna2TextBox CGSTTot_txt;
-        private Guna2TextBox FinalTaxable_txt;
-        private Guna2TextBox DiscountPerc_txt;
-        private Guna2TextBox TotTaxable_txt;
-        private Guna2TextBox TotQty_txt;
-        private Guna2TextBox Discount1_txt;
-        private Guna2HtmlLabel FinalAmount1_lbl;
-        private Guna2GradientButton Save1_btn;
-        private Guna2TextBox SubTotal1_txt;
-        private Guna2TextBox NetAmount1_txt;
-        private Guna2DataGridView SaleBill1_Grid;
-        private CheckBox IGST_Check;
-        private Guna2TextBox CGST6_txt;
-        private Guna2TextBox CGST25_txt;
-        private Guna2TextBox CGST0_txt;
-        private Guna2TextBox SGST9_txt;
-        private Guna2TextBox SGST6_txt;
-        private Guna2TextBox SGST25_txt;
-        private Guna2TextBox SGST0_txt;
-        private Guna2TextBox SGST14_txt;
-        private Guna2TextBox CGST14_txt;
-        private Guna2TextBox CGST9_txt;
-        private Guna2TextBox RoundOff1_txt;
-        private Guna2TextBox TotIgst_txt;
-        private TextBox IGST0_txt;
-        private TextBox IGST28_txt;
-        private TextBox IGST5_txt;
-        private TextBox IGST18_txt;
-        private TextBox IGST12_txt;
-        private Guna2HtmlLabel NoOfItem1_lbl;
-        private DataGridViewTextBoxColumn ProductName;
-        private DataGridViewTextBoxColumn Qty;
-        private DataGridViewTextBoxColumn taxable;
-        private DataGridViewTextBoxColumn cgstperc;
-        private DataGridViewTextBoxColumn cgstamount;
-        private DataGridViewTextBoxColumn sgstamount;
-        private DataGridViewTextBoxColumn igstperc;
-        private DataGridViewTextBoxColumn Igstamount;
-        private DataGridViewTextBoxColumn Amount;
-        private DataGridViewTextBoxColumn id;
-        private string gstmethod;
-        private decimal gst5taxableamt;
-        private decimal gst0taxableamt;
-        private decimal gst12taxableamt;
-        private decimal gst18taxableamt;
-        private decimal gst28taxableamt;
-        private decimal taxable5;
-        private decimal taxable12;
-        private decimal taxable18;
-        private decimal taxable28;
-        private string serialno;
-        private string getprod;
-        private string getbatchid;
 
         private void Add1_btn_Click(object sender, EventArgs e)
         {

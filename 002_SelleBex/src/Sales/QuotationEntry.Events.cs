@@ -30,10 +30,6 @@ namespace SelleBex.Sales
     using PdfSharp.Drawing;
     using PdfSharp.Drawing.BarCodes;
     using PdfSharp.Pdf;
-    using SelleBex.Class;
-    using SelleBex.Configuration.Constants;
-    using SelleBex.Info;
-    using SeleniumExtras.WaitHelpers;
     public partial class QuotationEntry : Form
     {
         /// <summary>

@@ -1,6 +1,5 @@
 using Guna.UI2.WinForms;
 using QRCoder;
-using SelleBex.Master;
 using SelleBex.Properties;
 using System;
 using System.ComponentModel;

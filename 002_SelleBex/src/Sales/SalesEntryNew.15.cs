@@ -6,43 +6,6 @@ namespace SelleBex.Sales
 {
     public partial class SalesEntryNew : Form
     {
-        private TextBox SGST0_txt;
-        private TextBox SGST14_txt;
-        private TextBox SGST25_txt;
-        private TextBox SGST9_txt;
-        private TextBox SGST6_txt;
-        private TextBox IGST0_txt;
-        private TextBox IGST28_txt;
-        private TextBox IGST5_txt;
-        private TextBox IGST18_txt;
-        private TextBox IGST12_txt;
-        private TextBox CGST0_txt;
-        private TextBox CGST25_txt;
-        private TextBox CGST6_txt;
-        private TextBox CGST9_txt;
-        private TextBox CGST14_txt;
-        private TabPage tabPage1;
-        private Guna2DataGridView SaleBill1_Grid;
-        private Guna2CheckBox IGST_Check;
-        private Guna2TextBox SGSTTot_txt;
-        private Guna2TextBox FinalTaxable_txt;
-        private Guna2TextBox DiscountPerc_txt;
-        private Guna2TextBox TotTaxable_txt;
-        private Guna2TextBox Discount1_txt;
-        private Guna2HtmlLabel FinalAmount1_lbl;
-        private Guna2TextBox RoundOff1_txt;
-        private Guna2GradientButton Save1_btn;
-        private Guna2TextBox SubTotal1_txt;
-        private Guna2TextBox NetAmount1_txt;
-        private Guna2TextBox Paid1_txt;
-        private Guna2TextBox Remaining1_txt;
-        private Guna2ComboBox PayType_combo;
-        private Guna2TextBox CGSTTot_txt;
-        private Guna2TextBox TotIgst_txt;
-        private DataGridViewTextBoxColumn taxable;
-        private DataGridViewTextBoxColumn cgstperc;
-        private DataGridViewTextBoxColumn igstperc;
-        private DataGridViewTextBoxColumn Amount;
         private string gstmethod;
         private decimal gst5taxableamt;
         private decimal gst0taxableamt;

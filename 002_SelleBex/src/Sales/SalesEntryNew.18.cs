@@ -1,5 +1,4 @@
 using Guna.UI2.WinForms;
-using SelleBex.Offer;
 using SelleBex.Purchase;
 using SelleBex.Setting;
 using Microsoft.Win32;

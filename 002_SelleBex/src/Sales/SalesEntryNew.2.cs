@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using SelleBex.Classes;
 using Guna.UI2.WinForms;
 
 namespace SelleBex.Sales

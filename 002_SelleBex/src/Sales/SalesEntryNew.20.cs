@@ -7,14 +7,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using SolmeTra;
-using SelleBex.Common;
-using SelleBex.Masters.DiscountMaster;
-using SelleBex.Masters.ItemMaster;
-using SelleBex.Masters.PetrolMaster;
-using SelleBex.Masters.StaffMaster;
-using SelleBex.Purchase.PurchaseDialog;
-using SelleBex.Reports.StockReport;
-using SelleBex.Sales.SalesDialogBox;
 
 namespace SelleBex.Sales;
 

@@ -9,13 +9,9 @@ using System.Drawing.Printing;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using QRCoder;
-using SaleServices;
-using static SnapFacility;
 using System.Net.NetworkInformation;
 using System.Management;
-using WPrint;
 using System.Diagnostics.Eventing.Reader;
-using SelleBex.Stocktransfer;
 using SolmeTra;
 
 namespace SelleBex.Sales

@@ -1,4 +1,3 @@
-using DataAccess;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using Microsoft.Win32;

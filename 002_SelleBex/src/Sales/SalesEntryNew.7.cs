@@ -6,8 +6,6 @@ using Microsoft.Web.WebView2.WinForms;
 using Newtonsoft.Json.Linq;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Chrome;
-using PriroTec.Back;
-using PriroTec.Export;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;

@@ -1,13 +1,10 @@
 using System.Data.SqlClient;
 using System.IO.Ports;
 using System.Windows.Forms;
-using SelleBex.Parameters;
 using System.Drawing;
 using System.Drawing.Printing;
-using SelleBex.DataBase;
 using System.Data.OleDb;
 using System.Net.Http;
-using SelleBex.Product;
 
 
 namespace SelleBex.Sales

@@ -1,6 +1,3 @@
-using SelleBex.Class;
-using SelleBex.Common;
-using SelleBex.Design.Words;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;

@@ -1,7 +1,6 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Enums;
-using SelleBex.Forms;
 using System;
 using System.Configuration;
 using System.Data.SqlClient;

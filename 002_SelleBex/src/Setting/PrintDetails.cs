@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.IO;
 using Guna.UI2.WinForms.Enums;
 using Guna.UI2.WinForms;
-using DRS;
 
 namespace SelleBex.Setting
 {

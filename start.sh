@@ -1,0 +1,21 @@
+#!/bin/bash
+# Builds SelleBex and starts it under Mono, with the stand-ins it talks to on this machine:
+# the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1:14330 with its data in $SELLEBEX_DATA,
+# and Xvfb where there is no display.
+set -e
+cd "$(dirname "$0")"
+DATA=${SELLEBEX_DATA:-$HOME/.sellebex/data}
+mkdir -p "$DATA"
+dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v:q -c Release
+dotnet build 002_SelleBex/SelleBex.csproj -nologo -v:q
+if ! (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null; then
+  dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll --port 14330 --data "$DATA" --db SelleBex > "$DATA/sqlserver.log" 2>&1 &
+  for i in $(seq 50); do grep -q listening "$DATA/sqlserver.log" 2>/dev/null && break; sleep 0.2; done
+fi
+# Windows has HKCU\Control Panel\International, which the login screen writes to; Mono's registry starts without it.
+mkdir -p "$HOME/.mono/registry/CurrentUser/Control Panel/International"
+export MONO_IOMAP=all LANG=${LANG:-en_US.UTF-8}
+if [ -z "$DISPLAY" ]; then
+  exec xvfb-run -a -s "-screen 0 1366x768x24" mono 002_SelleBex/bin/Debug/net48/SelleBex.exe "$@"
+fi
+exec mono 002_SelleBex/bin/Debug/net48/SelleBex.exe "$@"

@@ -1,0 +1,11 @@
+#!/bin/bash
+# Builds both parts and the stand-ins, then runs every test (net48 tests run under Mono, forms under Xvfb).
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v:q -c Release
+dotnet build 002_SelleBex/SelleBex.csproj -nologo -v:q
+mkdir -p "$HOME/.mono/registry/CurrentUser/Control Panel/International"
+export MONO_IOMAP=all
+for t in tests/*/*.csproj; do
+  xvfb-run -a -s "-screen 0 1366x768x24" dotnet test "$t" -nologo
+done
