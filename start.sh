@@ -8,6 +8,8 @@ DATA=${SELLEBEX_DATA:-$HOME/.sellebex/data}
 mkdir -p "$DATA"
 dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v:q -c Release
 dotnet build 002_SelleBex/SelleBex.csproj -nologo -v:q
+stubs/Winspool/build.sh
+stubs/Winspool/cups.sh
 if ! (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null; then
   dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll --port 14330 --data "$DATA" --db SelleBex > "$DATA/sqlserver.log" 2>&1 &
   for i in $(seq 50); do grep -q listening "$DATA/sqlserver.log" 2>/dev/null && break; sleep 0.2; done

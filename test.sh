@@ -4,6 +4,8 @@ set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v:q -c Release
 dotnet build 002_SelleBex/SelleBex.csproj -nologo -v:q
+stubs/Winspool/build.sh
+stubs/Winspool/cups.sh
 mkdir -p "$HOME/.mono/registry/CurrentUser/Control Panel/International"
 export MONO_IOMAP=all
 for t in tests/*/*.csproj; do

@@ -480,7 +480,7 @@ namespace SelleBex
                     {
                         string getstatus = rdr2["status"].ToString();
                         string getserialno = rdr2["serialno"].ToString();
-                        SqlConnection con1 = new SqlConnection(@"server=203.0.113.10;DataBase=<database>;user=<user>;password=<password>;MultipleActiveResultSets=True");
+                        SqlConnection con1 = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["Upgrade"].ConnectionString);
                         con1.Open();
                         if (getstatus == "Trail")
                         {

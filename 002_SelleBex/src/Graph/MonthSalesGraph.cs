@@ -1,0 +1,77 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SelleBex.Graph
+{
+    /// <summary>
+    /// Day by day sales (SalesRound_tbl finalamount summed per date) of one month, the current month at
+    /// first.
+    /// </summary>
+    public partial class MonthSalesGraph : Form
+    {
+        public MonthSalesGraph()
+        {
+            InitializeComponent();
+            DataBase db = new DataBase();
+            db.db();
+            SalesGraph();
+        }
+
+        private void Show_btn_Click(object sender, EventArgs e)
+        {
+            SalesGraph();
+        }
+
+        private void SalesGraph()
+        {
+            try
+            {
+                Sales_chart.Series["Sales"].BorderWidth = 3;
+                SqlCommand cmd = new SqlCommand("select convert(varchar,dt,105) as Date,sum(finalamount) as Amount from SalesRound_tbl where dt between @from and @to group by dt order by dt", DataBase.con);
+                cmd.Parameters.AddWithValue("@from", new DateTime(dateTimePicker1.Value.Year, dateTimePicker1.Value.Month, 1).ToString("yyyy-MM-dd"));
+                cmd.Parameters.AddWithValue("@to", new DateTime(dateTimePicker1.Value.Year, dateTimePicker1.Value.Month, 1).AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd"));
+                SqlDataAdapter da = new SqlDataAdapter(cmd);
+                DataSet ds = new DataSet();
+                da.Fill(ds, "Amount");
+                Sales_chart.DataSource = ds.Tables["Amount"];
+                Sales_chart.Series["Sales"].XValueMember = "Date";
+                Sales_chart.Series["Sales"].YValueMembers = "Amount";
+                Sales_chart.Series["Sales"].IsValueShownAsLabel = true;
+                Sales_chart.ChartAreas[0].AxisX.Title = "Date";
+                Sales_chart.ChartAreas[0].AxisY.Title = "Amount";
+                Sales_chart.ChartAreas[0].AxisX.TitleFont = new Font("Verdana", 11, FontStyle.Bold);
+                Sales_chart.ChartAreas[0].AxisY.TitleFont = new Font("Verdana", 11, FontStyle.Bold);
+                Sales_chart.DataBind();
+                Total_txt.Text = total(ds.Tables["Amount"], "Amount");
+            }
+            catch (Exception Ex)
+            {
+                MessageBox.Show("exception :" + Ex);
+            }
+        }
+
+        /// <summary>
+        /// Sum of one column of the plotted rows; empty cells count as 0.
+        /// </summary>
+        private string total(DataTable table, string column)
+        {
+            decimal tot = 0;
+            foreach (DataRow row in table.Rows)
+            {
+                if (row[column] != DBNull.Value)
+                {
+                    tot += Convert.ToDecimal(row[column]);
+                }
+            }
+            return tot.ToString("0.00");
+        }
+
+        private void Close_btn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

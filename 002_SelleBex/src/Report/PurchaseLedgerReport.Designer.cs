@@ -1,0 +1,437 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SelleBex.Report
+{
+    partial class PurchaseLedgerReport
+    {
+        private System.ComponentModel.IContainer components = null;
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #region Windows Form Designer generated code
+        private void InitializeComponent()
+        {
+            DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
+            guna2CustomGradientPanel1 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            guna2HtmlLabel1 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            AgentName_combo = new Guna.UI2.WinForms.Guna2ComboBox();
+            guna2HtmlLabel2 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+            guna2HtmlLabel3 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            dateTimePicker2 = new System.Windows.Forms.DateTimePicker();
+            Show_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            guna2HtmlLabel4 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            dataGridView1 = new Guna.UI2.WinForms.Guna2DataGridView();
+            guna2CustomGradientPanel2 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            guna2HtmlLabel5 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            Credit_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            guna2HtmlLabel6 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            Debit_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            guna2HtmlLabel7 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            Balance_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            Close_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            guna2CustomGradientPanel1.SuspendLayout();
+            guna2CustomGradientPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)dataGridView1).BeginInit();
+            SuspendLayout();
+            // 
+            // guna2CustomGradientPanel1
+            // 
+            guna2CustomGradientPanel1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            guna2CustomGradientPanel1.AutoScroll = true;
+            guna2CustomGradientPanel1.BackColor = Color.Transparent;
+            guna2CustomGradientPanel1.BorderColor = Color.Black;
+            guna2CustomGradientPanel1.BorderThickness = 1;
+            guna2CustomGradientPanel1.Controls.Add(guna2HtmlLabel1);
+            guna2CustomGradientPanel1.Controls.Add(AgentName_combo);
+            guna2CustomGradientPanel1.Controls.Add(guna2HtmlLabel2);
+            guna2CustomGradientPanel1.Controls.Add(dateTimePicker1);
+            guna2CustomGradientPanel1.Controls.Add(guna2HtmlLabel3);
+            guna2CustomGradientPanel1.Controls.Add(dateTimePicker2);
+            guna2CustomGradientPanel1.Controls.Add(Show_btn);
+            guna2CustomGradientPanel1.FillColor = Color.Transparent;
+            guna2CustomGradientPanel1.FillColor2 = Color.Transparent;
+            guna2CustomGradientPanel1.FillColor3 = Color.Transparent;
+            guna2CustomGradientPanel1.FillColor4 = Color.Transparent;
+            guna2CustomGradientPanel1.Location = new Point(12, 59);
+            guna2CustomGradientPanel1.Name = "guna2CustomGradientPanel1";
+            guna2CustomGradientPanel1.Size = new Size(1006, 75);
+            guna2CustomGradientPanel1.TabIndex = 0;
+            // 
+            // guna2HtmlLabel1
+            // 
+            guna2HtmlLabel1.BackColor = Color.Transparent;
+            guna2HtmlLabel1.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel1.ForeColor = Color.Black;
+            guna2HtmlLabel1.Location = new Point(12, 5);
+            guna2HtmlLabel1.Name = "guna2HtmlLabel1";
+            guna2HtmlLabel1.Size = new Size(106, 26);
+            guna2HtmlLabel1.TabIndex = 201;
+            guna2HtmlLabel1.Text = "Supplier Name";
+            // 
+            // AgentName_combo
+            // 
+            AgentName_combo.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            AgentName_combo.AutoCompleteSource = AutoCompleteSource.ListItems;
+            AgentName_combo.BackColor = SystemColors.Control;
+            AgentName_combo.BorderColor = Color.DimGray;
+            AgentName_combo.BorderRadius = 5;
+            AgentName_combo.DrawMode = DrawMode.OwnerDrawFixed;
+            AgentName_combo.DropDownStyle = ComboBoxStyle.DropDown;
+            AgentName_combo.FillColor = SystemColors.Control;
+            AgentName_combo.FocusedColor = Color.FromArgb(94, 148, 255);
+            AgentName_combo.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+            AgentName_combo.Font = new Font("Cambria", 11.25F, FontStyle.Bold);
+            AgentName_combo.ForeColor = SystemColors.ActiveCaptionText;
+            AgentName_combo.IntegralHeight = false;
+            AgentName_combo.ItemHeight = 22;
+            AgentName_combo.Location = new Point(12, 36);
+            AgentName_combo.Name = "AgentName_combo";
+            AgentName_combo.Size = new Size(240, 28);
+            AgentName_combo.TabIndex = 0;
+            // 
+            // guna2HtmlLabel2
+            // 
+            guna2HtmlLabel2.BackColor = Color.Transparent;
+            guna2HtmlLabel2.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel2.ForeColor = Color.Black;
+            guna2HtmlLabel2.Location = new Point(298, 5);
+            guna2HtmlLabel2.Name = "guna2HtmlLabel2";
+            guna2HtmlLabel2.Size = new Size(74, 26);
+            guna2HtmlLabel2.TabIndex = 202;
+            guna2HtmlLabel2.Text = "From Date";
+            // 
+            // dateTimePicker1
+            // 
+            dateTimePicker1.CalendarMonthBackground = Color.Transparent;
+            dateTimePicker1.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            dateTimePicker1.Location = new Point(296, 36);
+            dateTimePicker1.Name = "dateTimePicker1";
+            dateTimePicker1.Size = new Size(200, 26);
+            dateTimePicker1.TabIndex = 1;
+            // 
+            // guna2HtmlLabel3
+            // 
+            guna2HtmlLabel3.BackColor = Color.Transparent;
+            guna2HtmlLabel3.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel3.ForeColor = Color.Black;
+            guna2HtmlLabel3.Location = new Point(542, 5);
+            guna2HtmlLabel3.Name = "guna2HtmlLabel3";
+            guna2HtmlLabel3.Size = new Size(58, 26);
+            guna2HtmlLabel3.TabIndex = 203;
+            guna2HtmlLabel3.Text = "To Date";
+            // 
+            // dateTimePicker2
+            // 
+            dateTimePicker2.CalendarMonthBackground = Color.Transparent;
+            dateTimePicker2.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            dateTimePicker2.Location = new Point(540, 36);
+            dateTimePicker2.Name = "dateTimePicker2";
+            dateTimePicker2.Size = new Size(200, 26);
+            dateTimePicker2.TabIndex = 2;
+            // 
+            // Show_btn
+            // 
+            Show_btn.BackColor = Color.Transparent;
+            Show_btn.BorderRadius = 10;
+            Show_btn.DisabledState.BorderColor = Color.DarkGray;
+            Show_btn.DisabledState.CustomBorderColor = Color.DarkGray;
+            Show_btn.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            Show_btn.DisabledState.FillColor2 = Color.FromArgb(169, 169, 169);
+            Show_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+            Show_btn.FillColor = Color.FromArgb(0, 151, 220);
+            Show_btn.FillColor2 = Color.FromArgb(0, 151, 220);
+            Show_btn.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            Show_btn.ForeColor = Color.White;
+            Show_btn.Location = new Point(784, 33);
+            Show_btn.Name = "Show_btn";
+            Show_btn.Padding = new Padding(0, 0, 0, 3);
+            Show_btn.Size = new Size(89, 30);
+            Show_btn.TabIndex = 3;
+            Show_btn.Text = "Show";
+            Show_btn.Click += Show_btn_Click;
+            // 
+            // guna2HtmlLabel4
+            // 
+            guna2HtmlLabel4.BackColor = Color.Transparent;
+            guna2HtmlLabel4.Font = new Font("Sitka Display", 20.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel4.ForeColor = Color.Black;
+            guna2HtmlLabel4.Location = new Point(13, 10);
+            guna2HtmlLabel4.Name = "guna2HtmlLabel4";
+            guna2HtmlLabel4.Size = new Size(209, 41);
+            guna2HtmlLabel4.TabIndex = 193;
+            guna2HtmlLabel4.Text = "Purchase Ledger";
+            // 
+            // dataGridView1
+            // 
+            dataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            dataGridView1.AllowUserToAddRows = false;
+            dataGridView1.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = Color.White;
+            dataGridView1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            dataGridView1.BackgroundColor = Color.Gainsboro;
+            dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = Color.FromArgb(0, 151, 220);
+            dataGridViewCellStyle2.Font = new Font("Sitka Display", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            dataGridViewCellStyle2.ForeColor = Color.White;
+            dataGridViewCellStyle2.Padding = new Padding(0, 0, 0, 4);
+            dataGridViewCellStyle2.SelectionBackColor = SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = DataGridViewTriState.True;
+            dataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            dataGridView1.ColumnHeadersHeight = 27;
+            dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+            dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = Color.White;
+            dataGridViewCellStyle3.Font = new Font("Cambria", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            dataGridViewCellStyle3.ForeColor = Color.Black;
+            dataGridViewCellStyle3.SelectionBackColor = Color.FromArgb(231, 229, 255);
+            dataGridViewCellStyle3.SelectionForeColor = Color.Black;
+            dataGridViewCellStyle3.WrapMode = DataGridViewTriState.False;
+            dataGridView1.DefaultCellStyle = dataGridViewCellStyle3;
+            dataGridView1.GridColor = Color.FromArgb(231, 229, 255);
+            dataGridView1.Location = new Point(12, 140);
+            dataGridView1.Name = "dataGridView1";
+            dataGridView1.ReadOnly = true;
+            dataGridView1.RowHeadersVisible = false;
+            dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            dataGridView1.Size = new Size(1006, 456);
+            dataGridView1.TabIndex = 1;
+            dataGridView1.TabStop = false;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.BackColor = Color.White;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.Font = null;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.ForeColor = Color.Empty;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.SelectionBackColor = Color.Empty;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.SelectionForeColor = Color.Empty;
+            dataGridView1.ThemeStyle.BackColor = Color.Gainsboro;
+            dataGridView1.ThemeStyle.GridColor = Color.FromArgb(231, 229, 255);
+            dataGridView1.ThemeStyle.HeaderStyle.BackColor = Color.FromArgb(94, 148, 255);
+            dataGridView1.ThemeStyle.HeaderStyle.BorderStyle = DataGridViewHeaderBorderStyle.None;
+            dataGridView1.ThemeStyle.HeaderStyle.Font = new Font("Cambria", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            dataGridView1.ThemeStyle.HeaderStyle.ForeColor = Color.White;
+            dataGridView1.ThemeStyle.HeaderStyle.HeaightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+            dataGridView1.ThemeStyle.HeaderStyle.Height = 27;
+            dataGridView1.ThemeStyle.ReadOnly = true;
+            dataGridView1.ThemeStyle.RowsStyle.BackColor = Color.White;
+            dataGridView1.ThemeStyle.RowsStyle.BorderStyle = DataGridViewCellBorderStyle.SingleHorizontal;
+            dataGridView1.ThemeStyle.RowsStyle.Font = new Font("Segoe UI", 10.5F);
+            dataGridView1.ThemeStyle.RowsStyle.ForeColor = Color.FromArgb(71, 69, 94);
+            dataGridView1.ThemeStyle.RowsStyle.Height = 22;
+            dataGridView1.ThemeStyle.RowsStyle.SelectionBackColor = Color.FromArgb(231, 229, 255);
+            dataGridView1.ThemeStyle.RowsStyle.SelectionForeColor = Color.FromArgb(71, 69, 94);
+            dataGridView1.CellDoubleClick += dataGridView1_CellDoubleClick;
+            // 
+            // guna2CustomGradientPanel2
+            // 
+            guna2CustomGradientPanel2.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            guna2CustomGradientPanel2.AutoScroll = true;
+            guna2CustomGradientPanel2.BackColor = Color.Transparent;
+            guna2CustomGradientPanel2.BorderColor = Color.Black;
+            guna2CustomGradientPanel2.BorderThickness = 1;
+            guna2CustomGradientPanel2.Controls.Add(guna2HtmlLabel5);
+            guna2CustomGradientPanel2.Controls.Add(Credit_txt);
+            guna2CustomGradientPanel2.Controls.Add(guna2HtmlLabel6);
+            guna2CustomGradientPanel2.Controls.Add(Debit_txt);
+            guna2CustomGradientPanel2.Controls.Add(guna2HtmlLabel7);
+            guna2CustomGradientPanel2.Controls.Add(Balance_txt);
+            guna2CustomGradientPanel2.Controls.Add(Close_btn);
+            guna2CustomGradientPanel2.FillColor = Color.Transparent;
+            guna2CustomGradientPanel2.FillColor2 = Color.Transparent;
+            guna2CustomGradientPanel2.FillColor3 = Color.Transparent;
+            guna2CustomGradientPanel2.FillColor4 = Color.Transparent;
+            guna2CustomGradientPanel2.Location = new Point(12, 602);
+            guna2CustomGradientPanel2.Name = "guna2CustomGradientPanel2";
+            guna2CustomGradientPanel2.Size = new Size(1006, 52);
+            guna2CustomGradientPanel2.TabIndex = 2;
+            // 
+            // guna2HtmlLabel5
+            // 
+            guna2HtmlLabel5.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            guna2HtmlLabel5.BackColor = Color.Transparent;
+            guna2HtmlLabel5.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel5.ForeColor = Color.Black;
+            guna2HtmlLabel5.Location = new Point(12, 11);
+            guna2HtmlLabel5.Name = "guna2HtmlLabel5";
+            guna2HtmlLabel5.Size = new Size(72, 26);
+            guna2HtmlLabel5.TabIndex = 198;
+            guna2HtmlLabel5.Text = "Purchase";
+            // 
+            // Credit_txt
+            // 
+            Credit_txt.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            Credit_txt.BackColor = SystemColors.Control;
+            Credit_txt.BorderColor = Color.DimGray;
+            Credit_txt.BorderRadius = 5;
+            Credit_txt.Cursor = Cursors.IBeam;
+            Credit_txt.DefaultText = "";
+            Credit_txt.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+            Credit_txt.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+            Credit_txt.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+            Credit_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+            Credit_txt.FillColor = SystemColors.Control;
+            Credit_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+            Credit_txt.Font = new Font("Cambria", 11.25F);
+            Credit_txt.ForeColor = Color.Black;
+            Credit_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+            Credit_txt.Location = new Point(90, 13);
+            Credit_txt.Margin = new Padding(4);
+            Credit_txt.Name = "Credit_txt";
+            Credit_txt.PasswordChar = '\0';
+            Credit_txt.PlaceholderText = "";
+            Credit_txt.ReadOnly = true;
+            Credit_txt.SelectedText = "";
+            Credit_txt.Size = new Size(136, 28);
+            Credit_txt.TabIndex = 0;
+            // 
+            // guna2HtmlLabel6
+            // 
+            guna2HtmlLabel6.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            guna2HtmlLabel6.BackColor = Color.Transparent;
+            guna2HtmlLabel6.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel6.ForeColor = Color.Black;
+            guna2HtmlLabel6.Location = new Point(246, 11);
+            guna2HtmlLabel6.Name = "guna2HtmlLabel6";
+            guna2HtmlLabel6.Size = new Size(135, 26);
+            guna2HtmlLabel6.TabIndex = 199;
+            guna2HtmlLabel6.Text = "Paid / Returned";
+            // 
+            // Debit_txt
+            // 
+            Debit_txt.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            Debit_txt.BackColor = SystemColors.Control;
+            Debit_txt.BorderColor = Color.DimGray;
+            Debit_txt.BorderRadius = 5;
+            Debit_txt.Cursor = Cursors.IBeam;
+            Debit_txt.DefaultText = "";
+            Debit_txt.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+            Debit_txt.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+            Debit_txt.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+            Debit_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+            Debit_txt.FillColor = SystemColors.Control;
+            Debit_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+            Debit_txt.Font = new Font("Cambria", 11.25F);
+            Debit_txt.ForeColor = Color.Black;
+            Debit_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+            Debit_txt.Location = new Point(387, 13);
+            Debit_txt.Margin = new Padding(4);
+            Debit_txt.Name = "Debit_txt";
+            Debit_txt.PasswordChar = '\0';
+            Debit_txt.PlaceholderText = "";
+            Debit_txt.ReadOnly = true;
+            Debit_txt.SelectedText = "";
+            Debit_txt.Size = new Size(136, 28);
+            Debit_txt.TabIndex = 1;
+            // 
+            // guna2HtmlLabel7
+            // 
+            guna2HtmlLabel7.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            guna2HtmlLabel7.BackColor = Color.Transparent;
+            guna2HtmlLabel7.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel7.ForeColor = Color.Black;
+            guna2HtmlLabel7.Location = new Point(543, 11);
+            guna2HtmlLabel7.Name = "guna2HtmlLabel7";
+            guna2HtmlLabel7.Size = new Size(63, 26);
+            guna2HtmlLabel7.TabIndex = 200;
+            guna2HtmlLabel7.Text = "Balance";
+            // 
+            // Balance_txt
+            // 
+            Balance_txt.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            Balance_txt.BackColor = SystemColors.Control;
+            Balance_txt.BorderColor = Color.DimGray;
+            Balance_txt.BorderRadius = 5;
+            Balance_txt.Cursor = Cursors.IBeam;
+            Balance_txt.DefaultText = "";
+            Balance_txt.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+            Balance_txt.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+            Balance_txt.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+            Balance_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+            Balance_txt.FillColor = SystemColors.Control;
+            Balance_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+            Balance_txt.Font = new Font("Cambria", 11.25F);
+            Balance_txt.ForeColor = Color.Black;
+            Balance_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+            Balance_txt.Location = new Point(612, 13);
+            Balance_txt.Margin = new Padding(4);
+            Balance_txt.Name = "Balance_txt";
+            Balance_txt.PasswordChar = '\0';
+            Balance_txt.PlaceholderText = "";
+            Balance_txt.ReadOnly = true;
+            Balance_txt.SelectedText = "";
+            Balance_txt.Size = new Size(136, 28);
+            Balance_txt.TabIndex = 2;
+            // 
+            // Close_btn
+            // 
+            Close_btn.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            Close_btn.BackColor = Color.Transparent;
+            Close_btn.BorderRadius = 10;
+            Close_btn.DisabledState.BorderColor = Color.DarkGray;
+            Close_btn.DisabledState.CustomBorderColor = Color.DarkGray;
+            Close_btn.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            Close_btn.DisabledState.FillColor2 = Color.FromArgb(169, 169, 169);
+            Close_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+            Close_btn.FillColor = Color.FromArgb(128, 53, 136);
+            Close_btn.FillColor2 = Color.FromArgb(128, 53, 136);
+            Close_btn.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            Close_btn.ForeColor = Color.White;
+            Close_btn.Location = new Point(907, 11);
+            Close_btn.Name = "Close_btn";
+            Close_btn.Padding = new Padding(0, 0, 0, 3);
+            Close_btn.Size = new Size(89, 30);
+            Close_btn.TabIndex = 3;
+            Close_btn.Text = "Close";
+            Close_btn.Click += Close_btn_Click;
+            // 
+            // PurchaseLedgerReport
+            // 
+            AutoScaleDimensions = new SizeF(6F, 13F);
+            AutoScaleMode = AutoScaleMode.Font;
+            BackColor = SystemColors.Control;
+            ClientSize = new Size(1030, 666);
+            Controls.Add(guna2CustomGradientPanel2);
+            Controls.Add(dataGridView1);
+            Controls.Add(guna2HtmlLabel4);
+            Controls.Add(guna2CustomGradientPanel1);
+            Name = "PurchaseLedgerReport";
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "PurchaseLedgerReport";
+            guna2CustomGradientPanel1.ResumeLayout(false);
+            guna2CustomGradientPanel1.PerformLayout();
+            guna2CustomGradientPanel2.ResumeLayout(false);
+            guna2CustomGradientPanel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)dataGridView1).EndInit();
+            ResumeLayout(false);
+            PerformLayout();
+
+        }
+        #endregion
+        private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel1;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel1;
+        private Guna.UI2.WinForms.Guna2ComboBox AgentName_combo;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel2;
+        private DateTimePicker dateTimePicker1;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel3;
+        private DateTimePicker dateTimePicker2;
+        private Guna.UI2.WinForms.Guna2GradientButton Show_btn;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel4;
+        private Guna.UI2.WinForms.Guna2DataGridView dataGridView1;
+        private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel2;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel5;
+        private Guna.UI2.WinForms.Guna2TextBox Credit_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel6;
+        private Guna.UI2.WinForms.Guna2TextBox Debit_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel7;
+        private Guna.UI2.WinForms.Guna2TextBox Balance_txt;
+        private Guna.UI2.WinForms.Guna2GradientButton Close_btn;
+    }
+}

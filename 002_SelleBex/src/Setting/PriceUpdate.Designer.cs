@@ -1,0 +1,547 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SelleBex.Setting
+{
+    partial class PriceUpdate
+    {
+        private System.ComponentModel.IContainer components = null;
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #region Windows Form Designer generated code
+        private void InitializeComponent()
+        {
+            DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
+            guna2CustomGradientPanel1 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            guna2HtmlLabel1 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            Search_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            guna2HtmlLabel2 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            Product_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            guna2HtmlLabel3 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            Batch_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            guna2HtmlLabel4 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            Mrp_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            guna2HtmlLabel5 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            SalesRate_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            guna2HtmlLabel6 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            Wholesale_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            guna2HtmlLabel7 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            dataGridView1 = new Guna.UI2.WinForms.Guna2DataGridView();
+            guna2CustomGradientPanel2 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            guna2HtmlLabel8 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            Count_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            Close_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            Clear_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            Update_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            guna2CustomGradientPanel1.SuspendLayout();
+            guna2CustomGradientPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)dataGridView1).BeginInit();
+            SuspendLayout();
+            // 
+            // guna2CustomGradientPanel1
+            // 
+            guna2CustomGradientPanel1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
+            guna2CustomGradientPanel1.AutoScroll = true;
+            guna2CustomGradientPanel1.BackColor = Color.Transparent;
+            guna2CustomGradientPanel1.BorderColor = Color.Black;
+            guna2CustomGradientPanel1.BorderThickness = 1;
+            guna2CustomGradientPanel1.Controls.Add(guna2HtmlLabel1);
+            guna2CustomGradientPanel1.Controls.Add(Search_txt);
+            guna2CustomGradientPanel1.Controls.Add(guna2HtmlLabel2);
+            guna2CustomGradientPanel1.Controls.Add(Product_txt);
+            guna2CustomGradientPanel1.Controls.Add(guna2HtmlLabel3);
+            guna2CustomGradientPanel1.Controls.Add(Batch_txt);
+            guna2CustomGradientPanel1.Controls.Add(guna2HtmlLabel4);
+            guna2CustomGradientPanel1.Controls.Add(Mrp_txt);
+            guna2CustomGradientPanel1.Controls.Add(guna2HtmlLabel5);
+            guna2CustomGradientPanel1.Controls.Add(SalesRate_txt);
+            guna2CustomGradientPanel1.Controls.Add(guna2HtmlLabel6);
+            guna2CustomGradientPanel1.Controls.Add(Wholesale_txt);
+            guna2CustomGradientPanel1.FillColor = Color.Transparent;
+            guna2CustomGradientPanel1.FillColor2 = Color.Transparent;
+            guna2CustomGradientPanel1.FillColor3 = Color.Transparent;
+            guna2CustomGradientPanel1.FillColor4 = Color.Transparent;
+            guna2CustomGradientPanel1.Location = new Point(12, 59);
+            guna2CustomGradientPanel1.Name = "guna2CustomGradientPanel1";
+            guna2CustomGradientPanel1.Size = new Size(278, 537);
+            guna2CustomGradientPanel1.TabIndex = 0;
+            // 
+            // guna2HtmlLabel1
+            // 
+            guna2HtmlLabel1.BackColor = Color.Transparent;
+            guna2HtmlLabel1.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel1.ForeColor = Color.Black;
+            guna2HtmlLabel1.Location = new Point(17, 9);
+            guna2HtmlLabel1.Name = "guna2HtmlLabel1";
+            guna2HtmlLabel1.Size = new Size(124, 26);
+            guna2HtmlLabel1.TabIndex = 101;
+            guna2HtmlLabel1.Text = "Search Product";
+            // 
+            // Search_txt
+            // 
+            Search_txt.BackColor = SystemColors.Control;
+            Search_txt.BorderColor = Color.DimGray;
+            Search_txt.BorderRadius = 5;
+            Search_txt.Cursor = Cursors.IBeam;
+            Search_txt.DefaultText = "";
+            Search_txt.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+            Search_txt.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+            Search_txt.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+            Search_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+            Search_txt.FillColor = SystemColors.Control;
+            Search_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+            Search_txt.Font = new Font("Cambria", 11.25F);
+            Search_txt.ForeColor = Color.Black;
+            Search_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+            Search_txt.Location = new Point(17, 40);
+            Search_txt.Margin = new Padding(4);
+            Search_txt.Name = "Search_txt";
+            Search_txt.PasswordChar = '\0';
+            Search_txt.PlaceholderText = "";
+            Search_txt.SelectedText = "";
+            Search_txt.Size = new Size(240, 28);
+            Search_txt.TabIndex = 0;
+            Search_txt.TextChanged += Search_txt_TextChanged;
+            // 
+            // guna2HtmlLabel2
+            // 
+            guna2HtmlLabel2.BackColor = Color.Transparent;
+            guna2HtmlLabel2.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel2.ForeColor = Color.Black;
+            guna2HtmlLabel2.Location = new Point(17, 73);
+            guna2HtmlLabel2.Name = "guna2HtmlLabel2";
+            guna2HtmlLabel2.Size = new Size(107, 26);
+            guna2HtmlLabel2.TabIndex = 102;
+            guna2HtmlLabel2.Text = "Product Name";
+            // 
+            // Product_txt
+            // 
+            Product_txt.BackColor = SystemColors.Control;
+            Product_txt.BorderColor = Color.DimGray;
+            Product_txt.BorderRadius = 5;
+            Product_txt.Cursor = Cursors.IBeam;
+            Product_txt.DefaultText = "";
+            Product_txt.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+            Product_txt.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+            Product_txt.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+            Product_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+            Product_txt.FillColor = SystemColors.Control;
+            Product_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+            Product_txt.Font = new Font("Cambria", 11.25F);
+            Product_txt.ForeColor = Color.Black;
+            Product_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+            Product_txt.Location = new Point(17, 104);
+            Product_txt.Margin = new Padding(4);
+            Product_txt.Name = "Product_txt";
+            Product_txt.PasswordChar = '\0';
+            Product_txt.PlaceholderText = "";
+            Product_txt.ReadOnly = true;
+            Product_txt.SelectedText = "";
+            Product_txt.Size = new Size(240, 28);
+            Product_txt.TabIndex = 1;
+            // 
+            // guna2HtmlLabel3
+            // 
+            guna2HtmlLabel3.BackColor = Color.Transparent;
+            guna2HtmlLabel3.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel3.ForeColor = Color.Black;
+            guna2HtmlLabel3.Location = new Point(17, 137);
+            guna2HtmlLabel3.Name = "guna2HtmlLabel3";
+            guna2HtmlLabel3.Size = new Size(72, 26);
+            guna2HtmlLabel3.TabIndex = 103;
+            guna2HtmlLabel3.Text = "Batch No";
+            // 
+            // Batch_txt
+            // 
+            Batch_txt.BackColor = SystemColors.Control;
+            Batch_txt.BorderColor = Color.DimGray;
+            Batch_txt.BorderRadius = 5;
+            Batch_txt.Cursor = Cursors.IBeam;
+            Batch_txt.DefaultText = "";
+            Batch_txt.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+            Batch_txt.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+            Batch_txt.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+            Batch_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+            Batch_txt.FillColor = SystemColors.Control;
+            Batch_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+            Batch_txt.Font = new Font("Cambria", 11.25F);
+            Batch_txt.ForeColor = Color.Black;
+            Batch_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+            Batch_txt.Location = new Point(17, 168);
+            Batch_txt.Margin = new Padding(4);
+            Batch_txt.Name = "Batch_txt";
+            Batch_txt.PasswordChar = '\0';
+            Batch_txt.PlaceholderText = "";
+            Batch_txt.ReadOnly = true;
+            Batch_txt.SelectedText = "";
+            Batch_txt.Size = new Size(240, 28);
+            Batch_txt.TabIndex = 2;
+            // 
+            // guna2HtmlLabel4
+            // 
+            guna2HtmlLabel4.BackColor = Color.Transparent;
+            guna2HtmlLabel4.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel4.ForeColor = Color.Black;
+            guna2HtmlLabel4.Location = new Point(17, 201);
+            guna2HtmlLabel4.Name = "guna2HtmlLabel4";
+            guna2HtmlLabel4.Size = new Size(36, 26);
+            guna2HtmlLabel4.TabIndex = 104;
+            guna2HtmlLabel4.Text = "Mrp";
+            // 
+            // Mrp_txt
+            // 
+            Mrp_txt.BackColor = SystemColors.Control;
+            Mrp_txt.BorderColor = Color.DimGray;
+            Mrp_txt.BorderRadius = 5;
+            Mrp_txt.Cursor = Cursors.IBeam;
+            Mrp_txt.DefaultText = "";
+            Mrp_txt.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+            Mrp_txt.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+            Mrp_txt.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+            Mrp_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+            Mrp_txt.FillColor = SystemColors.Control;
+            Mrp_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+            Mrp_txt.Font = new Font("Cambria", 11.25F);
+            Mrp_txt.ForeColor = Color.Black;
+            Mrp_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+            Mrp_txt.Location = new Point(17, 232);
+            Mrp_txt.Margin = new Padding(4);
+            Mrp_txt.Name = "Mrp_txt";
+            Mrp_txt.PasswordChar = '\0';
+            Mrp_txt.PlaceholderText = "";
+            Mrp_txt.SelectedText = "";
+            Mrp_txt.Size = new Size(240, 28);
+            Mrp_txt.TabIndex = 3;
+            Mrp_txt.KeyDown += Mrp_txt_KeyDown;
+            Mrp_txt.KeyPress += Mrp_txt_KeyPress;
+            // 
+            // guna2HtmlLabel5
+            // 
+            guna2HtmlLabel5.BackColor = Color.Transparent;
+            guna2HtmlLabel5.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel5.ForeColor = Color.Black;
+            guna2HtmlLabel5.Location = new Point(17, 265);
+            guna2HtmlLabel5.Name = "guna2HtmlLabel5";
+            guna2HtmlLabel5.Size = new Size(90, 26);
+            guna2HtmlLabel5.TabIndex = 105;
+            guna2HtmlLabel5.Text = "Sales Rate";
+            // 
+            // SalesRate_txt
+            // 
+            SalesRate_txt.BackColor = SystemColors.Control;
+            SalesRate_txt.BorderColor = Color.DimGray;
+            SalesRate_txt.BorderRadius = 5;
+            SalesRate_txt.Cursor = Cursors.IBeam;
+            SalesRate_txt.DefaultText = "";
+            SalesRate_txt.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+            SalesRate_txt.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+            SalesRate_txt.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+            SalesRate_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+            SalesRate_txt.FillColor = SystemColors.Control;
+            SalesRate_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+            SalesRate_txt.Font = new Font("Cambria", 11.25F);
+            SalesRate_txt.ForeColor = Color.Black;
+            SalesRate_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+            SalesRate_txt.Location = new Point(17, 296);
+            SalesRate_txt.Margin = new Padding(4);
+            SalesRate_txt.Name = "SalesRate_txt";
+            SalesRate_txt.PasswordChar = '\0';
+            SalesRate_txt.PlaceholderText = "";
+            SalesRate_txt.SelectedText = "";
+            SalesRate_txt.Size = new Size(240, 28);
+            SalesRate_txt.TabIndex = 4;
+            SalesRate_txt.KeyDown += SalesRate_txt_KeyDown;
+            SalesRate_txt.KeyPress += SalesRate_txt_KeyPress;
+            // 
+            // guna2HtmlLabel6
+            // 
+            guna2HtmlLabel6.BackColor = Color.Transparent;
+            guna2HtmlLabel6.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel6.ForeColor = Color.Black;
+            guna2HtmlLabel6.Location = new Point(17, 329);
+            guna2HtmlLabel6.Name = "guna2HtmlLabel6";
+            guna2HtmlLabel6.Size = new Size(124, 26);
+            guna2HtmlLabel6.TabIndex = 106;
+            guna2HtmlLabel6.Text = "Wholesale Rate";
+            // 
+            // Wholesale_txt
+            // 
+            Wholesale_txt.BackColor = SystemColors.Control;
+            Wholesale_txt.BorderColor = Color.DimGray;
+            Wholesale_txt.BorderRadius = 5;
+            Wholesale_txt.Cursor = Cursors.IBeam;
+            Wholesale_txt.DefaultText = "";
+            Wholesale_txt.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+            Wholesale_txt.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+            Wholesale_txt.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+            Wholesale_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+            Wholesale_txt.FillColor = SystemColors.Control;
+            Wholesale_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+            Wholesale_txt.Font = new Font("Cambria", 11.25F);
+            Wholesale_txt.ForeColor = Color.Black;
+            Wholesale_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+            Wholesale_txt.Location = new Point(17, 360);
+            Wholesale_txt.Margin = new Padding(4);
+            Wholesale_txt.Name = "Wholesale_txt";
+            Wholesale_txt.PasswordChar = '\0';
+            Wholesale_txt.PlaceholderText = "";
+            Wholesale_txt.SelectedText = "";
+            Wholesale_txt.Size = new Size(240, 28);
+            Wholesale_txt.TabIndex = 5;
+            Wholesale_txt.KeyDown += Wholesale_txt_KeyDown;
+            Wholesale_txt.KeyPress += Wholesale_txt_KeyPress;
+            // 
+            // guna2HtmlLabel7
+            // 
+            guna2HtmlLabel7.BackColor = Color.Transparent;
+            guna2HtmlLabel7.Font = new Font("Sitka Display", 20.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel7.ForeColor = Color.Black;
+            guna2HtmlLabel7.Location = new Point(13, 10);
+            guna2HtmlLabel7.Name = "guna2HtmlLabel7";
+            guna2HtmlLabel7.Size = new Size(167, 41);
+            guna2HtmlLabel7.TabIndex = 193;
+            guna2HtmlLabel7.Text = "Price Update";
+            // 
+            // dataGridView1
+            // 
+            dataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            dataGridView1.AllowUserToAddRows = false;
+            dataGridView1.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = Color.White;
+            dataGridView1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            dataGridView1.BackgroundColor = Color.Gainsboro;
+            dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = Color.FromArgb(0, 151, 220);
+            dataGridViewCellStyle2.Font = new Font("Sitka Display", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            dataGridViewCellStyle2.ForeColor = Color.White;
+            dataGridViewCellStyle2.Padding = new Padding(0, 0, 0, 4);
+            dataGridViewCellStyle2.SelectionBackColor = SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = DataGridViewTriState.True;
+            dataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            dataGridView1.ColumnHeadersHeight = 27;
+            dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+            dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = Color.White;
+            dataGridViewCellStyle3.Font = new Font("Cambria", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            dataGridViewCellStyle3.ForeColor = Color.Black;
+            dataGridViewCellStyle3.SelectionBackColor = Color.FromArgb(231, 229, 255);
+            dataGridViewCellStyle3.SelectionForeColor = Color.Black;
+            dataGridViewCellStyle3.WrapMode = DataGridViewTriState.False;
+            dataGridView1.DefaultCellStyle = dataGridViewCellStyle3;
+            dataGridView1.GridColor = Color.FromArgb(231, 229, 255);
+            dataGridView1.Location = new Point(296, 59);
+            dataGridView1.MultiSelect = false;
+            dataGridView1.Name = "dataGridView1";
+            dataGridView1.ReadOnly = true;
+            dataGridView1.RowHeadersVisible = false;
+            dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            dataGridView1.Size = new Size(722, 537);
+            dataGridView1.TabIndex = 1;
+            dataGridView1.TabStop = false;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.BackColor = Color.White;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.Font = null;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.ForeColor = Color.Empty;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.SelectionBackColor = Color.Empty;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.SelectionForeColor = Color.Empty;
+            dataGridView1.ThemeStyle.BackColor = Color.Gainsboro;
+            dataGridView1.ThemeStyle.GridColor = Color.FromArgb(231, 229, 255);
+            dataGridView1.ThemeStyle.HeaderStyle.BackColor = Color.FromArgb(94, 148, 255);
+            dataGridView1.ThemeStyle.HeaderStyle.BorderStyle = DataGridViewHeaderBorderStyle.None;
+            dataGridView1.ThemeStyle.HeaderStyle.Font = new Font("Cambria", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            dataGridView1.ThemeStyle.HeaderStyle.ForeColor = Color.White;
+            dataGridView1.ThemeStyle.HeaderStyle.HeaightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+            dataGridView1.ThemeStyle.HeaderStyle.Height = 27;
+            dataGridView1.ThemeStyle.ReadOnly = true;
+            dataGridView1.ThemeStyle.RowsStyle.BackColor = Color.White;
+            dataGridView1.ThemeStyle.RowsStyle.BorderStyle = DataGridViewCellBorderStyle.SingleHorizontal;
+            dataGridView1.ThemeStyle.RowsStyle.Font = new Font("Segoe UI", 10.5F);
+            dataGridView1.ThemeStyle.RowsStyle.ForeColor = Color.FromArgb(71, 69, 94);
+            dataGridView1.ThemeStyle.RowsStyle.Height = 22;
+            dataGridView1.ThemeStyle.RowsStyle.SelectionBackColor = Color.FromArgb(231, 229, 255);
+            dataGridView1.ThemeStyle.RowsStyle.SelectionForeColor = Color.FromArgb(71, 69, 94);
+            dataGridView1.CellDoubleClick += dataGridView1_CellDoubleClick;
+            // 
+            // guna2CustomGradientPanel2
+            // 
+            guna2CustomGradientPanel2.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            guna2CustomGradientPanel2.AutoScroll = true;
+            guna2CustomGradientPanel2.BackColor = Color.Transparent;
+            guna2CustomGradientPanel2.BorderColor = Color.Black;
+            guna2CustomGradientPanel2.BorderThickness = 1;
+            guna2CustomGradientPanel2.Controls.Add(guna2HtmlLabel8);
+            guna2CustomGradientPanel2.Controls.Add(Count_txt);
+            guna2CustomGradientPanel2.Controls.Add(Close_btn);
+            guna2CustomGradientPanel2.Controls.Add(Clear_btn);
+            guna2CustomGradientPanel2.Controls.Add(Update_btn);
+            guna2CustomGradientPanel2.FillColor = Color.Transparent;
+            guna2CustomGradientPanel2.FillColor2 = Color.Transparent;
+            guna2CustomGradientPanel2.FillColor3 = Color.Transparent;
+            guna2CustomGradientPanel2.FillColor4 = Color.Transparent;
+            guna2CustomGradientPanel2.Location = new Point(12, 602);
+            guna2CustomGradientPanel2.Name = "guna2CustomGradientPanel2";
+            guna2CustomGradientPanel2.Size = new Size(1006, 52);
+            guna2CustomGradientPanel2.TabIndex = 2;
+            // 
+            // guna2HtmlLabel8
+            // 
+            guna2HtmlLabel8.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            guna2HtmlLabel8.BackColor = Color.Transparent;
+            guna2HtmlLabel8.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel8.ForeColor = Color.Black;
+            guna2HtmlLabel8.Location = new Point(12, 11);
+            guna2HtmlLabel8.Name = "guna2HtmlLabel8";
+            guna2HtmlLabel8.Size = new Size(47, 26);
+            guna2HtmlLabel8.TabIndex = 194;
+            guna2HtmlLabel8.Text = "Count";
+            // 
+            // Count_txt
+            // 
+            Count_txt.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            Count_txt.BackColor = SystemColors.Control;
+            Count_txt.BorderColor = Color.DimGray;
+            Count_txt.BorderRadius = 5;
+            Count_txt.Cursor = Cursors.IBeam;
+            Count_txt.DefaultText = "";
+            Count_txt.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+            Count_txt.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+            Count_txt.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+            Count_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+            Count_txt.FillColor = SystemColors.Control;
+            Count_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+            Count_txt.Font = new Font("Cambria", 11.25F);
+            Count_txt.ForeColor = Color.Black;
+            Count_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+            Count_txt.Location = new Point(65, 13);
+            Count_txt.Margin = new Padding(4);
+            Count_txt.Name = "Count_txt";
+            Count_txt.PasswordChar = '\0';
+            Count_txt.PlaceholderText = "";
+            Count_txt.ReadOnly = true;
+            Count_txt.SelectedText = "";
+            Count_txt.Size = new Size(136, 28);
+            Count_txt.TabIndex = 0;
+            // 
+            // Close_btn
+            // 
+            Close_btn.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            Close_btn.BackColor = Color.Transparent;
+            Close_btn.BorderRadius = 10;
+            Close_btn.DisabledState.BorderColor = Color.DarkGray;
+            Close_btn.DisabledState.CustomBorderColor = Color.DarkGray;
+            Close_btn.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            Close_btn.DisabledState.FillColor2 = Color.FromArgb(169, 169, 169);
+            Close_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+            Close_btn.FillColor = Color.FromArgb(128, 53, 136);
+            Close_btn.FillColor2 = Color.FromArgb(128, 53, 136);
+            Close_btn.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            Close_btn.ForeColor = Color.White;
+            Close_btn.Location = new Point(907, 11);
+            Close_btn.Name = "Close_btn";
+            Close_btn.Padding = new Padding(0, 0, 0, 3);
+            Close_btn.Size = new Size(89, 30);
+            Close_btn.TabIndex = 3;
+            Close_btn.Text = "Close";
+            Close_btn.Click += Close_btn_Click;
+            // 
+            // Clear_btn
+            // 
+            Clear_btn.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            Clear_btn.BackColor = Color.Transparent;
+            Clear_btn.BorderRadius = 10;
+            Clear_btn.DisabledState.BorderColor = Color.DarkGray;
+            Clear_btn.DisabledState.CustomBorderColor = Color.DarkGray;
+            Clear_btn.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            Clear_btn.DisabledState.FillColor2 = Color.FromArgb(169, 169, 169);
+            Clear_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+            Clear_btn.FillColor = Color.FromArgb(0, 151, 220);
+            Clear_btn.FillColor2 = Color.FromArgb(0, 151, 220);
+            Clear_btn.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            Clear_btn.ForeColor = Color.White;
+            Clear_btn.Location = new Point(814, 11);
+            Clear_btn.Name = "Clear_btn";
+            Clear_btn.Padding = new Padding(0, 0, 0, 3);
+            Clear_btn.Size = new Size(89, 30);
+            Clear_btn.TabIndex = 2;
+            Clear_btn.Text = "Refresh";
+            Clear_btn.Click += Clear_btn_Click;
+            // 
+            // Update_btn
+            // 
+            Update_btn.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            Update_btn.BackColor = Color.Transparent;
+            Update_btn.BorderRadius = 10;
+            Update_btn.DisabledState.BorderColor = Color.DarkGray;
+            Update_btn.DisabledState.CustomBorderColor = Color.DarkGray;
+            Update_btn.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            Update_btn.DisabledState.FillColor2 = Color.FromArgb(169, 169, 169);
+            Update_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+            Update_btn.Enabled = false;
+            Update_btn.FillColor = Color.FromArgb(0, 151, 220);
+            Update_btn.FillColor2 = Color.FromArgb(0, 151, 220);
+            Update_btn.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            Update_btn.ForeColor = Color.White;
+            Update_btn.Location = new Point(721, 11);
+            Update_btn.Name = "Update_btn";
+            Update_btn.Padding = new Padding(0, 0, 0, 3);
+            Update_btn.Size = new Size(89, 30);
+            Update_btn.TabIndex = 1;
+            Update_btn.Text = "Update";
+            Update_btn.Click += Update_btn_Click;
+            // 
+            // PriceUpdate
+            // 
+            AutoScaleDimensions = new SizeF(6F, 13F);
+            AutoScaleMode = AutoScaleMode.Font;
+            BackColor = SystemColors.Control;
+            ClientSize = new Size(1030, 666);
+            Controls.Add(guna2CustomGradientPanel2);
+            Controls.Add(dataGridView1);
+            Controls.Add(guna2HtmlLabel7);
+            Controls.Add(guna2CustomGradientPanel1);
+            Name = "PriceUpdate";
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "PriceUpdate";
+            Load += PriceUpdate_Load;
+            guna2CustomGradientPanel1.ResumeLayout(false);
+            guna2CustomGradientPanel1.PerformLayout();
+            guna2CustomGradientPanel2.ResumeLayout(false);
+            guna2CustomGradientPanel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)dataGridView1).EndInit();
+            ResumeLayout(false);
+            PerformLayout();
+
+        }
+        #endregion
+        private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel1;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel1;
+        private Guna.UI2.WinForms.Guna2TextBox Search_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel2;
+        private Guna.UI2.WinForms.Guna2TextBox Product_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel3;
+        private Guna.UI2.WinForms.Guna2TextBox Batch_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel4;
+        private Guna.UI2.WinForms.Guna2TextBox Mrp_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel5;
+        private Guna.UI2.WinForms.Guna2TextBox SalesRate_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel6;
+        private Guna.UI2.WinForms.Guna2TextBox Wholesale_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel7;
+        private Guna.UI2.WinForms.Guna2DataGridView dataGridView1;
+        private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel2;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel8;
+        private Guna.UI2.WinForms.Guna2TextBox Count_txt;
+        private Guna.UI2.WinForms.Guna2GradientButton Close_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton Clear_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton Update_btn;
+    }
+}

@@ -1,0 +1,92 @@
+// Stand-in for Guna2DataGridView of the Guna UI2 library: a DataGridView with a ThemeStyle (see
+// Suite/GridThemeStyle.cs). Header colours are not drawn with the system's visual style, so the
+// header cell style set by the designer code shows. Like Guna's grid it draws the text of its text
+// cells itself: Mono's DataGridView leaves out a cell's whole text when the font is taller than the
+// cell's text area (Cambria 12 in the 22-pixel rows the designer code asks for) and when the
+// grid's DefaultCellStyle leaves alignment or colours unset; here the text is clipped to the cell
+// and unset values fall back to the grid's defaults, as on .NET.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Guna.UI2.WinForms.Suite;
+
+namespace Guna.UI2.WinForms
+{
+    public class Guna2DataGridView : DataGridView
+    {
+        public Guna2DataGridView()
+        {
+            EnableHeadersVisualStyles = false;
+            ThemeStyle = new GridThemeStyle(this);
+        }
+
+        public GridThemeStyle ThemeStyle { get; }
+
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            if (e.Handled || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewTextBoxCell))
+                return;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+            string text = Convert.ToString(e.FormattedValue);
+            if (text.Length > 0)
+            {
+                DataGridViewCellStyle style = e.CellStyle;
+                bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+                Color color = selected ? style.SelectionForeColor : style.ForeColor;
+                if (color.IsEmpty)
+                    color = selected ? SystemColors.HighlightText : SystemColors.ControlText;
+                Rectangle bounds = new Rectangle(e.CellBounds.X + style.Padding.Left + 2, e.CellBounds.Y + style.Padding.Top + 1,
+                    e.CellBounds.Width - style.Padding.Horizontal - 4, e.CellBounds.Height - style.Padding.Vertical - 2);
+                using (var format = new StringFormat())
+                using (var brush = new SolidBrush(color))
+                {
+                    format.Alignment = Horizontal(style.Alignment);
+                    format.LineAlignment = Vertical(style.Alignment);
+                    format.Trimming = StringTrimming.EllipsisCharacter;
+                    if (style.WrapMode != DataGridViewTriState.True)
+                        format.FormatFlags = StringFormatFlags.NoWrap;
+                    Region clip = e.Graphics.Clip;
+                    e.Graphics.SetClip(bounds, System.Drawing.Drawing2D.CombineMode.Intersect);
+                    e.Graphics.DrawString(text, style.Font ?? Font, brush, bounds, format);
+                    e.Graphics.Clip = clip;
+                }
+            }
+            e.Handled = true;
+        }
+
+        private static StringAlignment Horizontal(DataGridViewContentAlignment alignment)
+        {
+            switch (alignment)
+            {
+                case DataGridViewContentAlignment.TopCenter:
+                case DataGridViewContentAlignment.MiddleCenter:
+                case DataGridViewContentAlignment.BottomCenter:
+                    return StringAlignment.Center;
+                case DataGridViewContentAlignment.TopRight:
+                case DataGridViewContentAlignment.MiddleRight:
+                case DataGridViewContentAlignment.BottomRight:
+                    return StringAlignment.Far;
+                default:
+                    return StringAlignment.Near;
+            }
+        }
+
+        private static StringAlignment Vertical(DataGridViewContentAlignment alignment)
+        {
+            switch (alignment)
+            {
+                case DataGridViewContentAlignment.TopLeft:
+                case DataGridViewContentAlignment.TopCenter:
+                case DataGridViewContentAlignment.TopRight:
+                    return StringAlignment.Near;
+                case DataGridViewContentAlignment.BottomLeft:
+                case DataGridViewContentAlignment.BottomCenter:
+                case DataGridViewContentAlignment.BottomRight:
+                    return StringAlignment.Far;
+                default:
+                    return StringAlignment.Center;
+            }
+        }
+    }
+}
