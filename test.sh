@@ -6,7 +6,7 @@ dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v:q -c Release
 dotnet build 002_SelleBex/SelleBex.csproj -nologo -v:q
 stubs/Winspool/build.sh
 stubs/Winspool/cups.sh
-mkdir -p "$HOME/.mono/registry/CurrentUser/Control Panel/International"
+mkdir -p "$HOME/.mono/registry/CurrentUser/control panel/international"
 export MONO_IOMAP=all
 for t in tests/*/*.csproj; do
   xvfb-run -a -s "-screen 0 1366x768x24" dotnet test "$t" -nologo

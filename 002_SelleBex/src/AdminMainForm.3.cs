@@ -372,7 +372,7 @@ namespace SelleBex
             Cursor.Current = Cursors.WaitCursor;
             SetSubConfigMenuItemsBackColor();
             OverAllDaysheetReport.BackColor = Color.FromArgb(0, 181, 255);
-            openChildForm(new DaySheetReport());
+            openChildForm(new Report.DailyReport());
         }        
         private void BarcodeView_Click(object sender, EventArgs e)
         {

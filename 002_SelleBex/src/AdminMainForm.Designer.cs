@@ -350,7 +350,7 @@ namespace SelleBex
             Cursor.Current = Cursors.WaitCursor;
             SetSubMenuItemsBackColor();
             billWisePaymentPurchase.BackColor = Color.FromArgb(0, 181, 255);
-            openChildForm(new Purchase.BillwisePurchansePayment());
+            openChildForm(new Purchase.PurchasePayment());
         }
         //config purchase
         private void ConfigPurchase_Click(object sender, EventArgs e)
@@ -478,7 +478,7 @@ namespace SelleBex
             Cursor.Current = Cursors.WaitCursor;
             SetSubMenuItemsBackColor();
             billWisePaymentSales.BackColor = Color.FromArgb(0, 181, 255);
-            openChildForm(new Sales.BillwisePayment());
+            openChildForm(new Sales.SalesPayment());
         }
         //config sales
         private void ConfigSales_Click(object sender, EventArgs e)

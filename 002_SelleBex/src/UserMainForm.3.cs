@@ -180,7 +180,7 @@ namespace SelleBex
 			Cursor.Current = Cursors.WaitCursor;
 			SetSubMenuItemsBackColor();
 			PaymentPurchase.BackColor = Color.FromArgb(0, 181, 255);
-			openChildForm(new PurchasePaymentFrm());
+			openChildForm(new Purchase.PurchasePayment());
 		}
 
 		private void billWisePaymentPurchase_Click(object sender, EventArgs e)
@@ -188,7 +188,7 @@ namespace SelleBex
 			Cursor.Current = Cursors.WaitCursor;
 			SetSubMenuItemsBackColor();
 			billWisePaymentPurchase.BackColor = Color.FromArgb(0, 181, 255);
-			openChildForm(new PurchasePaymentFrm());
+			openChildForm(new Purchase.PurchasePayment());
 		}
 
 		/// <summary>

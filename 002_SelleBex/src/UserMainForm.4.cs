@@ -798,7 +798,7 @@ namespace SelleBex
             Cursor.Current = Cursors.WaitCursor;
             SetSubConfigMenuItemsBackColor();
             OverAllDaysheetReport.BackColor = Color.FromArgb(0, 181, 255);
-            openChildForm(new DaySheet.DaySheetReport());
+            openChildForm(new Report.DailyReport());
 
         }
         /// <summary>

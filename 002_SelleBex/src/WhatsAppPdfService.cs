@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using System;
-using System.Data.SqlClient;
+using System.Configuration;
 using System.IO;
 using System.Net.Http;
 using System.Text;
@@ -11,10 +11,10 @@ using System.Threading.Tasks;
 namespace SelleBex
 {
     /// <summary>
-    /// Sends the program's WhatsApp messages through the WhatsApp connection whose row in
-    /// WhatsappConnection_tbl has status 'Yes': each message is an HTTP POST of JSON to the url of
-    /// that row, with the phone number and the text and, for a bill, the PDF's file name and its
-    /// bytes in base64. A failed send throws; the callers log it.
+    /// Sends the program's WhatsApp messages (the callers send only while WhatsappConnection_tbl has
+    /// status 'Yes'): each message is an HTTP POST of JSON to the WhatsApp connection's url in the
+    /// program's settings (appSettings WhatsAppUrl), with the phone number and the text and, for a
+    /// bill, the PDF's file name and its bytes in base64. A failed send throws; the callers log it.
     /// </summary>
     public class WhatsAppPdfService
     {
@@ -63,16 +63,7 @@ namespace SelleBex
 
         private async Task Send(object content)
         {
-            string url = "";
-            string qry = "select * from WhatsappConnection_tbl where status = 'Yes'";
-            SqlCommand cmd = new SqlCommand(qry, DataBase.con);
-            using (SqlDataReader rdr = cmd.ExecuteReader())
-            {
-                if (rdr.Read())
-                {
-                    url = rdr["url"].ToString();
-                }
-            }
+            string url = ConfigurationManager.AppSettings["WhatsAppUrl"] ?? "";
             if (url == "")
             {
                 throw new InvalidOperationException("No WhatsApp connection is set..");

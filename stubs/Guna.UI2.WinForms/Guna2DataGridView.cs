@@ -4,7 +4,8 @@
 // cells itself: Mono's DataGridView leaves out a cell's whole text when the font is taller than the
 // cell's text area (Cambria 12 in the 22-pixel rows the designer code asks for) and when the
 // grid's DefaultCellStyle leaves alignment or colours unset; here the text is clipped to the cell
-// and unset values fall back to the grid's defaults, as on .NET.
+// and unset values fall back to the grid's defaults, as on .NET. Columns[name] ignores case, as .NET's
+// DataGridView does (Mono's does not), since the code spells some column names in two ways.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -21,6 +22,25 @@ namespace Guna.UI2.WinForms
         }
 
         public GridThemeStyle ThemeStyle { get; }
+
+        protected override DataGridViewColumnCollection CreateColumnsInstance() { return new NameColumns(this); }
+        public new NameColumns Columns { get { return (NameColumns)base.Columns; } }
+        public class NameColumns : DataGridViewColumnCollection
+        {
+            public NameColumns(DataGridView g) : base(g) { }
+            public new DataGridViewColumn this[int index] { get { return base[index]; } }
+            public new DataGridViewColumn this[string name]
+            {
+                get
+                {
+                    DataGridViewColumn c = base[name];
+                    if (c != null) return c;
+                    foreach (DataGridViewColumn x in this)
+                        if (string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase)) return x;
+                    return null;
+                }
+            }
+        }
 
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {

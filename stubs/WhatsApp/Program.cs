@@ -1,5 +1,5 @@
-// Stand-in for the WhatsApp messaging service that SelleBex's WhatsAppPdfService sends to (the url
-// of the WhatsappConnection_tbl row with status 'Yes', e.g. http://127.0.0.1:8787/send).
+// Stand-in for the WhatsApp messaging service that SelleBex's WhatsAppPdfService sends to (the
+// WhatsAppUrl of the program's settings, http://127.0.0.1:8787/send).
 // It listens on 127.0.0.1 only, takes each POSTed message (JSON: phone, message and, for a bill,
 // document = the PDF's file name and pdf = its bytes in base64), appends it as one JSON line to a
 // log file and to stdout, and answers {"status":"sent"}. A message without a phone number or text,

@@ -26,7 +26,7 @@ namespace SelleBex.Tests
         {
             Directory.CreateDirectory(DataDir);
             Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile),
-                ".mono", "registry", "CurrentUser", "Control Panel", "International"));
+                ".mono", "registry", "CurrentUser", "control panel", "international"));
             string dll = Path.Combine(Root, "stubs", "SqlServer", "bin", "Release", "net10.0", "SqlServer.dll");
             server = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --port 14331 --data \"{DataDir}\" --db SelleBexTest")
             {

@@ -69,7 +69,6 @@ namespace SelleBex.DaySheet
             // 
             // dateTimePicker1
             // 
-            this.dateTimePicker1.CalendarMonthBackground = Color.Transparent;
             this.dateTimePicker1.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.dateTimePicker1.Location = new Point(256, 36);
             this.dateTimePicker1.Name = "dateTimePicker1";

@@ -67,7 +67,6 @@ namespace SelleBex.Graph
             // 
             // dateTimePicker1
             // 
-            dateTimePicker1.CalendarMonthBackground = Color.Transparent;
             dateTimePicker1.CustomFormat = "MMMM yyyy";
             dateTimePicker1.Format = DateTimePickerFormat.Custom;
             dateTimePicker1.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);

@@ -71,7 +71,6 @@ namespace SelleBex.Graph
             // 
             // dateTimePicker1
             // 
-            dateTimePicker1.CalendarMonthBackground = Color.Transparent;
             dateTimePicker1.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
             dateTimePicker1.Location = new Point(12, 36);
             dateTimePicker1.Name = "dateTimePicker1";
@@ -91,7 +90,6 @@ namespace SelleBex.Graph
             // 
             // dateTimePicker2
             // 
-            dateTimePicker2.CalendarMonthBackground = Color.Transparent;
             dateTimePicker2.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
             dateTimePicker2.Location = new Point(256, 36);
             dateTimePicker2.Name = "dateTimePicker2";

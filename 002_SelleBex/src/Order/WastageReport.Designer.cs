@@ -44,6 +44,8 @@ namespace SelleBex.Order
             this.Count_txt = new Guna.UI2.WinForms.Guna2TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.Qty_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.Amount_txt = new Guna.UI2.WinForms.Guna2TextBox();
             this.Close_btn = new Guna.UI2.WinForms.Guna2GradientButton();
             this.guna2CustomGradientPanel1.SuspendLayout();
             this.guna2CustomGradientPanel4.SuspendLayout();
@@ -215,6 +217,8 @@ namespace SelleBex.Order
             this.guna2CustomGradientPanel4.Controls.Add(this.Count_txt);
             this.guna2CustomGradientPanel4.Controls.Add(this.label2);
             this.guna2CustomGradientPanel4.Controls.Add(this.Qty_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(this.label3);
+            this.guna2CustomGradientPanel4.Controls.Add(this.Amount_txt);
             this.guna2CustomGradientPanel4.Controls.Add(this.Close_btn);
             this.guna2CustomGradientPanel4.FillColor = System.Drawing.Color.Transparent;
             this.guna2CustomGradientPanel4.FillColor2 = System.Drawing.Color.Transparent;
@@ -305,6 +309,46 @@ namespace SelleBex.Order
             this.Qty_txt.TabIndex = 211;
             this.Qty_txt.TabStop = false;
             // 
+            // label3
+            // 
+            this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
+            this.label3.ForeColor = System.Drawing.Color.Black;
+            this.label3.Location = new System.Drawing.Point(270, 6);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(63, 23);
+            this.label3.TabIndex = 212;
+            this.label3.Text = "Value ₹";
+            // 
+            // Amount_txt
+            // 
+            this.Amount_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.Amount_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Amount_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Amount_txt.BorderRadius = 5;
+            this.Amount_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Amount_txt.DefaultText = "";
+            this.Amount_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Amount_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Amount_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Amount_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Amount_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Amount_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Amount_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Amount_txt.ForeColor = System.Drawing.Color.Black;
+            this.Amount_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Amount_txt.Location = new System.Drawing.Point(271, 35);
+            this.Amount_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.Amount_txt.Name = "Amount_txt";
+            this.Amount_txt.PasswordChar = '\0';
+            this.Amount_txt.PlaceholderText = "";
+            this.Amount_txt.ReadOnly = true;
+            this.Amount_txt.SelectedText = "";
+            this.Amount_txt.Size = new System.Drawing.Size(125, 28);
+            this.Amount_txt.TabIndex = 213;
+            this.Amount_txt.TabStop = false;
+            // 
             // Close_btn
             // 
             this.Close_btn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
@@ -364,6 +408,8 @@ namespace SelleBex.Order
         private Guna.UI2.WinForms.Guna2TextBox Count_txt;
         private System.Windows.Forms.Label label2;
         private Guna.UI2.WinForms.Guna2TextBox Qty_txt;
+        private System.Windows.Forms.Label label3;
+        private Guna.UI2.WinForms.Guna2TextBox Amount_txt;
         private Guna.UI2.WinForms.Guna2GradientButton Close_btn;
     }
 }

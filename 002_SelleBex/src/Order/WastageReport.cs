@@ -6,9 +6,9 @@ using System.Windows.Forms;
 namespace SelleBex.Order
 {
     /// <summary>
-    /// Wastage report: the wastage entries of WastageRound_tbl between two dates, with their count and
-    /// the wasted quantity. All the columns the wastage entry writes are shown; the report itself
-    /// needs only date and qty, the two the day report reads.
+    /// Wastage report: the wastage entries between two dates, as the wastage entry writes them to
+    /// StockTransactionDetails_tbl (transtype 'Wastage'), with their count and the wasted quantity and
+    /// its value at the entry's rate.
     /// </summary>
     public partial class WastageReport : Form
     {
@@ -21,7 +21,7 @@ namespace SelleBex.Order
 
         private void Show_btn_Click(object sender, EventArgs e)
         {
-            string str = "select * from WastageRound_tbl where date between @from and @to order by date";
+            string str = "select serialno as WastageNo,convert(varchar,dt,105) as Date,productname as Product,batchno as BatchNo,qty as Qty,rate as Rate,qty*rate as Amount,username as UserName,time as Time from StockTransactionDetails_tbl where transtype='Wastage' and dt between @from and @to order by dt";
             SqlDataAdapter adapter = new SqlDataAdapter(str, DataBase.con);
             adapter.SelectCommand.Parameters.AddWithValue("@from", dateTimePicker1.Value.ToString("yyyy-MM-dd"));
             adapter.SelectCommand.Parameters.AddWithValue("@to", dateTimePicker2.Value.ToString("yyyy-MM-dd"));
@@ -30,7 +30,8 @@ namespace SelleBex.Order
             dataGridView1.DataSource = dataTable;
 
             Count_txt.Text = dataTable.Rows.Count.ToString();
-            Qty_txt.Text = total(dataTable, "qty").ToString("0.000");
+            Qty_txt.Text = total(dataTable, "Qty").ToString("0.000");
+            Amount_txt.Text = total(dataTable, "Amount").ToString("0.00");
         }
 
         /// <summary>

@@ -1982,7 +1982,6 @@ namespace SelleBex.Purchase
             // 
             // dateTimePicker1
             // 
-            dateTimePicker1.CalendarMonthBackground = Color.Transparent;
             dateTimePicker1.Font = new Font("Cambria", 12.0f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             dateTimePicker1.Location = new Point(351, 32);
             dateTimePicker1.Name = "dateTimePicker1";

@@ -189,7 +189,6 @@ namespace SelleBex.Purchase
             // 
             // dateTimePicker1
             // 
-            this.dateTimePicker1.CalendarMonthBackground = System.Drawing.Color.Transparent;
             this.dateTimePicker1.Font = new System.Drawing.Font("Cambria", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.dateTimePicker1.Location = new System.Drawing.Point(331, 33);
             this.dateTimePicker1.Name = "dateTimePicker1";

@@ -69,7 +69,7 @@ namespace SelleBex.Purchase
                     {
                         InvoiceNo_txt.Text = getdetailsqryDr["invoiceno"].ToString();
                         AgentName_combo.Text = getdetailsqryDr["agentname"].ToString();
-                        dateTimePicker1.Text = getdetailsqryDr["dt"].ToString();
+                        dateTimePicker1.Value = Convert.ToDateTime(getdetailsqryDr["dt"]);
                         NoOfItems_txt.Text = getdetailsqryDr["itemscount"].ToString();
                         TotTaxable_txt.Text = getdetailsqryDr["taxable"].ToString();
                         DiscountPerc_txt.Text = getdetailsqryDr["disperc"].ToString();

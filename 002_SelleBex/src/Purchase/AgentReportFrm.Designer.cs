@@ -113,7 +113,6 @@ namespace SelleBex.Purchase
             // 
             // dateTimePicker1
             // 
-            dateTimePicker1.CalendarMonthBackground = Color.Transparent;
             dateTimePicker1.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
             dateTimePicker1.Location = new Point(296, 36);
             dateTimePicker1.Name = "dateTimePicker1";
@@ -133,7 +132,6 @@ namespace SelleBex.Purchase
             // 
             // dateTimePicker2
             // 
-            dateTimePicker2.CalendarMonthBackground = Color.Transparent;
             dateTimePicker2.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
             dateTimePicker2.Location = new Point(540, 36);
             dateTimePicker2.Name = "dateTimePicker2";

@@ -53,7 +53,7 @@ namespace SelleBex.Purchase
                 RoundOff_txt.Text = dr["round"].ToString();
                 TotalAmount_txt.Text = dr["amount"].ToString();
                 FinalAmount1_lbl.Text = dr["amount"].ToString();
-                dateTimePicker1.Text = dr["dt"].ToString();
+                dateTimePicker1.Value = Convert.ToDateTime(dr["dt"]);
                 ContactNo_txt.Text = dr["contact"].ToString();
                 AgentId_txt.Text = dr["agentid"].ToString();
                 GstNo_txt.Text = dr["gstno"].ToString();

@@ -709,6 +709,7 @@ namespace SelleBex.Purchase
             guna2DataGridView2.ThemeStyle.RowsStyle.Height = 22;
             guna2DataGridView2.ThemeStyle.RowsStyle.SelectionBackColor = Color.FromArgb(231, 229, 255);
             guna2DataGridView2.ThemeStyle.RowsStyle.SelectionForeColor = Color.FromArgb(71, 69, 94);
+            guna2DataGridView2.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             guna2DataGridView2.CellEndEdit += guna2DataGridView2_CellEndEdit;
             guna2DataGridView2.CellValueChanged += guna2DataGridView2_CellValueChanged;
             guna2DataGridView2.KeyDown += guna2DataGridView2_KeyDown;
@@ -1769,6 +1770,7 @@ namespace SelleBex.Purchase
             ContactNo_txt.SelectedText = "";
             ContactNo_txt.Size = new Size(187, 28);
             ContactNo_txt.TabIndex = 4;
+            ContactNo_txt.KeyPress += ContactNo_txt_KeyPress;
             // 
             // guna2HtmlLabel12
             // 
@@ -1852,6 +1854,8 @@ namespace SelleBex.Purchase
             GstNo_txt.SelectedText = "";
             GstNo_txt.Size = new Size(185, 28);
             GstNo_txt.TabIndex = 5;
+            GstNo_txt.KeyPress += GstNo_txt_KeyPress;
+            GstNo_txt.TextChanged += GstNo_txt_TextChanged;
             // 
             // guna2GroupBox1
             // 
@@ -1936,6 +1940,7 @@ namespace SelleBex.Purchase
             GstMethod_txt.Name = "GstMethod_txt";
             GstMethod_txt.Size = new Size(185, 26);
             GstMethod_txt.TabIndex = 4;
+            GstMethod_txt.SelectedIndexChanged += GstMethod_txt_SelectedIndexChanged;
             // 
             // SerialNo_txt
             // 
@@ -2024,7 +2029,6 @@ namespace SelleBex.Purchase
             // 
             // dateTimePicker1
             // 
-            dateTimePicker1.CalendarMonthBackground = Color.Transparent;
             dateTimePicker1.Font = new Font("Cambria", 12.0f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             dateTimePicker1.Location = new Point(351, 32);
             dateTimePicker1.Name = "dateTimePicker1";
@@ -2786,6 +2790,8 @@ namespace SelleBex.Purchase
             dataGridView1.ThemeStyle.RowsStyle.Height = 22;
             dataGridView1.ThemeStyle.RowsStyle.SelectionBackColor = Color.FromArgb(231, 229, 255);
             dataGridView1.ThemeStyle.RowsStyle.SelectionForeColor = Color.FromArgb(71, 69, 94);
+            dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            dataGridView1.CellDoubleClick += dataGridView1_CellDoubleClick;
             // 
             // guna2HtmlLabel15
             // 
@@ -2854,6 +2860,7 @@ namespace SelleBex.Purchase
             Text = "Purchase Entry";
             WindowState = FormWindowState.Maximized;
             Load += PurchaseEntryGst_Load;
+            KeyDown += PurchaseEntryGst_KeyDown;
             ((System.ComponentModel.ISupportInitialize)guna2DataGridView2).EndInit();
             ((System.ComponentModel.ISupportInitialize)Customer_GridView).EndInit();
             ((System.ComponentModel.ISupportInitialize)Product_GridView).EndInit();

@@ -336,9 +336,9 @@ namespace SelleBex.Purchase
                     // Header row is written only after every line and stock change. Its 35 values
                     // map by position onto the columns of NewPurchaseReturnRound_tbl.
                     string Purchasereturnround = "insert into NewPurchaseReturnRound_tbl values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17,@p18,@p19,@p20,@p21,@p22,@p23,@p24,@p25,@p26,@p27,@p28,@p29,@p30,@p31,@p32,@p33,@p34)";
-                    SqlCommand cmd = new SqlCommand(Purchasereturnround, DataBase.con);
-                    AddValues(cmd, SerialNo_txt.Text, Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"), AgentName_combo.Text, NoOfItems_txt.Text, TotalAmount_txt.Text, FinalDisocunt_txt.Text, RoundOff_txt.Text, CGST0_txt.Text, CGST25_txt.Text, CGST6_txt.Text, CGST9_txt.Text, CGST14_txt.Text, SGST0_txt.Text, SGST25_txt.Text, SGST6_txt.Text, SGST9_txt.Text, SGST14_txt.Text, IGST0_txt.Text, IGST5_txt.Text, IGST12_txt.Text, IGST18_txt.Text, IGST28_txt.Text, cess1_txt.Text, CGSTTot_txt.Text, SGSTTot_txt.Text, IGSTTot_txt.Text, CessTot_txt.Text, ProdDisc_txt.Text, TotTaxable_txt.Text, Convert.ToString(gstmethod), DiscountPerc_txt.Text, AgentId_txt.Text, ContactNo_txt.Text, GstNo_txt.Text, FinalTaxable_txt.Text);
-                    cmd.ExecuteNonQuery();
+                    SqlCommand cmdround = new SqlCommand(Purchasereturnround, DataBase.con);
+                    AddValues(cmdround, SerialNo_txt.Text, Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"), AgentName_combo.Text, NoOfItems_txt.Text, TotalAmount_txt.Text, FinalDisocunt_txt.Text, RoundOff_txt.Text, CGST0_txt.Text, CGST25_txt.Text, CGST6_txt.Text, CGST9_txt.Text, CGST14_txt.Text, SGST0_txt.Text, SGST25_txt.Text, SGST6_txt.Text, SGST9_txt.Text, SGST14_txt.Text, IGST0_txt.Text, IGST5_txt.Text, IGST12_txt.Text, IGST18_txt.Text, IGST28_txt.Text, cess1_txt.Text, CGSTTot_txt.Text, SGSTTot_txt.Text, IGSTTot_txt.Text, CessTot_txt.Text, ProdDisc_txt.Text, TotTaxable_txt.Text, Convert.ToString(gstmethod), DiscountPerc_txt.Text, AgentId_txt.Text, ContactNo_txt.Text, GstNo_txt.Text, FinalTaxable_txt.Text);
+                    cmdround.ExecuteNonQuery();
 
                     // This recalculates every row of PurchaseRound_tbl, not just this return. The
                     // return amount is the sum of detail amounts grouped by purserialno, with 0

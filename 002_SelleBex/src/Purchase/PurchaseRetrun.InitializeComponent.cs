@@ -693,6 +693,7 @@ namespace SelleBex.Purchase
             guna2DataGridView2.ThemeStyle.RowsStyle.Height = 22;
             guna2DataGridView2.ThemeStyle.RowsStyle.SelectionBackColor = Color.FromArgb(231, 229, 255);
             guna2DataGridView2.ThemeStyle.RowsStyle.SelectionForeColor = Color.FromArgb(71, 69, 94);
+            guna2DataGridView2.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             guna2DataGridView2.CellEndEdit += guna2DataGridView2_CellEndEdit;
             guna2DataGridView2.KeyDown += guna2DataGridView2_KeyDown;
             guna2DataGridView2.CellValueChanged += guna2DataGridView2_CellValueChanged;
@@ -1864,7 +1865,6 @@ namespace SelleBex.Purchase
             // 
             // dateTimePicker1
             // 
-            dateTimePicker1.CalendarMonthBackground = Color.Transparent;
             dateTimePicker1.Font = new Font("Cambria", 12.0f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             dateTimePicker1.Location = new Point(351, 32);
             dateTimePicker1.Name = "dateTimePicker1";
@@ -2584,6 +2584,7 @@ namespace SelleBex.Purchase
             dataGridView1.ThemeStyle.RowsStyle.Height = 22;
             dataGridView1.ThemeStyle.RowsStyle.SelectionBackColor = Color.FromArgb(231, 229, 255);
             dataGridView1.ThemeStyle.RowsStyle.SelectionForeColor = Color.FromArgb(71, 69, 94);
+            dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dataGridView1.CellDoubleClick += dataGridView1_CellDoubleClick;
             // 
             // AStockID

@@ -464,7 +464,6 @@ namespace SelleBex.Report
             // 
             // dateTimePicker2
             // 
-            this.dateTimePicker2.CalendarMonthBackground = System.Drawing.Color.Transparent;
             this.dateTimePicker2.Font = new System.Drawing.Font("Cambria", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dateTimePicker2.Location = new System.Drawing.Point(218, 41);
             this.dateTimePicker2.Name = "dateTimePicker2";
@@ -473,7 +472,6 @@ namespace SelleBex.Report
             // 
             // dateTimePicker1
             // 
-            this.dateTimePicker1.CalendarMonthBackground = System.Drawing.Color.Transparent;
             this.dateTimePicker1.Font = new System.Drawing.Font("Cambria", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dateTimePicker1.Location = new System.Drawing.Point(13, 41);
             this.dateTimePicker1.Name = "dateTimePicker1";

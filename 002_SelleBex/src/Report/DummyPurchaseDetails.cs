@@ -85,7 +85,7 @@ namespace SelleBex.Report
 			{
 				InvoiceNo_txt.Text = sqlDataReader["invoiceno"].ToString();
 				AgentName_combo.Text = sqlDataReader["agentname"].ToString();
-				dateTimePicker1.Text = sqlDataReader["dt"].ToString();
+				dateTimePicker1.Value = Convert.ToDateTime(sqlDataReader["dt"]);
 				TotalAmt_txt.Text = sqlDataReader["total"].ToString();
 				string cmdText2 = "select * from DPurchaseDetails_tbl where billno=@billno";
 				SqlCommand sqlCommand2 = new SqlCommand(cmdText2, DataBase.con);

@@ -73,7 +73,6 @@ namespace SelleBex.Report
             // 
             // dateTimePicker1
             // 
-            dateTimePicker1.CalendarMonthBackground = Color.Transparent;
             dateTimePicker1.CustomFormat = "MMMM yyyy";
             dateTimePicker1.Format = DateTimePickerFormat.Custom;
             dateTimePicker1.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -96,7 +95,6 @@ namespace SelleBex.Report
             // 
             // dateTimePicker2
             // 
-            dateTimePicker2.CalendarMonthBackground = Color.Transparent;
             dateTimePicker2.CustomFormat = "MMMM yyyy";
             dateTimePicker2.Format = DateTimePickerFormat.Custom;
             dateTimePicker2.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);

@@ -111,7 +111,6 @@ namespace SelleBex.Report
             // 
             // dateTimePicker1
             // 
-            dateTimePicker1.CalendarMonthBackground = Color.Transparent;
             dateTimePicker1.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
             dateTimePicker1.Location = new Point(296, 36);
             dateTimePicker1.Name = "dateTimePicker1";
@@ -131,7 +130,6 @@ namespace SelleBex.Report
             // 
             // dateTimePicker2
             // 
-            dateTimePicker2.CalendarMonthBackground = Color.Transparent;
             dateTimePicker2.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
             dateTimePicker2.Location = new Point(540, 36);
             dateTimePicker2.Name = "dateTimePicker2";

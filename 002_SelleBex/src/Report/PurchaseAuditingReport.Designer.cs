@@ -159,7 +159,6 @@ namespace SelleBex.Report
             // 
             // dateTimePicker2
             // 
-            this.dateTimePicker2.CalendarMonthBackground = System.Drawing.Color.Transparent;
             this.dateTimePicker2.Font = new System.Drawing.Font("Cambria", 12F);
             this.dateTimePicker2.Location = new System.Drawing.Point(218, 36);
             this.dateTimePicker2.Name = "dateTimePicker2";
@@ -168,7 +167,6 @@ namespace SelleBex.Report
             // 
             // dateTimePicker1
             // 
-            this.dateTimePicker1.CalendarMonthBackground = System.Drawing.Color.Transparent;
             this.dateTimePicker1.Font = new System.Drawing.Font("Cambria", 12F);
             this.dateTimePicker1.Location = new System.Drawing.Point(13, 36);
             this.dateTimePicker1.Name = "dateTimePicker1";

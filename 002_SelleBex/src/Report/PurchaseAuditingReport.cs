@@ -107,7 +107,7 @@ namespace SelleBex.Report
             Microsoft.Office.Interop.Excel._Workbook Workbook;
             Microsoft.Office.Interop.Excel._Worksheet Worksheet;
             Microsoft.Office.Interop.Excel._Application exl;
-            exl = (Microsoft.Office.Interop.Excel._Application)Activator.CreateInstance(Type.GetTypeFromProgID("Excel.Application"));
+            exl = new Microsoft.Office.Interop.Excel.Application();
             System.Reflection.Missing miss = System.Reflection.Missing.Value;
             Workbook = exl.Workbooks.Add(Type.Missing);
             Worksheet = Workbook.Sheets["Sheet1"];

@@ -198,7 +198,7 @@ namespace SelleBex.Report
             Microsoft.Office.Interop.Excel._Workbook Workbook;
             Microsoft.Office.Interop.Excel._Worksheet Worksheet;
             Microsoft.Office.Interop.Excel._Application exl;
-            exl = (Microsoft.Office.Interop.Excel._Application)Activator.CreateInstance(Type.GetTypeFromProgID("Excel.Application"));
+            exl = new Microsoft.Office.Interop.Excel.Application();
             System.Reflection.Missing miss = System.Reflection.Missing.Value;
             Workbook = exl.Workbooks.Add(Type.Missing);
             // Relies on a new workbook having a sheet named "Sheet1".
@@ -385,7 +385,6 @@ namespace SelleBex.Report
             // 
             // dateTimePicker2
             // 
-            this.dateTimePicker2.CalendarMonthBackground = System.Drawing.Color.Transparent;
             this.dateTimePicker2.Font = new System.Drawing.Font("Cambria", 12F);
             this.dateTimePicker2.Location = new System.Drawing.Point(218, 36);
             this.dateTimePicker2.Name = "dateTimePicker2";
@@ -394,7 +393,6 @@ namespace SelleBex.Report
             // 
             // dateTimePicker1
             // 
-            this.dateTimePicker1.CalendarMonthBackground = System.Drawing.Color.Transparent;
             this.dateTimePicker1.Font = new System.Drawing.Font("Cambria", 12F);
             this.dateTimePicker1.Location = new System.Drawing.Point(13, 36);
             this.dateTimePicker1.Name = "dateTimePicker1";

@@ -49,7 +49,6 @@ namespace SelleBex.Sales
             guna2HtmlLabel23.Size = new Size(79, 26);
             guna2HtmlLabel23.TabIndex = 74;
             guna2HtmlLabel23.Text = "Sales Type";
-            dateTimePicker1.CalendarMonthBackground = Color.Transparent;
             dateTimePicker1.Font = new Font("Cambria", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
             dateTimePicker1.Location = new Point(183, 34);
             dateTimePicker1.Name = "dateTimePicker1";

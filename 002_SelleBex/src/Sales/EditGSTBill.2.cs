@@ -421,12 +421,12 @@ namespace SelleBex.Sales
             {
                 // The picker is reset to the stored date, and the line and payment queries below
                 // read the date back from the picker.
-                dateTimePicker1.Text = sqldr2["dt"].ToString();
+                dateTimePicker1.Value = Convert.ToDateTime(sqldr2["dt"]);
                 getdt = sqldr2["dt"].ToString();
                 CustomerName1_txt.Text = sqldr2["cusname"].ToString();
                 CusNoTextBox2.Text = sqldr2["customerNo"].ToString();
                 ContactNoComboBox1.Text = sqldr2["contactno"].ToString();
-                dateTimePicker1.Text = sqldr2["dt"].ToString();
+                dateTimePicker1.Value = Convert.ToDateTime(sqldr2["dt"]);
                 PayType_combo.Text = sqldr2["cashtype"].ToString();
                 Salestype_txt.Text = sqldr2["salestype"].ToString();
                 Name_txt.Text = sqldr2["gstmethod"].ToString();

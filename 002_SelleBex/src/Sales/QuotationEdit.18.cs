@@ -38,12 +38,12 @@ namespace SelleBex.Sales
             // only the warning shows.
             if (Sqlrdr.Read() == true)
             {
-                dateTimePicker1.Text = Sqlrdr["dt"].ToString();
+                dateTimePicker1.Value = Convert.ToDateTime(Sqlrdr["dt"]);
                 getdt = Sqlrdr["dt"].ToString();
                 CustomerName1_txt.Text = Sqlrdr["cusname"].ToString();
                 CusNoTextBox2.Text = Sqlrdr["customerNo"].ToString();
                 ContactNoComboBox1.Text = Sqlrdr["contactno"].ToString();
-                dateTimePicker1.Text = Sqlrdr["dt"].ToString();
+                dateTimePicker1.Value = Convert.ToDateTime(Sqlrdr["dt"]);
                 PayType_combo.Text = Sqlrdr["cashtype"].ToString();
                 Salestype_txt.Text = Sqlrdr["salestype"].ToString();
                 GstMethod_txt.Text = Sqlrdr["gstmethod"].ToString();

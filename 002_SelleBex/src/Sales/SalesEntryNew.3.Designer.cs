@@ -15,7 +15,6 @@ namespace SelleBex.Sales
             ((System.Windows.Forms.Control)guna2HtmlLabel16).Size = new System.Drawing.Size(79, 26);
             ((System.Windows.Forms.Control)guna2HtmlLabel16).TabIndex = 65;
             ((System.Windows.Forms.Control)guna2HtmlLabel16).Text = "Sales Type";
-            dateTimePicker1.CalendarMonthBackground = System.Drawing.Color.Transparent;
             dateTimePicker1.Font = new System.Drawing.Font("Cambria", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             dateTimePicker1.Location = new System.Drawing.Point(188, 31);
             dateTimePicker1.Name = "dateTimePicker1";

@@ -461,9 +461,9 @@ namespace SelleBex.Sales
         }
 
         /// <summary>
-        /// Adds the loaded product to the bill. A line of the same product, batch and price gets
-        /// the quantity added instead, and the grid's own edit handling works the line out again.
-        /// The bill totals are rebuilt from the grid afterwards and the entry boxes cleared.
+        /// Adds the loaded product to the bill, or, for a line of the same product, batch and
+        /// price, adds the quantity to that line. The bill totals are rebuilt from the grid
+        /// afterwards and the entry boxes cleared.
         /// </summary>
         private void AddBtn()
         {
@@ -484,6 +484,14 @@ namespace SelleBex.Sales
                     return;
                 }
 
+                if (CurDis_txt.Text == "")
+                {
+                    CurDis_txt.Text = "0";
+                }
+                decimal discperc = Convert.ToDecimal(CurDis_txt.Text);
+
+                // A line of the same product, batch and price takes the new quantity on top of its
+                // own, with its own discount.
                 DataGridViewRow same = null;
                 foreach (DataGridViewRow row in SaleBill1_Grid.Rows)
                 {
@@ -493,100 +501,86 @@ namespace SelleBex.Sales
                         same = row;
                     }
                 }
-
                 if (same != null)
                 {
-                    decimal qtys = Convert.ToDecimal(same.Cells["Qty"].Value) + finalqty;
-                    same.Cells["Qty"].Value = qtys.ToString();
+                    finalqty += Convert.ToDecimal(same.Cells["Qty"].Value);
+                    discperc = Convert.ToDecimal(same.Cells["Discountperc"].Value);
+                }
+
+                string x = "";
+                SqlCommand cmditm = new SqlCommand("select hsn from Item_tbl where name=@name", DataBase.con);
+                cmditm.Parameters.AddWithValue("@name", getprod);
+                SqlDataReader dritm = cmditm.ExecuteReader();
+                if (dritm.Read())
+                {
+                    x = dritm["hsn"].ToString();
+                }
+                if (mrp == "")
+                {
+                    mrp = "0";
+                }
+                if (purchaseamt == "")
+                {
+                    purchaseamt = "0";
+                }
+                decimal total = prc * finalqty;
+                decimal discamt = total * discperc / 100;
+                decimal net = total - discamt;
+                decimal cgstp = Convert.ToDecimal(getcgstperc);
+                decimal sgstp = Convert.ToDecimal(getsgstperc);
+                decimal igstp = getigstperc;
+                decimal cessp = Convert.ToDecimal(getcessperc);
+                decimal cgsta = 0, sgsta = 0, igsta = 0, cessa = 0, taxable = net, amount = net;
+                decimal purprice = Convert.ToDecimal(purchaseamt);
+                if (gstmethod == "NonGst")
+                {
+                    cgstp = 0; sgstp = 0; igstp = 0; cessp = 0;
+                }
+                else if (gstmethod == "IncludeGst")
+                {
+                    // Tax is taken out of the discounted amount: 118 at 9% + 9% gives 9 + 9.
+                    decimal ttlgst = cgstp + sgstp + igstp;
+                    cgsta = net * cgstp / (100 + ttlgst);
+                    sgsta = net * sgstp / (100 + ttlgst);
+                    igsta = net * igstp / (100 + ttlgst);
+                    cessa = net * cessp / (100 + cessp);
+                    taxable = net - (Math.Round(cgsta, 2) + Math.Round(sgsta, 2) + Math.Round(igsta, 2) + Math.Round(cessa, 2));
                 }
                 else
                 {
-                    if (CurDis_txt.Text == "")
-                    {
-                        CurDis_txt.Text = "0";
-                    }
-                    string x = "";
-                    SqlCommand cmditm = new SqlCommand("select hsn from Item_tbl where name=@name", DataBase.con);
-                    cmditm.Parameters.AddWithValue("@name", getprod);
-                    SqlDataReader dritm = cmditm.ExecuteReader();
-                    if (dritm.Read())
-                    {
-                        x = dritm["hsn"].ToString();
-                    }
-                    if (mrp == "")
-                    {
-                        mrp = "0";
-                    }
-                    if (purchaseamt == "")
-                    {
-                        purchaseamt = "0";
-                    }
-                    decimal total = prc * finalqty;
-                    decimal discperc = Convert.ToDecimal(CurDis_txt.Text);
-                    decimal discamt = total * discperc / 100;
-                    decimal net = total - discamt;
-                    decimal cgstp = Convert.ToDecimal(getcgstperc);
-                    decimal sgstp = Convert.ToDecimal(getsgstperc);
-                    decimal igstp = getigstperc;
-                    decimal cessp = Convert.ToDecimal(getcessperc);
-                    decimal cgsta = 0, sgsta = 0, igsta = 0, cessa = 0, taxable = net, amount = net;
-                    decimal purprice = Convert.ToDecimal(purchaseamt);
-                    if (gstmethod == "NonGst")
-                    {
-                        cgstp = 0; sgstp = 0; igstp = 0; cessp = 0;
-                    }
-                    else if (gstmethod == "IncludeGst")
-                    {
-                        // Tax is taken out of the discounted amount: 118 at 9% + 9% gives 9 + 9.
-                        decimal ttlgst = cgstp + sgstp + igstp;
-                        cgsta = net * cgstp / (100 + ttlgst);
-                        sgsta = net * sgstp / (100 + ttlgst);
-                        igsta = net * igstp / (100 + ttlgst);
-                        cessa = net * cessp / (100 + cessp);
-                        taxable = net - (Math.Round(cgsta, 2) + Math.Round(sgsta, 2) + Math.Round(igsta, 2) + Math.Round(cessa, 2));
-                    }
-                    else
-                    {
-                        // Tax is added on top of the discounted amount: 100 at 9% + 9% gives 118.
-                        cgsta = net * cgstp / 100;
-                        sgsta = net * sgstp / 100;
-                        igsta = net * igstp / 100;
-                        cessa = net * cessp / 100;
-                        amount = net + Math.Round(cgsta, 2) + Math.Round(sgsta, 2) + Math.Round(igsta, 2) + Math.Round(cessa, 2);
-                        purprice = purprice + Math.Round(cgsta, 2) + Math.Round(sgsta, 2) + Math.Round(cessa, 2);
-                    }
+                    // Tax is added on top of the discounted amount: 100 at 9% + 9% gives 118.
+                    cgsta = net * cgstp / 100;
+                    sgsta = net * sgstp / 100;
+                    igsta = net * igstp / 100;
+                    cessa = net * cessp / 100;
+                    amount = net + Math.Round(cgsta, 2) + Math.Round(sgsta, 2) + Math.Round(igsta, 2) + Math.Round(cessa, 2);
+                    purprice = purprice + Math.Round(cgsta, 2) + Math.Round(sgsta, 2) + Math.Round(cessa, 2);
+                }
+                object[] values = new object[]
+                {
+                    ProdId1_txt.Text, getprod, purprice.ToString("0.00"), Convert.ToDecimal(mrp).ToString("0.00"), prc, "0", "0", finalqty, total.ToString("0.00"),
+                    discperc.ToString("0.##"), discperc.ToString("0.##"), discamt.ToString("0.00"), taxable.ToString("0.00"),
+                    cgstp.ToString("0.##"), cgsta.ToString("0.00"), sgstp.ToString("0.##"), sgsta.ToString("0.00"),
+                    igstp.ToString("0.##"), igsta.ToString("0.00"), cessp.ToString("0.##"), cessa.ToString("0.00"), amount.ToString("0.00"),
+                    x, getbatch, expdts, 0, "", getbatchid
+                };
+                // The whole line is written at once with the grid's edit handling (which works out
+                // one edited cell) kept out; the totals are rebuilt below.
+                SaleBill1_Grid.CellValueChanged -= SaleBill1_Grid_CellValueChanged;
+                if (same != null)
+                {
+                    values[25] = same.Cells["sno"].Value;
+                    values[26] = same.Cells["id"].Value;
+                    same.SetValues(values);
+                }
+                else
+                {
                     seno++;
-                    SaleBill1_Grid.Rows.Add(
-                        ProdId1_txt.Text,
-                        getprod,
-                        purprice.ToString("0.00"),
-                        Convert.ToDecimal(mrp).ToString("0.00"),
-                        prc,
-                        "0",
-                        "0",
-                        finalqty,
-                        total.ToString("0.00"),
-                        discperc.ToString("0.##"),
-                        discperc.ToString("0.##"),
-                        discamt.ToString("0.00"),
-                        taxable.ToString("0.00"),
-                        cgstp.ToString("0.##"),
-                        cgsta.ToString("0.00"),
-                        sgstp.ToString("0.##"),
-                        sgsta.ToString("0.00"),
-                        igstp.ToString("0.##"),
-                        igsta.ToString("0.00"),
-                        cessp.ToString("0.##"),
-                        cessa.ToString("0.00"),
-                        amount.ToString("0.00"),
-                        x,
-                        getbatch,
-                        expdts,
-                        seno,
-                        "",
-                        getbatchid);
+                    values[25] = seno;
+                    SaleBill1_Grid.Rows.Add(values);
                     SaleBill1_Grid.Columns["ProductName"].Width = 300;
                 }
+                SaleBill1_Grid.CellValueChanged += SaleBill1_Grid_CellValueChanged;
 
                 gridtotals();
                 guna2CustomGradientPanel2.Visible = false;

@@ -313,6 +313,16 @@ namespace SelleBex.Sales
             this.tabControl1.SuspendLayout();
             this.Panel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.guna2DataGridView2)).BeginInit();
+            // The tab control is sized before the controls of its page are placed: under Mono a TabPage takes
+            // its size only from its TabControl. InitializeComponentPart5 sets the same values again.
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Location = new System.Drawing.Point(0, 0);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.Size = new System.Drawing.Size(1362, 690);
+            this.tabControl1.TabIndex = 0;
             // 
             // printDocument1
             // 
@@ -886,6 +896,11 @@ namespace SelleBex.Sales
             this.CGST14_txt.Size = new System.Drawing.Size(96, 20);
             this.CGST14_txt.TabIndex = 9;
             this.CGST14_txt.TabStop = false;
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
         }
 
         private void InitializeComponentPart2()
@@ -1014,6 +1029,7 @@ namespace SelleBex.Sales
             this.Visit_lbl.Size = new System.Drawing.Size(12, 19);
             this.Visit_lbl.TabIndex = 2;
             this.Visit_lbl.Text = "0";
+            this.Visit_lbl.Visible = true;
             // 
             // guna2HtmlLabel38
             // 
@@ -1031,11 +1047,12 @@ namespace SelleBex.Sales
             this.Points_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Points_lbl.Font = new System.Drawing.Font("Cambria", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Points_lbl.ForeColor = System.Drawing.Color.Black;
-            this.Points_lbl.Location = new System.Drawing.Point(154, 121);
+            this.Points_lbl.Location = new System.Drawing.Point(160, 121);
             this.Points_lbl.Name = "Points_lbl";
             this.Points_lbl.Size = new System.Drawing.Size(12, 19);
             this.Points_lbl.TabIndex = 4;
             this.Points_lbl.Text = "0";
+            this.Points_lbl.Visible = true;
             // 
             // guna2DataGridView1
             // 
@@ -1716,7 +1733,7 @@ namespace SelleBex.Sales
             this.label2.AutoSize = true;
             this.label2.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
             this.label2.ForeColor = System.Drawing.Color.Black;
-            this.label2.Location = new System.Drawing.Point(139, 4);
+            this.label2.Location = new System.Drawing.Point(151, 4);
             this.label2.Name = "label2";
             this.label2.TabIndex = 2;
             this.label2.Text = "Taxable ₹";
@@ -1738,7 +1755,7 @@ namespace SelleBex.Sales
             this.TotTaxable_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
             this.TotTaxable_txt.ForeColor = System.Drawing.Color.Black;
             this.TotTaxable_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.TotTaxable_txt.Location = new System.Drawing.Point(139, 31);
+            this.TotTaxable_txt.Location = new System.Drawing.Point(151, 31);
             this.TotTaxable_txt.Margin = new System.Windows.Forms.Padding(4);
             this.TotTaxable_txt.Name = "TotTaxable_txt";
             this.TotTaxable_txt.PasswordChar = '\0';
@@ -1755,7 +1772,7 @@ namespace SelleBex.Sales
             this.label6.AutoSize = true;
             this.label6.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
             this.label6.ForeColor = System.Drawing.Color.Black;
-            this.label6.Location = new System.Drawing.Point(267, 4);
+            this.label6.Location = new System.Drawing.Point(291, 4);
             this.label6.Name = "label6";
             this.label6.TabIndex = 4;
             this.label6.Text = "Discount %";
@@ -1777,7 +1794,7 @@ namespace SelleBex.Sales
             this.DiscountPerc_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
             this.DiscountPerc_txt.ForeColor = System.Drawing.Color.Black;
             this.DiscountPerc_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.DiscountPerc_txt.Location = new System.Drawing.Point(267, 31);
+            this.DiscountPerc_txt.Location = new System.Drawing.Point(291, 31);
             this.DiscountPerc_txt.Margin = new System.Windows.Forms.Padding(4);
             this.DiscountPerc_txt.Name = "DiscountPerc_txt";
             this.DiscountPerc_txt.PasswordChar = '\0';
@@ -1795,7 +1812,7 @@ namespace SelleBex.Sales
             this.label3.AutoSize = true;
             this.label3.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
             this.label3.ForeColor = System.Drawing.Color.Black;
-            this.label3.Location = new System.Drawing.Point(395, 4);
+            this.label3.Location = new System.Drawing.Point(431, 4);
             this.label3.Name = "label3";
             this.label3.TabIndex = 6;
             this.label3.Text = "Discount ₹";
@@ -1817,7 +1834,7 @@ namespace SelleBex.Sales
             this.Discount1_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
             this.Discount1_txt.ForeColor = System.Drawing.Color.Black;
             this.Discount1_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.Discount1_txt.Location = new System.Drawing.Point(395, 31);
+            this.Discount1_txt.Location = new System.Drawing.Point(431, 31);
             this.Discount1_txt.Margin = new System.Windows.Forms.Padding(4);
             this.Discount1_txt.Name = "Discount1_txt";
             this.Discount1_txt.PasswordChar = '\0';
@@ -1834,7 +1851,7 @@ namespace SelleBex.Sales
             this.label22.AutoSize = true;
             this.label22.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
             this.label22.ForeColor = System.Drawing.Color.Black;
-            this.label22.Location = new System.Drawing.Point(523, 4);
+            this.label22.Location = new System.Drawing.Point(571, 4);
             this.label22.Name = "label22";
             this.label22.TabIndex = 8;
             this.label22.Text = "Final Taxable ₹";
@@ -1856,7 +1873,7 @@ namespace SelleBex.Sales
             this.FinalTaxable_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
             this.FinalTaxable_txt.ForeColor = System.Drawing.Color.Black;
             this.FinalTaxable_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.FinalTaxable_txt.Location = new System.Drawing.Point(523, 31);
+            this.FinalTaxable_txt.Location = new System.Drawing.Point(571, 31);
             this.FinalTaxable_txt.Margin = new System.Windows.Forms.Padding(4);
             this.FinalTaxable_txt.Name = "FinalTaxable_txt";
             this.FinalTaxable_txt.PasswordChar = '\0';
@@ -1873,7 +1890,7 @@ namespace SelleBex.Sales
             this.label4.AutoSize = true;
             this.label4.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
             this.label4.ForeColor = System.Drawing.Color.Black;
-            this.label4.Location = new System.Drawing.Point(651, 4);
+            this.label4.Location = new System.Drawing.Point(711, 4);
             this.label4.Name = "label4";
             this.label4.TabIndex = 10;
             this.label4.Text = "Cgst ₹";
@@ -1895,7 +1912,7 @@ namespace SelleBex.Sales
             this.CGSTTot_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
             this.CGSTTot_txt.ForeColor = System.Drawing.Color.Black;
             this.CGSTTot_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.CGSTTot_txt.Location = new System.Drawing.Point(651, 31);
+            this.CGSTTot_txt.Location = new System.Drawing.Point(711, 31);
             this.CGSTTot_txt.Margin = new System.Windows.Forms.Padding(4);
             this.CGSTTot_txt.Name = "CGSTTot_txt";
             this.CGSTTot_txt.PasswordChar = '\0';
@@ -1911,7 +1928,7 @@ namespace SelleBex.Sales
             this.label9.AutoSize = true;
             this.label9.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
             this.label9.ForeColor = System.Drawing.Color.Black;
-            this.label9.Location = new System.Drawing.Point(779, 4);
+            this.label9.Location = new System.Drawing.Point(851, 4);
             this.label9.Name = "label9";
             this.label9.TabIndex = 12;
             this.label9.Text = "Sgst ₹";
@@ -1933,7 +1950,7 @@ namespace SelleBex.Sales
             this.SGSTTot_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
             this.SGSTTot_txt.ForeColor = System.Drawing.Color.Black;
             this.SGSTTot_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.SGSTTot_txt.Location = new System.Drawing.Point(779, 31);
+            this.SGSTTot_txt.Location = new System.Drawing.Point(851, 31);
             this.SGSTTot_txt.Margin = new System.Windows.Forms.Padding(4);
             this.SGSTTot_txt.Name = "SGSTTot_txt";
             this.SGSTTot_txt.PasswordChar = '\0';
@@ -1949,7 +1966,7 @@ namespace SelleBex.Sales
             this.guna2HtmlLabel35.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel35.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel35.ForeColor = System.Drawing.Color.Black;
-            this.guna2HtmlLabel35.Location = new System.Drawing.Point(907, 4);
+            this.guna2HtmlLabel35.Location = new System.Drawing.Point(991, 4);
             this.guna2HtmlLabel35.Name = "guna2HtmlLabel35";
             this.guna2HtmlLabel35.TabIndex = 14;
             this.guna2HtmlLabel35.Text = "RoundOff";
@@ -1971,7 +1988,7 @@ namespace SelleBex.Sales
             this.RoundOff1_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
             this.RoundOff1_txt.ForeColor = System.Drawing.Color.Black;
             this.RoundOff1_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.RoundOff1_txt.Location = new System.Drawing.Point(907, 31);
+            this.RoundOff1_txt.Location = new System.Drawing.Point(991, 31);
             this.RoundOff1_txt.Margin = new System.Windows.Forms.Padding(4);
             this.RoundOff1_txt.Name = "RoundOff1_txt";
             this.RoundOff1_txt.PasswordChar = '\0';
@@ -1988,7 +2005,7 @@ namespace SelleBex.Sales
             this.guna2HtmlLabel7.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel7.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel7.ForeColor = System.Drawing.Color.Black;
-            this.guna2HtmlLabel7.Location = new System.Drawing.Point(1035, 4);
+            this.guna2HtmlLabel7.Location = new System.Drawing.Point(1131, 4);
             this.guna2HtmlLabel7.Name = "guna2HtmlLabel7";
             this.guna2HtmlLabel7.TabIndex = 16;
             this.guna2HtmlLabel7.Text = "Net Amount";
@@ -2010,7 +2027,7 @@ namespace SelleBex.Sales
             this.NetAmount1_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
             this.NetAmount1_txt.ForeColor = System.Drawing.Color.Black;
             this.NetAmount1_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.NetAmount1_txt.Location = new System.Drawing.Point(1035, 31);
+            this.NetAmount1_txt.Location = new System.Drawing.Point(1131, 31);
             this.NetAmount1_txt.Margin = new System.Windows.Forms.Padding(4);
             this.NetAmount1_txt.Name = "NetAmount1_txt";
             this.NetAmount1_txt.PasswordChar = '\0';
@@ -2026,7 +2043,7 @@ namespace SelleBex.Sales
             this.igst_lbl.AutoSize = true;
             this.igst_lbl.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
             this.igst_lbl.ForeColor = System.Drawing.Color.Black;
-            this.igst_lbl.Location = new System.Drawing.Point(651, 4);
+            this.igst_lbl.Location = new System.Drawing.Point(711, 4);
             this.igst_lbl.Name = "igst_lbl";
             this.igst_lbl.TabIndex = 18;
             this.igst_lbl.Text = "Igst ₹";
@@ -2049,7 +2066,7 @@ namespace SelleBex.Sales
             this.TotIgst_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
             this.TotIgst_txt.ForeColor = System.Drawing.Color.Black;
             this.TotIgst_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.TotIgst_txt.Location = new System.Drawing.Point(651, 31);
+            this.TotIgst_txt.Location = new System.Drawing.Point(711, 31);
             this.TotIgst_txt.Margin = new System.Windows.Forms.Padding(4);
             this.TotIgst_txt.Name = "TotIgst_txt";
             this.TotIgst_txt.PasswordChar = '\0';
@@ -2065,7 +2082,7 @@ namespace SelleBex.Sales
             this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel3.Font = new System.Drawing.Font("Cambria", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel3.ForeColor = System.Drawing.Color.FromArgb(226, 54, 67);
-            this.guna2HtmlLabel3.Location = new System.Drawing.Point(350, 9);
+            this.guna2HtmlLabel3.Location = new System.Drawing.Point(392, 9);
             this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
             this.guna2HtmlLabel3.Size = new System.Drawing.Size(33, 17);
             this.guna2HtmlLabel3.TabIndex = 20;
@@ -2077,7 +2094,7 @@ namespace SelleBex.Sales
             this.guna2HtmlLabel5.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel5.Font = new System.Drawing.Font("Cambria", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel5.ForeColor = System.Drawing.Color.FromArgb(226, 54, 67);
-            this.guna2HtmlLabel5.Location = new System.Drawing.Point(478, 9);
+            this.guna2HtmlLabel5.Location = new System.Drawing.Point(532, 9);
             this.guna2HtmlLabel5.Name = "guna2HtmlLabel5";
             this.guna2HtmlLabel5.Size = new System.Drawing.Size(33, 17);
             this.guna2HtmlLabel5.TabIndex = 21;
@@ -2089,7 +2106,7 @@ namespace SelleBex.Sales
             this.guna2HtmlLabel6.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel6.Font = new System.Drawing.Font("Cambria", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel6.ForeColor = System.Drawing.Color.FromArgb(226, 54, 67);
-            this.guna2HtmlLabel6.Location = new System.Drawing.Point(1000, 9);
+            this.guna2HtmlLabel6.Location = new System.Drawing.Point(1092, 9);
             this.guna2HtmlLabel6.Name = "guna2HtmlLabel6";
             this.guna2HtmlLabel6.Size = new System.Drawing.Size(33, 17);
             this.guna2HtmlLabel6.TabIndex = 22;
@@ -2307,10 +2324,10 @@ namespace SelleBex.Sales
             this.Tempsave_btn.FillColor2 = System.Drawing.Color.FromArgb(64, 64, 64);
             this.Tempsave_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Tempsave_btn.ForeColor = System.Drawing.Color.White;
-            this.Tempsave_btn.Location = new System.Drawing.Point(728, 14);
+            this.Tempsave_btn.Location = new System.Drawing.Point(603, 14);
             this.Tempsave_btn.Name = "Tempsave_btn";
             this.Tempsave_btn.Padding = new System.Windows.Forms.Padding(0, 0, 0, 3);
-            this.Tempsave_btn.Size = new System.Drawing.Size(115, 42);
+            this.Tempsave_btn.Size = new System.Drawing.Size(135, 42);
             this.Tempsave_btn.TabIndex = 8;
             this.Tempsave_btn.Text = "Hold - F6";
             this.Tempsave_btn.Click += new System.EventHandler(this.Tempsave_btn_Click);
@@ -2330,10 +2347,10 @@ namespace SelleBex.Sales
             this.Print_btn.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
             this.Print_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Print_btn.ForeColor = System.Drawing.Color.White;
-            this.Print_btn.Location = new System.Drawing.Point(847, 14);
+            this.Print_btn.Location = new System.Drawing.Point(742, 14);
             this.Print_btn.Name = "Print_btn";
             this.Print_btn.Padding = new System.Windows.Forms.Padding(0, 0, 0, 3);
-            this.Print_btn.Size = new System.Drawing.Size(120, 42);
+            this.Print_btn.Size = new System.Drawing.Size(145, 42);
             this.Print_btn.TabIndex = 9;
             this.Print_btn.Text = "Preview - F9";
             this.Print_btn.Click += new System.EventHandler(this.button1_Click);
@@ -2352,10 +2369,10 @@ namespace SelleBex.Sales
             this.Save1_btn.FillColor2 = System.Drawing.Color.FromArgb(64, 64, 64);
             this.Save1_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Save1_btn.ForeColor = System.Drawing.Color.White;
-            this.Save1_btn.Location = new System.Drawing.Point(971, 14);
+            this.Save1_btn.Location = new System.Drawing.Point(891, 14);
             this.Save1_btn.Name = "Save1_btn";
             this.Save1_btn.Padding = new System.Windows.Forms.Padding(0, 0, 0, 3);
-            this.Save1_btn.Size = new System.Drawing.Size(115, 42);
+            this.Save1_btn.Size = new System.Drawing.Size(135, 42);
             this.Save1_btn.TabIndex = 10;
             this.Save1_btn.Text = "Save - F3";
             this.Save1_btn.Click += new System.EventHandler(this.Save1_btn_Click);
@@ -2374,10 +2391,10 @@ namespace SelleBex.Sales
             this.Cancel1_btn.FillColor2 = System.Drawing.Color.DarkOrange;
             this.Cancel1_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Cancel1_btn.ForeColor = System.Drawing.Color.White;
-            this.Cancel1_btn.Location = new System.Drawing.Point(1090, 14);
+            this.Cancel1_btn.Location = new System.Drawing.Point(1030, 14);
             this.Cancel1_btn.Name = "Cancel1_btn";
             this.Cancel1_btn.Padding = new System.Windows.Forms.Padding(0, 0, 0, 3);
-            this.Cancel1_btn.Size = new System.Drawing.Size(118, 42);
+            this.Cancel1_btn.Size = new System.Drawing.Size(145, 42);
             this.Cancel1_btn.TabIndex = 11;
             this.Cancel1_btn.Text = "Refresh - F5";
             this.Cancel1_btn.Click += new System.EventHandler(this.Cancel1_btn_Click);
@@ -2396,10 +2413,10 @@ namespace SelleBex.Sales
             this.Close_btn.FillColor2 = System.Drawing.Color.FromArgb(128, 53, 136);
             this.Close_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Close_btn.ForeColor = System.Drawing.Color.White;
-            this.Close_btn.Location = new System.Drawing.Point(1212, 14);
+            this.Close_btn.Location = new System.Drawing.Point(1179, 14);
             this.Close_btn.Name = "Close_btn";
             this.Close_btn.Padding = new System.Windows.Forms.Padding(0, 0, 0, 3);
-            this.Close_btn.Size = new System.Drawing.Size(107, 42);
+            this.Close_btn.Size = new System.Drawing.Size(140, 42);
             this.Close_btn.TabIndex = 12;
             this.Close_btn.Text = "Close - Esc";
             this.Close_btn.Click += new System.EventHandler(this.Close_btn_Click);
@@ -2516,9 +2533,6 @@ namespace SelleBex.Sales
             this.guna2HtmlLabel8.TabIndex = 15;
             this.guna2HtmlLabel8.Text = "Stock";
             this.guna2HtmlLabel8.Visible = false;
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
         }
 
         #endregion

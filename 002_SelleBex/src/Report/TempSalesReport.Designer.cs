@@ -1,0 +1,362 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SelleBex.Report
+{
+    partial class TempSalesReport
+    {
+        private System.ComponentModel.IContainer components = null;
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #region Windows Form Designer generated code
+        private void InitializeComponent()
+        {
+            DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
+            guna2HtmlLabel1 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            guna2CustomGradientPanel1 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            guna2HtmlLabel2 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            dateTimePicker1 = new DateTimePicker();
+            guna2HtmlLabel3 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            dateTimePicker2 = new DateTimePicker();
+            Show_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            dataGridView1 = new Guna.UI2.WinForms.Guna2DataGridView();
+            guna2CustomGradientPanel2 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            guna2HtmlLabel4 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            Count_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            guna2HtmlLabel5 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            Total_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            Close_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            guna2CustomGradientPanel1.SuspendLayout();
+            guna2CustomGradientPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)dataGridView1).BeginInit();
+            SuspendLayout();
+            // 
+            // guna2HtmlLabel1
+            // 
+            guna2HtmlLabel1.BackColor = Color.Transparent;
+            guna2HtmlLabel1.Font = new Font("Sitka Display", 20.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel1.ForeColor = Color.Black;
+            guna2HtmlLabel1.Location = new Point(13, 10);
+            guna2HtmlLabel1.Name = "guna2HtmlLabel1";
+            guna2HtmlLabel1.Size = new Size(141, 41);
+            guna2HtmlLabel1.TabIndex = 101;
+            guna2HtmlLabel1.TabStop = false;
+            guna2HtmlLabel1.Text = "Queue Sales";
+            // 
+            // guna2CustomGradientPanel1
+            // 
+            guna2CustomGradientPanel1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            guna2CustomGradientPanel1.AutoScroll = true;
+            guna2CustomGradientPanel1.BackColor = Color.Transparent;
+            guna2CustomGradientPanel1.BorderColor = Color.Black;
+            guna2CustomGradientPanel1.BorderThickness = 1;
+            guna2CustomGradientPanel1.Controls.Add(guna2HtmlLabel2);
+            guna2CustomGradientPanel1.Controls.Add(dateTimePicker1);
+            guna2CustomGradientPanel1.Controls.Add(guna2HtmlLabel3);
+            guna2CustomGradientPanel1.Controls.Add(dateTimePicker2);
+            guna2CustomGradientPanel1.Controls.Add(Show_btn);
+            guna2CustomGradientPanel1.FillColor = Color.Transparent;
+            guna2CustomGradientPanel1.FillColor2 = Color.Transparent;
+            guna2CustomGradientPanel1.FillColor3 = Color.Transparent;
+            guna2CustomGradientPanel1.FillColor4 = Color.Transparent;
+            guna2CustomGradientPanel1.Location = new Point(12, 59);
+            guna2CustomGradientPanel1.Name = "guna2CustomGradientPanel1";
+            guna2CustomGradientPanel1.Size = new Size(1006, 70);
+            guna2CustomGradientPanel1.TabIndex = 0;
+            // 
+            // guna2HtmlLabel2
+            // 
+            guna2HtmlLabel2.BackColor = Color.Transparent;
+            guna2HtmlLabel2.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel2.ForeColor = Color.Black;
+            guna2HtmlLabel2.Location = new Point(12, 5);
+            guna2HtmlLabel2.Name = "guna2HtmlLabel2";
+            guna2HtmlLabel2.Size = new Size(81, 26);
+            guna2HtmlLabel2.TabIndex = 102;
+            guna2HtmlLabel2.TabStop = false;
+            guna2HtmlLabel2.Text = "From Date";
+            // 
+            // dateTimePicker1
+            // 
+            dateTimePicker1.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            dateTimePicker1.Location = new Point(12, 36);
+            dateTimePicker1.Name = "dateTimePicker1";
+            dateTimePicker1.Size = new Size(200, 26);
+            dateTimePicker1.TabIndex = 0;
+            // 
+            // guna2HtmlLabel3
+            // 
+            guna2HtmlLabel3.BackColor = Color.Transparent;
+            guna2HtmlLabel3.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel3.ForeColor = Color.Black;
+            guna2HtmlLabel3.Location = new Point(256, 5);
+            guna2HtmlLabel3.Name = "guna2HtmlLabel3";
+            guna2HtmlLabel3.Size = new Size(64, 26);
+            guna2HtmlLabel3.TabIndex = 103;
+            guna2HtmlLabel3.TabStop = false;
+            guna2HtmlLabel3.Text = "To Date";
+            // 
+            // dateTimePicker2
+            // 
+            dateTimePicker2.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            dateTimePicker2.Location = new Point(256, 36);
+            dateTimePicker2.Name = "dateTimePicker2";
+            dateTimePicker2.Size = new Size(200, 26);
+            dateTimePicker2.TabIndex = 1;
+            // 
+            // Show_btn
+            // 
+            Show_btn.Anchor = AnchorStyles.Top | AnchorStyles.Left;
+            Show_btn.BackColor = Color.Transparent;
+            Show_btn.BorderRadius = 10;
+            Show_btn.DisabledState.BorderColor = Color.DarkGray;
+            Show_btn.DisabledState.CustomBorderColor = Color.DarkGray;
+            Show_btn.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            Show_btn.DisabledState.FillColor2 = Color.FromArgb(169, 169, 169);
+            Show_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+            Show_btn.FillColor = Color.FromArgb(0, 151, 220);
+            Show_btn.FillColor2 = Color.FromArgb(0, 151, 220);
+            Show_btn.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            Show_btn.ForeColor = Color.White;
+            Show_btn.Location = new Point(500, 34);
+            Show_btn.Name = "Show_btn";
+            Show_btn.Padding = new Padding(0, 0, 0, 3);
+            Show_btn.Size = new Size(89, 30);
+            Show_btn.TabIndex = 2;
+            Show_btn.Text = "Show";
+            Show_btn.Click += Show_btn_Click;
+            // 
+            // dataGridView1
+            // 
+            dataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            dataGridView1.AllowUserToAddRows = false;
+            dataGridView1.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = Color.White;
+            dataGridView1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            dataGridView1.BackgroundColor = Color.Gainsboro;
+            dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = Color.FromArgb(0, 151, 220);
+            dataGridViewCellStyle2.Font = new Font("Sitka Display", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            dataGridViewCellStyle2.ForeColor = Color.White;
+            dataGridViewCellStyle2.Padding = new Padding(0, 0, 0, 4);
+            dataGridViewCellStyle2.SelectionBackColor = SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = DataGridViewTriState.True;
+            dataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            dataGridView1.ColumnHeadersHeight = 27;
+            dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+            dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = Color.White;
+            dataGridViewCellStyle3.Font = new Font("Cambria", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            dataGridViewCellStyle3.ForeColor = Color.Black;
+            dataGridViewCellStyle3.SelectionBackColor = Color.FromArgb(231, 229, 255);
+            dataGridViewCellStyle3.SelectionForeColor = Color.Black;
+            dataGridViewCellStyle3.WrapMode = DataGridViewTriState.False;
+            dataGridView1.DefaultCellStyle = dataGridViewCellStyle3;
+            dataGridView1.GridColor = Color.FromArgb(231, 229, 255);
+            dataGridView1.Location = new Point(12, 135);
+            dataGridView1.MultiSelect = false;
+            dataGridView1.Name = "dataGridView1";
+            dataGridView1.ReadOnly = true;
+            dataGridView1.RowHeadersVisible = false;
+            dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            dataGridView1.Size = new Size(1006, 461);
+            dataGridView1.TabIndex = 1;
+            dataGridView1.TabStop = false;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.BackColor = Color.White;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.Font = null;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.ForeColor = Color.Empty;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.SelectionBackColor = Color.Empty;
+            dataGridView1.ThemeStyle.AlternatingRowsStyle.SelectionForeColor = Color.Empty;
+            dataGridView1.ThemeStyle.BackColor = Color.Gainsboro;
+            dataGridView1.ThemeStyle.GridColor = Color.FromArgb(231, 229, 255);
+            dataGridView1.ThemeStyle.HeaderStyle.BackColor = Color.FromArgb(94, 148, 255);
+            dataGridView1.ThemeStyle.HeaderStyle.BorderStyle = DataGridViewHeaderBorderStyle.None;
+            dataGridView1.ThemeStyle.HeaderStyle.Font = new Font("Cambria", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            dataGridView1.ThemeStyle.HeaderStyle.ForeColor = Color.White;
+            dataGridView1.ThemeStyle.HeaderStyle.HeaightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+            dataGridView1.ThemeStyle.HeaderStyle.Height = 27;
+            dataGridView1.ThemeStyle.ReadOnly = true;
+            dataGridView1.ThemeStyle.RowsStyle.BackColor = Color.White;
+            dataGridView1.ThemeStyle.RowsStyle.BorderStyle = DataGridViewCellBorderStyle.SingleHorizontal;
+            dataGridView1.ThemeStyle.RowsStyle.Font = new Font("Segoe UI", 10.5F);
+            dataGridView1.ThemeStyle.RowsStyle.ForeColor = Color.FromArgb(71, 69, 94);
+            dataGridView1.ThemeStyle.RowsStyle.Height = 22;
+            dataGridView1.ThemeStyle.RowsStyle.SelectionBackColor = Color.FromArgb(231, 229, 255);
+            dataGridView1.ThemeStyle.RowsStyle.SelectionForeColor = Color.FromArgb(71, 69, 94);
+            dataGridView1.CellDoubleClick += dataGridView1_CellDoubleClick;
+            // 
+            // guna2CustomGradientPanel2
+            // 
+            guna2CustomGradientPanel2.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            guna2CustomGradientPanel2.AutoScroll = true;
+            guna2CustomGradientPanel2.BackColor = Color.Transparent;
+            guna2CustomGradientPanel2.BorderColor = Color.Black;
+            guna2CustomGradientPanel2.BorderThickness = 1;
+            guna2CustomGradientPanel2.Controls.Add(guna2HtmlLabel4);
+            guna2CustomGradientPanel2.Controls.Add(Count_txt);
+            guna2CustomGradientPanel2.Controls.Add(guna2HtmlLabel5);
+            guna2CustomGradientPanel2.Controls.Add(Total_txt);
+            guna2CustomGradientPanel2.Controls.Add(Close_btn);
+            guna2CustomGradientPanel2.FillColor = Color.Transparent;
+            guna2CustomGradientPanel2.FillColor2 = Color.Transparent;
+            guna2CustomGradientPanel2.FillColor3 = Color.Transparent;
+            guna2CustomGradientPanel2.FillColor4 = Color.Transparent;
+            guna2CustomGradientPanel2.Location = new Point(12, 602);
+            guna2CustomGradientPanel2.Name = "guna2CustomGradientPanel2";
+            guna2CustomGradientPanel2.Size = new Size(1006, 52);
+            guna2CustomGradientPanel2.TabIndex = 2;
+            // 
+            // guna2HtmlLabel4
+            // 
+            guna2HtmlLabel4.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            guna2HtmlLabel4.BackColor = Color.Transparent;
+            guna2HtmlLabel4.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel4.ForeColor = Color.Black;
+            guna2HtmlLabel4.Location = new Point(12, 11);
+            guna2HtmlLabel4.Name = "guna2HtmlLabel4";
+            guna2HtmlLabel4.Size = new Size(47, 26);
+            guna2HtmlLabel4.TabIndex = 104;
+            guna2HtmlLabel4.TabStop = false;
+            guna2HtmlLabel4.Text = "Count";
+            // 
+            // Count_txt
+            // 
+            Count_txt.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            Count_txt.BackColor = SystemColors.Control;
+            Count_txt.BorderColor = Color.DimGray;
+            Count_txt.BorderRadius = 5;
+            Count_txt.Cursor = Cursors.IBeam;
+            Count_txt.DefaultText = "";
+            Count_txt.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+            Count_txt.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+            Count_txt.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+            Count_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+            Count_txt.FillColor = SystemColors.Control;
+            Count_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+            Count_txt.Font = new Font("Cambria", 11.25F);
+            Count_txt.ForeColor = Color.Black;
+            Count_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+            Count_txt.Location = new Point(65, 13);
+            Count_txt.Margin = new Padding(4);
+            Count_txt.Name = "Count_txt";
+            Count_txt.PasswordChar = '\0';
+            Count_txt.PlaceholderText = "";
+            Count_txt.ReadOnly = true;
+            Count_txt.SelectedText = "";
+            Count_txt.Size = new Size(136, 28);
+            Count_txt.TabIndex = 0;
+            Count_txt.TabStop = false;
+            // 
+            // guna2HtmlLabel5
+            // 
+            guna2HtmlLabel5.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            guna2HtmlLabel5.BackColor = Color.Transparent;
+            guna2HtmlLabel5.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel5.ForeColor = Color.Black;
+            guna2HtmlLabel5.Location = new Point(220, 11);
+            guna2HtmlLabel5.Name = "guna2HtmlLabel5";
+            guna2HtmlLabel5.Size = new Size(47, 26);
+            guna2HtmlLabel5.TabIndex = 105;
+            guna2HtmlLabel5.TabStop = false;
+            guna2HtmlLabel5.Text = "Total";
+            // 
+            // Total_txt
+            // 
+            Total_txt.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            Total_txt.BackColor = SystemColors.Control;
+            Total_txt.BorderColor = Color.DimGray;
+            Total_txt.BorderRadius = 5;
+            Total_txt.Cursor = Cursors.IBeam;
+            Total_txt.DefaultText = "";
+            Total_txt.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+            Total_txt.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+            Total_txt.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+            Total_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+            Total_txt.FillColor = SystemColors.Control;
+            Total_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+            Total_txt.Font = new Font("Cambria", 11.25F);
+            Total_txt.ForeColor = Color.Black;
+            Total_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+            Total_txt.Location = new Point(268, 13);
+            Total_txt.Margin = new Padding(4);
+            Total_txt.Name = "Total_txt";
+            Total_txt.PasswordChar = '\0';
+            Total_txt.PlaceholderText = "";
+            Total_txt.ReadOnly = true;
+            Total_txt.SelectedText = "";
+            Total_txt.Size = new Size(160, 28);
+            Total_txt.TabIndex = 1;
+            Total_txt.TabStop = false;
+            // 
+            // Close_btn
+            // 
+            Close_btn.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            Close_btn.BackColor = Color.Transparent;
+            Close_btn.BorderRadius = 10;
+            Close_btn.DisabledState.BorderColor = Color.DarkGray;
+            Close_btn.DisabledState.CustomBorderColor = Color.DarkGray;
+            Close_btn.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            Close_btn.DisabledState.FillColor2 = Color.FromArgb(169, 169, 169);
+            Close_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+            Close_btn.FillColor = Color.FromArgb(128, 53, 136);
+            Close_btn.FillColor2 = Color.FromArgb(128, 53, 136);
+            Close_btn.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            Close_btn.ForeColor = Color.White;
+            Close_btn.Location = new Point(907, 11);
+            Close_btn.Name = "Close_btn";
+            Close_btn.Padding = new Padding(0, 0, 0, 3);
+            Close_btn.Size = new Size(89, 30);
+            Close_btn.TabIndex = 2;
+            Close_btn.Text = "Close";
+            Close_btn.Click += Close_btn_Click;
+            // 
+            // TempSalesReport
+            // 
+            AutoScaleDimensions = new SizeF(6F, 13F);
+            AutoScaleMode = AutoScaleMode.Font;
+            BackColor = SystemColors.Control;
+            ClientSize = new Size(1030, 666);
+            Controls.Add(guna2CustomGradientPanel2);
+            Controls.Add(dataGridView1);
+            Controls.Add(guna2CustomGradientPanel1);
+            Controls.Add(guna2HtmlLabel1);
+            Name = "TempSalesReport";
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "TempSalesReport";
+            Load += TempSalesReport_Load;
+            guna2CustomGradientPanel1.ResumeLayout(false);
+            guna2CustomGradientPanel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)dataGridView1).EndInit();
+            guna2CustomGradientPanel2.ResumeLayout(false);
+            guna2CustomGradientPanel2.PerformLayout();
+            ResumeLayout(false);
+            PerformLayout();
+
+        }
+        #endregion
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel1;
+        private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel1;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel2;
+        private System.Windows.Forms.DateTimePicker dateTimePicker1;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel3;
+        private System.Windows.Forms.DateTimePicker dateTimePicker2;
+        private Guna.UI2.WinForms.Guna2GradientButton Show_btn;
+        private Guna.UI2.WinForms.Guna2DataGridView dataGridView1;
+        private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel2;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel4;
+        private Guna.UI2.WinForms.Guna2TextBox Count_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel5;
+        private Guna.UI2.WinForms.Guna2TextBox Total_txt;
+        private Guna.UI2.WinForms.Guna2GradientButton Close_btn;
+    }
+}
