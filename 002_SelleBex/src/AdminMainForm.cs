@@ -10,7 +10,7 @@ namespace SelleBex
 {
     public partial class AdminMainForm : Form
     {
-        string connect = @"Data Source=(LocalDB)\MSSQLLocalDB;AttachDbFilename=|DataDirectory|\SuperMarketManagement.mdf;Integrated Security=True;MultipleActiveResultSets=True";
+        string connect = System.Configuration.ConfigurationManager.ConnectionStrings["SelleBex"].ConnectionString;
        
         private Timer scrollTimer;
         private int labelStartPosition;

@@ -7,7 +7,7 @@ namespace PdfSharp.Drawing
 {
     // PDFsharp 6 made XFontStyle a struct without Bold/Regular; the bills are written against the
     // older enum names, so these map them onto XFontStyleEx (this type shadows the package's one).
-    public static class XFontStyle
+    internal static class XFontStyle
     {
         public const XFontStyleEx Regular = XFontStyleEx.Regular;
         public const XFontStyleEx Bold = XFontStyleEx.Bold;

@@ -13,7 +13,7 @@ namespace SelleBex
 {
     public partial class UserMainForm : Form
     {
-        private string connect = "Data Source=(LocalDB)\\MSSQLLocalDB;AttachDbFilename=|DataDirectory|\\SuperMarketManagement.mdf;Integrated Security=True;MultipleActiveResultSets=True";
+        private string connect = System.Configuration.ConfigurationManager.ConnectionStrings["SelleBex"].ConnectionString;
         private string menuItemName = "";
         private string ConfigItemName = "";
         Form activeForm = null;

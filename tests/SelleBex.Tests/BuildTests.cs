@@ -29,7 +29,7 @@ namespace SelleBex.Tests
             PdfSharp.Fonts.GlobalFontSettings.FontResolver = resolver;
             var doc = new PdfDocument();
             var gfx = XGraphics.FromPdfPage(doc.AddPage());
-            var bold = new XFont("Calibri", 12, XFontStyle.Bold);
+            var bold = new XFont("Calibri", 12, XFontStyleEx.Bold);
             gfx.DrawString("Total 100.00", bold, XBrushes.Black, new XPoint(20, 20));
             Assert.True(gfx.MeasureString("Total 100.00", bold).Width > gfx.MeasureString("Total", bold).Width);
         }

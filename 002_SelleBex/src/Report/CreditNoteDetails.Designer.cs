@@ -178,7 +178,6 @@ namespace SelleBex.Report
             this.printPreviewDialog4.ClientSize = new System.Drawing.Size(400, 300);
             this.printPreviewDialog4.Enabled = true;
             this.printPreviewDialog4.Name = "printPreviewDialog4";
-            this.printPreviewDialog4.ShowDialog();
             // 
             // DotMatrixPrint
             // 
@@ -233,10 +232,8 @@ namespace SelleBex.Report
             this.printPreviewDialog1.AutoScrollMargin = new System.Drawing.Size(0, 0);
             this.printPreviewDialog1.AutoScrollMinSize = new System.Drawing.Size(0, 0);
             this.printPreviewDialog1.ClientSize = new System.Drawing.Size(400, 300);
-            this.printPreviewDialog1.Document = A5Landscape;
             this.printPreviewDialog1.Enabled = true;
             this.printPreviewDialog1.Name = "printPreviewDialog1";
-            this.printPreviewDialog1.ShowDialog();
             // 
             // Termal3InchEnglishPrint
             // 
@@ -1641,6 +1638,7 @@ namespace SelleBex.Report
             this.guna2HtmlLabel5.Size = new System.Drawing.Size(114, 26);
             this.guna2HtmlLabel5.TabIndex = 23;
             this.guna2HtmlLabel5.Text = "Category Name";
+            this.guna2HtmlLabel5.Visible = false;
             // 
             // Visit_lbl
             // 

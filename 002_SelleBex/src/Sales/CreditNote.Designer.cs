@@ -1701,13 +1701,13 @@ namespace SelleBex.Sales
             this.SalesBillNo_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
             this.SalesBillNo_txt.ForeColor = System.Drawing.Color.Black;
             this.SalesBillNo_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
-            this.SalesBillNo_txt.Location = new System.Drawing.Point(708, 31);
+            this.SalesBillNo_txt.Location = new System.Drawing.Point(676, 31);
             this.SalesBillNo_txt.Margin = new System.Windows.Forms.Padding(4);
             this.SalesBillNo_txt.Name = "SalesBillNo_txt";
             this.SalesBillNo_txt.PasswordChar = '\0';
             this.SalesBillNo_txt.PlaceholderText = "";
             this.SalesBillNo_txt.SelectedText = "";
-            this.SalesBillNo_txt.Size = new System.Drawing.Size(100, 28);
+            this.SalesBillNo_txt.Size = new System.Drawing.Size(120, 28);
             this.SalesBillNo_txt.TabIndex = 7;
             this.SalesBillNo_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.guna2TextBox1_KeyDown);
             // 
@@ -1716,7 +1716,7 @@ namespace SelleBex.Sales
             this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel3.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel3.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.guna2HtmlLabel3.Location = new System.Drawing.Point(708, 4);
+            this.guna2HtmlLabel3.Location = new System.Drawing.Point(676, 4);
             this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
             this.guna2HtmlLabel3.Size = new System.Drawing.Size(100, 26);
             this.guna2HtmlLabel3.TabIndex = 8;
@@ -1734,7 +1734,7 @@ namespace SelleBex.Sales
             this.GstMethod_txt.Items.AddRange(new object[] { "IncludeGst", "ExcludeGst", "NonGst"});
             this.GstMethod_txt.Location = new System.Drawing.Point(520, 32);
             this.GstMethod_txt.Name = "GstMethod_txt";
-            this.GstMethod_txt.Size = new System.Drawing.Size(185, 26);
+            this.GstMethod_txt.Size = new System.Drawing.Size(150, 26);
             this.GstMethod_txt.TabIndex = 9;
             this.GstMethod_txt.SelectedIndexChanged += new System.EventHandler(this.GstMethod_txt_SelectedIndexChanged);
             // 
