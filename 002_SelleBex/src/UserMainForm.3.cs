@@ -173,7 +173,7 @@ namespace SelleBex
 
 		/// <summary>
 		/// The payment entries and the bill-wise payment entry below open the same
-		/// PurchasePaymentFrm screen.
+		/// Purchase.PurchasePayment screen.
 		/// </summary>
 		private void PaymentPurchase_Click(object sender, EventArgs e)
 		{

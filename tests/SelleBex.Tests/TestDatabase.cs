@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
@@ -13,7 +14,7 @@ using Xunit;
 namespace SelleBex.Tests
 {
     /// <summary>
-    /// Starts the SQL Server stand-in on the port of the tests' App.config with an empty SelleBexTest database,
+    /// Starts the SQL Server stand-in on a free port (written into the tests' App.config settings) with an empty SelleBexTest database,
     /// then opens the program's connection and runs its script, as LoginFrm does at start.
     /// </summary>
     public sealed class TestDatabase : IDisposable
@@ -27,8 +28,16 @@ namespace SelleBex.Tests
             Directory.CreateDirectory(DataDir);
             Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile),
                 ".mono", "registry", "CurrentUser", "control panel", "international"));
+            int port = FreePort();
+            foreach (string name in new[] { "SelleBex", "Upgrade" })
+            {
+                // A port of this run's own, so that test runs side by side don't share a server.
+                var setting = ConfigurationManager.ConnectionStrings[name];
+                typeof(ConfigurationElement).GetField("readOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(setting, false);
+                setting.ConnectionString = setting.ConnectionString.Replace("127.0.0.1,14331", "127.0.0.1," + port);
+            }
             string dll = Path.Combine(Root, "stubs", "SqlServer", "bin", "Release", "net10.0", "SqlServer.dll");
-            server = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --port 14331 --data \"{DataDir}\" --db SelleBexTest")
+            server = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --port {port} --data \"{DataDir}\" --db SelleBexTest")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -39,9 +48,18 @@ namespace SelleBex.Tests
             new Script().Scripts();
         }
 
+        static int FreePort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
         static string FindRoot()
         {
-            var dir = new DirectoryInfo(Path.GetDirectoryName(typeof(TestDatabase).Assembly.Location));
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); // the test folder, not xunit's shadow copy
             while (!Directory.Exists(Path.Combine(dir.FullName, "stubs"))) dir = dir.Parent;
             return dir.FullName;
         }
@@ -78,7 +96,7 @@ namespace SelleBex.Tests
     /// <summary>Runs UI code and closes each MessageBox it shows, returning their texts in order.</summary>
     public static class Ui
     {
-        static readonly FieldInfo TextField = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBoxForm")
+        static readonly FieldInfo TextField = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm")
             ?.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 
         public static List<string> Messages(Action action)

@@ -244,7 +244,7 @@ namespace SelleBex.Sales
 			decimal totalQty = 0m;
 			for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
 			{
-				// Cells are read here by index: 7 is the quantity, 1 the MRP and 2 the rate.
+				// Cells are read here by index: 7 is the quantity, 3 the MRP and 4 the rate.
 				// Reordering the grid columns changes these totals without any error.
 				totalQty += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value);
 			}
@@ -255,14 +255,14 @@ namespace SelleBex.Sales
 			for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
 			{
 				// MRP total is the sum of MRP × quantity. For example, 100 × 2 + 50 × 1 = 250.
-				mrpTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
+				mrpTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[3].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
 			}
 			string mrpTotalText = mrpTotal.ToString();
 			Convert.ToDecimal(mrpTotalText);
 			decimal rateTotal = 0m;
 			for (int l = 0; l < SaleBill1_Grid.Rows.Count; l++)
 			{
-				rateTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[7].Value);
+				rateTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[4].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[7].Value);
 			}
 			string rateTotalText = rateTotal.ToString();
 			Convert.ToDecimal(rateTotalText);

@@ -288,10 +288,10 @@ namespace SelleBex.Sales
             decimal d6 = new decimal();
             for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
             {
-                // d6 sums Cells[1]×qty and d7 sums Cells[2]×qty. Their difference becomes the
-                // savings line further down. Example: Cells[1]=50, Cells[2]=45, qty 2 gives 100 −
+                // d6 sums MRP (Cells[3])×qty and d7 sums price (Cells[4])×qty. Their difference becomes the
+                // savings line further down. Example: MRP 50, price 45, qty 2 gives 100 −
                 // 90 = 10.00.
-                d6 += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
+                d6 += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[3].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
             }
 
             string s8 = d6.ToString();
@@ -300,7 +300,7 @@ namespace SelleBex.Sales
             decimal d7 = new decimal();
             for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
             {
-                d7 += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
+                d7 += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[4].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
             }
 
             string s13 = d7.ToString();

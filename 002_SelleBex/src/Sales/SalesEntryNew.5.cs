@@ -353,9 +353,9 @@ namespace SelleBex.Sales
 
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
-                // Sums Cells[1] × Cells[7] over all rows. For rows (10 × 2) and (5 × 3), this
+                // Sums MRP (Cells[3]) × Cells[7] over all rows. For rows (10 × 2) and (5 × 3), this
                 // gives 35.
-                Rateamt27 = Rateamt27 + (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
+                Rateamt27 = Rateamt27 + (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[3].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
             }
 
             
@@ -368,9 +368,9 @@ namespace SelleBex.Sales
 
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
-                // Same sum using Cells[2] in place of Cells[1]. This value is printed as the total
+                // Same sum using the price (Cells[4]) in place of the MRP. This value is printed as the total
                 // on the GST line.
-                totamt = totamt + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value);
+                totamt = totamt + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[4].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value);
             }
 
             string totamt1 = totamt.ToString();

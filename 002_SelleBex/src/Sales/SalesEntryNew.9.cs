@@ -157,8 +157,8 @@ namespace SelleBex.Sales
             decimal pricesum = 0;
             for (int irow = 0; irow < SaleBill1_Grid.Rows.Count; irow++)
             {
-                // Sum of column 1 times quantity. For example, 50 × 2 plus 30 × 1 gives 130.
-                pricesum = pricesum + Convert.ToDecimal(SaleBill1_Grid.Rows[irow].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[irow].Cells[7].Value);
+                // Sum of column 3 (MRP) times quantity. For example, 50 × 2 plus 30 × 1 gives 130.
+                pricesum = pricesum + Convert.ToDecimal(SaleBill1_Grid.Rows[irow].Cells[3].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[irow].Cells[7].Value);
             }
             string strprice = pricesum.ToString();
             decimal price = Convert.ToDecimal(strprice);
@@ -167,7 +167,7 @@ namespace SelleBex.Sales
             decimal mrpsum = 0;
             for (int irow = 0; irow < SaleBill1_Grid.Rows.Count; irow++)
             {
-                mrpsum = mrpsum + Convert.ToDecimal(SaleBill1_Grid.Rows[irow].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[irow].Cells[7].Value);
+                mrpsum = mrpsum + Convert.ToDecimal(SaleBill1_Grid.Rows[irow].Cells[4].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[irow].Cells[7].Value);
             }
             string strmrp = mrpsum.ToString();
             decimal mrp = Convert.ToDecimal(strmrp);
