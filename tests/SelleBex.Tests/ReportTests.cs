@@ -390,7 +390,7 @@ namespace SelleBex.Tests
         {
             string cat = Id("Cat"), p1 = Item(Id("A-Cat"), cat, 3, 10, 15), p2 = Item(Id("B-Cat"), cat, 2, 20, 30);
             Item(Id("C-Cat"), Id("OtherCat"), 5, 10, 15);
-            TestDatabase.Execute("insert into Category_tbl(cat,status) values(@p0,'Active')", cat);
+            TestDatabase.Execute("insert into Category_tbl values(@p0,'0','0','Manual')", cat);
             var f = Open(new Report.CategorywiseStockReport(), 1999);
             Pick(f, "Category_combo", cat);
             Click(f);
@@ -763,9 +763,11 @@ namespace SelleBex.Tests
         static void DaySheet(string table, DateTime day, string cat, decimal amount)
             => TestDatabase.Execute("insert into " + table + " values(@p0,@p1,@p2,@p3)", Ymd(day), cat, cat + " entry", amount);
 
+        /// <summary>An Item_tbl row as the purchase entry and the product import add a new product.</summary>
         static string Item(string name, string cat = "", decimal qty = 0, decimal puramount = 0, decimal rtsaleamount = 0)
         {
-            Insert("Item_tbl", new { name, barcode = "", itemcode = Id("IC"), hsn = "", mrp = rtsaleamount, puramount, rtsaleamount, qty, supplier = "Openning", status = "GST", cat, itemtype = "Normal", BatchStatus = "True" });
+            TestDatabase.Execute("insert into Item_tbl values(@p0,'',@p1,'0',@p2,@p3,'0','0',0,0,0,@p2,'0',@p4,N'Openning',@p0,'GST',@p5,@p2,'0','Pcs','1','Manual','Normal','True')",
+                name, Id("IC"), rtsaleamount, puramount, qty, cat);
             return name;
         }
 

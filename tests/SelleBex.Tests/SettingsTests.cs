@@ -234,6 +234,20 @@ namespace SelleBex.Tests
             Assert.Equal(new[] { "Successfully updated your printer details.." }, Answer(() => Ui.Click(print, "Update_btn_Click")));
             Assert.Equal("Counter2", sales("printer"));
             Assert.Equal("A4", sales("size"));
+
+            // Print Template: the 3-inch bill prints (EditGSTBill, SalesEntryNew) place each visible column at its XPosition.
+            var template = Ui.Field<DataGridView>(print, "guna2DataGridView1");
+            var mrp = template.Rows.Cast<DataGridViewRow>().First(r => r.Cells[1].Value.ToString() == "Mrp" && r.Cells[7].Value.ToString() == "3INCH");
+            template.CurrentCell = mrp.Cells[0];
+            Ui.Call(print, "guna2DataGridView1_CellDoubleClick", template, new DataGridViewCellEventArgs(0, mrp.Index));
+            Text(print, "XPosition_txt", "121");
+            Assert.Equal(new[] { "Successfully updated your print template details.." }, Answer(() => Ui.Click(print, "guna2GradientButton1_Click")));
+            var columns = new Dictionary<string, int>();
+            using (var dr = new SqlCommand("SELECT ColumnName, XPosition FROM PrintColumnSettings_tbl WHERE IsVisible = 1 AND PrintType = '3INCH'", DataBase.con).ExecuteReader())
+            {
+                while (dr.Read()) columns[dr["ColumnName"].ToString()] = Convert.ToInt32(dr["XPosition"]);
+            }
+            Assert.Equal(121, columns["Mrp"]);
             print.Close();
         }
 
@@ -293,6 +307,163 @@ namespace SelleBex.Tests
             Assert.Empty(Column("select cat from PaymentSetting_tbl where cat=@p0", "cat", after));
             Assert.Equal(folder, TestDatabase.Scalar("select storepath from DataBasePath_tbl"));
             backup.Close();
+        }
+
+        [Fact]
+        public void PriceUpdateChangesTheBatchAndTheProductRates()
+        {
+            string name = "Oil" + Id();
+            TestDatabase.Execute("insert into Item_tbl(name,barcode,mrp,rtsaleamount,wholesaleamount) values(@p0,@p1,120,110,100)", name, "B" + name);
+            TestDatabase.Execute("insert into PurchaseStock_tbl(name,batchno,barcode,mrp,unitprice,salesamount,wholesaleamount,curstock) values(@p0,'B1',@p1,120,90,110,100,5)", name, "B" + name);
+            var price = Open(new Setting.PriceUpdate());
+            Text(price, "Search_txt", name);
+            DoubleClick(price, name, 1);
+            Text(price, "SalesRate_txt", "105.50");
+            Text(price, "Wholesale_txt", "98");
+            Assert.Equal(new[] { "Successfully Updated.." }, Answer(() => Ui.Click(price, "Update_btn_Click")));
+            // The bill screens take a line's rates from its batch, the product lists from Item_tbl.
+            Assert.Equal(105.50m, TestDatabase.Scalar("select salesamount from PurchaseStock_tbl where name=@p0", name));
+            Assert.Equal(98m, TestDatabase.Scalar("select wholesaleamount from PurchaseStock_tbl where name=@p0", name));
+            Assert.Equal(105.50m, TestDatabase.Scalar("select rtsaleamount from Item_tbl where name=@p0", name));
+        }
+
+        [Fact]
+        public void CounterSavedInSystemSetupIsTheOneTheBillScreensFind()
+        {
+            string machine = "PC-" + Id(), pc = "Counter" + Id();
+            var setup = Open(new Setting.PcSetting());
+            Text(setup, "Machine_txt", machine);
+            Text(setup, "PcName_txt", "Counter 1");
+            Text(setup, "Code_txt", "C7");
+            // The counter name is part of a table name.
+            Assert.Equal(new[] { "Kindly use letters and numbers only in the system name.." }, Answer(() => Ui.Click(setup, "Save_btn_Click")));
+            Assert.Empty(Column("select * from PcSetting_tbl where machine=@p0", "pcname", machine));
+            Text(setup, "PcName_txt", pc);
+            Assert.Equal(new[] { "Successfully saved.." }, Answer(() => Ui.Click(setup, "Save_btn_Click")));
+            // SalesEntryNew.system and Number: the counter of this machine, its code and its bill number table.
+            Assert.Equal(pc, Column("select * from PcSetting_tbl where machine=@p0", "pcname", machine).Single());
+            Assert.Equal("C7", Column("select code from PcSetting_tbl where pcname=@p0 ", "code", pc).Single());
+            Assert.Equal("0", Column("select top 1 serialno from Sales" + pc + "Serial_tbl order by serialno desc", "serialno").Single());
+            setup.Close();
+        }
+
+        [Fact]
+        public void WhatsAppAndCustomizeSwitchesAreWhatTheSalesScreensRead()
+        {
+            var whatsapp = Open(new Setting.WhatsAppConnection());
+            Pick(whatsapp, "Status_combo", "Yes");
+            Text(whatsapp, "PhoneNo_txt", "9876543210");
+            Assert.Equal(new[] { "Successfully saved.." }, Answer(() => Ui.Click(whatsapp, "Save_btn_Click")));
+            // SalesPayment, QuotationEdit and the main windows send while this row is there.
+            Assert.Single(Column("select * from WhatsappConnection_tbl where status = 'Yes'", "status"));
+            Assert.Equal("9876543210", TestDatabase.Scalar("select phoneno from WhatsappTokenStore_tbl where trailid=@p0", ""));
+            Pick(whatsapp, "Status_combo", "No");
+            Answer(() => Ui.Click(whatsapp, "Save_btn_Click"));
+            Assert.Empty(Column("select * from WhatsappConnection_tbl where status = 'Yes'", "status"));
+            whatsapp.Close();
+
+            var custom = Open(new Setting.DynamicSetting());
+            var grid = Ui.Field<DataGridView>(custom, "dataGridView1");
+            grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "Profit Show in SalesForm").Cells[1].Value = true;
+            Assert.Equal(new[] { "Successfully saved.." }, Answer(() => Ui.Click(custom, "Save_btn_Click")));
+            // SalesEntryNew.Init shows the profit box when column 2 of this row is "True".
+            Assert.Equal("True", Column("select * from CustomizeSetting_tbl where name = 'Profit Show in SalesForm'", "status").Single());
+            custom.Close();
+        }
+
+        [Fact]
+        public void CustomerCardsCarryTheCardNumberOfEachSelectedCustomer()
+        {
+            string name = "Ravi" + Id();
+            TestDatabase.Execute("insert into CustomerCard_tbl(name,cardno,contact) values(@p0,@p1,'98400')", name, "C" + name);
+            var cards = Open(new Setting.Customerbarcode());
+            Text(cards, "Search_txt", name);
+            Ui.Field<DataGridView>(cards, "dataGridView1").Rows[0].Selected = true;
+            Text(cards, "Copies_txt", "2");
+            Assert.Empty(Answer(() => Ui.Click(cards, "Print_btn_Click")));
+            Assert.Equal(new[] { "C" + name, "C" + name }, Ui.Field<List<string[]>>(cards, "cards").Select(c => c[1]));
+            Assert.Equal(2, Ui.Field<int>(cards, "cardindex"));
+            cards.Close();
+        }
+
+        [Fact]
+        public void MigrationImportsNewProductsWithTheirOpeningStock()
+        {
+            string tea = "Tea" + Id(), dal = "Dal" + Id();
+            TestDatabase.Execute("insert into Item_tbl(name,barcode) values(@p0,'X')", dal);
+            string file = Path.Combine(Path.GetTempPath(), tea + ".csv");
+            File.WriteAllLines(file, new[] { "Name,Category,Mrp,PurchaseRate,SalesRate,Qty", tea + ",Beverages,50,38,45,12", dal + ",Pulses,10,8,9,0" });
+            var migration = Open(new Setting.Migrations());
+            // What Browse does with the file picked in its dialog.
+            Text(migration, "Path_txt", file);
+            Ui.Call(migration, "grid", typeof(Setting.Migrations).GetMethod("read", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { file }));
+            Assert.Equal(new[] { "Successfully imported 1 products.. 1 skipped (already exist or no name).." }, Answer(() => Ui.Click(migration, "Import_btn_Click")));
+            Assert.Equal(45m, TestDatabase.Scalar("select rtsaleamount from Item_tbl where name=@p0", tea));
+            Assert.Equal("Beverages", TestDatabase.Scalar("select cat from Item_tbl where name=@p0", tea));
+            Assert.Equal(12m, TestDatabase.Scalar("select curstock from PurchaseStock_tbl where name=@p0", tea));
+            Assert.Equal(TestDatabase.Scalar("select barcode from Item_tbl where name=@p0", tea), TestDatabase.Scalar("select barcode from PurchaseStock_tbl where name=@p0", tea));
+            migration.Close();
+        }
+
+        [Fact]
+        public void EmployeeIsSavedAndUpdated()
+        {
+            string name = "Anu" + Id();
+            var employee = Open(new Employee.AddEmployee());
+            Text(employee, "EmpName_txt", name);
+            Text(employee, "Mobile_txt", "9000000001");
+            Text(employee, "Designation_txt", "Cashier");
+            Text(employee, "Salary_txt", "15000");
+            Ui.Field<DateTimePicker>(employee, "dateTimePicker1").Value = new DateTime(2024, 6, 1);
+            Assert.Equal(new[] { "Successfully saved.." }, Answer(() => Ui.Click(employee, "Save_btn_Click")));
+            Assert.Equal(new DateTime(2024, 6, 1), TestDatabase.Scalar("select doj from Employee_tbl where name=@p0", name));
+
+            DoubleClick(employee, name, 1);
+            Text(employee, "Salary_txt", "16500");
+            Assert.Equal(new[] { "Successfully Updated.." }, Answer(() => Ui.Click(employee, "Update_btn_Click")));
+            Assert.Equal(16500m, TestDatabase.Scalar("select salary from Employee_tbl where name=@p0", name));
+            Assert.Equal(new DateTime(2024, 6, 1), TestDatabase.Scalar("select doj from Employee_tbl where name=@p0", name));
+            employee.Close();
+        }
+
+        [Fact]
+        public void DaySheetCategoriesFeedTheEntriesAndTheDaysIncomesAddUp()
+        {
+            string rent = "Rent" + Id(), tea = "Tea" + Id();
+            var incomeCat = Open(new Setting.InCatFrm());
+            Text(incomeCat, "Category_txt", rent);
+            Assert.Equal(new[] { "Successfully saved.." }, Answer(() => Ui.Click(incomeCat, "Save_btn_Click")));
+            var expenseCat = Open(new Setting.OutGoCatSetting());
+            Text(expenseCat, "Category_txt", tea);
+            Assert.Equal(new[] { "Successfully saved.." }, Answer(() => Ui.Click(expenseCat, "Save_btn_Click")));
+            expenseCat.Close();
+
+            var day = new DateTime(1990, 1, 1).AddDays(Math.Abs(rent.GetHashCode() % 9000));
+            var income = Open(new DaySheet.IncomeEntry());
+            Ui.Field<DateTimePicker>(income, "dateTimePicker1").Value = day;
+            foreach (var amount in new[] { "1500.50", "499.50" })
+            {
+                Pick(income, "Category_combo", rent);
+                Text(income, "Amount_txt", amount);
+                Assert.Empty(Answer(() => Ui.Click(income, "Save_btn_Click")));
+            }
+            Assert.Equal(2000m, Convert.ToDecimal(Ui.Field<Control>(income, "InCome_txt").Text));
+            income.Close();
+
+            // A renamed category takes its entries with it.
+            DoubleClick(incomeCat, rent, 1);
+            Text(incomeCat, "Category_txt", rent + "X");
+            Assert.Equal(new[] { "Successfully Updated.." }, Answer(() => Ui.Click(incomeCat, "Update_btn_Click")));
+            Assert.Equal(new[] { rent + "X", rent + "X" }, Column("select cat from Income_tbl where dt=@p0", "cat", day));
+            incomeCat.Close();
+
+            // Amc_tbl is written by the licence server only: without its row the expense entry saves nothing.
+            var expense = Open(new DaySheet.ExpenceEntry());
+            Pick(expense, "Category_combo", tea);
+            Text(expense, "Amount_txt", "40");
+            Assert.Empty(Answer(() => Ui.Click(expense, "Save_btn_Click")));
+            Assert.Empty(Column("select cat from OutGo_tbl where cat=@p0", "cat", tea));
+            expense.Close();
         }
     }
 }
