@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
@@ -40,8 +39,8 @@ namespace SelleBex.Tests
         }
 
         /// <summary>
-        /// Runs UI code answering Yes to every MessageBox (and closing a print preview),
-        /// pumping messages until done() holds (an async handler has finished); returns the message texts in order.
+        /// Runs UI code answering Yes to every MessageBox and closing a print preview, pumping messages until done() holds
+        /// (an async handler has finished, as the form re-enables its button); returns the message texts in order.
         /// </summary>
         static List<string> Answer(Action action, Func<bool> done = null)
         {
@@ -50,7 +49,7 @@ namespace SelleBex.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f is PrintPreviewDialog || f?.GetType().Name == "MessageBoxForm").ToList())
+                    foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f is PrintPreviewDialog || f.GetType().Name == "MessageBoxForm").ToList())
                     {
                         if (dialog.GetType().Name == "MessageBoxForm") seen.Add((string)BoxText.GetValue(dialog));
                         dialog.DialogResult = DialogResult.Yes;
@@ -123,8 +122,11 @@ namespace SelleBex.Tests
             login.Close();
 
             var income = Open(new DaySheet.IncomeEntry());
+            string des = "nocat" + Id();
+            Text(income, "Desc_txt", des);
             Text(income, "Amount_txt", "250");
             Assert.Equal(new[] { "Kindly Follow Proper Method..." }, Answer(() => Ui.Click(income, "Save_btn_Click")));
+            Assert.Empty(Column("select des from Income_tbl where des=@p0", "des", des));
             income.Close();
 
             var print = Open(new Setting.PrintDetails("admin"));
@@ -214,26 +216,26 @@ namespace SelleBex.Tests
             var print = Open(new Setting.PrintDetails("admin"));
             Pick(print, "Type_combo", "Sales");
             Text(print, "Name_txt", "Counter bill");
-            Text(print, "Defaultprinter_txt", "PDF");
-            Text(print, "PrintCount_txt", "2");
-            Pick(print, "PrintSize_combo", "3Inch");
+            Text(print, "Defaultprinter_txt", "Thermal");
+            Text(print, "PrintCount_txt", "1");
+            Pick(print, "PrintSize_combo", "A4");
             Pick(print, "Printtype_combo", "English");
             Pick(print, "mrp_combo", "True");
             Pick(print, "Batch_Combo", "False");
             Assert.Equal(new[] { "Successfully saved your printer details.." }, Answer(() => Ui.Click(print, "Save_btn_Click")));
-            Assert.Equal("PDF", sales("printer"));
-            Assert.Equal("3Inch", sales("size"));
-            Assert.Equal("2", sales("count"));
+            Assert.Equal("Thermal", sales("printer"));
+            Assert.Equal("A4", sales("size"));
+            Assert.Equal("1", sales("count"));
 
             var grid = Ui.Field<DataGridView>(print, "dataGridView1");
             var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[1].Value) == "Sales");
             grid.CurrentCell = row.Cells[0];
             Ui.Call(print, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(0, row.Index));
-            Text(print, "EditDefaultPrint_txt", "Counter2");
-            Pick(print, "EditPrintSize_combo", "A4");
+            Text(print, "EditDefaultPrint_txt", "PDF");
+            Pick(print, "EditPrintSize_combo", "3Inch");
             Assert.Equal(new[] { "Successfully updated your printer details.." }, Answer(() => Ui.Click(print, "Update_btn_Click")));
-            Assert.Equal("Counter2", sales("printer"));
-            Assert.Equal("A4", sales("size"));
+            Assert.Equal("PDF", sales("printer"));
+            Assert.Equal("3Inch", sales("size"));
 
             // Print Template: the 3-inch bill prints (EditGSTBill, SalesEntryNew) place each visible column at its XPosition.
             var template = Ui.Field<DataGridView>(print, "guna2DataGridView1");
@@ -265,19 +267,27 @@ namespace SelleBex.Tests
             print.Close();
 
             string product = "Soap" + Id();
-            TestDatabase.Execute("insert into PurchaseDetails_tbl(serialno,agentname,dt,productname,barcode,mrp,salesamount,qty,printstatus) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'NotPrint')",
-                "P" + product, "Agent", DateTime.Today, product, "B" + product, 40m, 35m, 2.5m);
-            // Opened from purchase entry: the lines not printed yet; the user keeps only this one.
-            var labels = Open(new Setting.Barcode("Purchase", "admin"));
-            var grid = Ui.Field<DataGridView>(labels, "dataGridView1");
-            foreach (DataGridViewRow row in grid.Rows) row.Selected = row.Cells[1].Value.ToString() != product;
-            Ui.Click(labels, "Remove_btn_Click");
+            TestDatabase.Execute("insert into Item_tbl(name,barcode,mrp,rtsaleamount) values(@p0,@p1,40,35)", product, "B" + product);
+            var labels = Open(new Setting.Barcode("", "admin"));
+            Pick(labels, "Product_combo", product);
+            Text(labels, "Qty_txt", "3");
+            Ui.Click(labels, "Add_btn_Click");
             Assert.Equal(new[] { "Successfully printed.." }, Answer(() => Ui.Click(labels, "Print_btn_Click")));
             Assert.Equal("PDF", Ui.Field<System.Drawing.Printing.PrintDocument>(labels, "BarcodePrintDoc").PrinterSettings.PrinterName);
             Assert.Equal("QRcode", Ui.Field<string>(labels, "codeprint"));
-            Assert.Equal(3, Ui.Field<List<string[]>>(labels, "labels").Count(l => l[1] == "B" + product));
-            Assert.Equal("Print", TestDatabase.Scalar("select printstatus from PurchaseDetails_tbl where productname=@p0", product));
+            Assert.Equal(Enumerable.Repeat(product + " B" + product + " 40.00 35.00", 3), Ui.Field<List<string[]>>(labels, "labels").Select(l => string.Join(" ", l)));
             labels.Close();
+
+            // Opened from purchase entry: the purchased lines not printed yet; the user keeps only this one.
+            TestDatabase.Execute("insert into PurchaseDetails_tbl(serialno,agentname,dt,productname,barcode,mrp,salesamount,qty,printstatus) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'NotPrint')",
+                "P" + product, "Agent", DateTime.Today, product, "B" + product, 40m, 35m, 2.5m);
+            var purchased = Open(new Setting.Barcode("Purchase", "admin"));
+            foreach (DataGridViewRow row in Ui.Field<DataGridView>(purchased, "dataGridView1").Rows) row.Selected = row.Cells[1].Value.ToString() != product;
+            Ui.Click(purchased, "Remove_btn_Click");
+            Assert.Equal(new[] { "Successfully printed.." }, Answer(() => Ui.Click(purchased, "Print_btn_Click")));
+            Assert.Equal(3, Ui.Field<List<string[]>>(purchased, "labels").Count);
+            Assert.Equal("Print", TestDatabase.Scalar("select printstatus from PurchaseDetails_tbl where productname=@p0", product));
+            purchased.Close();
 
             var view = Open(new Setting.BarcodeView());
             Ui.Click(view, "Show_btn_Click");
@@ -459,6 +469,7 @@ namespace SelleBex.Tests
 
             // Amc_tbl is written by the licence server only: without its row the expense entry saves nothing.
             var expense = Open(new DaySheet.ExpenceEntry());
+            Assert.Contains(tea, Ui.Field<ComboBox>(expense, "Category_combo").Items.Cast<string>());
             Pick(expense, "Category_combo", tea);
             Text(expense, "Amount_txt", "40");
             Assert.Empty(Answer(() => Ui.Click(expense, "Save_btn_Click")));
