@@ -11,6 +11,6 @@ mkdir -p "$HOME/.mono/registry/CurrentUser/control panel/international"
 export MONO_IOMAP=all
 rc=0
 for t in tests/*/*.csproj; do
-  xvfb-run -a -s "-screen 0 1366x768x24" dotnet test "$t" -nologo || rc=1
+  xvfb-run -a -s "-screen 0 1366x768x24" dotnet test "$t" -nologo --blame-hang-timeout 5m || rc=1
 done
 exit $rc

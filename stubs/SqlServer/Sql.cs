@@ -532,9 +532,12 @@ namespace SqlServerStandIn
             return i + 1;
         }
 
+        /// <summary>A value compared with a column: text converts to the column's type (a date drops its time), as
+        /// TSQL_STORE does; any other value keeps its time, as a date column then compares as datetime.</summary>
         void EmitWrapped(List<Tok> t, int from, int to, string spec, StringBuilder sb)
         {
-            Append(sb, "TSQL_CMP("); Emit(t, from, to, sb); Append(sb, ",'" + spec + "')");
+            Append(sb, to == from + 1 && IsText(t, from, from, to) ? "TSQL_STORE(" : "TSQL_CMP(");
+            Emit(t, from, to, sb); Append(sb, ",'" + spec + "')");
         }
 
         void Emit(List<Tok> t, int from, int to, StringBuilder sb)
@@ -562,11 +565,21 @@ namespace SqlServerStandIn
                     i = Call(t, i, sb);
                 else if (x.IsOp("+") && (IsText(t, i - 1, from, to) || IsText(t, i + 1, from, to)))
                     Append(sb, "||");
-                else if (x.Kind == K.Word && !x.NoCmp && i + 1 < to && (IsComparison(t[i + 1]) || t[i + 1].Is("BETWEEN"))
+                else if (x.Kind == K.Word && !x.NoCmp && i + 1 < to && (IsComparison(t[i + 1]) || t[i + 1].Is("BETWEEN")
+                             || t[i + 1].Is("IN") && At(t, i + 2).IsOp("(") && !At(t, i + 3).Is("SELECT"))
                          && Col(x.Text)?.Spec is string spec && "dtb".Contains(spec))
                 {
                     // date/bit column compared with a value: convert the value as SQL Server does
                     Append(sb, Text(x)); Append(sb, t[i + 1].Text.ToUpperInvariant());
+                    if (t[i + 1].Is("IN"))
+                    {
+                        int close = Match(t, i + 2);
+                        Append(sb, "(");
+                        foreach (var (p, q) in Parts(t, i + 3, close)) { if (p > i + 3) Append(sb, ","); EmitWrapped(t, p, q, spec, sb); }
+                        Append(sb, ")");
+                        i = close;
+                        continue;
+                    }
                     int e = Operand(t, i + 2, to);
                     EmitWrapped(t, i + 2, e, spec, sb);
                     if (t[i + 1].Is("BETWEEN"))

@@ -42,7 +42,9 @@ namespace SelleBex.Tests
                     var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                     if (box == null) return;
                     seen.Add((string)BoxText.GetValue(box));
-                    box.DialogResult = answer;
+                    File.AppendAllText("/tmp/s8/trace.txt", "BOX " + seen.Last() + "\n");
+                    var button = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer.ToString());
+                    if (button != null) button.PerformClick(); else box.Close();
                 };
                 timer.Start();
                 action();
@@ -51,7 +53,7 @@ namespace SelleBex.Tests
             return seen;
         }
 
-        static void Key(Form form, string handler, Keys key) => Ui.Call(form, handler, form, new KeyEventArgs(key));
+        static void Key(Form form, string handler, Keys key) { File.AppendAllText("/tmp/s8/trace.txt", handler + "\n"); Ui.Call(form, handler, form, new KeyEventArgs(key)); File.AppendAllText("/tmp/s8/trace.txt", "done\n"); }
         static void Type(Form form, string box, string text) => Ui.Field<Control>(form, box).Text = text;
         static string Text(Form form, string box) => Ui.Field<Control>(form, box).Text;
         static decimal Num(object value) => Convert.ToDecimal(value);
@@ -105,7 +107,9 @@ namespace SelleBex.Tests
             Type(bill, "ShachetQty_txt", qty);
             if (rate != null) Type(bill, "UnitPrice1_txt", rate);
             Key(bill, "ShachetQty_txt_KeyDown", Keys.Return);
+            File.AppendAllText("/tmp/s8/trace.txt", "add\n");
             Ui.Click(bill, "Add1_btn_Click");
+            File.AppendAllText("/tmp/s8/trace.txt", "added\n");
         }
 
         [Fact]
@@ -151,6 +155,11 @@ namespace SelleBex.Tests
             SalesSettings("IncludeGst");
             string rice = Product("Rice", 118, 18, 10), dal = Product("Dal", 110, 5, 5);
             var bill = NewBill();
+            try { Bill1(bill, rice, dal); } catch (Exception ex) { File.AppendAllText("/tmp/s8/trace.txt", ex + "\n"); throw; } finally { bill.Close(); }
+        }
+
+        void Bill1(Form bill, string rice, string dal)
+        {
             var messages = Answer(DialogResult.No, () =>
             {
                 Scan(bill, rice);
@@ -176,7 +185,6 @@ namespace SelleBex.Tests
             Assert.Equal(new[] { 8m, 4m, 8m, 4m }, new[] { Stock(rice), Stock(dal), ItemQty(rice), ItemQty(dal) });
             Assert.Equal(1m, Num(TestDatabase.Scalar("select count(*) from SalesSerial_tbl where serialno=@p0", serial)));
             Assert.EndsWith("-" + (serial + 1), Text(bill, "Billno_txt"));
-            bill.Close();
         }
     }
 }

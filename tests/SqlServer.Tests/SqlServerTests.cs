@@ -129,6 +129,20 @@ public class SqlServerTests
             Assert.Equal(new object[] { "7", 120.00m, "Ravi", 2, new DateTime(2024, 12, 31), "3:15PM" }, Assert.Single(bill));
             Assert.Single(Rows(con, "select * from SalesRound_tbl where serialno=@serialno and Year(dt) = @year", ("@serialno", "7"), ("@year", "2024")));
             Assert.Single(Rows(con, "select * from SalesRound_tbl where Year (dt)='2024'"));
+
+            // text with a time converts to the column's type: on a date column the time goes, on datetime it stays
+            var now = DateTime.Now;
+            var us = System.Globalization.CultureInfo.GetCultureInfo("en-US");
+            Exec(con, "IF OBJECT_ID('OutGo_tbl') IS NULL CREATE TABLE OutGo_tbl (id int IDENTITY(1,1), dt date, cat nvarchar(50), des nvarchar(200), amount decimal(18,2))");
+            Exec(con, "insert into OutGo_tbl values(@dt,@cat,@des,@amount)", ("@dt", now.ToString("yyyy-MM-dd")), ("@cat", "Tea"), ("@des", ""), ("@amount", 40m));
+            Exec(con, "insert into OutGo_tbl values(@dt,@cat,@des,@amount)", ("@dt", now.AddDays(-1).ToString("yyyy-MM-dd")), ("@cat", "Bus"), ("@des", ""), ("@amount", 15m));
+            Assert.Equal("Tea", Assert.Single(Rows(con, "select id,cat,dt,des,amount from OutGo_tbl  where dt='" + now.ToString(us) + "' order by id desc "))[1]);
+            Assert.Equal(40.00m, Cmd(con, "select SUM(amount) from  OutGo_tbl where dt=@dt", ("@dt", now.ToString("M/d/yyyy HH:mm:ss", us))).ExecuteScalar());
+            Assert.Equal(0, Exec(con, "delete OutGo_tbl where dt < @dt", ("@dt", now.AddDays(-1).ToString(us))));
+            Assert.Equal("Bus", Assert.Single(Rows(con, "select cat from OutGo_tbl where dt in ('1/1/2000 10:00', @dt)", ("@dt", now.AddDays(-1).ToString(us))))[0]);
+            Assert.Empty(Rows(con, "select cat from OutGo_tbl where dt = @now", ("@now", now.Date.AddHours(12)))); // a datetime: the date column compares as datetime
+            Exec(con, "insert into SalesRound_tbl values(@no, @dt, @time, N'Anu', 1, 10)", ("@no", "8"), ("@dt", "2025-01-02"), ("@time", "2025-01-02 09:30:00"));
+            Assert.Equal("8", Assert.Single(Rows(con, "select serialno from SalesRound_tbl where time = '1/2/2025 9:30:00 AM' and time between '20250102' and @to", ("@to", "01/02/2025 09:31")))[0]);
             Assert.Equal("SelleBex", Cmd(con, "SELECT DB_NAME() AS CurrentDatabaseName;").ExecuteScalar());
         }
     }
