@@ -12,7 +12,8 @@ namespace SelleBex
     /// column is skipped) and reads columns by position (dr[N]). The comment above each table names the statements its
     /// layout comes from.
     /// GST and cess percentages are float: the bill and purchase code compare them as text with "0", "2.5", "6", "9"
-    /// and "14", which a float reads back as, where a decimal(18,2) would read back "2.50".
+    /// and "14", which a float reads back as, where a decimal(18,2) would read back "2.50". The purchase lines' cases,
+    /// caseqty and extrapcs are float for the same reason (compared with "0").
     /// </summary>
     public class Script
     {
@@ -479,9 +480,9 @@ namespace SelleBex
                     wholesaleperc decimal(18,2),
                     category nvarchar(255),
                     measurement nvarchar(255),
-                    cases decimal(18,2),
-                    caseqty decimal(18,2),
-                    extrapcs decimal(18,2),
+                    cases float,
+                    caseqty float,
+                    extrapcs float,
                     free decimal(18,3),
                     stockid nvarchar(255),
                     purserialno nvarchar(255)
@@ -695,9 +696,9 @@ namespace SelleBex
                     groupstatus nvarchar(255),
                     category nvarchar(255),
                     measurement nvarchar(255),
-                    cases decimal(18,2),
-                    caseqty decimal(18,2),
-                    extrapcs decimal(18,2),
+                    cases float,
+                    caseqty float,
+                    extrapcs float,
                     free decimal(18,3),
                     gstmethod nvarchar(255)
                 )");
@@ -1151,9 +1152,9 @@ namespace SelleBex
                     groupstatus nvarchar(255),
                     category nvarchar(255),
                     measurement nvarchar(255),
-                    cases decimal(18,2),
-                    caseqty decimal(18,2),
-                    extrapcs decimal(18,2),
+                    cases float,
+                    caseqty float,
+                    extrapcs float,
                     free decimal(18,3)
                 )");
 

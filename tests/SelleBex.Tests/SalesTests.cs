@@ -28,7 +28,7 @@ namespace SelleBex.Tests
             return form;
         }
 
-        static readonly System.Reflection.FieldInfo BoxText = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBoxForm")
+        static readonly System.Reflection.FieldInfo BoxText = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm")
             ?.GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         /// <summary>Like Ui.Messages, but answers each MessageBox with the given result (Yes to "Do you want sales print..").</summary>
@@ -53,7 +53,7 @@ namespace SelleBex.Tests
             return seen;
         }
 
-        static void Key(Form form, string handler, Keys key) { File.AppendAllText("/tmp/s8/trace.txt", handler + "\n"); Ui.Call(form, handler, form, new KeyEventArgs(key)); File.AppendAllText("/tmp/s8/trace.txt", "done\n"); }
+        static void Key(Form form, string handler, Keys key) => Ui.Call(form, handler, form, new KeyEventArgs(key));
         static void Type(Form form, string box, string text) => Ui.Field<Control>(form, box).Text = text;
         static string Text(Form form, string box) => Ui.Field<Control>(form, box).Text;
         static decimal Num(object value) => Convert.ToDecimal(value);
@@ -79,9 +79,31 @@ namespace SelleBex.Tests
             TestDatabase.Execute("insert into KitchenPrinter_tbl(type,name,printer,count,size,printtype,mrp,batch) values('Sales','Sales','PDF','1',@p0,'English',@p1,'False')", size, mrp);
             TestDatabase.Execute("delete from CustomizeSetting_tbl where name='WhatsApp Message With Pdf'");
             TestDatabase.Execute("insert into CustomizeSetting_tbl(name,status) values('WhatsApp Message With Pdf',@p0)", whatsappPdf);
-            if (Num(TestDatabase.Scalar("select count(*) from PaymentSetting_tbl where cat='Cash'")) == 0)
-                TestDatabase.Execute("insert into PaymentSetting_tbl(cat) values('Cash')");
+            foreach (var cat in new[] { "Cash", "Credit" })
+                if (Num(TestDatabase.Scalar("select count(*) from PaymentSetting_tbl where cat=@p0", cat)) == 0)
+                    TestDatabase.Execute("insert into PaymentSetting_tbl(cat) values(@p0)", cat);
         }
+
+        /// <summary>A customer card with a unique name, card number and contact; returns the name.</summary>
+        static string Card(out string cardno, out string contact)
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            cardno = "C" + id;
+            contact = "9" + Math.Abs(id.GetHashCode()).ToString().PadLeft(9, '0').Substring(0, 9);
+            TestDatabase.Execute("insert into CustomerCard_tbl(name,cardno,addres,contact,city,mobile,opnamnt,Points,gstno,state) values(@p0,@p1,'','" + contact + "','','',0,0,'','')", "Cus-" + id, cardno);
+            return "Cus-" + id;
+        }
+
+        /// <summary>Types the contact, then picks the customer from the list with Enter, as the billing screen offers.</summary>
+        static void PickCustomer(Form form, string contact)
+        {
+            Type(form, "ContactNoComboBox1", contact);
+            var list = Ui.Field<DataGridView>(form, "guna2DataGridView1");
+            list.Rows[0].Cells[0].Selected = true;
+            Key(form, "guna2DataGridView1_KeyDown", Keys.Return);
+        }
+
+        static DataGridView Grid(Form form) => Ui.Field<DataGridView>(form, "SaleBill1_Grid");
 
         /// <summary>Opens a new bill as AdminMainForm.NewSales_Click does (its bill fields are still unset there).</summary>
         static Sales.SalesEntryNew NewBill()
@@ -107,9 +129,7 @@ namespace SelleBex.Tests
             Type(bill, "ShachetQty_txt", qty);
             if (rate != null) Type(bill, "UnitPrice1_txt", rate);
             Key(bill, "ShachetQty_txt_KeyDown", Keys.Return);
-            File.AppendAllText("/tmp/s8/trace.txt", "add\n");
             Ui.Click(bill, "Add1_btn_Click");
-            File.AppendAllText("/tmp/s8/trace.txt", "added\n");
         }
 
         [Fact]
@@ -155,11 +175,8 @@ namespace SelleBex.Tests
             SalesSettings("IncludeGst");
             string rice = Product("Rice", 118, 18, 10), dal = Product("Dal", 110, 5, 5);
             var bill = NewBill();
-            try { Bill1(bill, rice, dal); } catch (Exception ex) { File.AppendAllText("/tmp/s8/trace.txt", ex + "\n"); throw; } finally { bill.Close(); }
-        }
-
-        void Bill1(Form bill, string rice, string dal)
-        {
+            try
+            {
             var messages = Answer(DialogResult.No, () =>
             {
                 Scan(bill, rice);
@@ -185,6 +202,328 @@ namespace SelleBex.Tests
             Assert.Equal(new[] { 8m, 4m, 8m, 4m }, new[] { Stock(rice), Stock(dal), ItemQty(rice), ItemQty(dal) });
             Assert.Equal(1m, Num(TestDatabase.Scalar("select count(*) from SalesSerial_tbl where serialno=@p0", serial)));
             Assert.EndsWith("-" + (serial + 1), Text(bill, "Billno_txt"));
+            }
+            finally { bill.Close(); }
+        }
+        /// <summary>Bills one scanned product and saves, answering "Do you want sales print.."; returns the bill number.</summary>
+        static string SaveBill(DialogResult print, string product, List<string> messages)
+        {
+            var bill = NewBill();
+            try
+            {
+                string billno = null;
+                messages.AddRange(Answer(print, () =>
+                {
+                    Scan(bill, product);
+                    billno = Text(bill, "Billno_txt");
+                    Ui.Click(bill, "Save1_btn_Click");
+                }));
+                return billno;
+            }
+            finally { bill.Close(); }
+        }
+
+        [Fact]
+        public void SavedBillPrintsToThePrinter()
+        {
+            SalesSettings("IncludeGst", "4Inch", "True");
+            string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            var before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs) : new string[0];
+            var messages = new List<string>();
+            SaveBill(DialogResult.Yes, Product("Oil", 150, 12, 3, 160), messages);
+            Assert.Equal(new[] { "Do you want sales print.. " }, messages);
+            string[] added = new string[0];
+            for (int i = 0; i < 100 && added.Length == 0; i++)
+            {
+                System.Threading.Thread.Sleep(200);
+                added = (Directory.Exists(pdfs) ? Directory.GetFiles(pdfs) : new string[0]).Except(before).ToArray();
+            }
+            Assert.Single(added);
+            Assert.StartsWith("%PDF", File.ReadAllText(added[0]).Substring(0, 4));
+        }
+
+        [Fact]
+        public void SavedBillIsWrittenAsA4InchPdf()
+        {
+            if (PdfSharp.Fonts.GlobalFontSettings.FontResolver == null)
+                PdfSharp.Fonts.GlobalFontSettings.FontResolver = new PdfFontResolver();   // as Program.Main sets it at start
+            SalesSettings("IncludeGst", "4Inch", "True", whatsappPdf: "True");
+            var messages = new List<string>();
+            string billno = SaveBill(DialogResult.No, Product("Salt", 20, 5, 3, 22), messages);
+            Assert.Equal(new[] { "Do you want sales print.. ", "Successfully Converted..." }, messages);
+            var file = Directory.GetFiles(Environment.CurrentDirectory, "*Bill No - " + billno + ".pdf", SearchOption.AllDirectories).Single();
+            Assert.True(File.GetLastWriteTime(file) > DateTime.Now.AddMinutes(-1));
+            Assert.Equal(1, PdfSharp.Pdf.IO.PdfReader.Open(file, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).PageCount);
+        }
+        [Fact]
+        public void EditBillChangesTheQuantityAndTheStockFollows()
+        {
+            SalesSettings("IncludeGst");
+            string soap = Product("Soap", 50, 18, 10);
+            var messages = new List<string>();
+            string billno = SaveBill(DialogResult.No, soap, messages);
+            Assert.Equal(9m, Stock(soap));
+
+            var edit = new Sales.EditGSTBill("");
+            edit.Show();
+            try
+            {
+                messages = Answer(DialogResult.No, () =>
+                {
+                    Type(edit, "BillNo_txt", billno);
+                    Key(edit, "BillNo_KeyDown", Keys.Return);
+                    Assert.Equal(1, Grid(edit).Rows.Count);
+                    Grid(edit).Rows[0].Cells["Qty"].Value = "3";
+                    Ui.Click(edit, "Update_btn_Click");
+                });
+            }
+            finally { edit.Close(); }
+            Assert.Equal(new[] { "Successfully Updated..!!", "Do you want sales print.. " }, messages);
+            Assert.Equal(3m, Num(TestDatabase.Scalar("select qty from SalesDetails_tbl where serialno=@p0 and prodname=@p1", billno, soap)));
+            Assert.Equal(150m, Num(TestDatabase.Scalar("select amount from SalesDetails_tbl where serialno=@p0 and prodname=@p1", billno, soap)));
+            Assert.Equal(150m, Num(TestDatabase.Scalar("select finalamount from SalesRound_tbl where serialno=@p0", billno)));
+            Assert.Equal(new[] { 7m, 7m }, new[] { Stock(soap), ItemQty(soap) });
+        }
+
+        [Fact]
+        public void CreditNoteAgainstABillPutsTheStockBack()
+        {
+            SalesSettings("IncludeGst");
+            string milk = Product("Milk", 30, 5, 10);
+            var messages = new List<string>();
+            string billno = SaveBill(DialogResult.No, milk, messages);
+            Assert.Equal(9m, Stock(milk));
+
+            var note = new Sales.CreditNote("");
+            note.Show();
+            try
+            {
+                messages = Answer(DialogResult.No, () =>
+                {
+                    Type(note, "SalesBillNo_txt", billno);
+                    Key(note, "guna2TextBox1_KeyDown", Keys.Return);
+                    Type(note, "CustomerName1_txt", "Walk-in");
+                    Type(note, "ProdId1_txt", milk);
+                    Key(note, "ProdId1_txt_KeyDown", Keys.Return);
+                    Assert.Equal("30", Text(note, "NetAmount1_txt"));
+                    Ui.Click(note, "Save1_btn_Click");
+                });
+            }
+            finally { note.Close(); }
+            Assert.Equal(new[] { "Do you want credit note print.. " }, messages);
+            Assert.Equal(30m, Num(TestDatabase.Scalar("select finalamount from CreditNoteRound_tbl where salesbillno=@p0", billno)));
+            Assert.Equal(30m, Num(TestDatabase.Scalar("select returnamount from SalesRound_tbl where serialno=@p0", billno)));
+            Assert.Equal(new[] { 10m, 10m }, new[] { Stock(milk), ItemQty(milk) });
+        }
+
+        [Fact]
+        public void PaymentIsRecordedAgainstTheCustomersCreditBill()
+        {
+            string name = Card(out string cardno, out string contact);
+            string billno = "P-" + cardno;
+            TestDatabase.Execute("insert into SalesRound_tbl(serialno,cusname,customerNo,dt,amount,finalamount,paid,remaining,returnamount,paystatus,status,cashtype) values(@p0,@p1,@p2,@p3,500,500,0,500,0,'Pending','Pending','Credit')",
+                billno, name, cardno, DateTime.Today.ToString("yyyy-MM-dd"));
+            var pay = Open(new Sales.SalesPayment());
+            try
+            {
+                var messages = Ui.Messages(() =>
+                {
+                    Type(pay, "Supplier_Combo", name);
+                    var list = Ui.Field<DataGridView>(pay, "guna2DataGridView1");
+                    list.Rows[0].Cells[0].Selected = true;
+                    Key(pay, "guna2DataGridView1_KeyDown", Keys.Return);
+                    Assert.Equal("500.00", Text(pay, "PrevBal_txt"));
+                    Type(pay, "PaymentType_combo", "Cash");
+                    Type(pay, "Amount_txt", "200");
+                    Ui.Click(pay, "Save_btn_Click");
+                });
+                Assert.Equal(new[] { "Successfully Saved.." }, messages);
+                Assert.Equal("300.00", Text(pay, "PrevBal_txt"));
+            }
+            finally { pay.Close(); }
+            Assert.Equal(200m, Num(TestDatabase.Scalar("select sum(amount) from SalesPayment_tbl where billno=@p0", billno)));
+            Assert.Equal(200m, Num(TestDatabase.Scalar("select paid from SalesRound_tbl where serialno=@p0", billno)));
+            Assert.Equal(300m, Num(TestDatabase.Scalar("select remaining from SalesRound_tbl where serialno=@p0", billno)));
+        }
+
+        [Fact]
+        public void PointSettingGivesPointsOnTheCustomersBill()
+        {
+            var setting = Open(new Setting.PointSetting());
+            try
+            {
+                var saved = Ui.Messages(() =>
+                {
+                    Type(setting, "BillAmount_txt", "100");
+                    Type(setting, "Points_txt", "1");
+                    Ui.Click(setting, "Save_btn_Click");
+                });
+                Assert.Equal(new[] { "Successfully saved.." }, saved);
+            }
+            finally { setting.Close(); }
+
+            SalesSettings("IncludeGst");
+            string name = Card(out string cardno, out string contact), tea = Product("Tea", 300, 5, 5);
+            var bill = NewBill();
+            try
+            {
+                Answer(DialogResult.No, () =>
+                {
+                    PickCustomer(bill, contact);
+                    Assert.Equal("0", Num(Text(bill, "Points_lbl")).ToString("0"));
+                    Scan(bill, tea);
+                    Ui.Click(bill, "Save1_btn_Click");
+                    PickCustomer(bill, contact);
+                });
+                Assert.Equal("3", Num(Text(bill, "Points_lbl")).ToString("0"));
+            }
+            finally { bill.Close(); }
+            Assert.Equal(3m, Num(TestDatabase.Scalar("select Points from CustomerCard_tbl where cardno=@p0", cardno)));
+        }
+
+        [Fact]
+        public void QuotationOfTwoProductsIsSavedAndMovedToABill()
+        {
+            SalesSettings("IncludeGst");
+            string pen = Product("Pen", 118, 18, 10), ink = Product("Ink", 105, 5, 10);
+            var quote = new Sales.QuotationEntry("admin");
+            quote.Show();
+            string quoteno;
+            try
+            {
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    Type(quote, "ProdId1_txt", pen);
+                    Key(quote, "ProdId1_txt_KeyDown", Keys.Return);
+                    Type(quote, "ProdId1_txt", ink);
+                    Key(quote, "ProdId1_txt_KeyDown", Keys.Return);
+                    Assert.Equal("223", Text(quote, "NetAmount1_txt"));
+                    Assert.Equal("200.00", Text(quote, "TotTaxable_txt"));
+                    quoteno = Text(quote, "Billno_txt");
+                    Ui.Click(quote, "Save1_btn_Click");
+                });
+                Assert.Equal(new[] { "Do you want Quotation print.. " }, messages);
+            }
+            finally { quote.Close(); }
+            quoteno = (string)TestDatabase.Scalar("select serialno from QuotationDetails_tbl where prodname=@p0", pen);
+            Assert.Equal(223m, Num(TestDatabase.Scalar("select finalamount from QuotationRound_tbl where serialno=@p0", quoteno)));
+            Assert.Equal(200m, Num(TestDatabase.Scalar("select taxable from QuotationRound_tbl where serialno=@p0", quoteno)));
+            Assert.Equal(new[] { 10m, 10m }, new[] { Stock(pen), Stock(ink) });
+
+            var details = new Report.QuotationDetails(quoteno, DateTime.Today.ToString("yyyy-MM-dd"), "", "2", "223", "", "admin");
+            details.Show();
+            Sales.SalesEntryNew bill = null;
+            try
+            {
+                Ui.Click(details, "MoveToSales_btn_Click");
+                bill = Application.OpenForms.OfType<Sales.SalesEntryNew>().Single();
+                Assert.Equal(2, Grid(bill).Rows.Count);
+                Assert.Equal("223", Text(bill, "NetAmount1_txt"));
+                string billno = Text(bill, "Billno_txt");
+                Answer(DialogResult.No, () => Ui.Click(bill, "Save1_btn_Click"));
+                Assert.Equal(223m, Num(TestDatabase.Scalar("select finalamount from SalesRound_tbl where serialno=@p0", billno)));
+                Assert.Equal(new[] { 9m, 9m }, new[] { Stock(pen), Stock(ink) });
+            }
+            finally { bill?.Close(); details.Close(); }
+        }
+
+        [Fact]
+        public void QuotationEditChangesAQuantityAndWritesItsPdf()
+        {
+            SalesSettings("IncludeGst", whatsappPdf: "True");
+            TestDatabase.Execute("delete from WhatsappConnection_tbl");
+            TestDatabase.Execute("insert into WhatsappConnection_tbl(status) values('Yes')");
+            string name = Card(out string cardno, out string contact), cap = Product("Cap", 50, 12, 10);
+            string quoteno = "Q-" + cardno;
+            var entry = new Sales.QuotationEntry("admin");
+            entry.Show();
+            try
+            {
+                Answer(DialogResult.No, () =>
+                {
+                    Type(entry, "ProdId1_txt", cap);
+                    Key(entry, "ProdId1_txt_KeyDown", Keys.Return);
+                    Ui.Click(entry, "Save1_btn_Click");
+                });
+            }
+            finally { entry.Close(); }
+            quoteno = (string)TestDatabase.Scalar("select serialno from QuotationDetails_tbl where prodname=@p0", cap);
+
+            var edit = new Sales.QuotationEdit("");
+            edit.Show();
+            try
+            {
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    Type(edit, "Billno_txt", quoteno);
+                    Key(edit, "Billno_txt_KeyDown", Keys.Return);
+                    Type(edit, "ContactNoComboBox1", contact);
+                    Grid(edit).Rows[0].Cells["Qty"].Value = "4";
+                    Ui.Click(edit, "Save1_btn_Click");
+                });
+                File.AppendAllText("/tmp/s8/trace.txt", string.Join("|", messages) + "\n");
+            }
+            finally { edit.Close(); TestDatabase.Execute("delete from WhatsappConnection_tbl"); }
+            Assert.Equal(4m, Num(TestDatabase.Scalar("select qty from QuotationDetails_tbl where serialno=@p0 and prodname=@p1", quoteno, cap)));
+            Assert.Equal(200m, Num(TestDatabase.Scalar("select finalamount from QuotationRound_tbl where serialno=@p0", quoteno)));
+            var pdf = Directory.GetFiles(Environment.CurrentDirectory, "*_Quotation_BillNo_" + quoteno + ".pdf", SearchOption.AllDirectories).Single();
+            Assert.Equal(1, PdfSharp.Pdf.IO.PdfReader.Open(pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).PageCount);
+        }
+
+        [Fact]
+        public void EntryRefusesAnUnknownCodeAZeroQuantityAndAnEmptyBill()
+        {
+            SalesSettings("IncludeGst");
+            string jam = Product("Jam", 40, 12, 5);
+            var bill = NewBill();
+            try
+            {
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    Scan(bill, "no-such-" + jam);
+                    Enter(bill, jam, "0");
+                    Ui.Click(bill, "Save1_btn_Click");
+                });
+                Assert.Equal(new[] { "Kindly check your barcode..", "Kindly Enter Quantity More than 0 and check your product information...",
+                    "Kindly check your information..", "Kindly check your bill details..." }, messages);
+                Assert.Equal(0, Grid(bill).Rows.Count);
+            }
+            finally { bill.Close(); }
+            Assert.Equal(0m, Num(TestDatabase.Scalar("select count(*) from SalesDetails_tbl where prodname=@p0", jam)));
+
+            var quote = new Sales.QuotationEntry("admin");
+            quote.Show();
+            try
+            {
+                var messages = Answer(DialogResult.No, () => Key(quote, "ProdId1_txt_KeyDown", Keys.Return));
+                Assert.Equal(new[] { "Kindly Enter Barcode Number ..." }, messages);
+            }
+            finally { quote.Close(); }
+        }
+
+        [Fact]
+        public void TaxIsAddedOnTopWhenExcludedAndIgstFollowsAQuantityEdit()
+        {
+            SalesSettings("ExcludeGst");
+            string bag = Product("Bag", 100, 18, 10);
+            var bill = NewBill();
+            try
+            {
+                Answer(DialogResult.No, () =>
+                {
+                    Enter(bill, bag, "2");
+                    Assert.Equal(new[] { "200.00", "18.00", "236.00" }, new[] { "taxable", "cgstamount", "Amount" }.Select(c => Grid(bill).Rows[0].Cells[c].Value.ToString()));
+                    Assert.Equal("236", Text(bill, "NetAmount1_txt"));
+                    Ui.Click(bill, "Cancel1_btn_Click");
+                    Ui.Field<CheckBox>(bill, "IGST_Check").Checked = true;
+                    Enter(bill, bag, "1");
+                    Assert.Equal("18.00", Text(bill, "TotIgst_txt"));
+                    Grid(bill).Rows[0].Cells["Qty"].Value = "2";
+                    Assert.Equal("36.00", Text(bill, "TotIgst_txt"));
+                    Assert.Equal("236.00", Text(bill, "SubTotal1_txt"));
+                });
+            }
+            finally { bill.Close(); }
         }
     }
 }
