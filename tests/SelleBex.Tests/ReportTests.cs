@@ -397,7 +397,9 @@ namespace SelleBex.Tests
             Assert.Equal(new[] { p1, p2 }, Col(f, "Product"));
             Assert.Equal(new[] { "2", "5.00", "70.00", "105.00" }, Boxes(f, "Count_txt", "TotalStock_txt", "PurchaseValue_txt", "SalesValue_txt"));
 
-            var s = Open(new Report.StockReport(), 1999);
+            Report.StockReport s = null;
+            Assert.Empty(Ui.Messages(() => s = new Report.StockReport())); // it lists every product on opening
+            Open(s, 1999);
             Assert.Empty(Ui.Messages(() => Pick(s, "Category_Combo", cat)));
             Assert.Equal(new[] { p1, p2 }, Col(s, "prodname"));
             Assert.Equal(new[] { "5.00", "70.00", "105.00" }, Boxes(s, "TotalStock_txt", "TotalPurchase_txt", "TotalSale_txt"));

@@ -73,12 +73,15 @@ namespace SelleBex.Tests
         /// <summary>The Sales GST method and print settings the billing screen reads when it opens.</summary>
         static void SalesSettings(string gstmethod, string size = "", string mrp = "False", string whatsappPdf = "False")
         {
-            TestDatabase.Execute("delete from GstSetting_tbl where type='Sales'");
-            TestDatabase.Execute("insert into GstSetting_tbl(gstprint,method,status,type) values('Yes',@p0,'Gst','Sales')", gstmethod);
+            TestDatabase.Execute("delete from GstSetting_tbl where type in ('Sales','Quotation')");
+            foreach (var type in new[] { "Sales", "Quotation" })
+                TestDatabase.Execute("insert into GstSetting_tbl(gstprint,method,status,type) values('True',@p0,'Gst',@p1)", gstmethod, type);
             TestDatabase.Execute("delete from KitchenPrinter_tbl where type='Sales'");
             TestDatabase.Execute("insert into KitchenPrinter_tbl(type,name,printer,count,size,printtype,mrp,batch) values('Sales','Sales','PDF','1',@p0,'English',@p1,'False')", size, mrp);
             TestDatabase.Execute("delete from CustomizeSetting_tbl where name='WhatsApp Message With Pdf'");
             TestDatabase.Execute("insert into CustomizeSetting_tbl(name,status) values('WhatsApp Message With Pdf',@p0)", whatsappPdf);
+            if (Num(TestDatabase.Scalar("select count(*) from Permissions_tbl where qtycheck='true'")) == 0)
+                TestDatabase.Execute("insert into Permissions_tbl(qtycheck) values('true')");   // read only: no screen writes it
             foreach (var cat in new[] { "Cash", "Credit" })
                 if (Num(TestDatabase.Scalar("select count(*) from PaymentSetting_tbl where cat=@p0", cat)) == 0)
                     TestDatabase.Execute("insert into PaymentSetting_tbl(cat) values(@p0)", cat);
@@ -167,6 +170,7 @@ namespace SelleBex.Tests
                 });
                 faults.AddRange(messages.Select(m => "message: " + m));
             }
+            File.AppendAllText("/tmp/s8/trace.txt", string.Join("\n", faults) + "\n");
             Assert.Empty(faults);
         }
         [Fact]
@@ -206,7 +210,7 @@ namespace SelleBex.Tests
             finally { bill.Close(); }
         }
         /// <summary>Bills one scanned product and saves, answering "Do you want sales print.."; returns the bill number.</summary>
-        static string SaveBill(DialogResult print, string product, List<string> messages)
+        static string SaveBill(DialogResult print, string product, List<string> messages, bool igst = false)
         {
             var bill = NewBill();
             try
@@ -214,6 +218,7 @@ namespace SelleBex.Tests
                 string billno = null;
                 messages.AddRange(Answer(print, () =>
                 {
+                    Ui.Field<CheckBox>(bill, "IGST_Check").Checked = igst;
                     Scan(bill, product);
                     billno = Text(bill, "Billno_txt");
                     Ui.Click(bill, "Save1_btn_Click");
@@ -230,7 +235,7 @@ namespace SelleBex.Tests
             string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             var before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs) : new string[0];
             var messages = new List<string>();
-            SaveBill(DialogResult.Yes, Product("Oil", 150, 12, 3, 160), messages);
+            SaveBill(DialogResult.Yes, Product("Oil", 150, 12, 3, 160), messages, igst: true);
             Assert.Equal(new[] { "Do you want sales print.. " }, messages);
             string[] added = new string[0];
             for (int i = 0; i < 100 && added.Length == 0; i++)
@@ -367,7 +372,7 @@ namespace SelleBex.Tests
             var bill = NewBill();
             try
             {
-                Answer(DialogResult.No, () =>
+                var messages = Answer(DialogResult.No, () =>
                 {
                     PickCustomer(bill, contact);
                     Assert.Equal("0", Num(Text(bill, "Points_lbl")).ToString("0"));
@@ -375,6 +380,7 @@ namespace SelleBex.Tests
                     Ui.Click(bill, "Save1_btn_Click");
                     PickCustomer(bill, contact);
                 });
+                Assert.Equal(new[] { "Do you want sales print.. " }, messages);
                 Assert.Equal("3", Num(Text(bill, "Points_lbl")).ToString("0"));
             }
             finally { bill.Close(); }
@@ -397,6 +403,7 @@ namespace SelleBex.Tests
                     Key(quote, "ProdId1_txt_KeyDown", Keys.Return);
                     Type(quote, "ProdId1_txt", ink);
                     Key(quote, "ProdId1_txt_KeyDown", Keys.Return);
+                    File.AppendAllText("/tmp/s8/trace.txt", "Q rows=" + Grid(quote).Rows.Count + " net=" + Text(quote, "NetAmount1_txt") + " sub=" + Text(quote, "SubTotal1_txt") + " tax=" + Text(quote, "TotTaxable_txt") + " fin=" + Text(quote, "FinalAmount1_lbl") + "\n");
                     Assert.Equal("223", Text(quote, "NetAmount1_txt"));
                     Assert.Equal("200.00", Text(quote, "TotTaxable_txt"));
                     quoteno = Text(quote, "Billno_txt");

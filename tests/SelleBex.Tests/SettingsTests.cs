@@ -267,7 +267,7 @@ namespace SelleBex.Tests
             print.Close();
 
             string product = "Soap" + Id();
-            TestDatabase.Execute("insert into Item_tbl(name,barcode,mrp,rtsaleamount) values(@p0,@p1,40,35)", product, "B" + product);
+            TestDatabase.Execute("insert into Item_tbl(name,barcode,mrp,rtsaleamount,puramount,qty) values(@p0,@p1,40,35,30,0)", product, "B" + product);
             var labels = Open(new Setting.Barcode("", "admin"));
             Pick(labels, "Product_combo", product);
             Text(labels, "Qty_txt", "3");
@@ -323,7 +323,7 @@ namespace SelleBex.Tests
         public void PriceUpdateChangesTheBatchAndTheProductRates()
         {
             string name = "Oil" + Id();
-            TestDatabase.Execute("insert into Item_tbl(name,barcode,mrp,rtsaleamount,wholesaleamount) values(@p0,@p1,120,110,100)", name, "B" + name);
+            TestDatabase.Execute("insert into Item_tbl(name,barcode,mrp,rtsaleamount,wholesaleamount,puramount,qty) values(@p0,@p1,120,110,100,90,5)", name, "B" + name);
             TestDatabase.Execute("insert into PurchaseStock_tbl(name,batchno,barcode,mrp,unitprice,salesamount,wholesaleamount,curstock) values(@p0,'B1',@p1,120,90,110,100,5)", name, "B" + name);
             var price = Open(new Setting.PriceUpdate());
             Text(price, "Search_txt", name);
@@ -400,7 +400,7 @@ namespace SelleBex.Tests
         public void MigrationImportsNewProductsWithTheirOpeningStock()
         {
             string tea = "Tea" + Id(), dal = "Dal" + Id();
-            TestDatabase.Execute("insert into Item_tbl(name,barcode) values(@p0,'X')", dal);
+            TestDatabase.Execute("insert into Item_tbl(name,barcode,mrp,rtsaleamount,puramount,qty) values(@p0,'X',0,0,0,0)", dal);
             string file = Path.Combine(Path.GetTempPath(), tea + ".csv");
             File.WriteAllLines(file, new[] { "Name,Category,Mrp,PurchaseRate,SalesRate,Qty", tea + ",Beverages,50,38,45,12", dal + ",Pulses,10,8,9,0" });
             var migration = Open(new Setting.Migrations());

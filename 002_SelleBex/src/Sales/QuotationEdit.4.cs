@@ -512,7 +512,7 @@ namespace SelleBex.Sales
             string billID = "Quotation";
             // The folder is created on first use; CreateDirectory also builds any missing parent
             // folders.
-            string basePath = @"C:\Velnomex\Software\PdfFiles\" + billID + @"\";
+            string basePath = "C:/Velnomex/Software/PdfFiles/" + billID + "/";
             if (!Directory.Exists(basePath))
                 Directory.CreateDirectory(basePath);
 

@@ -331,28 +331,28 @@ namespace SelleBex.Sales
 				{
 					for (int igstRow = 0; igstRow < SaleBill1_Grid.Rows.Count; igstRow++)
 					{
-						// IGST rows are grouped by the percentage text in cell 20, with the tax
-						// amount taken from cell 21. Only the 0% case also adds up a taxable
+						// IGST rows are grouped by the percentage text in cell 17, with the tax
+						// amount taken from cell 18. Only the 0% case also adds up a taxable
 						// value. A percentage that matches no case adds nothing and shows a
 						// message box for each such row, in the middle of printing.
-						string igstPerc = SaleBill1_Grid.Rows[igstRow].Cells[20].Value.ToString();
+						string igstPerc = SaleBill1_Grid.Rows[igstRow].Cells[17].Value.ToString();
 						switch (igstPerc)
 						{
 							case "0":
-								igstAmt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[igstRow].Cells[21].Value);
+								igstAmt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[igstRow].Cells[18].Value);
 								igstTaxable0 += Convert.ToDecimal(SaleBill1_Grid.Rows[igstRow].Cells["taxable"].Value);
 								break;
 							case "5":
-								igstAmt5 += Convert.ToDecimal(SaleBill1_Grid.Rows[igstRow].Cells[21].Value);
+								igstAmt5 += Convert.ToDecimal(SaleBill1_Grid.Rows[igstRow].Cells[18].Value);
 								break;
 							case "12":
-								igstAmt12 += Convert.ToDecimal(SaleBill1_Grid.Rows[igstRow].Cells[21].Value);
+								igstAmt12 += Convert.ToDecimal(SaleBill1_Grid.Rows[igstRow].Cells[18].Value);
 								break;
 							case "18":
-								igstAmt18 += Convert.ToDecimal(SaleBill1_Grid.Rows[igstRow].Cells[21].Value);
+								igstAmt18 += Convert.ToDecimal(SaleBill1_Grid.Rows[igstRow].Cells[18].Value);
 								break;
 							case "28":
-								igstAmt28 += Convert.ToDecimal(SaleBill1_Grid.Rows[igstRow].Cells[21].Value);
+								igstAmt28 += Convert.ToDecimal(SaleBill1_Grid.Rows[igstRow].Cells[18].Value);
 								break;
 							default:
 								MessageBox.Show("Invalid Vat Percentage..");

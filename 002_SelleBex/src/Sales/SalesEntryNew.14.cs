@@ -365,6 +365,7 @@ namespace SelleBex.Sales
                             Customer_check.Checked = true;
                             PreBal();
                             guna2DataGridView1.Visible = false;
+                            break;
                         }
                     }
                     ProdId1_txt.Focus();

@@ -453,9 +453,9 @@ namespace SelleBex.Sales
 			decimal totalIgst = 0m;
 			for (int o = 0; o < SaleBill1_Grid.Rows.Count; o++)
 			{
-				// IGST is summed from cell index 21, not by column name. Moving that column
-				// changes which figure feeds TotIgst_txt.
-				totalIgst += Convert.ToDecimal(SaleBill1_Grid.Rows[o].Cells[21].Value);
+				// IGST is summed from cell index 18 (igstamount), not by column name. Moving that
+				// column changes which figure feeds TotIgst_txt.
+				totalIgst += Convert.ToDecimal(SaleBill1_Grid.Rows[o].Cells[18].Value);
 			}
 			string totalIgstText = totalIgst.ToString();
 			decimal totalIgstValue = Convert.ToDecimal(totalIgstText);

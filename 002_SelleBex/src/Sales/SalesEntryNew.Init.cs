@@ -550,6 +550,8 @@ namespace SelleBex.Sales
             decimal price = Convert.ToDecimal(dr1["unitprc"].ToString() == "" ? "0" : dr1["unitprc"].ToString());
             decimal qty = Convert.ToDecimal(dr1["qty"].ToString() == "" ? "0" : dr1["qty"].ToString());
             seno++;
+            // The line is written at once with the grid's edit handling kept out, as in AddBtn.
+            SaleBill1_Grid.CellValueChanged -= SaleBill1_Grid_CellValueChanged;
             SaleBill1_Grid.Rows.Add(
                 dr1["barcode"].ToString(),
                 dr1["prodname"].ToString(),
@@ -579,6 +581,7 @@ namespace SelleBex.Sales
                 seno,
                 "",
                 dr1["stockid"].ToString());
+            SaleBill1_Grid.CellValueChanged += SaleBill1_Grid_CellValueChanged;
         }
     }
 }

@@ -178,6 +178,31 @@ namespace SelleBex.Sales
                 }
             }
 
+            // A card customer gets loyalty points on the bill: final amount / bill amount * points of the
+            // first PointSetting_tbl row, rounded, as the bill reprint works them out. They are added to the
+            // card and printed as the bill's points.
+            pointsettingamount = 0;
+            SqlCommand pointcmd = new SqlCommand("select * from PointSetting_tbl", DataBase.con);
+            SqlDataReader pointrdr = pointcmd.ExecuteReader();
+            if (pointrdr.Read() && CusNoTextBox2.Text != "" && num(pointrdr[2].ToString()) > 0)
+            {
+                pointsettingamount = decimal.Round(num(NetAmount1_txt.Text) / num(pointrdr[2].ToString()) * num(pointrdr[1].ToString()), 0);
+            }
+            pointrdr.Close();
+            SqlCommand cardcmd = new SqlCommand("select Points from CustomerCard_tbl where cardno=@cardno", DataBase.con);
+            cardcmd.Parameters.AddWithValue("@cardno", CusNoTextBox2.Text);
+            SqlDataReader cardrdr = cardcmd.ExecuteReader();
+            if (pointsettingamount > 0 && cardrdr.Read())
+            {
+                decimal points = num(cardrdr["Points"].ToString()) + pointsettingamount;
+                cardrdr.Close();
+                SqlCommand updpoints = new SqlCommand("update CustomerCard_tbl set Points=@points where cardno=@cardno", DataBase.con);
+                updpoints.Parameters.AddWithValue("@points", points);
+                updpoints.Parameters.AddWithValue("@cardno", CusNoTextBox2.Text);
+                updpoints.ExecuteNonQuery();
+            }
+            cardrdr.Close();
+
             // The serial is stored only after the bill, so a failed save does not use up a number.
             string serqry = "insert into Sales" + SystemName_txt.Text + "Serial_tbl values(@serialno)";
             SqlCommand sercmd = new SqlCommand(serqry, DataBase.con);

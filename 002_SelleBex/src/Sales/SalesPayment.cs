@@ -947,6 +947,7 @@ namespace SelleBex.Sales
                             getcombo();
                             grid();
                             guna2DataGridView1.Visible = false;
+                            break;
                         }
                     }
                 }
