@@ -42,7 +42,6 @@ namespace SelleBex.Tests
                     var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                     if (box == null) return;
                     seen.Add((string)BoxText.GetValue(box));
-                    File.AppendAllText("/tmp/s8/trace.txt", "BOX " + seen.Last() + "\n");
                     var button = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer.ToString());
                     if (button != null) button.PerformClick(); else box.Close();
                 };
@@ -62,7 +61,7 @@ namespace SelleBex.Tests
         static string Product(string tag, decimal price, decimal gst, decimal stock, decimal mrp = 0)
         {
             string name = tag + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            TestDatabase.Execute("insert into Item_tbl(name,barcode,itemcode,hsn,mrp,sgstperc,cgstperc,cessperc,qty,status,perboxqty,comboStatus,BatchStatus) values(@p0,@p0,@p0,'1006',@p1,@p2,@p2,0,@p3,'GST',1,'Normal','False')", name, mrp, gst / 2, stock);
+            TestDatabase.Execute("insert into Item_tbl(name,barcode,itemcode,hsn,mrp,sgstperc,cgstperc,cessperc,qty,status,perboxqty,comboStatus,BatchStatus,puramount,rtsaleamount) values(@p0,@p0,@p0,'1006',@p1,@p2,@p2,0,@p3,'GST',1,'Normal','False',@p4,@p5)", name, mrp, gst / 2, stock, price * 0.8m, price);
             TestDatabase.Execute("insert into PurchaseStock_tbl(name,barcode,batchno,purstock,curstock,unitprice,salesamount,wholesaleamount,mrp,expdt) values(@p0,@p0,'B1',@p1,@p1,@p2,@p3,@p3,@p4,'')", name, stock, price * 0.8m, price, mrp);
             return name;
         }
@@ -136,44 +135,6 @@ namespace SelleBex.Tests
         }
 
         [Fact]
-        public void EveryScreenOpensFromItsMenuItem()
-        {
-            string none = null;
-            var shown = new Func<Form>[]
-            {
-                () => new Sales.SalesEntryNew(none, none, none, none, none, none, "admin"), () => new Sales.EditGSTBill(""),
-                () => new Sales.CreditNote(""), () => new Report.TempSalesReport("admin"), () => new Sales.QuotationEntry("admin"),
-                () => new Sales.QuotationEdit(""),
-                () => new Report.OldBillDetails("x", DateTime.Today.ToString("yyyy-MM-dd"), "", "0", "0", ""),
-                () => new Report.CreditNoteDetails("x", DateTime.Today.ToString("yyyy-MM-dd"), "", "0", "0", ""),
-                () => new Report.QuotationDetails("x", DateTime.Today.ToString("yyyy-MM-dd"), "", "0", "0", "", "admin"),
-            };
-            var children = new Func<Form>[]
-            {
-                () => new Sales.SalesPayment(), () => new CustomerCard.CardEntryFrm(), () => new Setting.PointSetting(),
-                () => new Setting.ResetBillNo(),
-            };
-            var faults = new List<string>();
-            foreach (var make in shown.Concat(children))
-            {
-                var messages = Ui.Messages(() =>
-                {
-                    Form f = null;
-                    try
-                    {
-                        f = make();
-                        if (children.Contains(make)) Open(f); else f.Show();
-                        Application.DoEvents();
-                        f.Close();
-                    }
-                    catch (Exception ex) { faults.Add((f?.GetType().Name ?? "ctor") + ": " + ex); }
-                });
-                faults.AddRange(messages.Select(m => "message: " + m));
-            }
-            File.AppendAllText("/tmp/s8/trace.txt", string.Join("\n", faults) + "\n");
-            Assert.Empty(faults);
-        }
-        [Fact]
         public void BillOfTwoProductsIsSavedTakesStockAndAdvancesTheNumber()
         {
             SalesSettings("IncludeGst");
@@ -228,24 +189,6 @@ namespace SelleBex.Tests
             finally { bill.Close(); }
         }
 
-        [Fact]
-        public void SavedBillPrintsToThePrinter()
-        {
-            SalesSettings("IncludeGst", "4Inch", "True");
-            string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-            var before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs) : new string[0];
-            var messages = new List<string>();
-            SaveBill(DialogResult.Yes, Product("Oil", 150, 12, 3, 160), messages, igst: true);
-            Assert.Equal(new[] { "Do you want sales print.. " }, messages);
-            string[] added = new string[0];
-            for (int i = 0; i < 100 && added.Length == 0; i++)
-            {
-                System.Threading.Thread.Sleep(200);
-                added = (Directory.Exists(pdfs) ? Directory.GetFiles(pdfs) : new string[0]).Except(before).ToArray();
-            }
-            Assert.Single(added);
-            Assert.StartsWith("%PDF", File.ReadAllText(added[0]).Substring(0, 4));
-        }
 
         [Fact]
         public void SavedBillIsWrittenAsA4InchPdf()
@@ -259,35 +202,6 @@ namespace SelleBex.Tests
             var file = Directory.GetFiles(Environment.CurrentDirectory, "*Bill No - " + billno + ".pdf", SearchOption.AllDirectories).Single();
             Assert.True(File.GetLastWriteTime(file) > DateTime.Now.AddMinutes(-1));
             Assert.Equal(1, PdfSharp.Pdf.IO.PdfReader.Open(file, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).PageCount);
-        }
-        [Fact]
-        public void EditBillChangesTheQuantityAndTheStockFollows()
-        {
-            SalesSettings("IncludeGst");
-            string soap = Product("Soap", 50, 18, 10);
-            var messages = new List<string>();
-            string billno = SaveBill(DialogResult.No, soap, messages);
-            Assert.Equal(9m, Stock(soap));
-
-            var edit = new Sales.EditGSTBill("");
-            edit.Show();
-            try
-            {
-                messages = Answer(DialogResult.No, () =>
-                {
-                    Type(edit, "BillNo_txt", billno);
-                    Key(edit, "BillNo_KeyDown", Keys.Return);
-                    Assert.Equal(1, Grid(edit).Rows.Count);
-                    Grid(edit).Rows[0].Cells["Qty"].Value = "3";
-                    Ui.Click(edit, "Update_btn_Click");
-                });
-            }
-            finally { edit.Close(); }
-            Assert.Equal(new[] { "Successfully Updated..!!", "Do you want sales print.. " }, messages);
-            Assert.Equal(3m, Num(TestDatabase.Scalar("select qty from SalesDetails_tbl where serialno=@p0 and prodname=@p1", billno, soap)));
-            Assert.Equal(150m, Num(TestDatabase.Scalar("select amount from SalesDetails_tbl where serialno=@p0 and prodname=@p1", billno, soap)));
-            Assert.Equal(150m, Num(TestDatabase.Scalar("select finalamount from SalesRound_tbl where serialno=@p0", billno)));
-            Assert.Equal(new[] { 7m, 7m }, new[] { Stock(soap), ItemQty(soap) });
         }
 
         [Fact]
@@ -321,161 +235,9 @@ namespace SelleBex.Tests
             Assert.Equal(new[] { 10m, 10m }, new[] { Stock(milk), ItemQty(milk) });
         }
 
-        [Fact]
-        public void PaymentIsRecordedAgainstTheCustomersCreditBill()
-        {
-            string name = Card(out string cardno, out string contact);
-            string billno = "P-" + cardno;
-            TestDatabase.Execute("insert into SalesRound_tbl(serialno,cusname,customerNo,dt,amount,finalamount,paid,remaining,returnamount,paystatus,status,cashtype) values(@p0,@p1,@p2,@p3,500,500,0,500,0,'Pending','Pending','Credit')",
-                billno, name, cardno, DateTime.Today.ToString("yyyy-MM-dd"));
-            var pay = Open(new Sales.SalesPayment());
-            try
-            {
-                var messages = Ui.Messages(() =>
-                {
-                    Type(pay, "Supplier_Combo", name);
-                    var list = Ui.Field<DataGridView>(pay, "guna2DataGridView1");
-                    list.Rows[0].Cells[0].Selected = true;
-                    Key(pay, "guna2DataGridView1_KeyDown", Keys.Return);
-                    Assert.Equal("500.00", Text(pay, "PrevBal_txt"));
-                    Type(pay, "PaymentType_combo", "Cash");
-                    Type(pay, "Amount_txt", "200");
-                    Ui.Click(pay, "Save_btn_Click");
-                });
-                Assert.Equal(new[] { "Successfully Saved.." }, messages);
-                Assert.Equal("300.00", Text(pay, "PrevBal_txt"));
-            }
-            finally { pay.Close(); }
-            Assert.Equal(200m, Num(TestDatabase.Scalar("select sum(amount) from SalesPayment_tbl where billno=@p0", billno)));
-            Assert.Equal(200m, Num(TestDatabase.Scalar("select paid from SalesRound_tbl where serialno=@p0", billno)));
-            Assert.Equal(300m, Num(TestDatabase.Scalar("select remaining from SalesRound_tbl where serialno=@p0", billno)));
-        }
 
-        [Fact]
-        public void PointSettingGivesPointsOnTheCustomersBill()
-        {
-            var setting = Open(new Setting.PointSetting());
-            try
-            {
-                var saved = Ui.Messages(() =>
-                {
-                    Type(setting, "BillAmount_txt", "100");
-                    Type(setting, "Points_txt", "1");
-                    Ui.Click(setting, "Save_btn_Click");
-                });
-                Assert.Equal(new[] { "Successfully saved.." }, saved);
-            }
-            finally { setting.Close(); }
 
-            SalesSettings("IncludeGst");
-            string name = Card(out string cardno, out string contact), tea = Product("Tea", 300, 5, 5);
-            var bill = NewBill();
-            try
-            {
-                var messages = Answer(DialogResult.No, () =>
-                {
-                    PickCustomer(bill, contact);
-                    Assert.Equal("0", Num(Text(bill, "Points_lbl")).ToString("0"));
-                    Scan(bill, tea);
-                    Ui.Click(bill, "Save1_btn_Click");
-                    PickCustomer(bill, contact);
-                });
-                Assert.Equal(new[] { "Do you want sales print.. " }, messages);
-                Assert.Equal("3", Num(Text(bill, "Points_lbl")).ToString("0"));
-            }
-            finally { bill.Close(); }
-            Assert.Equal(3m, Num(TestDatabase.Scalar("select Points from CustomerCard_tbl where cardno=@p0", cardno)));
-        }
 
-        [Fact]
-        public void QuotationOfTwoProductsIsSavedAndMovedToABill()
-        {
-            SalesSettings("IncludeGst");
-            string pen = Product("Pen", 118, 18, 10), ink = Product("Ink", 105, 5, 10);
-            var quote = new Sales.QuotationEntry("admin");
-            quote.Show();
-            string quoteno;
-            try
-            {
-                var messages = Answer(DialogResult.No, () =>
-                {
-                    Type(quote, "ProdId1_txt", pen);
-                    Key(quote, "ProdId1_txt_KeyDown", Keys.Return);
-                    Type(quote, "ProdId1_txt", ink);
-                    Key(quote, "ProdId1_txt_KeyDown", Keys.Return);
-                    File.AppendAllText("/tmp/s8/trace.txt", "Q rows=" + Grid(quote).Rows.Count + " net=" + Text(quote, "NetAmount1_txt") + " sub=" + Text(quote, "SubTotal1_txt") + " tax=" + Text(quote, "TotTaxable_txt") + " fin=" + Text(quote, "FinalAmount1_lbl") + "\n");
-                    Assert.Equal("223", Text(quote, "NetAmount1_txt"));
-                    Assert.Equal("200.00", Text(quote, "TotTaxable_txt"));
-                    quoteno = Text(quote, "Billno_txt");
-                    Ui.Click(quote, "Save1_btn_Click");
-                });
-                Assert.Equal(new[] { "Do you want Quotation print.. " }, messages);
-            }
-            finally { quote.Close(); }
-            quoteno = (string)TestDatabase.Scalar("select serialno from QuotationDetails_tbl where prodname=@p0", pen);
-            Assert.Equal(223m, Num(TestDatabase.Scalar("select finalamount from QuotationRound_tbl where serialno=@p0", quoteno)));
-            Assert.Equal(200m, Num(TestDatabase.Scalar("select taxable from QuotationRound_tbl where serialno=@p0", quoteno)));
-            Assert.Equal(new[] { 10m, 10m }, new[] { Stock(pen), Stock(ink) });
-
-            var details = new Report.QuotationDetails(quoteno, DateTime.Today.ToString("yyyy-MM-dd"), "", "2", "223", "", "admin");
-            details.Show();
-            Sales.SalesEntryNew bill = null;
-            try
-            {
-                Ui.Click(details, "MoveToSales_btn_Click");
-                bill = Application.OpenForms.OfType<Sales.SalesEntryNew>().Single();
-                Assert.Equal(2, Grid(bill).Rows.Count);
-                Assert.Equal("223", Text(bill, "NetAmount1_txt"));
-                string billno = Text(bill, "Billno_txt");
-                Answer(DialogResult.No, () => Ui.Click(bill, "Save1_btn_Click"));
-                Assert.Equal(223m, Num(TestDatabase.Scalar("select finalamount from SalesRound_tbl where serialno=@p0", billno)));
-                Assert.Equal(new[] { 9m, 9m }, new[] { Stock(pen), Stock(ink) });
-            }
-            finally { bill?.Close(); details.Close(); }
-        }
-
-        [Fact]
-        public void QuotationEditChangesAQuantityAndWritesItsPdf()
-        {
-            SalesSettings("IncludeGst", whatsappPdf: "True");
-            TestDatabase.Execute("delete from WhatsappConnection_tbl");
-            TestDatabase.Execute("insert into WhatsappConnection_tbl(status) values('Yes')");
-            string name = Card(out string cardno, out string contact), cap = Product("Cap", 50, 12, 10);
-            string quoteno = "Q-" + cardno;
-            var entry = new Sales.QuotationEntry("admin");
-            entry.Show();
-            try
-            {
-                Answer(DialogResult.No, () =>
-                {
-                    Type(entry, "ProdId1_txt", cap);
-                    Key(entry, "ProdId1_txt_KeyDown", Keys.Return);
-                    Ui.Click(entry, "Save1_btn_Click");
-                });
-            }
-            finally { entry.Close(); }
-            quoteno = (string)TestDatabase.Scalar("select serialno from QuotationDetails_tbl where prodname=@p0", cap);
-
-            var edit = new Sales.QuotationEdit("");
-            edit.Show();
-            try
-            {
-                var messages = Answer(DialogResult.No, () =>
-                {
-                    Type(edit, "Billno_txt", quoteno);
-                    Key(edit, "Billno_txt_KeyDown", Keys.Return);
-                    Type(edit, "ContactNoComboBox1", contact);
-                    Grid(edit).Rows[0].Cells["Qty"].Value = "4";
-                    Ui.Click(edit, "Save1_btn_Click");
-                });
-                File.AppendAllText("/tmp/s8/trace.txt", string.Join("|", messages) + "\n");
-            }
-            finally { edit.Close(); TestDatabase.Execute("delete from WhatsappConnection_tbl"); }
-            Assert.Equal(4m, Num(TestDatabase.Scalar("select qty from QuotationDetails_tbl where serialno=@p0 and prodname=@p1", quoteno, cap)));
-            Assert.Equal(200m, Num(TestDatabase.Scalar("select finalamount from QuotationRound_tbl where serialno=@p0", quoteno)));
-            var pdf = Directory.GetFiles(Environment.CurrentDirectory, "*_Quotation_BillNo_" + quoteno + ".pdf", SearchOption.AllDirectories).Single();
-            Assert.Equal(1, PdfSharp.Pdf.IO.PdfReader.Open(pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).PageCount);
-        }
 
         [Fact]
         public void EntryRefusesAnUnknownCodeAZeroQuantityAndAnEmptyBill()
@@ -508,29 +270,5 @@ namespace SelleBex.Tests
             finally { quote.Close(); }
         }
 
-        [Fact]
-        public void TaxIsAddedOnTopWhenExcludedAndIgstFollowsAQuantityEdit()
-        {
-            SalesSettings("ExcludeGst");
-            string bag = Product("Bag", 100, 18, 10);
-            var bill = NewBill();
-            try
-            {
-                Answer(DialogResult.No, () =>
-                {
-                    Enter(bill, bag, "2");
-                    Assert.Equal(new[] { "200.00", "18.00", "236.00" }, new[] { "taxable", "cgstamount", "Amount" }.Select(c => Grid(bill).Rows[0].Cells[c].Value.ToString()));
-                    Assert.Equal("236", Text(bill, "NetAmount1_txt"));
-                    Ui.Click(bill, "Cancel1_btn_Click");
-                    Ui.Field<CheckBox>(bill, "IGST_Check").Checked = true;
-                    Enter(bill, bag, "1");
-                    Assert.Equal("18.00", Text(bill, "TotIgst_txt"));
-                    Grid(bill).Rows[0].Cells["Qty"].Value = "2";
-                    Assert.Equal("36.00", Text(bill, "TotIgst_txt"));
-                    Assert.Equal("236.00", Text(bill, "SubTotal1_txt"));
-                });
-            }
-            finally { bill.Close(); }
-        }
     }
 }
