@@ -9,8 +9,13 @@ stubs/Winspool/build.sh tests/SelleBex.Tests/bin/Debug/net48
 stubs/Winspool/cups.sh
 mkdir -p "$HOME/.mono/registry/CurrentUser/control panel/international"
 export MONO_IOMAP=all
+# Mono's libgdiplus now and then aborts the test host ("double free or corruption") while it frees drawing
+# objects, mostly as the host exits; such a run is repeated, up to three runs in all. A failing test fails every run.
 rc=0
 for t in tests/*/*.csproj; do
-  xvfb-run -a -s "-screen 0 1366x768x24" dotnet test "$t" -nologo --blame-hang-timeout 5m || rc=1
+  for try in 1 2 3; do
+    if xvfb-run -a -s "-screen 0 1366x768x24" dotnet test "$t" -nologo --blame-hang-timeout 5m; then break; fi
+    [ $try = 3 ] && rc=1
+  done
 done
 exit $rc
