@@ -7,6 +7,7 @@
 // and unset values fall back to the grid's defaults, as on .NET. Columns[name] ignores case, as .NET's
 // DataGridView does (Mono's does not), since the code spells some column names in two ways.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Guna.UI2.WinForms.Suite;
@@ -40,6 +41,39 @@ namespace Guna.UI2.WinForms
                     return null;
                 }
             }
+        }
+
+        // Mono's DataGridViewCell raises CellValueChanged for every value set that is not the same object, even an
+        // equal one; .NET raises it only when the value changes. Code that writes a line's own figures back from its
+        // CellValueChanged handler would call itself without end, so a value equal to the one last seen for the cell
+        // is not reported again.
+        private readonly Dictionary<DataGridViewCell, object> seen = new Dictionary<DataGridViewCell, object>();
+
+        protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
+        {
+            for (int i = e.RowIndex; i < e.RowIndex + e.RowCount && i < Rows.Count; i++)
+                foreach (DataGridViewCell cell in Rows[i].Cells)
+                    seen[cell] = cell.Value;
+            base.OnRowsAdded(e);
+        }
+
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+        {
+            seen.Clear();
+            base.OnRowsRemoved(e);
+        }
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+            {
+                DataGridViewCell cell = Rows[e.RowIndex].Cells[e.ColumnIndex];
+                object last;
+                if (seen.TryGetValue(cell, out last) && Equals(last, cell.Value))
+                    return;
+                seen[cell] = cell.Value;
+            }
+            base.OnCellValueChanged(e);
         }
 
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)

@@ -96,10 +96,10 @@ namespace SelleBex.Tests
             return "Cus-" + id;
         }
 
-        /// <summary>Types the contact, then picks the customer from the list with Enter, as the billing screen offers.</summary>
+        /// <summary>Types the first digits of the contact, then picks the customer from the list with Enter, as the billing screen offers.</summary>
         static void PickCustomer(Form form, string contact)
         {
-            Type(form, "ContactNoComboBox1", contact);
+            Type(form, "ContactNoComboBox1", contact.Substring(0, 8));
             var list = Ui.Field<DataGridView>(form, "guna2DataGridView1");
             list.Rows[0].Cells[0].Selected = true;
             Key(form, "guna2DataGridView1_KeyDown", Keys.Return);
@@ -135,6 +135,51 @@ namespace SelleBex.Tests
         }
 
         [Fact]
+        public void EveryScreenOpensFromItsMenuItem()
+        {
+            string none = null, today = DateTime.Today.ToString("yyyy-MM-dd"), no = "QA-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            foreach (var table in new[] { "SalesRound_tbl", "CreditNoteRound_tbl", "QuotationRound_tbl" })   // the rows the details windows open on
+            {
+                var columns = new System.Data.DataTable();
+                new System.Data.SqlClient.SqlDataAdapter("select * from " + table + " where 1=0", DataBase.con).Fill(columns);
+                var names = columns.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName).Where(c => c != "id").ToList();
+                TestDatabase.Execute("insert into " + table + "(" + string.Join(",", names) + ") values(" + string.Join(",", names.Select((c, i) => "@p" + i)) + ")",
+                    names.Select(c => c == "serialno" ? no : columns.Columns[c].DataType == typeof(DateTime) ? today : columns.Columns[c].DataType == typeof(string) ? "" : (object)0).ToArray());
+            }
+            var shown = new Func<Form>[]
+            {
+                () => new Sales.SalesEntryNew(none, none, none, none, none, none, "admin"), () => new Sales.EditGSTBill(""),
+                () => new Sales.CreditNote(""), () => new Report.TempSalesReport("admin"), () => new Sales.QuotationEntry("admin"),
+                () => new Sales.QuotationEdit(""),
+                () => new Report.OldBillDetails(no, today, "", "0", "10", ""), () => new Report.CreditNoteDetails(no, today, "", "0", "10", ""),
+                () => new Report.QuotationDetails(no, today, "", "0", "10", "", "admin"),
+            };
+            var children = new Func<Form>[]
+            {
+                () => new Sales.SalesPayment(), () => new CustomerCard.CardEntryFrm(), () => new Setting.PointSetting(),
+                () => new Setting.ResetBillNo(),
+            };
+            var faults = new List<string>();
+            foreach (var make in shown.Concat(children))
+            {
+                var messages = Ui.Messages(() =>
+                {
+                    Form f = null;
+                    try
+                    {
+                        f = make();
+                        if (children.Contains(make)) Open(f); else f.Show();
+                        Application.DoEvents();
+                        f.Close();
+                    }
+                    catch (Exception ex) { faults.Add((f?.GetType().Name ?? "ctor") + ": " + ex); }
+                });
+                faults.AddRange(messages.Select(m => "message: " + m));
+            }
+            Assert.Empty(faults);
+        }
+
+        [Fact]
         public void BillOfTwoProductsIsSavedTakesStockAndAdvancesTheNumber()
         {
             SalesSettings("IncludeGst");
@@ -142,34 +187,35 @@ namespace SelleBex.Tests
             var bill = NewBill();
             try
             {
-            var messages = Answer(DialogResult.No, () =>
-            {
-                Scan(bill, rice);
-                Scan(bill, rice);
-                Enter(bill, dal, "1", "105");
-                Assert.Equal("341.00", Text(bill, "SubTotal1_txt"));
-                Assert.Equal("300.00", Text(bill, "TotTaxable_txt"));
-                Assert.Equal("20.50", Text(bill, "CGSTTot_txt"));
-                Assert.Equal("341", Text(bill, "NetAmount1_txt"));
-            });
-            Assert.Empty(messages);
-            string billno = Text(bill, "Billno_txt");
-            int serial = int.Parse(billno.Substring(billno.LastIndexOf('-') + 1));
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    Scan(bill, rice);
+                    Scan(bill, rice);
+                    Enter(bill, dal, "1", "105");
+                    Assert.Equal("341.00", Text(bill, "SubTotal1_txt"));
+                    Assert.Equal("300.00", Text(bill, "TotTaxable_txt"));
+                    Assert.Equal("20.50", Text(bill, "CGSTTot_txt"));
+                    Assert.Equal("341", Text(bill, "NetAmount1_txt"));
+                });
+                Assert.Empty(messages);
+                string billno = Text(bill, "Billno_txt");
+                int serial = int.Parse(billno.Substring(billno.LastIndexOf('-') + 1));
 
-            messages = Answer(DialogResult.No, () => Ui.Click(bill, "Save1_btn_Click"));
-            Assert.Equal(new[] { "Do you want sales print.. " }, messages);
-            Assert.Equal(341m, Num(TestDatabase.Scalar("select finalamount from SalesRound_tbl where serialno=@p0", billno)));
-            Assert.Equal(300m, Num(TestDatabase.Scalar("select taxable from SalesRound_tbl where serialno=@p0", billno)));
-            Assert.Equal(18m, Num(TestDatabase.Scalar("select cgst9 from SalesRound_tbl where serialno=@p0", billno)));
-            Assert.Equal(2.5m, Num(TestDatabase.Scalar("select cgst25 from SalesRound_tbl where serialno=@p0", billno)));
-            Assert.Equal(2m, Num(TestDatabase.Scalar("select qty from SalesDetails_tbl where serialno=@p0 and prodname=@p1", billno, rice)));
-            Assert.Equal(105m, Num(TestDatabase.Scalar("select amount from SalesDetails_tbl where serialno=@p0 and prodname=@p1", billno, dal)));
-            Assert.Equal(new[] { 8m, 4m, 8m, 4m }, new[] { Stock(rice), Stock(dal), ItemQty(rice), ItemQty(dal) });
-            Assert.Equal(1m, Num(TestDatabase.Scalar("select count(*) from SalesSerial_tbl where serialno=@p0", serial)));
-            Assert.EndsWith("-" + (serial + 1), Text(bill, "Billno_txt"));
+                messages = Answer(DialogResult.No, () => Ui.Click(bill, "Save1_btn_Click"));
+                Assert.Equal(new[] { "Do you want sales print.. " }, messages);
+                Assert.Equal(341m, Num(TestDatabase.Scalar("select finalamount from SalesRound_tbl where serialno=@p0", billno)));
+                Assert.Equal(300m, Num(TestDatabase.Scalar("select taxable from SalesRound_tbl where serialno=@p0", billno)));
+                Assert.Equal(18m, Num(TestDatabase.Scalar("select cgst9 from SalesRound_tbl where serialno=@p0", billno)));
+                Assert.Equal(2.5m, Num(TestDatabase.Scalar("select cgst25 from SalesRound_tbl where serialno=@p0", billno)));
+                Assert.Equal(2m, Num(TestDatabase.Scalar("select qty from SalesDetails_tbl where serialno=@p0 and prodname=@p1", billno, rice)));
+                Assert.Equal(105m, Num(TestDatabase.Scalar("select amount from SalesDetails_tbl where serialno=@p0 and prodname=@p1", billno, dal)));
+                Assert.Equal(new[] { 8m, 4m, 8m, 4m }, new[] { Stock(rice), Stock(dal), ItemQty(rice), ItemQty(dal) });
+                Assert.Equal(1m, Num(TestDatabase.Scalar("select count(*) from SalesSerial_tbl where serialno=@p0", serial)));
+                Assert.EndsWith("-" + (serial + 1), Text(bill, "Billno_txt"));
             }
             finally { bill.Close(); }
         }
+
         /// <summary>Bills one scanned product and saves, answering "Do you want sales print.."; returns the bill number.</summary>
         static string SaveBill(DialogResult print, string product, List<string> messages, bool igst = false)
         {
@@ -189,6 +235,24 @@ namespace SelleBex.Tests
             finally { bill.Close(); }
         }
 
+        [Fact]
+        public void SavedBillPrintsToThePrinter()
+        {
+            SalesSettings("IncludeGst", "4Inch", "True");
+            string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            var before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs) : new string[0];
+            var messages = new List<string>();
+            SaveBill(DialogResult.Yes, Product("Oil", 150, 12, 3, 160), messages, igst: true);
+            Assert.Equal(new[] { "Do you want sales print.. " }, messages);
+            string[] added = new string[0];
+            for (int i = 0; i < 100 && added.Length == 0; i++)
+            {
+                System.Threading.Thread.Sleep(200);
+                added = (Directory.Exists(pdfs) ? Directory.GetFiles(pdfs) : new string[0]).Except(before).ToArray();
+            }
+            Assert.Single(added);
+            Assert.StartsWith("%PDF", File.ReadAllText(added[0]).Substring(0, 4));
+        }
 
         [Fact]
         public void SavedBillIsWrittenAsA4InchPdf()
@@ -205,12 +269,44 @@ namespace SelleBex.Tests
         }
 
         [Fact]
+        public void EditBillChangesTheQuantityAndTheStockFollows()
+        {
+            SalesSettings("IncludeGst");
+            string soap = Product("Soap", 50, 18, 10);
+            var messages = new List<string>();
+            string billno = SaveBill(DialogResult.No, soap, messages, igst: true);
+            Assert.Equal(9m, Stock(soap));
+
+            var edit = new Sales.EditGSTBill("");
+            edit.Show();
+            try
+            {
+                messages = Answer(DialogResult.No, () =>
+                {
+                    Type(edit, "BillNo_txt", billno);
+                    Key(edit, "BillNo_KeyDown", Keys.Return);
+                    Assert.Equal(1, Grid(edit).Rows.Count);
+                    Grid(edit).Rows[0].Cells["Qty"].Value = "3";
+                    Assert.Equal("22.88", Text(edit, "TotIgst_txt"));
+                    Ui.Click(edit, "Update_btn_Click");
+                });
+            }
+            finally { edit.Close(); }
+            Assert.Equal(new[] { "Successfully Updated..!!", "Do you want sales print.. " }, messages);
+            Assert.Equal(3m, Num(TestDatabase.Scalar("select qty from SalesDetails_tbl where serialno=@p0 and prodname=@p1", billno, soap)));
+            Assert.Equal(150m, Num(TestDatabase.Scalar("select amount from SalesDetails_tbl where serialno=@p0 and prodname=@p1", billno, soap)));
+            Assert.Equal(150m, Num(TestDatabase.Scalar("select finalamount from SalesRound_tbl where serialno=@p0", billno)));
+            Assert.Equal(22.88m, Num(TestDatabase.Scalar("select totigst from SalesRound_tbl where serialno=@p0", billno)));
+            Assert.Equal(new[] { 7m, 7m }, new[] { Stock(soap), ItemQty(soap) });
+        }
+
+        [Fact]
         public void CreditNoteAgainstABillPutsTheStockBack()
         {
             SalesSettings("IncludeGst");
             string milk = Product("Milk", 30, 5, 10);
             var messages = new List<string>();
-            string billno = SaveBill(DialogResult.No, milk, messages);
+            string billno = SaveBill(DialogResult.No, milk, messages, igst: true);
             Assert.Equal(9m, Stock(milk));
 
             var note = new Sales.CreditNote("");
@@ -222,6 +318,7 @@ namespace SelleBex.Tests
                     Type(note, "SalesBillNo_txt", billno);
                     Key(note, "guna2TextBox1_KeyDown", Keys.Return);
                     Type(note, "CustomerName1_txt", "Walk-in");
+                    Ui.Field<CheckBox>(note, "IGST_Check").Checked = true;
                     Type(note, "ProdId1_txt", milk);
                     Key(note, "ProdId1_txt_KeyDown", Keys.Return);
                     Assert.Equal("30", Text(note, "NetAmount1_txt"));
@@ -231,13 +328,164 @@ namespace SelleBex.Tests
             finally { note.Close(); }
             Assert.Equal(new[] { "Do you want credit note print.. " }, messages);
             Assert.Equal(30m, Num(TestDatabase.Scalar("select finalamount from CreditNoteRound_tbl where salesbillno=@p0", billno)));
+            Assert.Equal(1.43m, Num(TestDatabase.Scalar("select igst5 from CreditNoteRound_tbl where salesbillno=@p0", billno)));
             Assert.Equal(30m, Num(TestDatabase.Scalar("select returnamount from SalesRound_tbl where serialno=@p0", billno)));
             Assert.Equal(new[] { 10m, 10m }, new[] { Stock(milk), ItemQty(milk) });
         }
 
+        [Fact]
+        public void PaymentIsRecordedAgainstTheCustomersCreditBill()
+        {
+            string name = Card(out string cardno, out string contact);
+            string billno = "P-" + cardno;
+            TestDatabase.Execute("insert into SalesRound_tbl(serialno,cusname,customerNo,dt,amount,finalamount,paid,remaining,returnamount,paystatus,status,cashtype) values(@p0,@p1,@p2,@p3,500,500,0,500,0,'Pending','Pending','Credit')",
+                billno, name, cardno, DateTime.Today.ToString("yyyy-MM-dd"));
+            var pay = Open(new Sales.SalesPayment());
+            try
+            {
+                var messages = Ui.Messages(() =>
+                {
+                    Type(pay, "Supplier_Combo", name);
+                    var list = Ui.Field<DataGridView>(pay, "guna2DataGridView1");
+                    list.Rows[0].Cells[0].Selected = true;
+                    Key(pay, "guna2DataGridView1_KeyDown", Keys.Return);
+                    Assert.Equal("500.00", Text(pay, "PrevBal_txt"));
+                    Type(pay, "PaymentType_combo", "Cash");
+                    Type(pay, "Amount_txt", "200");
+                    Ui.Click(pay, "Save_btn_Click");
+                });
+                Assert.Equal(new[] { "Successfully Saved.." }, messages);
+                Assert.Equal("300.00", Text(pay, "PrevBal_txt"));
+            }
+            finally { pay.Close(); }
+            Assert.Equal(200m, Num(TestDatabase.Scalar("select sum(amount) from SalesPayment_tbl where billno=@p0", billno)));
+            Assert.Equal(200m, Num(TestDatabase.Scalar("select paid from SalesRound_tbl where serialno=@p0", billno)));
+            Assert.Equal(300m, Num(TestDatabase.Scalar("select remaining from SalesRound_tbl where serialno=@p0", billno)));
+        }
 
+        [Fact]
+        public void PointSettingGivesPointsOnTheCustomersBill()
+        {
+            var setting = Open(new Setting.PointSetting());
+            try
+            {
+                var saved = Ui.Messages(() =>
+                {
+                    Type(setting, "BillAmount_txt", "100");
+                    Type(setting, "Points_txt", "1");
+                    Ui.Click(setting, "Save_btn_Click");
+                });
+                Assert.Equal(new[] { "Successfully saved.." }, saved);
+            }
+            finally { setting.Close(); }
 
+            SalesSettings("IncludeGst");
+            Card(out string cardno, out string contact);
+            string tea = Product("Tea", 300, 5, 5);
+            var bill = NewBill();
+            try
+            {
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    PickCustomer(bill, contact);
+                    Assert.Equal("0", Num(Text(bill, "Points_lbl")).ToString("0"));
+                    Scan(bill, tea);
+                    Ui.Click(bill, "Save1_btn_Click");
+                    PickCustomer(bill, contact);
+                });
+                Assert.Equal(new[] { "Do you want sales print.. " }, messages);
+                Assert.Equal("3", Num(Text(bill, "Points_lbl")).ToString("0"));
+            }
+            finally { bill.Close(); TestDatabase.Execute("delete from PointSetting_tbl"); }
+            Assert.Equal(3m, Num(TestDatabase.Scalar("select Points from CustomerCard_tbl where cardno=@p0", cardno)));
+        }
 
+        [Fact]
+        public void QuotationOfTwoProductsIsSavedAndMovedToABill()
+        {
+            SalesSettings("IncludeGst");
+            string pen = Product("Pen", 118, 18, 10), ink = Product("Ink", 105, 5, 10);
+            var quote = new Sales.QuotationEntry("admin");
+            quote.Show();
+            try
+            {
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    Type(quote, "ProdId1_txt", pen);
+                    Key(quote, "ProdId1_txt_KeyDown", Keys.Return);
+                    Type(quote, "ProdId1_txt", ink);
+                    Key(quote, "ProdId1_txt_KeyDown", Keys.Return);
+                    Assert.Equal("223", Text(quote, "NetAmount1_txt"));
+                    Assert.Equal("200.00", Text(quote, "TotTaxable_txt"));
+                    Ui.Click(quote, "Save1_btn_Click");
+                });
+                Assert.Equal(new[] { "Do you want Quotation print.. " }, messages);
+            }
+            finally { quote.Close(); }
+            string quoteno = (string)TestDatabase.Scalar("select serialno from QuotationDetails_tbl where prodname=@p0", pen);
+            Assert.Equal(223m, Num(TestDatabase.Scalar("select finalamount from QuotationRound_tbl where serialno=@p0", quoteno)));
+            Assert.Equal(200m, Num(TestDatabase.Scalar("select taxable from QuotationRound_tbl where serialno=@p0", quoteno)));
+            Assert.Equal(new[] { 10m, 10m }, new[] { Stock(pen), Stock(ink) });
+
+            var details = new Report.QuotationDetails(quoteno, DateTime.Today.ToString("yyyy-MM-dd"), "", "2", "223", "", "admin");
+            details.Show();
+            Sales.SalesEntryNew bill = null;
+            try
+            {
+                Ui.Click(details, "MoveToSales_btn_Click");
+                bill = Application.OpenForms.OfType<Sales.SalesEntryNew>().Single();
+                Assert.Equal(2, Grid(bill).Rows.Count);
+                Assert.Equal("223", Text(bill, "NetAmount1_txt"));
+                string billno = Text(bill, "Billno_txt");
+                Answer(DialogResult.No, () => Ui.Click(bill, "Save1_btn_Click"));
+                Assert.Equal(223m, Num(TestDatabase.Scalar("select finalamount from SalesRound_tbl where serialno=@p0", billno)));
+                Assert.Equal(new[] { 9m, 9m }, new[] { Stock(pen), Stock(ink) });
+            }
+            finally { bill?.Close(); details.Close(); }
+        }
+
+        [Fact]
+        public void QuotationEditChangesAQuantityAndWritesItsPdf()
+        {
+            SalesSettings("IncludeGst", whatsappPdf: "True");
+            TestDatabase.Execute("delete from WhatsappConnection_tbl");
+            TestDatabase.Execute("insert into WhatsappConnection_tbl(status) values('Yes')");
+            Card(out string cardno, out string contact);
+            string cap = Product("Cap", 50, 12, 10);
+            var entry = new Sales.QuotationEntry("admin");
+            entry.Show();
+            try
+            {
+                Answer(DialogResult.No, () =>
+                {
+                    Type(entry, "ProdId1_txt", cap);
+                    Key(entry, "ProdId1_txt_KeyDown", Keys.Return);
+                    Ui.Click(entry, "Save1_btn_Click");
+                });
+            }
+            finally { entry.Close(); }
+            string quoteno = (string)TestDatabase.Scalar("select serialno from QuotationDetails_tbl where prodname=@p0", cap);
+
+            var edit = new Sales.QuotationEdit("");
+            edit.Show();
+            try
+            {
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    Type(edit, "Billno_txt", quoteno);
+                    Key(edit, "Billno_txt_KeyDown", Keys.Return);
+                    Type(edit, "ContactNoComboBox1", contact);
+                    Grid(edit).Rows[0].Cells["Qty"].Value = "4";
+                    Ui.Click(edit, "Save1_btn_Click");
+                });
+                Assert.Equal(new[] { "Do you want Quotation print.. " }, messages);
+            }
+            finally { edit.Close(); TestDatabase.Execute("delete from WhatsappConnection_tbl"); }
+            Assert.Equal(4m, Num(TestDatabase.Scalar("select qty from QuotationDetails_tbl where serialno=@p0 and prodname=@p1", quoteno, cap)));
+            Assert.Equal(200m, Num(TestDatabase.Scalar("select finalamount from QuotationRound_tbl where serialno=@p0", quoteno)));
+            var pdf = Directory.GetFiles(Environment.CurrentDirectory, "*_Quotation_BillNo_" + quoteno + ".pdf", SearchOption.AllDirectories).Single();
+            Assert.Equal(1, PdfSharp.Pdf.IO.PdfReader.Open(pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).PageCount);
+        }
 
         [Fact]
         public void EntryRefusesAnUnknownCodeAZeroQuantityAndAnEmptyBill()
@@ -270,5 +518,30 @@ namespace SelleBex.Tests
             finally { quote.Close(); }
         }
 
+        [Fact]
+        public void TaxIsAddedOnTopWhenExcludedAndIgstFollowsAQuantityEdit()
+        {
+            SalesSettings("ExcludeGst");
+            string bag = Product("Bag", 100, 18, 10);
+            var bill = NewBill();
+            try
+            {
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    Enter(bill, bag, "2");
+                    Assert.Equal(new[] { "200.00", "18.00", "236.00" }, new[] { "taxable", "cgstamount", "Amount" }.Select(c => Grid(bill).Rows[0].Cells[c].Value.ToString()));
+                    Assert.Equal("236", Text(bill, "NetAmount1_txt"));
+                    Ui.Click(bill, "Cancel1_btn_Click");
+                    Ui.Field<CheckBox>(bill, "IGST_Check").Checked = true;
+                    Enter(bill, bag, "1");
+                    Assert.Equal("18.00", Text(bill, "TotIgst_txt"));
+                    Grid(bill).Rows[0].Cells["Qty"].Value = "2";
+                    Assert.Equal("36.00", Text(bill, "TotIgst_txt"));
+                    Assert.Equal("236.00", Text(bill, "SubTotal1_txt"));
+                });
+                Assert.Empty(messages);
+            }
+            finally { bill.Close(); }
+        }
     }
 }

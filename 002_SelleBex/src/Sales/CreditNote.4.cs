@@ -248,8 +248,8 @@ namespace SelleBex.Sales
                             decimal typeigstsum = 0;
                             for (int index4 = 0; index4 < SaleBill1_Grid.Rows.Count; index4++)
                             {
-                                // Column 21 holds each row's IGST amount.
-                                typeigstsum += Convert.ToDecimal(SaleBill1_Grid.Rows[index4].Cells[21].Value);
+                                // Column 18 holds each row's IGST amount.
+                                typeigstsum += Convert.ToDecimal(SaleBill1_Grid.Rows[index4].Cells[18].Value);
                             }
                             string convigstsum = typeigstsum.ToString();
                             decimal totigst = Convert.ToDecimal(convigstsum);
@@ -378,10 +378,10 @@ namespace SelleBex.Sales
                 {
                     for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                     {
-                        // Column 20 holds the item's full IGST rate as text. A value outside the
+                        // Column 17 holds the item's full IGST rate as text. A value outside the
                         // five slabs only shows a message, and that row is left out of every slab
                         // sum.
-                        string gettypefromgrid = SaleBill1_Grid.Rows[i].Cells[20].Value.ToString();
+                        string gettypefromgrid = SaleBill1_Grid.Rows[i].Cells[17].Value.ToString();
                         if (gettypefromgrid == "0")
                         {
                             hj0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
@@ -502,7 +502,7 @@ namespace SelleBex.Sales
 
                     for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                     {
-                        string gettypefromgrid = SaleBill1_Grid.Rows[i].Cells[20].Value.ToString();
+                        string gettypefromgrid = SaleBill1_Grid.Rows[i].Cells[17].Value.ToString();
                         if (gettypefromgrid == "0")
                         {
                             hj0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);

@@ -507,9 +507,9 @@ namespace SelleBex.Sales
             decimal ig = 0;
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
-                // IGST is summed by column position 21, not by name. That position must stay the
+                // IGST is summed by column position 18, not by name. That position must stay the
                 // igstamount column.
-                ig += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[21].Value);
+                ig += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[18].Value);
             }
             string ig1 = ig.ToString();
             decimal ig1p = Convert.ToDecimal(ig1);

@@ -1608,6 +1608,7 @@ namespace SelleBex.Sales
             this.PrevBill1_Grid.AllowUserToAddRows = false;
             this.PrevBill1_Grid.AllowUserToDeleteRows = false;
             this.PrevBill1_Grid.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle10;
+            this.PrevBill1_Grid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.PrevBill1_Grid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.PrevBill1_Grid.BackgroundColor = System.Drawing.Color.Gainsboro;
             this.PrevBill1_Grid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
