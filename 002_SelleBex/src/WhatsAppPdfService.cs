@@ -25,13 +25,13 @@ namespace SelleBex
 
         /// <summary>
         /// Sends a bill with its message. The PDF is the one in the program's PDF folder for that
-        /// bill (PdfFiles\status\trailid_status_BillNo_billno.pdf, as the bill screens name it);
+        /// bill (PdfFiles/status/trailid_status_BillNo_billno.pdf, as the bill screens name it);
         /// when the bill screen has not written it, a one-page PDF of the bill's shop, number,
         /// customer and amount is made there first.
         /// </summary>
         public async Task CreatePDFFolderAsync(string phoneNumber, string cusname, string amount, string trailid, string billno, string status, string shopname, string messages)
         {
-            string folderPath = @"C:\Velnomex\Software\PdfFiles\" + status + @"\";
+            string folderPath = "C:/Velnomex/Software/PdfFiles/" + status + "/";
             if (!Directory.Exists(folderPath))
                 Directory.CreateDirectory(folderPath);
             string fileName = trailid + "_" + status + "_BillNo_" + billno + ".pdf";
