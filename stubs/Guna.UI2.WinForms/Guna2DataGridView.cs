@@ -5,7 +5,8 @@
 // cell's text area (Cambria 12 in the 22-pixel rows the designer code asks for) and when the
 // grid's DefaultCellStyle leaves alignment or colours unset; here the text is clipped to the cell
 // and unset values fall back to the grid's defaults, as on .NET. Columns[name] ignores case, as .NET's
-// DataGridView does (Mono's does not), since the code spells some column names in two ways.
+// DataGridView does (Mono's does not), since the code spells some column names in two ways. Its rows are
+// enumerated by index, as on .NET.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -40,6 +41,18 @@ namespace Guna.UI2.WinForms
                         if (string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase)) return x;
                     return null;
                 }
+            }
+        }
+
+        // Mono's row collection enumerates through a list that refuses any change while a foreach runs ("Collection
+        // was modified"); .NET's walks the rows by index, so a pick handler may refill the grid inside its loop.
+        protected override DataGridViewRowCollection CreateRowsInstance() { return new IndexRows(this); }
+        private class IndexRows : DataGridViewRowCollection, System.Collections.IEnumerable
+        {
+            public IndexRows(DataGridView g) : base(g) { }
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+            {
+                for (int i = 0; i < Count; i++) yield return this[i];
             }
         }
 

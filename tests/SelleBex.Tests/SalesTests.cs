@@ -96,13 +96,14 @@ namespace SelleBex.Tests
             return "Cus-" + id;
         }
 
-        /// <summary>Types the first digits of the contact, then picks the customer from the list with Enter, as the billing screen offers.</summary>
-        static void PickCustomer(Form form, string contact)
+        /// <summary>Types the first digits of the contact, then picks the customer from the list with Enter or a double-click, as the billing screen offers.</summary>
+        static void PickCustomer(Form form, string contact, bool doubleClick = false)
         {
             Type(form, "ContactNoComboBox1", contact.Substring(0, 8));
             var list = Ui.Field<DataGridView>(form, "guna2DataGridView1");
             list.Rows[0].Cells[0].Selected = true;
-            Key(form, "guna2DataGridView1_KeyDown", Keys.Return);
+            if (doubleClick) Ui.Call(form, "guna2DataGridView1_CellDoubleClick", list, new DataGridViewCellEventArgs(0, 0));
+            else Key(form, "guna2DataGridView1_KeyDown", Keys.Return);
         }
 
         static DataGridView Grid(Form form) => Ui.Field<DataGridView>(form, "SaleBill1_Grid");
@@ -391,7 +392,7 @@ namespace SelleBex.Tests
                     Assert.Equal("0", Num(Text(bill, "Points_lbl")).ToString("0"));
                     Scan(bill, tea);
                     Ui.Click(bill, "Save1_btn_Click");
-                    PickCustomer(bill, contact);
+                    PickCustomer(bill, contact, doubleClick: true);
                 });
                 Assert.Equal(new[] { "Do you want sales print.. " }, messages);
                 Assert.Equal("3", Num(Text(bill, "Points_lbl")).ToString("0"));
