@@ -1385,6 +1385,12 @@ namespace SelleBex
             {
                 Execute("insert into BatchSetting_tbl(name,mrp) values(@p0,@p1)", "False", "False");
             }
+            // The quotation screens add a line only while a Permissions_tbl row has qtycheck 'true' (Sales/QuotationEntry.2.cs:70,
+            // Sales/QuotationEdit.2.cs:67); no screen that is built writes one.
+            if (Empty("Permissions_tbl"))
+            {
+                Execute("insert into Permissions_tbl(qtycheck) values(@p0)", "true");
+            }
             // The version is "0" where the code finds no row (AdminMainForm.2.cs:718); the update after an upgrade
             // (AdminMainForm.2.cs:278) overwrites it.
             if (Empty("SoftwareVersion_tbl"))

@@ -79,8 +79,6 @@ namespace SelleBex.Tests
             TestDatabase.Execute("insert into KitchenPrinter_tbl(type,name,printer,count,size,printtype,mrp,batch) values('Sales','Sales','PDF','1',@p0,'English',@p1,'False')", size, mrp);
             TestDatabase.Execute("delete from CustomizeSetting_tbl where name='WhatsApp Message With Pdf'");
             TestDatabase.Execute("insert into CustomizeSetting_tbl(name,status) values('WhatsApp Message With Pdf',@p0)", whatsappPdf);
-            if (Num(TestDatabase.Scalar("select count(*) from Permissions_tbl where qtycheck='true'")) == 0)
-                TestDatabase.Execute("insert into Permissions_tbl(qtycheck) values('true')");   // read only: no screen writes it
             foreach (var cat in new[] { "Cash", "Credit" })
                 if (Num(TestDatabase.Scalar("select count(*) from PaymentSetting_tbl where cat=@p0", cat)) == 0)
                     TestDatabase.Execute("insert into PaymentSetting_tbl(cat) values(@p0)", cat);
