@@ -363,6 +363,32 @@ namespace SelleBex.Tests
         }
 
         [Fact]
+        public void CardCustomersCashBillLeavesTheBalanceAndACreditBillAddsToIt()
+        {
+            SalesSettings("IncludeGst");
+            Card(out _, out string contact);
+            string rice = Product("Rice", 404, 5, 5), oil = Product("Oil", 100, 5, 5);
+            var bill = NewBill();
+            try
+            {
+                Answer(DialogResult.No, () =>
+                {
+                    PickCustomer(bill, contact);
+                    Scan(bill, rice);
+                    Ui.Click(bill, "Save1_btn_Click");
+                    PickCustomer(bill, contact);
+                    Assert.Equal("0.00", Text(bill, "PreBalance_txt"));
+                    Scan(bill, oil);
+                    Type(bill, "PayType_combo", "Credit");
+                    Ui.Click(bill, "Save1_btn_Click");
+                    PickCustomer(bill, contact);
+                });
+                Assert.Equal("100.00", Text(bill, "PreBalance_txt"));
+            }
+            finally { bill.Close(); }
+        }
+
+        [Fact]
         public void PointSettingGivesPointsOnTheCustomersBill()
         {
             var setting = Open(new Setting.PointSetting());

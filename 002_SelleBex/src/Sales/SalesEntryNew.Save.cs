@@ -56,7 +56,7 @@ namespace SelleBex.Sales
 
         /// <summary>
         /// Stores the bill: one SalesDetails_tbl row per line, the SalesRound_tbl header, the
-        /// "Other" part payments in SalesPayment_tbl and the bill serial; each line's quantity is
+        /// payments per pay type in SalesPayment_tbl and the bill serial; each line's quantity is
         /// taken off its stock row, off Item_tbl (or the combo's items) and logged in
         /// StockTransactionDetails_tbl. Then the bill is printed if wanted and the screen cleared.
         /// </summary>
@@ -159,8 +159,9 @@ namespace SelleBex.Sales
             roundcmd.Parameters.AddWithValue("@finaltaxable", num(FinalTaxable_txt.Text));
             roundcmd.ExecuteNonQuery();
 
-            // The parts of an "Other" payment are stored per pay type against the bill, where the
-            // bill edit screen reads them back.
+            // What the bill was paid is stored per pay type against the bill, where the balances and
+            // the bill edit screen read it: the parts of an "Other" payment, or the paid amount of any
+            // other pay type (nothing for an unpaid Credit bill).
             if (PayType_combo.Text == "Other")
             {
                 foreach (DataGridViewRow prow in guna2DataGridView2.Rows)
@@ -176,6 +177,19 @@ namespace SelleBex.Sales
                     paycmd.Parameters.AddWithValue("@billdt", dt);
                     paycmd.ExecuteNonQuery();
                 }
+            }
+            else if (num(Paid1_txt.Text) > 0)
+            {
+                string payqry = "insert into SalesPayment_tbl(payno,dt,name,details,remarks,amount,notes,Paytype,billno,customerno,chequeno,chequedt,billdt) values('',@dt,@name,'Sales','',@amount,'',@paytype,@billno,@customerno,'','',@billdt)";
+                SqlCommand paycmd = new SqlCommand(payqry, DataBase.con);
+                paycmd.Parameters.AddWithValue("@dt", dt);
+                paycmd.Parameters.AddWithValue("@name", CustomerName1_txt.Text);
+                paycmd.Parameters.AddWithValue("@amount", num(Paid1_txt.Text));
+                paycmd.Parameters.AddWithValue("@paytype", PayType_combo.Text);
+                paycmd.Parameters.AddWithValue("@billno", serialno);
+                paycmd.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
+                paycmd.Parameters.AddWithValue("@billdt", dt);
+                paycmd.ExecuteNonQuery();
             }
 
             // A card customer gets loyalty points on the bill: final amount / bill amount * points of the
