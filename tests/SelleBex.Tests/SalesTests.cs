@@ -389,6 +389,47 @@ namespace SelleBex.Tests
         }
 
         [Fact]
+        public void PaymentReceiptShowsTheBalanceLeft()
+        {
+            string name = Card(out string cardno, out string contact);
+            TestDatabase.Execute("insert into SalesRound_tbl(serialno,cusname,customerNo,dt,amount,finalamount,paid,remaining,returnamount,paystatus,status,cashtype) values(@p0,@p1,@p2,@p3,500,500,0,500,0,'Pending','Pending','Credit')",
+                "R-" + cardno, name, cardno, DateTime.Today.ToString("yyyy-MM-dd"));
+            TestDatabase.Execute("delete from WhatsappConnection_tbl");
+            TestDatabase.Execute("insert into WhatsappConnection_tbl(status) values('Yes')");
+            var free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start();
+            string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)free.LocalEndpoint).Port + "/";
+            free.Stop();
+            var whatsapp = new System.Net.HttpListener();   // the WhatsApp connection the receipt is posted to
+            whatsapp.Prefixes.Add(url);
+            whatsapp.Start();
+            // Mono's AppSettings is a fresh copy on each read, so the url is added where it is read from.
+            var config = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            var settings = ((System.Configuration.Configuration)config.GetType().GetProperty("Configuration", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(config)).AppSettings.Settings;
+            settings.Add("WhatsAppUrl", url + "send");
+            var pay = Open(new Sales.SalesPayment());
+            try
+            {
+                Ui.Messages(() =>
+                {
+                    Type(pay, "Supplier_Combo", name);
+                    var list = Ui.Field<DataGridView>(pay, "guna2DataGridView1");
+                    list.Rows[0].Cells[0].Selected = true;
+                    Key(pay, "guna2DataGridView1_KeyDown", Keys.Return);
+                    Type(pay, "PaymentType_combo", "Cash");
+                    Type(pay, "Amount_txt", "200");
+                    Ui.Click(pay, "Save_btn_Click");
+                });
+                var post = whatsapp.GetContextAsync();
+                Assert.True(post.Wait(10000));
+                string message = new StreamReader(post.Result.Request.InputStream).ReadToEnd();
+                post.Result.Response.Close();
+                Assert.Contains("Amount Balance: *\u20B9300.00*", message);
+            }
+            finally { pay.Close(); whatsapp.Close(); settings.Remove("WhatsAppUrl"); TestDatabase.Execute("delete from WhatsappConnection_tbl"); }
+        }
+
+        [Fact]
         public void PointSettingGivesPointsOnTheCustomersBill()
         {
             var setting = Open(new Setting.PointSetting());

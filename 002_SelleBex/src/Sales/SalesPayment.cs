@@ -600,9 +600,9 @@ namespace SelleBex.Sales
                                 string billno = SerialNo_txt.Text;
                                 string amount = Amount_txt.Text;
                                 // The balance shown in the receipt is the pre-payment balance
-                                // minus this payment. PrevBal_txt may already have been refreshed
-                                // by getcombo() during allocation.
-                                decimal bal = Convert.ToDecimal(PrevBal_txt.Text) - Convert.ToDecimal(Amount_txt.Text);
+                                // (prev, read before getcombo() refreshed PrevBal_txt during
+                                // allocation) minus this payment.
+                                decimal bal = prev - Convert.ToDecimal(Amount_txt.Text);
                                 string balance = bal.ToString("0.00");
 
 
