@@ -35,9 +35,11 @@ namespace SelleBex
             DateTimeChanges();
             internet();
             ExpiryUpdate();
-            notification();
             whatsappftp();
             resetbillyear();
+            // Last: an expired licence's window hides this one once Application.Run has shown it; a question box
+            // after it would run that hiding too early (and close the box unanswered).
+            notification();
         }
         void roll()
         {
@@ -128,8 +130,15 @@ namespace SelleBex
                 if (networkAvailable == true)
                 {
                     string path = "";
-                    UpgradeSetting up = new UpgradeSetting(path);
-                    up.update();
+                    try
+                    {
+                        UpgradeSetting up = new UpgradeSetting(path);
+                        up.update();
+                    }
+                    catch (SqlException)
+                    {
+                        // The licence server refused: no renewal online; notification() below still checks the expiry date.
+                    }
                   }
                 }
 

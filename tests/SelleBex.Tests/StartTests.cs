@@ -170,6 +170,28 @@ namespace SelleBex.Tests
             }
         }
 
+        [Fact]
+        public void StartWithAnExpiredLicenceShowsExpiryUpgradeFormAndNoLogin()
+        {
+            string serial = "T-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            // Ended yesterday: the start offers the online renewal, which the licence server refuses, then checks the date.
+            TestDatabase.Execute("insert into AMC_tbl values(@p0,'00-00',@p1,@p2,'Trail','Active')", serial,
+                DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd"), DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"));
+            try
+            {
+                LoginFrm login = Start(new List<string>());
+                Pump(() => !login.Visible);
+
+                Assert.True(Application.OpenForms.OfType<ExpiryUpgradeForm>().Single().Visible);
+                Assert.False(login.Visible);
+            }
+            finally
+            {
+                TestDatabase.Execute("delete from Amc_tbl where serialno=@p0", serial);
+                CloseAll();
+            }
+        }
+
         /// <summary>Starts the program's login window as Program.Main does; the boxes it shows (the licence server's
         /// refusal, the question about the financial year, answered No by closing it) go to shown.</summary>
         static LoginFrm Start(List<string> shown)
