@@ -875,7 +875,7 @@ namespace SelleBex.Report
                         // This is overwritten for each column, so the header height used is the
                         // last column's measured height plus 11.
                         iHeaderHeight = (int)(e.Graphics.MeasureString(GridCol.HeaderText,
-                                    GridCol.InheritedStyle.Font, iTmpWidth).Height) + 11;
+                                    GridCol.InheritedStyle.Font ?? dataGridView1.Font, iTmpWidth).Height) + 11;
 
                         // Save width and height of headers
                         arrColumnLefts.Add(iLeftMargin);
@@ -938,7 +938,7 @@ namespace SelleBex.Report
                                     new Rectangle((int)arrColumnLefts[iCount], iTopMargin,
                                     (int)arrColumnWidths[iCount], iHeaderHeight));
 
-                                e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font,
+                                e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font ?? dataGridView1.Font,
                                     new SolidBrush(GridCol.InheritedStyle.ForeColor),
                                     new RectangleF((int)arrColumnLefts[iCount], iTopMargin,
                                     (int)arrColumnWidths[iCount], iHeaderHeight), strFormat);
