@@ -1391,6 +1391,16 @@ namespace SelleBex
             {
                 Execute("insert into Permissions_tbl(qtycheck) values(@p0)", "true");
             }
+            // Each bill screen takes its GST method from the row of its type, as Setting/GstDetails.cs writes them. Without a
+            // row the lines add the tax on top but the totals of Edit Purchase (Purchase/PurchaseEditfrm.5.cs) and of the
+            // quotations (Sales/QuotationEntry.3.cs, Sales/QuotationEdit.3.cs) leave it out: ExcludeGst, as the lines do.
+            if (Empty("GstSetting_tbl"))
+            {
+                foreach (string type in new[] { "Sales", "Purchase", "Quotation", "CreditNote", "DebitNote" })
+                {
+                    Execute("insert into GstSetting_tbl(type,method,status,gstprint) values(@p0,@p1,@p2,@p3)", type, "ExcludeGst", "Gst", "False");
+                }
+            }
             // The version is "0" where the code finds no row (AdminMainForm.2.cs:718); the update after an upgrade
             // (AdminMainForm.2.cs:278) overwrites it.
             if (Empty("SoftwareVersion_tbl"))

@@ -511,6 +511,30 @@ namespace SelleBex.Tests
         }
 
         [Fact]
+        public void NewShopsQuotationIsSavedWithTheTaxItShows()
+        {
+            SalesSettings("");   // its print and payment settings
+            // A new shop has saved no GST setting: it has the rows of the schema run at start.
+            TestDatabase.Execute("delete from GstSetting_tbl");
+            new Script().Scripts();
+            string pen = Product("Pen", 100, 18, 10);
+            var quote = new Sales.QuotationEntry("admin");
+            quote.Show();
+            try
+            {
+                Answer(DialogResult.No, () =>
+                {
+                    Type(quote, "ProdId1_txt", pen);
+                    Key(quote, "ProdId1_txt_KeyDown", Keys.Return);
+                    Assert.Equal("118", Text(quote, "NetAmount1_txt"));
+                    Ui.Click(quote, "Save1_btn_Click");
+                });
+            }
+            finally { quote.Close(); }
+            Assert.Equal(118m, Num(TestDatabase.Scalar("select r.finalamount from QuotationRound_tbl r join QuotationDetails_tbl d on d.serialno=r.serialno where d.prodname=@p0", pen)));
+        }
+
+        [Fact]
         public void QuotationEditChangesAQuantityAndWritesItsPdf()
         {
             SalesSettings("IncludeGst", whatsappPdf: "True");
