@@ -402,7 +402,7 @@ namespace SelleBex.Tests
             string tea = "Tea" + Id(), dal = "Dal" + Id();
             TestDatabase.Execute("insert into Item_tbl(name,barcode,mrp,rtsaleamount,puramount,qty) values(@p0,'X',0,0,0,0)", dal);
             string file = Path.Combine(Path.GetTempPath(), tea + ".csv");
-            File.WriteAllLines(file, new[] { "Name,Category,Mrp,PurchaseRate,SalesRate,Qty", tea + ",Beverages,50,38,45,12", dal + ",Pulses,10,8,9,0" });
+            File.WriteAllLines(file, new[] { "Name,Category,Mrp,PurchaseRate,SalesRate,Sgst,Cgst,Qty", tea + ",Beverages,50,38,45,9,9,12", dal + ",Pulses,10,8,9,0,0,0" });
             var migration = Open(new Setting.Migrations());
             // What Browse does with the file picked in its dialog.
             Text(migration, "Path_txt", file);
@@ -412,6 +412,10 @@ namespace SelleBex.Tests
             Assert.Equal("Beverages", TestDatabase.Scalar("select cat from Item_tbl where name=@p0", tea));
             Assert.Equal(12m, TestDatabase.Scalar("select curstock from PurchaseStock_tbl where name=@p0", tea));
             Assert.Equal(TestDatabase.Scalar("select barcode from Item_tbl where name=@p0", tea), TestDatabase.Scalar("select barcode from PurchaseStock_tbl where name=@p0", tea));
+            // As Add Product stores an opening stock: 12 x 38 = 456 taxable, 538.08 with 9 % + 9 %, and its stock transaction.
+            Assert.Equal(456m, TestDatabase.Scalar("select taxable from PurchaseStock_tbl where name=@p0", tea));
+            Assert.Equal(538.08m, TestDatabase.Scalar("select amount from PurchaseStock_tbl where name=@p0", tea));
+            Assert.Equal(12m, TestDatabase.Scalar("select qty from StockTransactionDetails_tbl where transtype='AddProduct' and productname=@p0", tea));
             migration.Close();
         }
 

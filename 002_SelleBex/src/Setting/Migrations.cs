@@ -213,17 +213,25 @@ namespace SelleBex.Setting
                     cmd1.ExecuteNonQuery();
                     if (qty > 0)
                     {
-                        // Same layout as the opening stock of Add Product (Setting/AddProductNew.3.cs).
-                        string query2 = "insert into PurchaseStock_tbl values('0',N'Openning',@name,'0',@qty,@qty,@unitprice,@salesamount,@salesamount,@date,@salesamount,@barcode,'00/00',@wholesaleamount,@mrp,'0','Normal','0','0',0)";
+                        // As Add Product stores an opening stock (Setting/AddProductNew.4.cs, Add_btn_Click): taxable = qty x purchase
+                        // rate, plus CGST and SGST unless CGST is 0, and a stock transaction.
+                        decimal taxable = qty * number(row, "PurchaseRate");
+                        decimal amount = number(row, "Cgst") != 0 ? taxable * (number(row, "Cgst") + number(row, "Sgst")) / 100 + taxable : taxable;
+                        string query2 = "insert into PurchaseStock_tbl values('0',N'Openning',@name,'0',@qty,@qty,@unitprice,@taxable,@amount,@date,@salesamount,@barcode,'00/00',@wholesaleamount,@mrp,'0','Normal','0','0',0)";
                         SqlCommand cmd2 = new SqlCommand(query2, DataBase.con);
                         cmd2.Parameters.AddWithValue("@name", name);
                         cmd2.Parameters.AddWithValue("@qty", qty);
                         cmd2.Parameters.AddWithValue("@unitprice", number(row, "PurchaseRate"));
+                        cmd2.Parameters.AddWithValue("@taxable", taxable);
+                        cmd2.Parameters.AddWithValue("@amount", amount);
                         cmd2.Parameters.AddWithValue("@salesamount", number(row, "SalesRate"));
                         cmd2.Parameters.AddWithValue("@date", DateTime.Now.ToString("yyyy-MM-dd"));
                         cmd2.Parameters.AddWithValue("@barcode", barcode);
                         cmd2.Parameters.AddWithValue("@wholesaleamount", number(row, "WholesaleRate"));
                         cmd2.Parameters.AddWithValue("@mrp", number(row, "Mrp"));
+                        cmd2.ExecuteNonQuery();
+                        cmd2.CommandText = "insert into StockTransactionDetails_tbl values(@name,@date,'AddProduct',N'Openning',@barcode,@name,'0','00/00',@qty,@salesamount,'','','Add','admin',@time,'0')";
+                        cmd2.Parameters.AddWithValue("@time", DateTime.Now.ToString("hh:mm tt"));
                         cmd2.ExecuteNonQuery();
                     }
                     added++;
