@@ -1863,7 +1863,6 @@ namespace SelleBex.Purchase
             RecordNo_txt.Name = "RecordNo_txt";
             RecordNo_txt.PasswordChar = '\0';
             RecordNo_txt.PlaceholderText = "";
-            RecordNo_txt.ReadOnly = true;
             RecordNo_txt.SelectedText = "";
             RecordNo_txt.Size = new Size(150, 28);
             RecordNo_txt.TabIndex = 0;
