@@ -6,7 +6,9 @@
 // grid's DefaultCellStyle leaves alignment or colours unset; here the text is clipped to the cell
 // and unset values fall back to the grid's defaults, as on .NET. Columns[name] ignores case, as .NET's
 // DataGridView does (Mono's does not), since the code spells some column names in two ways. Its rows are
-// enumerated by index, as on .NET.
+// enumerated by index, as on .NET. It selects whole rows unless the designer code sets another SelectionMode:
+// that is Guna's default (the designer code sets only CellSelect on its grids, and the pick handlers walk
+// SelectedRows of grids whose row headers are hidden).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -20,6 +22,7 @@ namespace Guna.UI2.WinForms
         public Guna2DataGridView()
         {
             EnableHeadersVisualStyles = false;
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             ThemeStyle = new GridThemeStyle(this);
         }
 

@@ -578,6 +578,32 @@ namespace SelleBex.Tests
         }
 
         [Fact]
+        public void BatchIsPickedFromTheBatchListOnAQuotation()
+        {
+            SalesSettings("IncludeGst");
+            string gum = Product("Gum", 20, 12, 5);
+            TestDatabase.Execute("update Item_tbl set BatchStatus='True' where name=@p0", gum);
+            TestDatabase.Execute("insert into PurchaseStock_tbl(name,barcode,batchno,purstock,curstock,unitprice,salesamount,wholesaleamount,mrp,expdt) values(@p0,@p0,'B2',3,3,20,25,25,0,'')", gum);
+            var quote = new Sales.QuotationEntry("admin");
+            quote.Show();
+            try
+            {
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    Type(quote, "ProdName1_txt", gum);
+                    Ui.Call(quote, "ProdKeyDown");
+                    var batches = Ui.Field<DataGridView>(quote, "dataGridView6");
+                    batches.CurrentCell = batches.Rows[1].Cells[1];   // the second batch, B2, as an arrow key or a click picks it
+                    Key(quote, "dataGridView6_KeyDown", Keys.Return);
+                });
+                Assert.Empty(messages);
+                Assert.Equal(1, Grid(quote).Rows.Count);
+                Assert.Equal("25", Text(quote, "NetAmount1_txt"));
+            }
+            finally { quote.Close(); }
+        }
+
+        [Fact]
         public void EntryRefusesAnUnknownCodeAZeroQuantityAndAnEmptyBill()
         {
             SalesSettings("IncludeGst");
