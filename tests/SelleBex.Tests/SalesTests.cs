@@ -262,9 +262,53 @@ namespace SelleBex.Tests
             var messages = new List<string>();
             string billno = SaveBill(DialogResult.No, Product("Salt", 20, 5, 3, 22), messages);
             Assert.Equal(new[] { "Do you want sales print.. ", "Successfully Converted..." }, messages);
-            var file = Directory.GetFiles(Environment.CurrentDirectory, "*Bill No - " + billno + ".pdf", SearchOption.AllDirectories).Single();
+            var file = Directory.GetFiles(Environment.CurrentDirectory, "*_Sales_BillNo_" + billno + ".pdf", SearchOption.AllDirectories).Single();
             Assert.True(File.GetLastWriteTime(file) > DateTime.Now.AddMinutes(-1));
             Assert.Equal(1, PdfSharp.Pdf.IO.PdfReader.Open(file, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).PageCount);
+        }
+
+        [Fact]
+        public void SavedBillIsSentOnWhatsAppWithItsPdf()
+        {
+            if (PdfSharp.Fonts.GlobalFontSettings.FontResolver == null)
+                PdfSharp.Fonts.GlobalFontSettings.FontResolver = new PdfFontResolver();
+            SalesSettings("IncludeGst", "4Inch", whatsappPdf: "True");
+            TestDatabase.Execute("delete from WhatsappConnection_tbl");
+            TestDatabase.Execute("insert into WhatsappConnection_tbl(status) values('Yes')");
+            Card(out _, out string contact);
+            string tea = Product("Tea", 80, 5, 5);
+            var port = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            port.Start();
+            string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)port.LocalEndpoint).Port + "/";
+            port.Stop();
+            var whatsapp = new System.Net.HttpListener();   // the WhatsApp connection, where the WhatsAppUrl setting points
+            whatsapp.Prefixes.Add(url);
+            whatsapp.Start();
+            // Mono builds AppSettings afresh from its loaded configuration on each read, so the setting is added there.
+            object system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            var settings = ((System.Configuration.Configuration)system.GetType().GetProperty("Configuration", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(system)).AppSettings.Settings;
+            settings.Add("WhatsAppUrl", url + "send");
+            var bill = NewBill();
+            string billno = null;
+            try
+            {
+                var received = whatsapp.GetContextAsync();
+                Answer(DialogResult.No, () =>
+                {
+                    PickCustomer(bill, contact);
+                    Scan(bill, tea);
+                    billno = Text(bill, "Billno_txt");
+                    Ui.Click(bill, "Save1_btn_Click");
+                });
+                Assert.True(received.Wait(20000));
+                var body = Newtonsoft.Json.Linq.JObject.Parse(new StreamReader(received.Result.Request.InputStream).ReadToEnd());
+                received.Result.Response.Close();
+                Assert.Equal(contact, (string)body["phone"]);
+                Assert.EndsWith("_Sales_BillNo_" + billno + ".pdf", (string)body["document"]);
+                var pdf = PdfSharp.Pdf.IO.PdfReader.Open(new MemoryStream(Convert.FromBase64String((string)body["pdf"])), PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import);
+                Assert.True(pdf.Pages[0].Height.Point > 0);   // a page as tall as the bill, not 0
+            }
+            finally { bill.Close(); whatsapp.Close(); settings.Remove("WhatsAppUrl"); TestDatabase.Execute("delete from WhatsappConnection_tbl"); }
         }
 
         [Fact]

@@ -253,6 +253,7 @@ namespace SelleBex.Sales
             {
                 Pdf();
             }
+            WhatsAppSend();
             Cancel1_btn_Click(this, EventArgs.Empty);
         }
 
