@@ -133,6 +133,37 @@ namespace SelleBex.Tests
             Ui.Click(bill, "Add1_btn_Click");
         }
 
+        /// <summary>Runs the action with the WhatsApp connection on and the WhatsAppUrl setting pointed at a listener of
+        /// the test's own; returns the JSON body of the first message posted to it.</summary>
+        static string WhatsAppPost(Action action)
+        {
+            var port = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            port.Start();
+            string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)port.LocalEndpoint).Port + "/";
+            port.Stop();
+            TestDatabase.Execute("delete from WhatsappConnection_tbl");
+            TestDatabase.Execute("insert into WhatsappConnection_tbl(status) values('Yes')");
+            // Mono builds AppSettings afresh from its loaded configuration on each read, so the setting is added there.
+            object system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            var settings = ((System.Configuration.Configuration)system.GetType().GetProperty("Configuration", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(system)).AppSettings.Settings;
+            settings.Add("WhatsAppUrl", url + "send");
+            using (var whatsapp = new System.Net.HttpListener())
+            {
+                whatsapp.Prefixes.Add(url);
+                whatsapp.Start();
+                try
+                {
+                    var received = whatsapp.GetContextAsync();
+                    action();
+                    Assert.True(received.Wait(20000));
+                    string body = new StreamReader(received.Result.Request.InputStream).ReadToEnd();
+                    received.Result.Response.Close();
+                    return body;
+                }
+                finally { settings.Remove("WhatsAppUrl"); TestDatabase.Execute("delete from WhatsappConnection_tbl"); }
+            }
+        }
+
         [Fact]
         public void EveryScreenOpensFromItsMenuItem()
         {
@@ -273,42 +304,25 @@ namespace SelleBex.Tests
             if (PdfSharp.Fonts.GlobalFontSettings.FontResolver == null)
                 PdfSharp.Fonts.GlobalFontSettings.FontResolver = new PdfFontResolver();
             SalesSettings("IncludeGst", "4Inch", whatsappPdf: "True");
-            TestDatabase.Execute("delete from WhatsappConnection_tbl");
-            TestDatabase.Execute("insert into WhatsappConnection_tbl(status) values('Yes')");
             Card(out _, out string contact);
             string tea = Product("Tea", 80, 5, 5);
-            var port = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            port.Start();
-            string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)port.LocalEndpoint).Port + "/";
-            port.Stop();
-            var whatsapp = new System.Net.HttpListener();   // the WhatsApp connection, where the WhatsAppUrl setting points
-            whatsapp.Prefixes.Add(url);
-            whatsapp.Start();
-            // Mono builds AppSettings afresh from its loaded configuration on each read, so the setting is added there.
-            object system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
-            var settings = ((System.Configuration.Configuration)system.GetType().GetProperty("Configuration", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(system)).AppSettings.Settings;
-            settings.Add("WhatsAppUrl", url + "send");
             var bill = NewBill();
             string billno = null;
             try
             {
-                var received = whatsapp.GetContextAsync();
-                Answer(DialogResult.No, () =>
+                var body = Newtonsoft.Json.Linq.JObject.Parse(WhatsAppPost(() => Answer(DialogResult.No, () =>
                 {
                     PickCustomer(bill, contact);
                     Scan(bill, tea);
                     billno = Text(bill, "Billno_txt");
                     Ui.Click(bill, "Save1_btn_Click");
-                });
-                Assert.True(received.Wait(20000));
-                var body = Newtonsoft.Json.Linq.JObject.Parse(new StreamReader(received.Result.Request.InputStream).ReadToEnd());
-                received.Result.Response.Close();
+                })));
                 Assert.Equal(contact, (string)body["phone"]);
                 Assert.EndsWith("_Sales_BillNo_" + billno + ".pdf", (string)body["document"]);
                 var pdf = PdfSharp.Pdf.IO.PdfReader.Open(new MemoryStream(Convert.FromBase64String((string)body["pdf"])), PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import);
                 Assert.True(pdf.Pages[0].Height.Point > 0);   // a page as tall as the bill, not 0
             }
-            finally { bill.Close(); whatsapp.Close(); settings.Remove("WhatsAppUrl"); TestDatabase.Execute("delete from WhatsappConnection_tbl"); }
+            finally { bill.Close(); }
         }
 
         [Fact]
@@ -438,23 +452,10 @@ namespace SelleBex.Tests
             string name = Card(out string cardno, out string contact);
             TestDatabase.Execute("insert into SalesRound_tbl(serialno,cusname,customerNo,dt,amount,finalamount,paid,remaining,returnamount,paystatus,status,cashtype) values(@p0,@p1,@p2,@p3,500,500,0,500,0,'Pending','Pending','Credit')",
                 "R-" + cardno, name, cardno, DateTime.Today.ToString("yyyy-MM-dd"));
-            TestDatabase.Execute("delete from WhatsappConnection_tbl");
-            TestDatabase.Execute("insert into WhatsappConnection_tbl(status) values('Yes')");
-            var free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            free.Start();
-            string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)free.LocalEndpoint).Port + "/";
-            free.Stop();
-            var whatsapp = new System.Net.HttpListener();   // the WhatsApp connection the receipt is posted to
-            whatsapp.Prefixes.Add(url);
-            whatsapp.Start();
-            // Mono's AppSettings is a fresh copy on each read, so the url is added where it is read from.
-            var config = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
-            var settings = ((System.Configuration.Configuration)config.GetType().GetProperty("Configuration", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(config)).AppSettings.Settings;
-            settings.Add("WhatsAppUrl", url + "send");
             var pay = Open(new Sales.SalesPayment());
             try
             {
-                Ui.Messages(() =>
+                string message = WhatsAppPost(() => Ui.Messages(() =>
                 {
                     Type(pay, "Supplier_Combo", name);
                     var list = Ui.Field<DataGridView>(pay, "guna2DataGridView1");
@@ -463,14 +464,10 @@ namespace SelleBex.Tests
                     Type(pay, "PaymentType_combo", "Cash");
                     Type(pay, "Amount_txt", "200");
                     Ui.Click(pay, "Save_btn_Click");
-                });
-                var post = whatsapp.GetContextAsync();
-                Assert.True(post.Wait(10000));
-                string message = new StreamReader(post.Result.Request.InputStream).ReadToEnd();
-                post.Result.Response.Close();
+                }));
                 Assert.Contains("Amount Balance: *\u20B9300.00*", message);
             }
-            finally { pay.Close(); whatsapp.Close(); settings.Remove("WhatsAppUrl"); TestDatabase.Execute("delete from WhatsappConnection_tbl"); }
+            finally { pay.Close(); }
         }
 
         [Fact]
