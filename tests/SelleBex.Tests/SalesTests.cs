@@ -326,7 +326,7 @@ namespace SelleBex.Tests
         }
 
         [Fact]
-        public void EditBillChangesTheQuantityAndTheStockFollows()
+        public void EditBillChangesTheQuantityAndTheStockAndPaymentFollow()
         {
             SalesSettings("IncludeGst");
             string soap = Product("Soap", 50, 18, 10);
@@ -355,6 +355,8 @@ namespace SelleBex.Tests
             Assert.Equal(150m, Num(TestDatabase.Scalar("select finalamount from SalesRound_tbl where serialno=@p0", billno)));
             Assert.Equal(22.88m, Num(TestDatabase.Scalar("select totigst from SalesRound_tbl where serialno=@p0", billno)));
             Assert.Equal(new[] { 7m, 7m }, new[] { Stock(soap), ItemQty(soap) });
+            // The Cash bill's stored payment follows its new amount.
+            Assert.Equal(150m, Num(TestDatabase.Scalar("select sum(amount) from SalesPayment_tbl where billno=@p0", billno)));
         }
 
         [Fact]
@@ -673,6 +675,29 @@ namespace SelleBex.Tests
                 Assert.Equal(new[] { "Kindly Enter Barcode Number ..." }, messages);
             }
             finally { quote.Close(); }
+        }
+
+        [Fact]
+        public void BillIsShownStoredAndPaidAtTheNetTheSlabsGive()
+        {
+            SalesSettings("ExcludeGst");
+            // 11.44 + 9 % + 9 %: the line rounds its tax to 13.50, the 18 % slab gives 13.4992.
+            string pen = Product("Pen", 11.44m, 18, 5);
+            var bill = NewBill();
+            try
+            {
+                string billno = null;
+                Answer(DialogResult.No, () =>
+                {
+                    Scan(bill, pen);
+                    Assert.Equal(new[] { "13", "13" }, new[] { Text(bill, "NetAmount1_txt"), Text(bill, "Paid1_txt") });
+                    billno = Text(bill, "Billno_txt");
+                    Ui.Click(bill, "Save1_btn_Click");
+                });
+                Assert.Equal(new[] { 13m, 13m, 13m }, new[] { "finalamount", "paid" }.Select(c => Num(TestDatabase.Scalar("select " + c + " from SalesRound_tbl where serialno=@p0", billno)))
+                    .Append(Num(TestDatabase.Scalar("select sum(amount) from SalesPayment_tbl where billno=@p0", billno))));
+            }
+            finally { bill.Close(); }
         }
 
         [Fact]

@@ -402,7 +402,7 @@ namespace SelleBex.Tests
             string tea = "Tea" + Id(), dal = "Dal" + Id();
             TestDatabase.Execute("insert into Item_tbl(name,barcode,mrp,rtsaleamount,puramount,qty) values(@p0,'X',0,0,0,0)", dal);
             string file = Path.Combine(Path.GetTempPath(), tea + ".csv");
-            File.WriteAllLines(file, new[] { "Name,Category,Mrp,PurchaseRate,SalesRate,Sgst,Cgst,Qty", tea + ",Beverages,50,38,45,9,9,12", dal + ",Pulses,10,8,9,0,0,0" });
+            File.WriteAllLines(file, new[] { "Name,Category,Mrp,PurchaseRate,SalesRate,WholesaleRate,Sgst,Cgst,Qty", tea + ",Beverages,50,38,45,44,9,9,12", dal + ",Pulses,10,8,9,9,0,0,0" });
             var migration = Open(new Setting.Migrations());
             // What Browse does with the file picked in its dialog.
             Text(migration, "Path_txt", file);
@@ -410,6 +410,8 @@ namespace SelleBex.Tests
             Assert.Equal(new[] { "Successfully imported 1 products.. 1 skipped (already exist or no name).." }, Answer(() => Ui.Click(migration, "Import_btn_Click")));
             Assert.Equal(45m, TestDatabase.Scalar("select rtsaleamount from Item_tbl where name=@p0", tea));
             Assert.Equal("Beverages", TestDatabase.Scalar("select cat from Item_tbl where name=@p0", tea));
+            // The margins New Purchase proposes its sale prices from, as Product Details works them out: floor(7 x 100 / 38), floor(6 x 100 / 38).
+            Assert.Equal(new object[] { 18m, 15m }, new[] { "rtsaleperc", "rtamount" }.Select(c => TestDatabase.Scalar("select " + c + " from Item_tbl where name=@p0", tea)));
             Assert.Equal(12m, TestDatabase.Scalar("select curstock from PurchaseStock_tbl where name=@p0", tea));
             Assert.Equal(TestDatabase.Scalar("select barcode from Item_tbl where name=@p0", tea), TestDatabase.Scalar("select barcode from PurchaseStock_tbl where name=@p0", tea));
             // As Add Product stores an opening stock: 12 x 38 = 456 taxable, 538.08 with 9 % + 9 %, and its stock transaction.

@@ -927,7 +927,7 @@ namespace SelleBex.Sales
         /// Stores the edited bill: saved lines are updated and the stock moved by the change in
         /// quantity, new lines are inserted and taken off stock, the SalesRound_tbl header (found by
         /// bill number and the date it was loaded with) gets the new totals, and new "Other" part
-        /// payments are stored. Then the bill is printed if wanted.
+        /// payments, or the paid amount of another pay type, are stored. Then the bill is printed if wanted.
         /// </summary>
         private void update()
         {
@@ -1074,6 +1074,26 @@ namespace SelleBex.Sales
                         paycmd.Parameters.AddWithValue("@billno", BillNo_txt.Text);
                         paycmd.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
                         paycmd.Parameters.AddWithValue("@billdt", dt);
+                        paycmd.ExecuteNonQuery();
+                    }
+                }
+                else
+                {
+                    // As the bill save stores it: the bill's own payment gives way to the new paid amount (none for an unpaid
+                    // Credit bill); payments made later on Customer Payment stay.
+                    SqlCommand paycmd = new SqlCommand("delete from SalesPayment_tbl where billno=@billno and dt=@prevdt and details='Sales'", DataBase.con);
+                    paycmd.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                    paycmd.Parameters.AddWithValue("@prevdt", prevdt);
+                    paycmd.ExecuteNonQuery();
+                    if (num(Paid1_txt.Text) > 0)
+                    {
+                        paycmd = new SqlCommand("insert into SalesPayment_tbl(payno,dt,name,details,remarks,amount,notes,Paytype,billno,customerno,chequeno,chequedt,billdt) values('',@dt,@name,'Sales','',@amount,'',@paytype,@billno,@customerno,'','',@dt)", DataBase.con);
+                        paycmd.Parameters.AddWithValue("@dt", dt);
+                        paycmd.Parameters.AddWithValue("@name", CustomerName1_txt.Text);
+                        paycmd.Parameters.AddWithValue("@amount", num(Paid1_txt.Text));
+                        paycmd.Parameters.AddWithValue("@paytype", PayType_combo.Text);
+                        paycmd.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                        paycmd.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
                         paycmd.ExecuteNonQuery();
                     }
                 }

@@ -482,17 +482,18 @@ namespace SelleBex.Sales
 			// gives −0.45 and 123.50 gives 0.50.
 			decimal roundOff = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(subTotalValue);
 			RoundOff1_txt.Text = roundOff.ToString("0.00");
-			// On credit the whole rounded net is owed. Any other pay type is treated as fully paid
-			// on the spot.
+			// The net is worked out by slab, as the save works it out again. On credit the whole
+			// rounded net is owed. Any other pay type is treated as fully paid on the spot.
+			Discperc();
 			bool isCredit = PayType_combo.Text == "Credit";
 			if (isCredit)
 			{
 				Paid1_txt.Text = "0";
-				Remaining1_txt.Text = subTotalValue.ToString("0");
+				Remaining1_txt.Text = NetAmount1_txt.Text;
 			}
 			else
 			{
-				Paid1_txt.Text = subTotalValue.ToString("0");
+				Paid1_txt.Text = NetAmount1_txt.Text;
 				Remaining1_txt.Text = "0";
 			}
 			TotalDisAmt1_txt1.Text = "0";

@@ -194,9 +194,9 @@ namespace SelleBex.Sales
                 SqlCommand cm1 = new SqlCommand(q2, DataBase.con);
                 cm1.Parameters.AddWithValue("@name", x5);
                 SqlDataReader dr2 = cm1.ExecuteReader();
-                // If item_tbl has a row for the product, its tamil column is printed even when
-                // empty. Only a missing row falls back to the grid's product name.
-                if (dr2.Read())
+                // The product's tamil name is printed when it has one; otherwise the grid's product
+                // name is.
+                if (dr2.Read() && dr2[0].ToString() != "")
                 {
                     s7 = dr2[0].ToString();
                     itemlen = s7.Length;

@@ -607,7 +607,8 @@ namespace SelleBex.Sales
 
         /// <summary>
         /// Rebuilds every bill total from the grid rows: items, quantity, taxable, tax, sub total,
-        /// the whole-unit net with its round-off, and the paid and due amounts for the pay type.
+        /// the whole-unit net with its round-off (tax and net by slab, as Discperc works them out
+        /// again on save), and the paid and due amounts for the pay type.
         /// The bill discount is cleared, because it was worked out on the old totals.
         /// </summary>
         private void gridtotals()
@@ -638,6 +639,7 @@ namespace SelleBex.Sales
             tabPage1.Text = "SaleBill-1 : " + amount.ToString("0");
             RoundOff1_txt.Text = (Convert.ToDecimal(NetAmount1_txt.Text) - amount).ToString("0.00");
             TotalDisAmt1_txt1.Text = mrptotal.ToString("0.00");
+            Discperc();
             if (PayType_combo.Text == "Credit")
             {
                 Paid1_txt.Text = "0";

@@ -195,14 +195,21 @@ namespace SelleBex.Setting
                         barcode = code();
                     }
                     decimal qty = number(row, "Qty");
+                    // The retail and wholesale margins as Product Details works them out: floor((rate - purchase) x 100 / purchase),
+                    // 0 without a purchase rate; Item_tbl keeps the wholesale one in rtamount.
+                    decimal purchase = number(row, "PurchaseRate");
+                    decimal salesperc = purchase == 0 ? 0 : Math.Floor((number(row, "SalesRate") - purchase) * 100 / purchase);
+                    decimal wholesaleperc = purchase == 0 ? 0 : Math.Floor((number(row, "WholesaleRate") - purchase) * 100 / purchase);
                     // Same layout as the new product of purchase entry (Purchase/PurchaseEntryGst.2.cs, PurchaseEditfrm.3.cs).
-                    string query = "insert into Item_tbl values(@name,@barcode,@name,@hsn,@mrp,@puramount,'0','0',@sgstperc,@cgstperc,'0',@salesamount,'0',@qty,N'Openning',@name,'GST',@category,@wholesaleamount,'0',@measurement,'1','Manual','Normal','True')";
+                    string query = "insert into Item_tbl values(@name,@barcode,@name,@hsn,@mrp,@puramount,@rtsaleperc,@rtamount,@sgstperc,@cgstperc,'0',@salesamount,'0',@qty,N'Openning',@name,'GST',@category,@wholesaleamount,'0',@measurement,'1','Manual','Normal','True')";
                     SqlCommand cmd1 = new SqlCommand(query, DataBase.con);
                     cmd1.Parameters.AddWithValue("@name", name);
                     cmd1.Parameters.AddWithValue("@barcode", barcode);
                     cmd1.Parameters.AddWithValue("@hsn", row.Cells["Hsn"].Value.ToString());
                     cmd1.Parameters.AddWithValue("@mrp", number(row, "Mrp"));
                     cmd1.Parameters.AddWithValue("@puramount", number(row, "PurchaseRate"));
+                    cmd1.Parameters.AddWithValue("@rtsaleperc", salesperc);
+                    cmd1.Parameters.AddWithValue("@rtamount", wholesaleperc);
                     cmd1.Parameters.AddWithValue("@sgstperc", number(row, "Sgst"));
                     cmd1.Parameters.AddWithValue("@cgstperc", number(row, "Cgst"));
                     cmd1.Parameters.AddWithValue("@salesamount", number(row, "SalesRate"));
@@ -217,7 +224,7 @@ namespace SelleBex.Setting
                         // rate, plus CGST and SGST unless CGST is 0, and a stock transaction.
                         decimal taxable = qty * number(row, "PurchaseRate");
                         decimal amount = number(row, "Cgst") != 0 ? taxable * (number(row, "Cgst") + number(row, "Sgst")) / 100 + taxable : taxable;
-                        string query2 = "insert into PurchaseStock_tbl values('0',N'Openning',@name,'0',@qty,@qty,@unitprice,@taxable,@amount,@date,@salesamount,@barcode,'00/00',@wholesaleamount,@mrp,'0','Normal','0','0',0)";
+                        string query2 = "insert into PurchaseStock_tbl values('0',N'Openning',@name,'0',@qty,@qty,@unitprice,@taxable,@amount,@date,@salesamount,@barcode,'00/00',@wholesaleamount,@mrp,'0','Normal',@salesperc,@wholesaleperc,0)";
                         SqlCommand cmd2 = new SqlCommand(query2, DataBase.con);
                         cmd2.Parameters.AddWithValue("@name", name);
                         cmd2.Parameters.AddWithValue("@qty", qty);
@@ -229,6 +236,8 @@ namespace SelleBex.Setting
                         cmd2.Parameters.AddWithValue("@barcode", barcode);
                         cmd2.Parameters.AddWithValue("@wholesaleamount", number(row, "WholesaleRate"));
                         cmd2.Parameters.AddWithValue("@mrp", number(row, "Mrp"));
+                        cmd2.Parameters.AddWithValue("@salesperc", salesperc);
+                        cmd2.Parameters.AddWithValue("@wholesaleperc", wholesaleperc);
                         cmd2.ExecuteNonQuery();
                         cmd2.CommandText = "insert into StockTransactionDetails_tbl values(@name,@date,'AddProduct',N'Openning',@barcode,@name,'0','00/00',@qty,@salesamount,'','','Add','admin',@time,'0')";
                         cmd2.Parameters.AddWithValue("@time", DateTime.Now.ToString("hh:mm tt"));
