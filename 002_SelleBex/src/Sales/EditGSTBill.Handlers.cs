@@ -1080,17 +1080,20 @@ namespace SelleBex.Sales
                 else
                 {
                     // As the bill save stores it: the bill's own payment gives way to the new paid amount (none for an unpaid
-                    // Credit bill); payments made later on Customer Payment stay.
+                    // Credit bill). Payments made later on Customer Payment stay; the paid amount counts them, so they are
+                    // taken off it.
                     SqlCommand paycmd = new SqlCommand("delete from SalesPayment_tbl where billno=@billno and dt=@prevdt and details='Sales'", DataBase.con);
                     paycmd.Parameters.AddWithValue("@billno", BillNo_txt.Text);
                     paycmd.Parameters.AddWithValue("@prevdt", prevdt);
                     paycmd.ExecuteNonQuery();
-                    if (num(Paid1_txt.Text) > 0)
+                    paycmd.CommandText = "select sum(amount) from SalesPayment_tbl where billno=@billno and billdt=@prevdt and details='SalesPayment'";
+                    decimal paid = num(Paid1_txt.Text) - num(paycmd.ExecuteScalar().ToString());
+                    if (paid > 0)
                     {
                         paycmd = new SqlCommand("insert into SalesPayment_tbl(payno,dt,name,details,remarks,amount,notes,Paytype,billno,customerno,chequeno,chequedt,billdt) values('',@dt,@name,'Sales','',@amount,'',@paytype,@billno,@customerno,'','',@dt)", DataBase.con);
                         paycmd.Parameters.AddWithValue("@dt", dt);
                         paycmd.Parameters.AddWithValue("@name", CustomerName1_txt.Text);
-                        paycmd.Parameters.AddWithValue("@amount", num(Paid1_txt.Text));
+                        paycmd.Parameters.AddWithValue("@amount", paid);
                         paycmd.Parameters.AddWithValue("@paytype", PayType_combo.Text);
                         paycmd.Parameters.AddWithValue("@billno", BillNo_txt.Text);
                         paycmd.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
