@@ -1066,15 +1066,7 @@ namespace SelleBex.Sales
                         {
                             continue;
                         }
-                        SqlCommand paycmd = new SqlCommand("insert into SalesPayment_tbl(payno,dt,name,details,remarks,amount,notes,Paytype,billno,customerno,chequeno,chequedt,billdt) values('',@dt,@name,'Sales','',@amount,'',@paytype,@billno,@customerno,'','',@billdt)", DataBase.con);
-                        paycmd.Parameters.AddWithValue("@dt", dt);
-                        paycmd.Parameters.AddWithValue("@name", CustomerName1_txt.Text);
-                        paycmd.Parameters.AddWithValue("@amount", num(prow.Cells[1].Value.ToString()));
-                        paycmd.Parameters.AddWithValue("@paytype", prow.Cells[0].Value.ToString());
-                        paycmd.Parameters.AddWithValue("@billno", BillNo_txt.Text);
-                        paycmd.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
-                        paycmd.Parameters.AddWithValue("@billdt", dt);
-                        paycmd.ExecuteNonQuery();
+                        SalesEntryNew.storepayment(dt, CustomerName1_txt.Text, num(prow.Cells[1].Value.ToString()), prow.Cells[0].Value.ToString(), BillNo_txt.Text, CusNoTextBox2.Text);
                     }
                 }
                 else
@@ -1090,14 +1082,7 @@ namespace SelleBex.Sales
                     decimal paid = num(Paid1_txt.Text) - num(paycmd.ExecuteScalar().ToString());
                     if (paid > 0)
                     {
-                        paycmd = new SqlCommand("insert into SalesPayment_tbl(payno,dt,name,details,remarks,amount,notes,Paytype,billno,customerno,chequeno,chequedt,billdt) values('',@dt,@name,'Sales','',@amount,'',@paytype,@billno,@customerno,'','',@dt)", DataBase.con);
-                        paycmd.Parameters.AddWithValue("@dt", dt);
-                        paycmd.Parameters.AddWithValue("@name", CustomerName1_txt.Text);
-                        paycmd.Parameters.AddWithValue("@amount", paid);
-                        paycmd.Parameters.AddWithValue("@paytype", PayType_combo.Text);
-                        paycmd.Parameters.AddWithValue("@billno", BillNo_txt.Text);
-                        paycmd.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
-                        paycmd.ExecuteNonQuery();
+                        SalesEntryNew.storepayment(dt, CustomerName1_txt.Text, paid, PayType_combo.Text, BillNo_txt.Text, CusNoTextBox2.Text);
                     }
                 }
 

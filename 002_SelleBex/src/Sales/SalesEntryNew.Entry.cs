@@ -606,38 +606,25 @@ namespace SelleBex.Sales
         }
 
         /// <summary>
-        /// Rebuilds every bill total from the grid rows: items, quantity, taxable, tax, sub total,
-        /// the whole-unit net with its round-off (tax and net by slab, as Discperc works them out
-        /// again on save), and the paid and due amounts for the pay type.
+        /// Rebuilds every bill total from the grid rows: items, quantity, taxable and MRP total here;
+        /// tax, sub total and the whole-unit net with its round-off by slab in Discperc, as the save
+        /// works them out again; then the paid and due amounts for the pay type.
         /// The bill discount is cleared, because it was worked out on the old totals.
         /// </summary>
         private void gridtotals()
         {
-            decimal qty = 0, taxable = 0, sgst = 0, cgst = 0, igst = 0, amount = 0, mrptotal = 0;
+            decimal qty = 0, taxable = 0, mrptotal = 0;
             foreach (DataGridViewRow row in SaleBill1_Grid.Rows)
             {
                 qty += Convert.ToDecimal(row.Cells["Qty"].Value);
                 taxable += Convert.ToDecimal(row.Cells["taxable"].Value);
-                sgst += Convert.ToDecimal(row.Cells["sgstamount"].Value);
-                cgst += Convert.ToDecimal(row.Cells["cgstamount"].Value);
-                igst += Convert.ToDecimal(row.Cells["igstamount"].Value);
-                amount += Convert.ToDecimal(row.Cells["Amount"].Value);
                 mrptotal += Convert.ToDecimal(row.Cells["mrprate"].Value) * Convert.ToDecimal(row.Cells["Qty"].Value);
             }
             NoOfItem1_lbl.Text = SaleBill1_Grid.Rows.Count.ToString();
             TotQty_txt.Text = qty.ToString("0.00");
             TotTaxable_txt.Text = taxable.ToString("0.00");
-            FinalTaxable_txt.Text = taxable.ToString("0.00");
             DiscountPerc_txt.Text = "0";
             Discount1_txt.Text = "0";
-            SGSTTot_txt.Text = sgst.ToString("0.00");
-            CGSTTot_txt.Text = cgst.ToString("0.00");
-            TotIgst_txt.Text = igst.ToString("0.00");
-            SubTotal1_txt.Text = amount.ToString("0.00");
-            NetAmount1_txt.Text = amount.ToString("0");
-            FinalAmount1_lbl.Text = amount.ToString("0");
-            tabPage1.Text = "SaleBill-1 : " + amount.ToString("0");
-            RoundOff1_txt.Text = (Convert.ToDecimal(NetAmount1_txt.Text) - amount).ToString("0.00");
             TotalDisAmt1_txt1.Text = mrptotal.ToString("0.00");
             Discperc();
             if (PayType_combo.Text == "Credit")

@@ -166,30 +166,12 @@ namespace SelleBex.Sales
             {
                 foreach (DataGridViewRow prow in guna2DataGridView2.Rows)
                 {
-                    string payqry = "insert into SalesPayment_tbl(payno,dt,name,details,remarks,amount,notes,Paytype,billno,customerno,chequeno,chequedt,billdt) values('',@dt,@name,'Sales','',@amount,'',@paytype,@billno,@customerno,'','',@billdt)";
-                    SqlCommand paycmd = new SqlCommand(payqry, DataBase.con);
-                    paycmd.Parameters.AddWithValue("@dt", dt);
-                    paycmd.Parameters.AddWithValue("@name", CustomerName1_txt.Text);
-                    paycmd.Parameters.AddWithValue("@amount", Convert.ToDecimal(prow.Cells[1].Value));
-                    paycmd.Parameters.AddWithValue("@paytype", prow.Cells[0].Value.ToString());
-                    paycmd.Parameters.AddWithValue("@billno", serialno);
-                    paycmd.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
-                    paycmd.Parameters.AddWithValue("@billdt", dt);
-                    paycmd.ExecuteNonQuery();
+                    storepayment(dt, CustomerName1_txt.Text, Convert.ToDecimal(prow.Cells[1].Value), prow.Cells[0].Value.ToString(), serialno, CusNoTextBox2.Text);
                 }
             }
             else if (num(Paid1_txt.Text) > 0)
             {
-                string payqry = "insert into SalesPayment_tbl(payno,dt,name,details,remarks,amount,notes,Paytype,billno,customerno,chequeno,chequedt,billdt) values('',@dt,@name,'Sales','',@amount,'',@paytype,@billno,@customerno,'','',@billdt)";
-                SqlCommand paycmd = new SqlCommand(payqry, DataBase.con);
-                paycmd.Parameters.AddWithValue("@dt", dt);
-                paycmd.Parameters.AddWithValue("@name", CustomerName1_txt.Text);
-                paycmd.Parameters.AddWithValue("@amount", num(Paid1_txt.Text));
-                paycmd.Parameters.AddWithValue("@paytype", PayType_combo.Text);
-                paycmd.Parameters.AddWithValue("@billno", serialno);
-                paycmd.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
-                paycmd.Parameters.AddWithValue("@billdt", dt);
-                paycmd.ExecuteNonQuery();
+                storepayment(dt, CustomerName1_txt.Text, num(Paid1_txt.Text), PayType_combo.Text, serialno, CusNoTextBox2.Text);
             }
 
             // A card customer gets loyalty points on the bill: final amount / bill amount * points of the
@@ -255,6 +237,22 @@ namespace SelleBex.Sales
             }
             WhatsAppSend();
             Cancel1_btn_Click(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Stores one payment of a bill in SalesPayment_tbl (details 'Sales', dated the bill's date), as the bill save and
+        /// the bill edit screen store what a bill was paid.
+        /// </summary>
+        internal static void storepayment(string dt, string name, decimal amount, string paytype, string billno, string customerno)
+        {
+            SqlCommand paycmd = new SqlCommand("insert into SalesPayment_tbl(payno,dt,name,details,remarks,amount,notes,Paytype,billno,customerno,chequeno,chequedt,billdt) values('',@dt,@name,'Sales','',@amount,'',@paytype,@billno,@customerno,'','',@dt)", DataBase.con);
+            paycmd.Parameters.AddWithValue("@dt", dt);
+            paycmd.Parameters.AddWithValue("@name", name);
+            paycmd.Parameters.AddWithValue("@amount", amount);
+            paycmd.Parameters.AddWithValue("@paytype", paytype);
+            paycmd.Parameters.AddWithValue("@billno", billno);
+            paycmd.Parameters.AddWithValue("@customerno", customerno);
+            paycmd.ExecuteNonQuery();
         }
 
         /// <summary>
