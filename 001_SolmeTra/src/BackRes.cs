@@ -86,6 +86,8 @@ namespace SolmeTra
                     {
                         await cmd.ExecuteNonQueryAsync();
                     }
+                    try
+                    {
                     using (SqlCommand cmd = new SqlCommand(restoreQuery, con)) // Running actual restore query
                     {
                         // A null path is sent as an empty string, so the server reports the error
@@ -93,11 +95,15 @@ namespace SolmeTra
                         cmd.Parameters.AddWithValue("@backupFilePath", (object)backupFilePath ?? string.Empty);
                         await cmd.ExecuteNonQueryAsync();
                     }
-                    // Runs only if the restore succeeded; if RESTORE throws, the database stays in
+                    }
+                    finally
+                    {
+                    // Runs whether or not the restore succeeded, so the database does not stay in
                     // single-user mode.
                     using (SqlCommand cmd = new SqlCommand(multiUserQuery, con)) // Running multiUserQuery to make db into multiple user mode
                     {
                         await cmd.ExecuteNonQueryAsync();
+                    }
                     }
                 }
             }
