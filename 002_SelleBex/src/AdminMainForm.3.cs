@@ -435,6 +435,7 @@ namespace SelleBex
                 string bname = sdr["businessname"].ToString();
                 string phone = sdr["phoneno"].ToString();
                 string sfT = sdr["software"].ToString();
+                sdr.Close();
 
 
                 // Stays "0" when SoftwareVersion_tbl has no rows. Otherwise only the first row's
@@ -447,6 +448,7 @@ namespace SelleBex
                 {
                     version = sdr1["version"].ToString();
                 }
+                sdr1.Close();
 
 
                 // The INSERT has no column list, so the ten values bind by position and must stay
@@ -471,6 +473,7 @@ namespace SelleBex
                 feedbackCmd.Parameters.AddWithValue("@datetime", Convert.ToDateTime(DateTime.Now).ToString());
                 feedbackCmd.ExecuteNonQuery();
             }
+            sdr.Close();
         }
         /// <summary>
         /// Happy, Good and Okay save at once. The insert runs before the icons are hidden, so if it
