@@ -175,11 +175,22 @@ namespace SelleBex
                 string cc = "Backup DataBase NorlaniaMarket  to disk='E:/DataCheck/Dropbox/" + DateTime.Now.ToString("dd -MM-yyyy HH-mm") + ".bak'";
                 // Uses the shared DataBase.con, which the constructor's db.db() call is expected
                 // to have set up before any close can happen.
-                SqlCommand cmdd = new SqlCommand(cc, DataBase.con);
-                // The backup can outlast the default timeout, so it gets 200 seconds; the UI
-                // thread blocks until it returns.
-                cmdd.CommandTimeout = 200;
-                cmdd.ExecuteNonQuery();
+                try
+                {
+                    SqlCommand cmdd = new SqlCommand(cc, DataBase.con);
+                    // The backup can outlast the default timeout, so it gets 200 seconds; the UI
+                    // thread blocks until it returns.
+                    cmdd.CommandTimeout = 200;
+                    cmdd.ExecuteNonQuery();
+                }
+                catch (SqlException ex)
+                {
+                    MessageBox.Show("BackUp Failed: " + ex.Message);
+                }
+                catch (InvalidOperationException ex)
+                {
+                    MessageBox.Show("BackUp Failed: " + ex.Message);
+                }
             }
             else if (Confirm == DialogResult.No)
             {
