@@ -101,6 +101,7 @@ namespace SelleBex.DaySheet
                 if (rds.Read())
                 {
                     string ed = rds["expirydt"].ToString();
+                    rds.Close();
                     DateTime ss = Convert.ToDateTime(ed);
                     DateTime dd = Convert.ToDateTime(dateTimePicker1.Text);
                     // Whole days left on the contract, rounded by the "0" format. An expiry 10.2
