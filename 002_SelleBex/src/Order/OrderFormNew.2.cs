@@ -62,12 +62,13 @@ namespace SelleBex.Order
                     string Selectpro0 = "select * from Permissions_tbl ";
 
                     SqlCommand cmd0 = new SqlCommand(Selectpro0, DataBase.con);
-                    SqlDataReader dr0 = cmd0.ExecuteReader();
+                    using (SqlDataReader dr0 = cmd0.ExecuteReader())
                     if (dr0.Read())
                     {
                         // The permission check reads only the second column of the first row, and
                         // it must be exactly the string "true".
                         ConChk0 = dr0[1].ToString();
+                        dr0.Close();
                         if (ConChk0 == "true")
                         {
 
@@ -77,7 +78,7 @@ namespace SelleBex.Order
 
                             SqlCommand SID = new SqlCommand(Selectcmd, DataBase.con);
                             SID.Parameters.AddWithValue("@name", ProdName1_txt.Text);
-                            SqlDataReader dr = SID.ExecuteReader();
+                            using (SqlDataReader dr = SID.ExecuteReader())
                             if (dr.Read())
                             {
                                 string unit = dr["qty"].ToString();
@@ -140,11 +141,11 @@ namespace SelleBex.Order
                                     SaleBill1_Grid.Columns["amount"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
                                     SaleBill1_Grid.Rows[n1].Cells["cgstperc"].Value = getcgstperc;
-                                    decimal toatlpercentages = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
+                                    decimal toatlpercentages = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc) + (getcessperc == "" ? 0 : Convert.ToDecimal(getcessperc));
                                     decimal cgstvalues = Convert.ToDecimal(Amounts) * Convert.ToDecimal(getcgstperc);
                                     // The line amount is tax-inclusive, so the CGST share is
-                                    // amount × cgst / (100 + cgst + sgst). With amount 118, CGST 9
-                                    // and SGST 9 this gives 118 × 9 / 118 = 9.00.
+                                    // amount × cgst / (100 + cgst + sgst + cess). With amount 118,
+                                    // CGST 9, SGST 9 and no cess this gives 118 × 9 / 118 = 9.00.
                                     decimal cgstvalues1 = cgstvalues / (100 + toatlpercentages);
                                     SaleBill1_Grid.Rows[n1].Cells["sgstperc"].Value = getsgstperc;
                                     SaleBill1_Grid.Rows[n1].Cells["cgstamount"].Value = cgstvalues1.ToString("0.00");
@@ -158,11 +159,10 @@ namespace SelleBex.Order
                                     }
                                     SaleBill1_Grid.Rows[n1].Cells["cessperc"].Value = getcessperc;
                                     decimal cessvalues = Convert.ToDecimal(Amounts) * Convert.ToDecimal(getcessperc);
-                                    // Cess is taken out of the amount using only the cess rate as
-                                    // the divisor, not together with CGST and SGST, so with a
-                                    // non-zero cess the three shares are not worked out on one
+                                    // Cess is taken out of the amount with the same divisor as
+                                    // CGST and SGST, so the three shares are worked out on one
                                     // common base.
-                                    decimal cessvalues1 = cessvalues / (100 + Convert.ToDecimal(getcessperc));
+                                    decimal cessvalues1 = cessvalues / (100 + toatlpercentages);
                                     SaleBill1_Grid.Rows[n1].Cells["cessamount"].Value = cessvalues1.ToString("0.00");
                                     // The taxable value is whatever is left of the amount after
                                     // the CGST, SGST and cess shares. For 118 with 9% + 9% and no
@@ -383,7 +383,14 @@ namespace SelleBex.Order
 
                 // A discount larger than the subtotal gives a negative net amount, and nothing
                 // here stops it.
-                decimal n1 = Convert.ToDecimal(SubTotal1_txt.Text) - Convert.ToDecimal(Discount1_txt.Text);
+                decimal discountValue;
+                if (!decimal.TryParse(Discount1_txt.Text, out discountValue))
+                {
+                    MessageBox.Show("Kindly Follow Proper Method ", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Discount1_txt.Focus();
+                    return;
+                }
+                decimal n1 = Convert.ToDecimal(SubTotal1_txt.Text) - discountValue;
                 double d1 = Convert.ToDouble(n1);
                 double d2 = Math.Round(d1);
                 NetAmount1_txt.Text = d2.ToString("0.00");
@@ -413,8 +420,7 @@ namespace SelleBex.Order
         {
             char ch = e.KeyChar;
             // Only digits, '.', backspace (8) and Enter (13) get through. The '.' character is not
-            // limited to one, so "1.2.3" can still be typed and will throw later in
-            // Convert.ToDecimal.
+            // limited to one, so "1.2.3" can still be typed; Enter then shows the warning.
             if (!Char.IsDigit(ch) && ch != 8 && ch != 13 && !(e.KeyChar == '.'))
             {
                 e.Handled = true;
@@ -441,9 +447,16 @@ namespace SelleBex.Order
                 {
                     Paid1_txt.Text = "0";
                 }
-                // This throws if NetAmount1_txt is empty, which it is after the discount text
-                // changes and before Enter is pressed on it.
-                decimal n1 = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(Paid1_txt.Text);
+                // NetAmount1_txt is empty after the discount text changes and before Enter is
+                // pressed on it, so the discount has to be confirmed first.
+                decimal netValue;
+                if (!decimal.TryParse(NetAmount1_txt.Text, out netValue))
+                {
+                    MessageBox.Show("Kindly Follow Proper Method ", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Discount1_txt.Focus();
+                    return;
+                }
+                decimal n1 = netValue - Convert.ToDecimal(Paid1_txt.Text);
                 Remaining1_txt.Text = n1.ToString("0.00");
                 Save1_btn.Focus();
 
