@@ -128,6 +128,7 @@ namespace SelleBex.Order
                 {
                     string hsn = red2["hsn"].ToString();
                 }
+                red2.Close();
 
                 // Convert.ToDecimal throws if the cell's formatted text is empty or not a number.
                 // The printed line is right-aligned at x=200 by the shared format.
@@ -180,6 +181,7 @@ namespace SelleBex.Order
                     k = str.Length;
                 }
 
+                red3.Close();
                 decimal l = Convert.ToDecimal(k);
                 i++;
                 x++;
@@ -304,6 +306,7 @@ namespace SelleBex.Order
             {
                 Contact_txt.Text=red["contact"].ToString();
             }   
+            red.Close();
         }
 
 
