@@ -72,8 +72,9 @@ namespace SelleBex.Order
             // From here on, rows advance lineheight. y is not updated again.
             int lineheight = y = y + 15;
 
-            // i is a field, not a local, so the loop starts from its current value. It must be 0
-            // when printing begins, which the reset at the end of this method provides.
+            // i is a field, not a local, so the loop starts from its current value. It is set to 0
+            // here so every print begins from the first grid row.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
 
