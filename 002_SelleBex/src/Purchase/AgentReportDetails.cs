@@ -137,7 +137,7 @@ namespace SelleBex.Purchase
                 // matched against Item_tbl.name, so reordering that select changes what is looked
                 // up.
                 string getbarcode = item.Cells[1].Value.ToString();
-                string getqty = item.Cells[4].Value.ToString();
+                string getqty = item.Cells[2].Value.ToString();
 
                 string getdetailssqry = "select * from Item_tbl where name=@name";
                 SqlCommand getdetailsCmd = new SqlCommand(getdetailssqry, DataBase.con);
@@ -157,14 +157,14 @@ namespace SelleBex.Purchase
                 {
 
                     int i = 1;
-                    int intqty = Convert.ToInt32(getqty);
+                    decimal intqty = Convert.ToDecimal(getqty);
                     // The quantity is divided by 4 because each printed page holds four labels
                     // side by side (see printDocument1_PrintPage).
                     decimal decivalue = Convert.ToDecimal(intqty) / 4;
-                    decimal newvalue = decivalue;
-                    // The "#" format rounds to a whole number and gives an empty string when the
-                    // value rounds to zero. For example, qty 10 gives 2.5, which becomes "3"
-                    // (three pages, twelve labels). Qty 1 gives 0.25, which becomes "". Qty 0 also
+                    decimal newvalue = Math.Ceiling(decivalue);
+                    // The value is rounded up to a whole number, and the "#" format gives an empty
+                    // string when it is zero. For example, qty 10 gives 2.5, which becomes "3"
+                    // (three pages, twelve labels). Qty 1 gives 0.25, which becomes "1". Qty 0
                     // gives "".
                     string convert = newvalue.ToString("#");
                     // An empty result is raised to one page, so a line always prints at least one
@@ -195,7 +195,7 @@ namespace SelleBex.Purchase
             foreach (DataGridViewRow item in datagridview1.Rows)
             {
                 string getbarcode = item.Cells[1].Value.ToString();
-                string getqty = item.Cells[4].Value.ToString();
+                string getqty = item.Cells[2].Value.ToString();
 
                 string getdetailssqry = "select * from Item_tbl where name=@name";
                 SqlCommand getdetailsCmd = new SqlCommand(getdetailssqry, DataBase.con);
@@ -213,11 +213,11 @@ namespace SelleBex.Purchase
                 {
 
                     int i = 1;
-                    int intqty = Convert.ToInt32(getqty);
-                    // Same page-count rule as SelectedPrint_btn_Click: qty/4, rounded, with a
+                    decimal intqty = Convert.ToDecimal(getqty);
+                    // Same page-count rule as SelectedPrint_btn_Click: qty/4, rounded up, with a
                     // minimum of one page.
                     decimal decivalue = Convert.ToDecimal(intqty) / 4;
-                    decimal newvalue = decivalue;
+                    decimal newvalue = Math.Ceiling(decivalue);
                     string convert = newvalue.ToString("#");
                     if (convert == "")
                     {
