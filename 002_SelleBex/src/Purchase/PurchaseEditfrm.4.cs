@@ -196,24 +196,18 @@ namespace SelleBex.Purchase
                                         // or by product. It mirrors the checkbox state at the
                                         // moment the line was added.
                                         dataGridView1.Rows[getrowcount1].Cells[26].Value = chkgrp;
-
-                                        // The entry fields are cleared inside the loop, after the
-                                        // first added row. Later rows of the same batch therefore
-                                        // see empty product, barcode and category text.
-                                        ProdId1_txt.Text = "";
-                                        ProductName_combo.Text = "";
-                                        Category_combo.Text = "";
-                                        Measurement_combo.Text = null;
-
-                                        ProductName_combo.Focus();
-                                        // Clearing the entry grid inside the loop changes
-                                        // guna2DataGridView2.Rows.Count. Once it is cleared, the
-                                        // loop condition fails, so only the first non-zero row is
-                                        // added.
-                                        guna2DataGridView2.Rows.Clear();
-                                        panel5.Visible = false;
                                     }
                                 }
+                                // The entry fields are cleared once every row has been added.
+                                // The category text is kept for the category check below and
+                                // is cleared at the end of the method.
+                                ProdId1_txt.Text = "";
+                                ProductName_combo.Text = "";
+                                Measurement_combo.Text = null;
+
+                                ProductName_combo.Focus();
+                                guna2DataGridView2.Rows.Clear();
+                                panel5.Visible = false;
                             }
                             else if (chkdatagrid == "1")
                             {
@@ -296,13 +290,13 @@ namespace SelleBex.Purchase
             string chkcate = "select * from Category_tbl where cat = @cat ";
             SqlCommand ckhcateCmd = new SqlCommand(chkcate, DataBase.con);
             ckhcateCmd.Parameters.AddWithValue("@cat", Category_combo.Text);
-            // The reader is not closed before the next command runs on the same connection. Unless
-            // the connection allows several active result sets, the insert below can fail with an
-            // open-reader error.
+            // The reader is closed before the next command runs on the same connection.
             SqlDataReader ckhcateSdr = ckhcateCmd.ExecuteReader();
+            bool catefound = ckhcateSdr.Read();
+            ckhcateSdr.Close();
             // When a matching category exists, nothing is done. Only an unknown category is
             // inserted and added to the combo list.
-            if (ckhcateSdr.Read())
+            if (catefound)
             { }
             else
             {
