@@ -482,8 +482,13 @@ namespace SelleBex.Purchase
                         tot = Convert.ToDecimal(TotTaxable_txt.Text);
                     }
 
-                    // Also throws on an empty or lone "." percentage, since the key filter lets
-                    // those through.
+                    // An empty or lone "." percentage, which the key filter lets through, is
+                    // treated as zero.
+                    decimal perc;
+                    if (!decimal.TryParse(DiscountPerc_txt.Text, out perc))
+                    {
+                        DiscountPerc_txt.Text = "0";
+                    }
                     decimal cc = Convert.ToDecimal(tot) * Convert.ToDecimal(DiscountPerc_txt.Text);
                     decimal dc = cc / 100;
                     FinalDisocunt_txt.Text = dc.ToString("0.00");
