@@ -290,6 +290,7 @@ namespace SelleBex.Purchase
                     dynamicselectproduct = drcustname[2].ToString();
 
                 }
+                drcustname.Close();
 
 
 
@@ -305,6 +306,7 @@ namespace SelleBex.Purchase
                     // table appear as duplicate entries.
                     AgentName_combo.Items.Add(dr["agentname"]);
                 }
+                dr.Close();
 
             }
             catch (Exception Ex)
@@ -336,6 +338,7 @@ namespace SelleBex.Purchase
                     // stored, and an empty table leaves the combo empty.
                     Category_combo.Items.Add(dr["cat"]);
                 }
+                dr.Close();
 
             }
             catch (Exception Ex)
@@ -362,6 +365,7 @@ namespace SelleBex.Purchase
                     // combo with no entries.
                     Measurement_combo.Items.Add(dr["measure"]);
                 }
+                dr.Close();
             }
             catch (Exception Ex)
             {
@@ -395,6 +399,7 @@ namespace SelleBex.Purchase
 
 
             }
+            dr.Close();
 
             string Sales = "SELECT * FROM CustomizeSetting_tbl WHERE name = 'WholeSales' and status = 'True' ";
             SqlCommand cmdsales = new SqlCommand(Sales, DataBase.con);
@@ -416,6 +421,7 @@ namespace SelleBex.Purchase
                 guna2DataGridView2.Columns["AWSalesAmnt"].Visible = false;
                 dataGridView1.Columns["WholeSaleAmount"].Visible = false;
             }
+            drsales.Close();
 
             // Only the AFree column follows this setting. No column in dataGridView1 is toggled
             // for free quantity.
@@ -430,6 +436,7 @@ namespace SelleBex.Purchase
             {
                 guna2DataGridView2.Columns["AFree"].Visible = false;
             }
+            drfree.Close();
 
 
 
@@ -455,6 +462,7 @@ namespace SelleBex.Purchase
                     // duplicate entries.
                     ProductName_combo.Items.Add(dr["name"]);
                 }
+                dr.Close();
             }
             catch (Exception Ex)
             {
