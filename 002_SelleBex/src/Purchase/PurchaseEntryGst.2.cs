@@ -55,6 +55,12 @@ namespace SelleBex.Purchase
                             AgentId_txt.Text = Agent_id;
 
                         }
+                        else
+                        {
+                            // With an empty AgentSno_tbl the numbering starts at 1.
+                            Agent_id = "1";
+                            AgentId_txt.Text = Agent_id;
+                        }
                         // Doubling single quotes keeps names such as O'Neil inside the SQL string
                         // literal. The N prefix keeps non-ASCII supplier names as Unicode.
                         string Query = "insert into AgentInfo_tbl values(N'" + AgentName_combo.Text.Replace("'", "''") + "','" + GstNo_txt.Text.Replace("'", "''") + "','" + ContactNo_txt.Text.Replace("'", "''") + "','','',0," + Agent_id + ")";
