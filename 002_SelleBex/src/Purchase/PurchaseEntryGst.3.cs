@@ -98,7 +98,9 @@ namespace SelleBex.Purchase
                 // Blank fields count as zero so Convert.ToDecimal does not throw; the round-off is
                 // added, so a negative value lowers the total. Example: 1234.60 with round-off
                 // -0.60 gives 1234.00.
-                decimal RoundOf = Convert.ToDecimal(FinaTot_txt.Text) + Convert.ToDecimal(RoundOff_txt.Text);
+                decimal roundOffValue;
+                decimal.TryParse(RoundOff_txt.Text, out roundOffValue);
+                decimal RoundOf = Convert.ToDecimal(FinaTot_txt.Text) + roundOffValue;
                 TotalAmount_txt.Text = RoundOf.ToString("0.00");
                 FinalAmount1_lbl.Text = RoundOf.ToString("0.00");
                 Save_btn.Focus();
