@@ -509,6 +509,7 @@ namespace SelleBex.Purchase
             }
             else
             {
+                SqlTransaction tran = null;
                 try
                 {
                     // TempNumber must run before the duplicate check so that SerialNo_txt holds
@@ -517,8 +518,8 @@ namespace SelleBex.Purchase
                     string query1 = "select * from TempPurchaseRound_tbl where serialno=@serialno";
                     SqlCommand cmd1 = new SqlCommand(query1, DataBase.con);
                     cmd1.Parameters.AddWithValue("@serialno", SerialNo_txt.Text);
-                    // This reader is not closed before the inserts below reuse DataBase.con. Those
-                    // inserts only work if the connection allows more than one open reader.
+                    // This reader is closed before the inserts below reuse DataBase.con inside a
+                    // transaction.
                     SqlDataReader dr1 = cmd1.ExecuteReader();
                     if (dr1.Read())
                     {
@@ -526,6 +527,8 @@ namespace SelleBex.Purchase
                     }
                     else
                     {
+                        dr1.Close();
+                        tran = DataBase.con.BeginTransaction();
                         // Blank discount and round-off values are stored as "0" so the header row
                         // keeps numeric text.
                         if (FinalDisocunt_txt.Text == "")
@@ -543,8 +546,8 @@ namespace SelleBex.Purchase
                         string purchaseDate = Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd");
                         // Columns are read by position 0 to 31, so the grid's column order must
                         // match this list. A null cell throws and aborts the save partway through.
-                        // There is no transaction, so detail rows already inserted stay in the
-                        // table.
+                        // The inserts run in one transaction, so detail rows already inserted are
+                        // rolled back.
                         foreach (DataGridViewRow row in dataGridView1.Rows)
                         {
                             string prdname = row.Cells[0].Value.ToString();
@@ -588,7 +591,7 @@ namespace SelleBex.Purchase
                             // before @cgst/@sgst, which differs from the order the grid is read
                             // in.
                             string query = "insert into TempPurchaseDetails_tbl values(@serialno,@invoiceno,@agentname,@date,@prdname,@batch,@grossrate,@costprice,@oldmrp,@newmrp,@total,@taxable,@cgstamt,@sgstamt,@cgstperc,@igst,@cgst,@sgst,@sgstperc,@gstperc,@productid,@qty,@packing,@focqty,@conversion,@discamt,@discount,@mrpmarginper,@mrpcalcmethod,@mrpmarginvalue,@baseprice,@taxtype,@free,@disperc,@grossper,@pack)";
-                            SqlCommand cmd3 = new SqlCommand(query, DataBase.con);
+                            SqlCommand cmd3 = new SqlCommand(query, DataBase.con, tran);
                             cmd3.Parameters.AddWithValue("@serialno", SerialNo_txt.Text);
                             cmd3.Parameters.AddWithValue("@invoiceno", InvoiceNo_txt.Text);
                             cmd3.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
@@ -629,9 +632,9 @@ namespace SelleBex.Purchase
                         }
                         // The header row is also positional and must follow
                         // TempPurchaseRound_tbl's column order. It is written after the details,
-                        // so a failure here leaves details with no header.
+                        // so a failure here rolls back the details as well.
                         string query2 = "insert into TempPurchaseRound_tbl values(@serialno,@date,@agentname,@invoiceno,@noofitems,@totalamount,@finaldiscount,@roundoff,@cgst0,@cgst25,@cgst6,@cgst9,@cgst14,@sgst0,@sgst25,@sgst6,@sgst9,@sgst14,@igst0,@igst5,@igst12,@igst18,@igst28,@cess,@cgsttot,@sgsttot,@igsttot,@cesstot,@proddisc,@tottaxable,@gstmethod,@discountperc,@agentid,@contactno,@gstno,@finaltaxable)";
-                        SqlCommand cmd2 = new SqlCommand(query2, DataBase.con);
+                        SqlCommand cmd2 = new SqlCommand(query2, DataBase.con, tran);
                         cmd2.Parameters.AddWithValue("@serialno", SerialNo_txt.Text);
                         cmd2.Parameters.AddWithValue("@date", purchaseDate);
                         cmd2.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
@@ -672,11 +675,12 @@ namespace SelleBex.Purchase
                         // Writes an audit row for the parked entry. The user field is the fixed
                         // literal ' admin', including its leading space.
                         string login = "Insert into LogReport_tbl values(' admin',@logtime,'TempPurchaseEntry',@details,@logdate)";
-                        SqlCommand cmd008 = new SqlCommand(login, DataBase.con);
+                        SqlCommand cmd008 = new SqlCommand(login, DataBase.con, tran);
                         cmd008.Parameters.AddWithValue("@logtime", DateTime.Now.ToString());
                         cmd008.Parameters.AddWithValue("@details", SerialNo_txt.Text + "_" + AgentName_combo.Text + "_" + Amount_txt.Text + "_Insert");
                         cmd008.Parameters.AddWithValue("@logdate", DateTime.Now.ToString("yyyy-MM-dd"));
                         cmd008.ExecuteNonQuery();
+                        tran.Commit();
 
                         // The numbering is advanced only after every insert has succeeded.
                         // Number() then refreshes the main purchase number on the form.
@@ -739,6 +743,10 @@ namespace SelleBex.Purchase
                 }
                 catch (Exception exe)
                 {
+                    if (tran != null && tran.Connection != null)
+                    {
+                        try { tran.Rollback(); } catch (Exception) { }
+                    }
                     MessageBox.Show("Exception :" + exe);
 
                 }
