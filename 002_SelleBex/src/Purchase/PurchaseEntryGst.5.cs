@@ -24,9 +24,9 @@ namespace SelleBex.Purchase
             {
                 string qrystring1 = "select * from BillPrintSetting_tbl";
                 SqlCommand cmd2 = new SqlCommand(qrystring1, DataBase.con);
-                // The reader is not closed on any path. Another reader opened later on the same
-                // connection may fail while this one is still open.
-                SqlDataReader dr2 = cmd2.ExecuteReader();
+                // The reader is closed once the settings row has been read, on every path, so
+                // later readers on the same connection can open.
+                using (SqlDataReader dr2 = cmd2.ExecuteReader())
                 // When the settings table has no row, checkBox1 keeps its earlier value and only
                 // the column visibility below is reapplied.
                 if (dr2.Read())
