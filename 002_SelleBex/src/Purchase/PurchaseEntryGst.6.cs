@@ -36,6 +36,7 @@ namespace SelleBex.Purchase
         /// </summary>
         private void prodclose()
         {
+            bool transferred = false;
             for (int i = 0; i < guna2DataGridView2.Rows.Count; i++)
             {
                 string Total = guna2DataGridView2.Rows[i].Cells["ATotal"].Value.ToString();
@@ -205,7 +206,9 @@ namespace SelleBex.Purchase
                     SqlCommand cmd = new SqlCommand(qr, DataBase.con);
                     cmd.Parameters.AddWithValue("@cat", Category_combo.Text);
                     SqlDataReader dr = cmd.ExecuteReader();
-                    if (dr.Read())
+                    bool catExists = dr.Read();
+                    dr.Close();
+                    if (catExists)
                     {
                     }
                     else
@@ -221,17 +224,21 @@ namespace SelleBex.Purchase
                         Category_combo.Items.Add(Category_combo.Text);
                     }
 
-                    // The product inputs are cleared only after a row has been transferred. A
-                    // rejected zero-total row leaves them as they were, so the user can correct
-                    // them.
-                    ProdId1_txt.Text = "";
-                    ProductName_combo.Text = "";
-                    Category_combo.Text = "";
-                    Measurement_combo.Text = null;
-                    ProductName_combo.Focus();
-                    guna2DataGridView2.Rows.Clear();
-                    panel5.Visible = false;
+                    transferred = true;
                 }
+            }
+            // The product inputs are cleared only after all popup rows have been processed and
+            // at least one was transferred. A rejected zero-total row leaves them as they were,
+            // so the user can correct them.
+            if (transferred)
+            {
+                ProdId1_txt.Text = "";
+                ProductName_combo.Text = "";
+                Category_combo.Text = "";
+                Measurement_combo.Text = null;
+                ProductName_combo.Focus();
+                guna2DataGridView2.Rows.Clear();
+                panel5.Visible = false;
             }
             // Quantity is read from column 3. Convert.ToDecimal returns 0 for a null cell but
             // throws on empty or non-numeric text. Every summed cell must therefore hold a number,
