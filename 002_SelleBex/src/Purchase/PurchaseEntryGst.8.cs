@@ -12,11 +12,10 @@ namespace SelleBex.Purchase
             foreach (System.Windows.Forms.DataGridViewRow row in this.dataGridView1.Rows)
             {
                 // Only a row whose first cell is selected is taken, so a double-click that selects
-                // only other cells loads nothing. e.RowIndex is stored as-is, even if it differs
-                // from the row found here.
+                // only other cells loads nothing. The index of the row found here is stored.
                 if (row.Cells[0].Selected)
                 {
-                    this.indexRow = e.RowIndex;
+                    this.indexRow = row.Index;
                     this.gridsignal = "yes";
                     // Every cell read below calls ToString on Value, so a null cell in any of
                     // these columns throws instead of loading as blank.
