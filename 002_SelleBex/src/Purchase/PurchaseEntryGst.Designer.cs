@@ -15,7 +15,7 @@ namespace SelleBex.Purchase
             SerialNo_txt.Text = "";
             string Number = "select top 1 serialno from TempPurchaseSerial_tbl order by id desc";
             SqlCommand cmd = new SqlCommand(Number, DataBase.con);
-            SqlDataReader dr = cmd.ExecuteReader();
+            using (SqlDataReader dr = cmd.ExecuteReader())
             if (dr.Read())
             {
                 String nt = dr["serialno"].ToString();
@@ -30,10 +30,11 @@ namespace SelleBex.Purchase
             SerialNo_txt.Text = "";
             string Number = "select top 1 serialno from TempPurchaseSerial_tbl order by id desc";
             SqlCommand cmd = new SqlCommand(Number, DataBase.con);
-            SqlDataReader dr = cmd.ExecuteReader();
+            using (SqlDataReader dr = cmd.ExecuteReader())
             if (dr.Read())
             {
                 String nt = dr["serialno"].ToString();
+                dr.Close();
                 int nt1 = Convert.ToInt32(nt);
                 int nt11 = nt1 + 1;
 
@@ -51,7 +52,7 @@ namespace SelleBex.Purchase
                 AgentName_combo.Items.Clear();
                 string query = "select agentname from AgentInfo_tbl Order by agentname asc";
                 SqlCommand cmd = new SqlCommand(query, DataBase.con);
-                SqlDataReader dr = cmd.ExecuteReader();
+                using (SqlDataReader dr = cmd.ExecuteReader())
                 while (dr.Read())
                 {
                     AgentName_combo.Items.Add(dr["agentname"]);
@@ -72,7 +73,7 @@ namespace SelleBex.Purchase
                 string query = "select name from Item_tbl order by name asc";
 
                 SqlCommand cmd = new SqlCommand(query, DataBase.con);
-                SqlDataReader dr = cmd.ExecuteReader();
+                using (SqlDataReader dr = cmd.ExecuteReader())
                 while (dr.Read())
                 {
                     ProductName_combo.Items.Add(dr[0]);
@@ -92,7 +93,7 @@ namespace SelleBex.Purchase
                 Category_combo.Items.Clear();
                 string query = "select cat from Category_tbl order by cat asc";
                 SqlCommand cmd = new SqlCommand(query, DataBase.con);
-                SqlDataReader dr = cmd.ExecuteReader();
+                using (SqlDataReader dr = cmd.ExecuteReader())
                 while (dr.Read())
                 {
                     Category_combo.Items.Add(dr["cat"]);
