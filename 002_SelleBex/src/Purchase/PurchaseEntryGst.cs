@@ -407,10 +407,10 @@ namespace SelleBex.Purchase
                 {
                     // The first two characters of the company and supplier GST numbers are
                     // compared to decide whether the purchase is interstate. If they differ,
-                    // checkBox1 is ticked; if they match or the supplier number is empty, it is
+                    // checkBox1 is ticked; if they match or either number is empty, it is
                     // cleared. A non-empty GST number shorter than two characters makes Substring
                     // throw.
-                    if (GstNo_txt.Text != "")
+                    if (GstNo_txt.Text != "" && drgst["gst"].ToString() != "")
                     {
                         string companygst = drgst["gst"].ToString();
                         string companygst2 = companygst.ToString().Substring(0, 2);
