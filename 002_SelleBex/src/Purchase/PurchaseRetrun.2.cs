@@ -50,6 +50,7 @@ namespace SelleBex.Purchase
             decimal CGST0 = 0, CGST25 = 0, CGST6 = 0, CGST9 = 0, CGST14 = 0;
             decimal IGST0 = 0, IGST5 = 0, IGST12 = 0, IGST18 = 0, IGST28 = 0;
             decimal cess1 = 0;
+            bool copied = false;
             for (pp = 0; pp < guna2DataGridView2.Rows.Count; pp++)
             {
                 // A row counts as empty when ATotal is exactly the text "0" or "0.00". Any other
@@ -201,21 +202,21 @@ namespace SelleBex.Purchase
                         Prd = "Product";
                         row.Cells[25].Value = Prd;
                     }
-                    // The input fields are cleared inside the loop, after the first row that is
-                    // copied. Later batch rows in the same pass then read an empty ProdId1_txt and
-                    // ProductName_combo.
-                    ProdId1_txt.Text = "";
-                    ProductName_combo.Text = "";
-                    Category_combo.Text = "";
-                    Measurement_combo.Text = null;
-                    ProductName_combo.Focus();
-                    // Clearing guna2DataGridView2 inside the for loop makes Rows.Count zero, so
-                    // the loop stops after the first non-empty row. Rows with a zero total before
-                    // it only raise the warning.
-                    guna2DataGridView2.Rows.Clear();
-                    panel5.Visible = false;
+                    copied = true;
 
                 }
+            }
+            // The input fields and the batch grid are cleared once, after every batch row has
+            // been copied, so all rows in the pass read the same ProdId1_txt and ProductName_combo.
+            if (copied)
+            {
+                ProdId1_txt.Text = "";
+                ProductName_combo.Text = "";
+                Category_combo.Text = "";
+                Measurement_combo.Text = null;
+                ProductName_combo.Focus();
+                guna2DataGridView2.Rows.Clear();
+                panel5.Visible = false;
             }
 
             // Each total is rebuilt from scratch over every row of the return list, so it always
@@ -454,9 +455,9 @@ namespace SelleBex.Purchase
                 string taml = "select distinct name from PurchaseStock_tbl where supplier=@supplier and curstock !='0' order by name asc";
                 SqlCommand command = new SqlCommand(taml, DataBase.con);
                 command.Parameters.AddWithValue("@supplier", AgentName_combo.Text);
-                // The reader is never closed. On a shared connection without MARS, the next
-                // command on DataBase.con fails while this reader is still open.
-                SqlDataReader reader = command.ExecuteReader();
+                // The reader is closed when the list is filled, so later commands on the shared
+                // connection DataBase.con can run.
+                using (SqlDataReader reader = command.ExecuteReader())
                 while (reader.Read())
                 {
                     ProductName_combo.Items.Add(reader["name"]);
