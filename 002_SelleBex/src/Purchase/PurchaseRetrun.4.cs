@@ -36,7 +36,9 @@ namespace SelleBex.Purchase
                 SqlCommand cmnd = new SqlCommand(sno1, DataBase.con);
                 AddValues(cmnd, SerialNo_txt.Text);
                 SqlDataReader dr = cmnd.ExecuteReader();
-                if (dr.Read() == true)
+                bool found = dr.Read();
+                dr.Close();
+                if (found == true)
                 {
                     MessageBox.Show("This RecordNo is Already Exist...", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -141,6 +143,7 @@ namespace SelleBex.Purchase
                                 SqlCommand cmd = new SqlCommand(stg, DataBase.con);
                                 cmd.ExecuteNonQuery();
                             }
+                            ds.Close();
 
                         }
                         else
@@ -167,6 +170,7 @@ namespace SelleBex.Purchase
                                 SqlCommand cmd = new SqlCommand(stg, DataBase.con);
                                 cmd.ExecuteNonQuery();
                             }
+                            erg.Close();
                             string autoaddbatch = "";
                             string tra2 = "select * from KitchenPrinter_tbl where type='DebitNote'";
                             SqlCommand erg2 = new SqlCommand(tra2, DataBase.con);
@@ -176,6 +180,7 @@ namespace SelleBex.Purchase
                             {
                                 autoaddbatch = amd2["batch"].ToString();
                             }
+                            amd2.Close();
 
                             // The DebitNote setting in KitchenPrinter_tbl decides how batches are
                             // reduced. "True" reduces only the batch whose id is in ITCTax (cell
@@ -202,6 +207,7 @@ namespace SelleBex.Purchase
                                     AddValues(vcb, ITCTax);
                                     vcb.ExecuteNonQuery();
                                 }
+                                zxc.Close();
                             }
                             else
                             {
@@ -312,11 +318,14 @@ namespace SelleBex.Purchase
                                                 {
                                                     finnals = 0;
                                                 }
+                                                sfk.Close();
                                             }
 
                                         }
+                                        xdr.Close();
                                     }
                                 }
+                                mnb.Close();
                             }
                         }
                         // The logged quantity is the same sum that was taken out of stock, written
