@@ -307,6 +307,7 @@ namespace SelleBex.Purchase
                     // The round-off resets to 0 so that a new round-off entry starts from the
                     // freshly computed total.
                     RoundOff_txt.Text = "0";
+                    FinaTot_txt.Text = TotalAmount_txt.Text;
                     RoundOff_txt.Focus();
                 }
             }
@@ -399,7 +400,7 @@ namespace SelleBex.Purchase
                 {
                     FinaTot_txt.Text = "0";
                 }
-                // The round-off is added to FinaTot_txt, not to the discounted total. It may be
+                // The round-off is added to FinaTot_txt, which holds the discounted total once the discount is applied. It may be
                 // negative, because the key filter allows '-'.
                 decimal p = Convert.ToDecimal(FinaTot_txt.Text) + Convert.ToDecimal(RoundOff_txt.Text);
 
