@@ -469,9 +469,8 @@ namespace SelleBex.Purchase
                     panel8.Visible = false;
                     Product_GridView.Visible = false;
 
-                    // Focus always goes to the quantity cell of the first row, not the row just
-                    // added.
-                    DataGridViewCell c = (DataGridViewCell)this.guna2DataGridView2.Rows[0].Cells["AQty"];
+                    // Focus goes to the quantity cell of the row just added.
+                    DataGridViewCell c = (DataGridViewCell)this.guna2DataGridView2.Rows[newrow].Cells["AQty"];
                     this.guna2DataGridView2.CurrentCell = c;
                     this.guna2DataGridView2.BeginEdit(true);
 
