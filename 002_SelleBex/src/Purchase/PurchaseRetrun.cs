@@ -280,6 +280,7 @@ namespace SelleBex.Purchase
                 {
                     Measurement_combo.Items.Add(dr["measure"]);
                 }
+                dr.Close();
             }
             catch (Exception ex)
             {
@@ -346,6 +347,7 @@ namespace SelleBex.Purchase
                         checkBox1.Checked = false;
                     }
                 }
+                dr.Close();
 
                 // The NonGst method hides every tax column whatever the state comparison says. It
                 // compares the combo text, which gststatus() has already set.
@@ -438,6 +440,7 @@ namespace SelleBex.Purchase
                     GstMethod_txt.Text = gstmethod;
 
                 }
+                dr.Close();
                 string cus = "select * from CustomizeSetting_tbl where name = 'Sales Product Select Prefix Suffix'";
                 SqlCommand cmds = new SqlCommand(cus, DataBase.con);
                 SqlDataReader dr1 = cmds.ExecuteReader();
@@ -447,6 +450,7 @@ namespace SelleBex.Purchase
                     // of CustomizeSetting_tbl matters here.
                     dynamicselectproduct = dr1[2].ToString();
                 }
+                dr1.Close();
             }
             catch (Exception ex)
             {
@@ -478,6 +482,7 @@ namespace SelleBex.Purchase
 
                 SerialNo_txt.Text = Convert.ToString(nextNo);
             }
+            dr.Close();
         }
 
         // Purchase Return Number Generation
@@ -529,6 +534,7 @@ namespace SelleBex.Purchase
                     AgentName_combo.Items.Add(dr["agentname"]);
 
                 }
+                dr.Close();
 
             }
             catch (Exception ex)
