@@ -44,7 +44,7 @@ namespace SelleBex.Report
                 width = dr["ImgWidth"].ToString();
                 Height = dr["ImgHeight"].ToString();
                 hight = dr["Printheightlogoadjustno"].ToString();
-                using (MemoryStream ms = new MemoryStream(img))
+                MemoryStream ms = new MemoryStream(img);
                 {
                     logoimg = Image.FromStream(ms);
                 }
