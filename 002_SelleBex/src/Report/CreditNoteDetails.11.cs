@@ -35,7 +35,7 @@ namespace SelleBex.Report
                 imgwidth = dr11["ImgWidth"].ToString();
                 imgheight = dr11["ImgHeight"].ToString();
                 printheightstr = dr11["Printheightlogoadjustno"].ToString();
-                using (var streamBLogo = new System.IO.MemoryStream(imgg))
+                var streamBLogo = new System.IO.MemoryStream(imgg);
                 {
                     logoimg = System.Drawing.Image.FromStream(streamBLogo);
                 }
@@ -58,6 +58,7 @@ namespace SelleBex.Report
                 // 10.
                 imgwidth = "0"; imgheight = "0"; shopnamewithlogo = "No"; yPos = 10;
             }
+            dr11.Close();
             if (shopnamewithlogo == "Yes")
             {
                 // When the logo already contains the shop name, the configured adjust number moves
@@ -226,6 +227,7 @@ namespace SelleBex.Report
                     gx2.DrawString(itemvalue, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, printcnt1), sizef1), StringFormat.GenericTypographic);
                     length1 = itemvalue.Length;
                 }
+                itemdr.Close();
                 decimal proname = Convert.ToDecimal(length1);
 
 
@@ -295,6 +297,7 @@ namespace SelleBex.Report
             {
                 printgst = printststdr["gstprint"].ToString();
             }
+            printststdr.Close();
 
             // The tax breakdown prints only when gstprint is the exact text "True". Otherwise a
             // 12-unit gap is left instead.
