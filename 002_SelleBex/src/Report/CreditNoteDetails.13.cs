@@ -71,6 +71,7 @@ namespace SelleBex.Report
 
 
             }
+            drLogo.Close();
 
             // When the logo already carries the shop name, the shop name text is not drawn, and
             // the header moves up by the stored adjustment so the address sits closer to the
@@ -386,6 +387,7 @@ namespace SelleBex.Report
             {
                 gststatus = (dr["gstprint"].ToString());
             }
+            dr.Close();
 
             e.Graphics.DrawString(ratee2.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, (float)(linecount + 15), format);
 
@@ -686,8 +688,8 @@ namespace SelleBex.Report
 
             // Today's savings equals the MRP total minus the rate total plus the bill discount;
             // for example an MRP total of 500, a rate total of 450 and a discount of 20 gives 70.
-            // DisCount_txt must hold a number, because an empty box throws here.
-            decimal totdis = Convert.ToDecimal(mrpreducee) - Convert.ToDecimal(ratee2) + Convert.ToDecimal(DisCount_txt.Text);
+            // An empty DisCount_txt counts as no bill discount.
+            decimal totdis = Convert.ToDecimal(mrpreducee) - Convert.ToDecimal(ratee2) + (DisCount_txt.Text != "" ? Convert.ToDecimal(DisCount_txt.Text) : 0);
 
 
 
@@ -730,6 +732,7 @@ namespace SelleBex.Report
                     e.Graphics.DrawString("C.Redeem Points -: " + pointsettingamount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, (linecount = linecount + 20)));
                 }
             }
+            drcolltctionChart1.Close();
 
 
             if (totdis > 0)
@@ -741,6 +744,7 @@ namespace SelleBex.Report
                 {
                     e.Graphics.DrawString("TodaySavings ₹: " + totdis.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, (linecount = linecount + 20)));
                 }
+                drcolltctionChartX.Close();
             }
 
 
@@ -772,6 +776,7 @@ namespace SelleBex.Report
                 e.Graphics.DrawString("Paid Amount -: " + paidprint.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, (linecount = linecount + 25)));
                 e.Graphics.DrawString("Remaining Amount -: " + reaminingprint.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, (linecount = linecount + 20)));
             }
+            drcolltctionChart.Close();
             // The terms block appears when either description is non-empty; each bullet text wraps
             // at 250 units, but the row advance is a fixed 28, so long terms overlap what follows.
             if (Description1 != "" || Description2 != "")
