@@ -48,7 +48,7 @@ namespace SelleBex.Report
                 PrintImg = dcPrintlogo2["ImgHeight"].ToString();
                 yes = dcPrintlogo2["Printheightlogoadjustno"].ToString();
 
-                using (MemoryStream ms = new MemoryStream(imageBase64))
+                MemoryStream ms = new MemoryStream(imageBase64);
                 {
                     logoimg = Image.FromStream(ms);
                 }
