@@ -40,7 +40,7 @@ namespace SelleBex.Report
                 imgwidth = rdr12["ImgWidth"].ToString();
                 imgheight = rdr12["ImgHeight"].ToString();
                 printlogoheight = rdr12["Printheightlogoadjustno"].ToString();
-                using (MemoryStream ms = new MemoryStream(bytes))
+                MemoryStream ms = new MemoryStream(bytes);
                 {
                     logoimg = Image.FromStream(ms);
                 }
