@@ -33,7 +33,7 @@ namespace SelleBex.Report
                 w = dr["Printheightlogoadjustno"].ToString();
 
 
-                using (MemoryStream mstream = new MemoryStream(imageData))
+                MemoryStream mstream = new MemoryStream(imageData);
                 {
                     logoimg = System.Drawing.Image.FromStream(mstream);
                 }
