@@ -381,6 +381,7 @@ namespace SelleBex.Report
                 IGST12_txt.Text = "0";
                 IGST18_txt.Text = "0";
                 IGST28_txt.Text = "0";
+                TotIgst_txt.Text = "0.00";
                 SGSTTot_txt.Text = finalsgstamt.ToString("0.00");
                 CGSTTot_txt.Text = finalsgstamt.ToString("0.00");
             }
@@ -414,7 +415,7 @@ namespace SelleBex.Report
                 CGST25_txt.Text = "0";
             }
 
-            // The non-IGST branch never sets TotIgst_txt. A default of "0" keeps later numeric
+            // Both branches set TotIgst_txt above. A default of "0" keeps later numeric
             // reads of the box from failing.
             if (TotIgst_txt.Text == "")
             {
