@@ -64,7 +64,7 @@ namespace SelleBex.Report
                 // ImgWidth must parse as an integer, or Convert.ToInt32 throws and the page is
                 // never printed.
                 shopwidth = shopwidth + Convert.ToInt32(imgwidth);
-                using (MemoryStream ms = new MemoryStream(imagedata))
+                MemoryStream ms = new MemoryStream(imagedata);
                 {
                     this.logoimg = Image.FromStream(ms);
                 }
@@ -82,6 +82,7 @@ namespace SelleBex.Report
                 imgheight = "0";
                 logoexists = "No";
             }
+            dr1.Close();
             if (logoexists == "Yes")
             {
             }
@@ -538,6 +539,7 @@ namespace SelleBex.Report
                     {
                         hsn = "0";
                     }
+                    da.Close();
 
                     Graphics gh = e.Graphics;
                     // The HSN text wraps within a width of 60, so it stays inside its column,
