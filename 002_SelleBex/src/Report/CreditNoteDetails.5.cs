@@ -70,6 +70,7 @@ namespace SelleBex.Report
                 imgheight = "0";
                 checkstatus = "No";
             }
+            sdr4.Close();
 
             int X10 = 10 + 0;
             // The header lines stack downward from imgy. Each line that is present pushes the next
@@ -177,6 +178,7 @@ namespace SelleBex.Report
                 gst = sdr[9].ToString();
                 PlaceOfSupply = sdr[10].ToString();
             }
+            sdr.Close();
             Graphics g1 = e.Graphics;
             // The address is measured with a 255 width so it wraps inside the party block, below
             // the customer name.
