@@ -127,6 +127,7 @@ namespace SelleBex.Report
                     cusadd = sdose["addres"].ToString();
                     cuscontact = sdose["contact"].ToString();
                 }
+                sdose.Close();
                 Graphics gp = e.Graphics;
                 // Measuring with a width of 280 lets the address wrap within a 280-wide box under
                 // the name.
@@ -193,6 +194,7 @@ namespace SelleBex.Report
                 {
                     bas = sds["opnamnt"].ToString();
                 }
+                sds.Close();
                 if (bas == "")
                 {
                     bas = "0";
@@ -209,6 +211,7 @@ namespace SelleBex.Report
                 {
                     bqst = qqwsqq["id"].ToString();
                 }
+                qqwsqq.Close();
                 if (bqst == "")
                 {
                     bqst = "0";
@@ -224,6 +227,7 @@ namespace SelleBex.Report
                 {
                     rdss = nass[0].ToString();
                 }
+                nass.Close();
                 if (rdss == "")
                 {
                     rdss = "0";
@@ -240,6 +244,7 @@ namespace SelleBex.Report
                 {
                     bcls = bdsc[0].ToString();
                 }
+                bdsc.Close();
                 if (bcls == "")
                 {
                     bcls = "0";
@@ -305,6 +310,7 @@ namespace SelleBex.Report
                     qrw = sdr["hsn"].ToString();
 
                 }
+                sdr.Close();
                 string qty = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
                 string rate = SaleBill1_Grid.Rows[m].Cells["Rate"].FormattedValue.ToString();
                 // This column always prints 0.
