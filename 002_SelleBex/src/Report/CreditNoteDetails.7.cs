@@ -199,7 +199,7 @@ namespace SelleBex.Report
                 // The measured box is 200 units wide, so a long first address line wraps inside it
                 // instead of running into the invoice block at x = 245.
                 SizeF add1Size = e.Graphics.MeasureString(Add1, new Font(new FontFamily("Cambria"), 8, FontStyle.Regular), 200);
-                e.Graphics.DrawString(Add1, new Font(new FontFamily("Cambria"), 10, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(16, 155), add1Size), StringFormat.GenericTypographic);
+                e.Graphics.DrawString(Add1, new Font(new FontFamily("Cambria"), 8, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(16, 155), add1Size), StringFormat.GenericTypographic);
                 e.Graphics.DrawString(Add2, new System.Drawing.Font("Cambria", 8, FontStyle.Regular), Brushes.Black, new Point(15, 190));
                 e.Graphics.DrawString(MobNo, new System.Drawing.Font("Cambria", 8, FontStyle.Regular), Brushes.Black, new Point(15, 208));
                 e.Graphics.DrawString("Invoice No  ", new System.Drawing.Font("Cambria", 12, FontStyle.Bold), Brushes.Black, new Point(245, 125));
@@ -274,9 +274,9 @@ namespace SelleBex.Report
                     e.Graphics.DrawString("Taxable", new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(348, 700));
                     e.Graphics.DrawString(FinalTaxable_txt.Text, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520, 700, format);
                     e.Graphics.DrawString("Tax Value", new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(348, 740));
-                    // The tax value is CGST doubled, because SGST is taken to equal CGST. For
-                    // example, CGST 45.00 prints 90.00.
-                    decimal taxvalue = Convert.ToDecimal(CGSTTot_txt.Text) * 2;
+                    // Without IGST the tax value is CGST doubled, because SGST is taken to equal CGST. For
+                    // example, CGST 45.00 prints 90.00. With IGST it is the sum of the IGST rate totals.
+                    decimal taxvalue = IGST_Check.Checked ? Convert.ToDecimal(IGST0_txt.Text) + Convert.ToDecimal(IGST5_txt.Text) + Convert.ToDecimal(IGST12_txt.Text) + Convert.ToDecimal(IGST18_txt.Text) + Convert.ToDecimal(IGST28_txt.Text) : Convert.ToDecimal(CGSTTot_txt.Text) * 2;
                     e.Graphics.DrawString(taxvalue.ToString("0.00"), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520, 740, format);
                 }
 
