@@ -36,7 +36,7 @@ namespace SelleBex.Report
 				s = sqlDataReader["ImgWidth"].ToString();
 				s1 = sqlDataReader["ImgHeight"].ToString();
 				item = sqlDataReader["Printheightlogoadjustno"].ToString();
-				using (MemoryStream stream = new MemoryStream(buffer))
+				MemoryStream stream = new MemoryStream(buffer);
 				{
 					logoimg = Image.FromStream(stream);
 				}
@@ -60,6 +60,7 @@ namespace SelleBex.Report
 				text = "No";
 				num = 10;
 			}
+			sqlDataReader.Close();
 			// When the logo image already carries the shop name, the text name is skipped. The
 			// cursor is pulled up by Printheightlogoadjustno to close the gap under the image. For
 			// example, an image height of 80 and an adjust number of 15 leave the cursor at 75.
@@ -226,6 +227,7 @@ namespace SelleBex.Report
 			{
 				s7 = sqlDataReader2["gstprint"].ToString();
 			}
+			sqlDataReader2.Close();
 			// A bit column read this way converts to the text "True". Any other value, including a
 			// missing row, skips the breakdown and adds only a small gap.
 			if (s7 == "True")
