@@ -103,7 +103,9 @@ namespace SelleBex.Report
 					datagridView1.Rows[index].Cells[3].Value = sqlDataReader2["qty"].ToString();
 					datagridView1.Rows[index].Cells[4].Value = sqlDataReader2["amount"].ToString();
 				}
+				sqlDataReader2.Close();
 			}
+			sqlDataReader.Close();
 		}
 
 		private void SelectedPrint_btn_Click(object sender, EventArgs e)
@@ -125,6 +127,12 @@ namespace SelleBex.Report
 					printid = sqlDataReader["id"].ToString();
 					printbarcode = sqlDataReader["barcode"].ToString();
 				}
+				else
+				{
+					sqlDataReader.Close();
+					continue;
+				}
+				sqlDataReader.Close();
 				// Only items with an empty barcode get labels. Sheets are the quantity divided by
 				// four, rounded to the nearest whole number: 8 gives 2, 5 (1.25) gives 1, 6 (1.5)
 				// gives 2, 10 (2.5) gives 3.
@@ -175,6 +183,12 @@ namespace SelleBex.Report
 					printid = sqlDataReader["id"].ToString();
 					printbarcode = sqlDataReader["barcode"].ToString();
 				}
+				else
+				{
+					sqlDataReader.Close();
+					continue;
+				}
+				sqlDataReader.Close();
 				// Same rule as the selected-row print. Quantity 9 gives 2.25, which becomes 2
 				// sheets. Quantity 1 or 0 prints one sheet.
 				if (printbarcode == "")
