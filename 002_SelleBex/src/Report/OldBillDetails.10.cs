@@ -54,11 +54,11 @@ namespace SelleBex.Report
                     // The logo width is added to a 50-unit base. For example, a stored width of 70
                     // gives 120.
                     imggwidth = imggwidth + Convert.ToInt32(imgwidth);
-                    using (MemoryStream ms = new System.IO.MemoryStream(imag))
+                    MemoryStream ms = new System.IO.MemoryStream(imag);
                     {
 
-                        // The image is taken from the stream while the stream is still open,
-                        // inside the using block.
+                        // The stream stays open for the image's life: GDI+ can need it again
+                        // when it draws the image.
                         logoimg = Image.FromStream(ms);
                     }
                     float heit = float.Parse(imgheight);
@@ -205,9 +205,9 @@ namespace SelleBex.Report
                     cusarea = cusadd_allretrRead[4].ToString();
                     cusgstno = cusadd_allretrRead[9].ToString();
                 }
-                // The address is measured at 8 points, wrapped to 200 wide, then drawn at 10
+                // The address is measured at 10 points, wrapped to 200 wide, then drawn at 10
                 // points inside that box.
-                SizeF sizecustadd = e.Graphics.MeasureString(cusadd, new Font(new FontFamily("Cambria"), 8, System.Drawing.FontStyle.Regular), 200);
+                SizeF sizecustadd = e.Graphics.MeasureString(cusadd, new Font(new FontFamily("Cambria"), 10, System.Drawing.FontStyle.Regular), 200);
 
                 e.Graphics.DrawString(cusadd, new Font("Cambria", 10, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, new RectangleF(new PointF(16, 155), sizecustadd), StringFormat.GenericTypographic);
 
@@ -282,9 +282,10 @@ namespace SelleBex.Report
                     e.Graphics.DrawString(FinalTaxable_txt.Text, new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 520, 700, format);
                     e.Graphics.DrawString("Tax Value", new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(348, 740));
 
-                    // The tax value is CGST doubled, which assumes SGST equals CGST. For example,
+                    // For IGST the tax value is the sum of the IGST amounts per rate. Otherwise it
+                    // is CGST doubled, which assumes SGST equals CGST. For example,
                     // a CGST of 45.00 prints 90.00.
-                    decimal ta = Convert.ToDecimal(CGSTTot_txt.Text) * 2;
+                    decimal ta = IGST_Check.Checked ? Convert.ToDecimal(IGST0_txt.Text) + Convert.ToDecimal(IGST5_txt.Text) + Convert.ToDecimal(IGST12_txt.Text) + Convert.ToDecimal(IGST18_txt.Text) + Convert.ToDecimal(IGST28_txt.Text) : Convert.ToDecimal(CGSTTot_txt.Text) * 2;
                     e.Graphics.DrawString(ta.ToString("0.00"), new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 520, 740, format);
                 }
                 e.Graphics.DrawString("SubTotal", new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(348, 680));
