@@ -66,7 +66,7 @@ namespace SelleBex.Report
                 // Shop text starts 50 units right of the logo width. With no logo row, x stays at
                 // 50.
                 x = x + Convert.ToInt32(imgwidth);
-                using (MemoryStream ms1 = new MemoryStream(imageData1))
+                MemoryStream ms1 = new MemoryStream(imageData1);
                 {
                     logoimg = System.Drawing.Image.FromStream(ms1);
                 }
@@ -84,6 +84,7 @@ namespace SelleBex.Report
                 imgheight = "0";
                 logostatus = "No";
             }
+            imgsdr.Close();
 
             if (shopname != "")
             {
@@ -567,6 +568,7 @@ namespace SelleBex.Report
                 {
                     hsnstr = "0";
                 }
+                hcsdr.Close();
 
                 Graphics graph1 = e.Graphics;
                 SizeF stringSize1 = graph1.MeasureString(hsnstr, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 60);
