@@ -158,6 +158,7 @@ namespace SelleBex.Report
                 e.Graphics.DrawString("Mrp", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x += 50, ylpos));
 
             }
+            read.Close();
             e.Graphics.DrawString("Rate", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x += 50, ylpos));
             e.Graphics.DrawString("Amount", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x += 50, ylpos));
 
@@ -282,6 +283,7 @@ namespace SelleBex.Report
 
             }
 
+            Read6.Close();
             e.Graphics.DrawString(MyRate2.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, gt, fp + 15, format);
 
 
@@ -591,6 +593,7 @@ namespace SelleBex.Report
                 }
             }
 
+            Read3.Close();
             if (Santodaydecimal > 0)
             {
                 string AskQuery7 = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
@@ -601,6 +604,7 @@ namespace SelleBex.Report
                     e.Graphics.DrawString("TodaySavings ₹: " + (Santodaydecimal).ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, fp += 20));
 
                 }
+                Read7.Close();
             }
 
             // The grand total is taken from the form's final amount label as shown, not recomputed
@@ -635,6 +639,7 @@ namespace SelleBex.Report
 
             }
 
+            Read5.Close();
             // The terms heading is printed when at least one description is present. Each present
             // description gets its own bullet.
             if (Description1 != "" || Description2 != "")
