@@ -36,7 +36,10 @@ namespace SelleBex.Report
                 byte[] imagebytearray = (byte[])drLogo["Logo"];
                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream(imagebytearray))
                 {
-                    logoimg = System.Drawing.Image.FromStream(ms);
+                    using (System.Drawing.Image tmpLogo = System.Drawing.Image.FromStream(ms))
+                    {
+                        logoimg = new System.Drawing.Bitmap(tmpLogo);
+                    }
                 }
 
                 // Scaling example: with a printable width of 300, the width limit is 280. A
@@ -339,7 +342,8 @@ namespace SelleBex.Report
                     // Moving up 2 units tucks the discount line closer under the item name. It
                     // then adds 13 units for its own height.
                     ysi = ysi - 2;
-                    e.Graphics.DrawString("தள்ளுபடி: " + Amount_CurDis + "%", new System.Drawing.Font("Calibri", 6, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(columnPositions["Item"], ysi));
+                    if (columnPositions.ContainsKey("Item"))
+                        e.Graphics.DrawString("தள்ளுபடி: " + Amount_CurDis + "%", new System.Drawing.Font("Calibri", 6, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(columnPositions["Item"], ysi));
 
                     if (columnPositions.ContainsKey("Amount"))
                         e.Graphics.DrawString(_dec_DisAmount.ToString("0.00") + "-", new System.Drawing.Font("Calibri (Body)", 6, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, columnPositions["Amount"] + 40, ysi, format);
