@@ -29,7 +29,7 @@ namespace SelleBex.Report
                 byte[] img = (byte[])read4["Logo"];
                 using (MemoryStream ms = new MemoryStream(img))
                 {
-                    logoimg = Image.FromStream(ms);
+                    logoimg = new Bitmap(Image.FromStream(ms));
                 }
 
                 float maxWidth = e.PageSettings.PrintableArea.Width - 20;
@@ -301,7 +301,8 @@ namespace SelleBex.Report
                     // The discount line is pulled up 2 units toward its item, then takes 13 units
                     // of its own.
                     y -= 2;
-                    e.Graphics.DrawString("Dis: " + disper + "%", new Font("Calibri", 6, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, new Point(columnPositions["Item"], y));
+                    if (columnPositions.ContainsKey("Item"))
+                        e.Graphics.DrawString("Dis: " + disper + "%", new Font("Calibri", 6, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, new Point(columnPositions["Item"], y));
                     if (columnPositions.ContainsKey("Amount"))
                         e.Graphics.DrawString(disAmt.ToString("0.00") + "-", new Font("Calibri (Body)", 6, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, new Point(columnPositions["Amount"] + 40, y), format);
                     y = y + 13;
