@@ -101,6 +101,14 @@ namespace SelleBex.Report
             }
 
 
+            // The footer below ends at most 270 below g (35 + five slab lines of 25 + 25 + 25 + 25 +
+            // 25 + 10). If that passes the same 1075 limit used for rows, and rows were drawn on this
+            // page, the footer moves to the next page, where the loop above draws nothing.
+            if (g > 190 && g + 270 > 1075)
+            {
+                e.HasMorePages = true;
+                return;
+            }
             e.Graphics.DrawString("---------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, g));
             e.Graphics.DrawString(FinalAmount1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (float)390, (float)g + 15, format);
             e.Graphics.DrawString("-------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(350, g + 25));
