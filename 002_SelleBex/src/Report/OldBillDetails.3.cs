@@ -23,10 +23,11 @@ namespace SelleBex.Report
 				printer.SetDefaultPrinter(this.printername1);
 				string cmdText = "select count from KitchenPrinter_tbl where type='Sales'";
 				SqlCommand sqlCommand = new SqlCommand(cmdText, DataBase.con);
-				SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+				using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
 				if (sqlDataReader.Read())
 				{
 					string value = sqlDataReader[0].ToString();
+					sqlDataReader.Close();
 					// The stored count is the number of copies. If no 'Sales' row exists, nothing
 					// prints.
 					int num = Convert.ToInt32(value);
