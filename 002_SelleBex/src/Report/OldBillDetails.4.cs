@@ -63,9 +63,9 @@ namespace SelleBex.Report
                 imgwidth = read4["ImgWidth"].ToString();
                 imgheight = read4["ImgHeight"].ToString();
                 floadjust = read4["Printheightlogoadjustno"].ToString();
-                // The image is created from a stream that is disposed as soon as this block ends.
-                // GDI+ can need that stream again when it later draws an image loaded this way.
-                using (MemoryStream strim1 = new MemoryStream(imgdata1))
+                // The stream stays open for the image's life: GDI+ can need it again when it later
+                // draws an image loaded this way.
+                MemoryStream strim1 = new MemoryStream(imgdata1);
                 {
                     logoimg = Image.FromStream(strim1);
                 }
