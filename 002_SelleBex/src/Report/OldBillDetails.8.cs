@@ -40,7 +40,7 @@ namespace SelleBex.Report
                 imgheight = dr10["ImgHeight"].ToString();
                 printlogoadjust = dr10["Printheightlogoadjustno"].ToString();
 
-                using (var stream = new System.IO.MemoryStream(data))
+                var stream = new System.IO.MemoryStream(data);
                 {
                     logoimg = Image.FromStream(stream);
                 }
