@@ -37,7 +37,7 @@ namespace SelleBex.Report
                 imgWidth = logoReader["ImgWidth"].ToString();
                 imgHeight = logoReader["ImgHeight"].ToString();
                 logoAdjust = logoReader["Printheightlogoadjustno"].ToString();
-                using (MemoryStream stream = new MemoryStream(logoBytes))
+                MemoryStream stream = new MemoryStream(logoBytes);
                 {
                     logoimg = Image.FromStream(stream);
                 }
