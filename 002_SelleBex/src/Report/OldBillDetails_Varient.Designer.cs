@@ -18,6 +18,7 @@ namespace SelleBex.Report
             if (dr.Read())
             {
                 string kitcount = dr[0].ToString();
+                dr.Close();
                 int cou = Convert.ToInt32(kitcount);
                 int kitinc = 1;
                 if (printstatus == "3Inch")
@@ -107,6 +108,7 @@ namespace SelleBex.Report
                 }
 
             }
+            dr.Close();
 
         }
 
