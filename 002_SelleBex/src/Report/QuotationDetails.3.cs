@@ -205,6 +205,7 @@ namespace SelleBex.Report
                         graphics.DrawString(itemText, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos), size), StringFormat.GenericTypographic);
                         ad3 = itemText.Length;
                     }
+                    dr69.Close();
 
 
                     decimal az3 = Convert.ToDecimal(ad3);
@@ -282,6 +283,7 @@ namespace SelleBex.Report
                     m2printyes = drm["gstprint"].ToString();
 
                 }
+                drm.Close();
 
 
 
