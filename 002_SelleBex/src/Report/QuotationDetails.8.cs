@@ -58,6 +58,7 @@ namespace SelleBex.Report
                     logosize = "No";
                     y = 10;
                 }
+                lg.Close();
                 if (logosize == "Yes")
                 {
                     y = y - Convert.ToInt16(Check);
@@ -263,6 +264,7 @@ namespace SelleBex.Report
                             printSettings["Amount"] + 40, ypos, format);
 
 
+                    int rowTop = ypos;
                     // Item Name (might wrap to multiple lines)
                     if (printSettings.ContainsKey("Item"))
                     {
@@ -300,11 +302,14 @@ namespace SelleBex.Report
                             // Advance Y by text height (rounded up for multi-line text)
                             int lineCount = (int)Math.Ceiling(stringSize.Height);
                             // The row advances by the wrapped name's height plus 3 px. When the
-                            // grid name has no match in Item_tbl, no name is drawn and ypos does
-                            // not move for that row.
+                            // grid name has no match in Item_tbl, no name is drawn and the row
+                            // advances by one value line instead.
                             ypos += lineCount + 3; // 3px spacing after item name
                         }
+                        dr3.Close();
                     }
+                    if (ypos == rowTop)
+                        ypos += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Regular).GetHeight(e.Graphics)) + 3;
 
 
                     // Discounts
@@ -320,11 +325,11 @@ namespace SelleBex.Report
                         // The discount line moves up 2 px to sit closer to the item name. It then
                         // adds 13 px, so a discounted row takes 11 px more than a plain one.
                         ypos -= 2;
-                        // This line reads the Item position directly, so any row with a discount
-                        // requires an Item column in the 3INCH settings. Otherwise the dictionary
-                        // indexer throws.
-                        e.Graphics.DrawString("தள்ளுபடி: " + curdis + "%", new Font("Calibri", 6, FontStyle.Regular),
-                            Brushes.Black, new Point(printSettings["Item"], ypos));
+                        // This label is drawn at the Item position, so it is skipped when the
+                        // Item column is not in the 3INCH settings.
+                        if (printSettings.ContainsKey("Item"))
+                            e.Graphics.DrawString("தள்ளுபடி: " + curdis + "%", new Font("Calibri", 6, FontStyle.Regular),
+                                Brushes.Black, new Point(printSettings["Item"], ypos));
 
                         if (printSettings.ContainsKey("Amount"))
                             e.Graphics.DrawString(checkdis.ToString("0.00") + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black,
@@ -569,6 +574,7 @@ namespace SelleBex.Report
                     {
                         e.Graphics.DrawString("சேமிப்பு ₹: " + BeforeAfter.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, ypos += 20));
                     }
+                    drTodaySavings.Close();
                 }
                 // The final amount label must parse as a decimal, or the total and QR code cannot
                 // be printed.
@@ -621,6 +627,7 @@ namespace SelleBex.Report
                 {
                     ypos += 10;
                 }
+                BankQuery.Close();
 
                 // Draw description if exists
                 if (Description1 != "")
