@@ -40,7 +40,7 @@ namespace SelleBex.Report
                 // Convert BLOB to Image
                 using (MemoryStream ms = new MemoryStream(imageBytes))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image src = Image.FromStream(ms)) logoimg = new Bitmap(src);
                 }
 
                 // Calculate aspect ratio
@@ -70,6 +70,7 @@ namespace SelleBex.Report
                 x2 = "No";
                 g = 10; // start lower if no logo
             }
+            dr.Close();
 
             // The shop name is drawn unless x2 is "Yes"; in that case only g is adjusted by y2.
             if (x2 == "Yes")
@@ -556,6 +557,7 @@ namespace SelleBex.Report
                 {
                     e.Graphics.DrawString("TodaySavings ₹: " + savamt.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, currentY = currentY + 20));
                 }
+                cdr67.Close();
             }
 
             decimal finaltot = Convert.ToDecimal(FinalAmount1_lbl.Text);
@@ -622,6 +624,7 @@ QRCoder.QRCodeGenerator.ECCLevel.Q);
             {
                 currentY = currentY + 10;
             }
+            QrCmddr.Close();
             if (Description1 != "")
             {
 
