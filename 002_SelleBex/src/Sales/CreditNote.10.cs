@@ -178,6 +178,7 @@ namespace SelleBex.Sales
                     text2 = sqlDataReader["addres"].ToString();
                     text3 = sqlDataReader["contact"].ToString();
                 }
+                sqlDataReader.Close();
 
                 Graphics graphics = e.Graphics;
                 // The address is wrapped to a width of 260 so that it stays clear of the invoice
@@ -253,6 +254,7 @@ namespace SelleBex.Sales
                 {
                     text8 = sqlDataReader2["opnamnt"].ToString();
                 }
+                sqlDataReader2.Close();
 
                 if (text8 == "")
                 {
@@ -269,6 +271,7 @@ namespace SelleBex.Sales
                 {
                     text9 = sqlDataReader3["id"].ToString();
                 }
+                sqlDataReader3.Close();
 
                 if (text9 == "")
                 {
@@ -285,6 +288,7 @@ namespace SelleBex.Sales
                 {
                     text10 = sqlDataReader4[0].ToString();
                 }
+                sqlDataReader4.Close();
 
                 // SUM yields NULL when there are no rows, which reads back as an empty string.
                 // Substituting "0" keeps Convert.ToDecimal from throwing.
@@ -302,6 +306,7 @@ namespace SelleBex.Sales
                 {
                     text11 = sqlDataReader5[0].ToString();
                 }
+                sqlDataReader5.Close();
 
                 if (text11 == "")
                 {
@@ -357,6 +362,7 @@ namespace SelleBex.Sales
                 {
                     text13 = itemhsndt["hsn"].ToString();
                 }
+                itemhsndt.Close();
                 string text15 = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
                 string text16 = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
                 // This column always prints 0.
