@@ -74,6 +74,7 @@ namespace SelleBex.Sales
 				text4 = "0";
 				text2 = "No";
 			}
+			sqlDataReader.Close();
 			// The shop block on the left runs down from y = 10: the name first, then the address
 			// at +28, then each later line at +17. A line whose value is empty takes no space.
 			if (this.shopname != "")
@@ -168,6 +169,7 @@ namespace SelleBex.Sales
 				text8 = sqlDataReader2[9].ToString();
 				text9 = sqlDataReader2[10].ToString();
 			}
+			sqlDataReader2.Close();
 			// The address wraps within a width of 255 from (375, 45), so a long address can run
 			// into the line at y = 70 below it.
 			e.Graphics.DrawString(text6, new Font(new FontFamily("Cambria"), 9f, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(375f, 45f), e.Graphics.MeasureString(text6, new Font(new FontFamily("Cambria"), 9f, FontStyle.Regular), 255)), StringFormat.GenericTypographic);
