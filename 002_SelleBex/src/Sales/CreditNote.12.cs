@@ -70,6 +70,7 @@ namespace SelleBex.Sales
                 shopnamewithlogo1 = "No";
                 yPos = 10;
             }
+            gd.Close();
             // When the logo already contains the shop name, the text name is skipped. The stored
             // adjustment is subtracted to pull the address up toward the logo, so with a height of
             // 80 and an adjustment of 20, yPos goes from 90 to 70.
@@ -292,6 +293,7 @@ namespace SelleBex.Sales
                         graphic.DrawString(text11, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, j), layoutSizec), StringFormat.GenericTypographic);
                         pname5name = Convert.ToInt32(text11.Length);
                     }
+                    lstrd1.Close();
                     // Row height is chosen from the character count of the printed name, not from
                     // its measured height. 25 or more characters take 50 units, 16 to 24 take 30,
                     // and shorter names take 18.
@@ -339,6 +341,7 @@ namespace SelleBex.Sales
                     {
                         hsn = rd11["hsn"].ToString();
                     }
+                    rd11.Close();
                     decimal saleprice3 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
 
                     string price3 = saleprice3.ToString("0.00");
@@ -376,6 +379,7 @@ namespace SelleBex.Sales
                         graphic.DrawString(text11, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, j), layoutSizec), StringFormat.GenericTypographic);
                         pname4name = Convert.ToInt32(text11.Length);
                     }
+                    lstrd.Close();
                     // Uses the same character-count thresholds as the MRP layout: 25 or more
                     // characters gives 50, 16 or more gives 30, otherwise 18.
                     decimal unitname = Convert.ToInt32(pname4name);
@@ -463,6 +467,7 @@ namespace SelleBex.Sales
             {
                 cgstprnt = gd1["gstprint"].ToString();
             }
+            gd1.Close();
             // The string must be exactly "True" (a bit column read with ToString gives that). Any
             // other value hides the GST breakdown.
             if (cgstprnt == "True")
@@ -654,10 +659,12 @@ namespace SelleBex.Sales
                 SqlDataReader gd123 = cs123.ExecuteReader();
                 if (gd123.Read())
                 {
+                    gd123.Close();
                     e.Graphics.DrawString("சேமிப்பு ₹: " + mrpvalue.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, j = j + 20));
                 }
                 else
                 {
+                    gd123.Close();
                     if (Mrptotalsaveamount == "True")
                     {
                         // These three lines cover only the rows that had a saving. For example,
@@ -691,6 +698,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("செலுத்தியது -: " + Paid.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, j = j + 35));
                 e.Graphics.DrawString("மீதம் -: " + Remaining.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, j = j + 20));
             }
+            gd12.Close();
             // The notes heading is printed when either note is non-empty. Each bullet is drawn
             // first, and its text is drawn at the same j.
             if (Description1 != "" || Description2 != "")
