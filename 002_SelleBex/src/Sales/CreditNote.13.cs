@@ -55,10 +55,9 @@ namespace SelleBex.Sales
                 mm1 = ((rd12["Printheightlogoadjustno"]).ToString());
 
 
-                // The stream is disposed as soon as the using block ends. GDI+ generally needs the
-                // stream that an Image was loaded from to stay open for the image's lifetime, so
-                // later drawing of logoimg may fail.
-                using (var ms = new MemoryStream(a21))
+                // GDI+ generally needs the stream that an Image was loaded from to stay open for the
+                // image's lifetime, so the stream is not disposed.
+                var ms = new MemoryStream(a21);
                 {
                     logoimg = Image.FromStream(ms);
                 }
