@@ -39,8 +39,8 @@ namespace SelleBex.Sales
             // Only the first row of the logo table is read. Any further rows are ignored.
             string qry = "select * from SalesPrintLogo_tbl ";
             SqlCommand command = new SqlCommand(qry, DataBase.con);//Logo,ImgWidth,ImgHeight,Shopnamewithlogo,Printheightlogoadjustno
-            // This reader is not closed here. The connection is shared, so later ExecuteReader
-            // calls on DataBase.con depend on how that connection allows several open readers.
+            // This reader is closed once the logo row has been handled, because the connection
+            // is shared with the later ExecuteReader calls on DataBase.con.
             SqlDataReader reader = command.ExecuteReader();
 
             if (reader.Read())
@@ -53,11 +53,11 @@ namespace SelleBex.Sales
                 imgheight = reader["ImgHeight"].ToString();
                 loadimgheight = reader["Printheightlogoadjustno"].ToString();
 
-                // The image is decoded while the stream is open. Drawing after the stream is
-                // disposed depends on how Image.FromStream behaves with a closed stream.
+                // The image is decoded while the stream is open and copied into a bitmap, so
+                // drawing it later does not depend on the stream.
                 using (MemoryStream mStream = new MemoryStream(img))//LOGO
                 {
-                    logoimg = Image.FromStream(mStream);
+                    logoimg = new Bitmap(Image.FromStream(mStream));
                 }
 
                 // ImgWidth is stored as text. It must parse as a float or the whole print fails.
@@ -82,6 +82,7 @@ namespace SelleBex.Sales
                 logoyesorno = "No";
                 ypos = (10);
             }
+            reader.Close();
 
             // "Yes" means the logo already contains the shop name, so the text name is skipped.
             // The y position is then pulled up by Printheightlogoadjustno to close the gap under
@@ -242,12 +243,13 @@ namespace SelleBex.Sales
                 string hsnNO1 = "select hsn from item_tbl where name=@name";
                 SqlCommand hsn1 = new SqlCommand(hsnNO1, DataBase.con);
                 hsn1.Parameters.AddWithValue("@name", name);
-                // This reader is opened once per row and not closed.
+                // This reader is opened once per row and closed after the HSN is read.
                 SqlDataReader hsnreader1 = hsn1.ExecuteReader();
                 if (hsnreader1.Read())
                 {
                     hsn = hsnreader1["hsn"].ToString();
                 }
+                hsnreader1.Close();
                 // Price is converted with Convert.ToDecimal on the cell's formatted text. An empty
                 // or non-numeric cell throws.
                 decimal sinp = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
@@ -355,6 +357,7 @@ namespace SelleBex.Sales
             {
                 amount = dr["gstprint"].ToString();
             }
+            dr.Close();
 
             e.Graphics.DrawString(mainamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, ypos11 + 15, format);
 
@@ -689,6 +692,7 @@ namespace SelleBex.Sales
                     e.Graphics.DrawString("TodaySavings ₹: " + totalsavings.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, ypos11 = ypos11 + 20));
 
                 }
+                dr1Customize.Close();
             }
             // The grand total is taken from the final-amount label and centred in 14-point bold.
             decimal total = System.Convert.ToDecimal(FinalAmount1_lbl.Text);
@@ -711,6 +715,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("Paid Amount -: " + paid.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, ypos11 = ypos11 + 35));
                 e.Graphics.DrawString("Remaining Amount -: " + remain.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, ypos11 = ypos11 + 20));
             }
+            dr1Customize1.Close();
             //description
             if (Description1 != "" || Description2 != "")
             {
