@@ -39,8 +39,9 @@ namespace SelleBex.Sales
                 // The image is decoded from an in-memory copy of the stored bytes. The decoded
                 // Image is kept in the logoimg field.
                 using (MemoryStream stream = new MemoryStream(buffer))
+                using (Image decoded = Image.FromStream(stream))
                 {
-                    logoimg = Image.FromStream(stream);
+                    logoimg = new Bitmap(decoded);
                 }
                 // ImgWidth and ImgHeight are stored as text, so they must parse as numbers or the
                 // whole page fails.
