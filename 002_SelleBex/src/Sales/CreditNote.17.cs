@@ -27,9 +27,9 @@ namespace SelleBex.Sales
             // prints no logo and falls back to the text shop name.
             string c = "select * from SalesPrintLogo_tbl ";                    //for logo printing
             SqlCommand cmdp = new SqlCommand(c, DataBase.con);                 // for 4 inch billing logo
-            // Each reader opened in this handler stays open while later commands run on the same
-            // DataBase.con. The shared connection must therefore allow several open readers at
-            // once; otherwise the next ExecuteReader throws InvalidOperationException.
+            // Each reader opened in this handler is closed before later commands run on the same
+            // DataBase.con, so the shared connection need not allow several open readers at
+            // once.
             SqlDataReader dp = cmdp.ExecuteReader();
             if (dp.Read())
             {
@@ -64,6 +64,7 @@ namespace SelleBex.Sales
                 logoStatus = "No";
                 pos = 10;
             }
+            dp.Close();
             // When the logo already shows the shop name, the text name is skipped. The header is
             // also pulled up by Printheightlogoadjustno units to close the gap under the image;
             // for example, pos 90 with HP 20 gives 70.
@@ -194,6 +195,7 @@ namespace SelleBex.Sales
                 if (dh.Read())
                 {
                 }
+                dh.Close();
                 // Price, mrprate, Qty and Amount are parsed from their displayed text. An empty or
                 // non-numeric cell throws and stops the print.
                 decimal rate2 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
@@ -241,6 +243,7 @@ namespace SelleBex.Sales
                     y.DrawString(pname2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, height1), stringsize), StringFormat.GenericTypographic);
                     tamillength = pname2.Length;
                 }
+                dt.Close();
                 // The row height is chosen from the character count, not from the measured size.
                 // 30 or more characters adds 50, 20 to 29 adds 30, and anything shorter adds 18.
                 // For example, a 25-character name moves the next row down 30.
@@ -312,6 +315,7 @@ namespace SelleBex.Sales
             {
                 gststatus = dgsts["gstprint"].ToString();
             }
+            dgsts.Close();
             // The total printed beside the weight is rt, the column 2 based sum.
             e.Graphics.DrawString(dis1.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, height1 + 15, format);
             // 4 inch bill printing with gst
@@ -612,6 +616,7 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("சேமிப்பு ₹: " + savings.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, height1 = height1 + 20));
                 }
+                dss.Close();
             }
             // The grand total is parsed from the label text and centred with the same (width -
             // text) / 2 rule used for the header.
@@ -633,6 +638,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("செலுத்தியது -: " + paid.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, height1 = height1 + 35));
                 e.Graphics.DrawString("மீதம் -: " + bal.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, height1 = height1 + 20));
             }
+            ds.Close();
             // The notes block appears when either description is non-empty. Each present note gets
             // its own bullet and 28 units of space.
             if (Description1 != "" || Description2 != "")
