@@ -162,8 +162,8 @@ namespace SelleBex.Sales
 
             string imprint = "";
             // A matching row turns on the Mrp column. The same imprint flag is checked again for
-            // each item row, so headers and values stay in step. The reader is never closed, so on
-            // a shared connection without MARS, the next ExecuteReader on it throws.
+            // each item row, so headers and values stay in step. The reader is closed once read, so
+            // the shared connection is free for the next query.
             string kitprint = "select * from KitchenPrinter_tbl where mrp='True' and type = 'CreditNote' ";
             SqlCommand kitcmd = new SqlCommand(kitprint, DataBase.con);
             SqlDataReader kitread = kitcmd.ExecuteReader();
@@ -173,6 +173,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("Mrp", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(print1 += 50, k));
 
             }
+            kitread.Close();
 
             e.Graphics.DrawString("Rate", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(print1 += 50, k));
             e.Graphics.DrawString("Amount", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(print1 += 50, k));
@@ -283,6 +284,7 @@ namespace SelleBex.Sales
             {
                 grid = gridread["gstprint"].ToString();
             }
+            gridread.Close();
 
             if (grid == "True")
             {
@@ -524,7 +526,7 @@ namespace SelleBex.Sales
 
 
             // Savings print only when they are positive and the setting row is on. The reader is
-            // left open, as with the others.
+            // closed after it is read, as with the others.
             if (todaysavings > 0)
             {
                 string query2 = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
@@ -534,6 +536,7 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("TodaySavings ₹: " + todaysavings.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, Topmargin = Topmargin + 20));
                 }
+                dr2.Close();
             }
 
 
@@ -561,6 +564,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("Paid Amount -: " + cash.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, Topmargin = Topmargin + 35));
                 e.Graphics.DrawString("Remaining Amount -: " + balance.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, Topmargin = Topmargin + 20));
             }
+            dr1.Close();
 
             // The terms block appears when either description is non-empty. Each one wraps to a
             // width of 250 next to a bullet.
