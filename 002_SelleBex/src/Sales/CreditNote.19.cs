@@ -319,7 +319,7 @@ namespace SelleBex.Sales
         {
             if (e.KeyData == Keys.Return)
             {
-                decimal add = Convert.ToDecimal(SubTotal1_txt.Text) + Convert.ToDecimal(RoundOff1_txt.Text);
+                decimal add = Convert.ToDecimal(SubTotal1_txt.Text == "" ? "0" : SubTotal1_txt.Text) + Convert.ToDecimal(RoundOff1_txt.Text == "" ? "0" : RoundOff1_txt.Text);
                 NetAmount1_txt.Text = add.ToString("0.00");
             }
         }
@@ -710,6 +710,13 @@ namespace SelleBex.Sales
                         SaleBill1_Grid.Columns["igstperc"].Visible = false;
 
                     }
+                }
+                else
+                {
+                    // Put the tick back without raising this event again, so the user is not asked twice.
+                    IGST_Check.CheckedChanged -= IGST_Check_CheckedChanged;
+                    IGST_Check.Checked = !IGST_Check.Checked;
+                    IGST_Check.CheckedChanged += IGST_Check_CheckedChanged;
                 }
             }
            
