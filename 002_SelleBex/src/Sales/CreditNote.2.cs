@@ -464,14 +464,14 @@ namespace SelleBex.Sales
                         getsgstperc = myreader11["sgstperc"].ToString();
                         getcessperc = myreader11["cessperc"].ToString();
                         boxqty = myreader11["perboxqty"].ToString();
-                        // For IGST the item's CGST and SGST rates are merged into one rate and
-                        // rounded to a whole number, then CGST and SGST are set to zero. For
-                        // example, 6 + 6 gives 12, and 2.75 + 2.75 = 5.5 is formatted as "6". An
-                        // empty or non-numeric rate makes Convert.ToDecimal throw.
+                        // For IGST the item's CGST and SGST rates are merged into one rate, then
+                        // CGST and SGST are set to zero. For example, 6 + 6 gives 12, and
+                        // 2.75 + 2.75 gives 5.5. An empty or non-numeric rate makes
+                        // Convert.ToDecimal throw.
                         if (IGST_Check.Checked == true)
                         {
                             getigstperc = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
-                            string igsrt = getigstperc.ToString("0");
+                            string igsrt = getigstperc.ToString();
                             getigstperc = Convert.ToDecimal(igsrt);
                             getcgstperc = "0";
                             getsgstperc = "0";
@@ -513,10 +513,17 @@ namespace SelleBex.Sales
                             }
 
                         }
+                        else
+                        {
+                            MessageBox.Show("Kindly check your product.. This product is not available..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            guna2CustomGradientPanel2.Visible = false;
+                            ProdId1_txt.Text = "";
+                            ProdId1_txt.Focus();
+                            return;
+                        }
                         // Quantity defaults to 1. The quantity handler then runs with this same
                         // Enter key event, and the line is added, so a non-batch scan adds one
-                        // unit at once. This also happens when no stock row was found and the
-                        // batch fields keep earlier values.
+                        // unit at once.
                         ShachetQty_txt.Text = "1";
                         ShachetQty_txt_KeyDown(sender, e);
                         Add1_btn_Click(sender, e);
