@@ -70,7 +70,7 @@ namespace SelleBex.Sales
                             SqlCommand cmd = new SqlCommand(query, DataBase.con);
                             cmd.Parameters.AddWithValue("@name", ProdName1_txt.Text);
 
-                            SqlDataReader dr = cmd.ExecuteReader();
+                            using (SqlDataReader dr = cmd.ExecuteReader())
 
                             if (dr.Read())
                             {
@@ -94,7 +94,7 @@ namespace SelleBex.Sales
                                     SqlCommand cmd1 = new SqlCommand(query1, DataBase.con);
                                     cmd1.Parameters.AddWithValue("@name", ProdName1_txt.Text);
 
-                                    SqlDataReader dr1 = cmd1.ExecuteReader();
+                                    using (SqlDataReader dr1 = cmd1.ExecuteReader())
 
                                     if (dr1.Read())
                                     {
