@@ -623,10 +623,10 @@ namespace SelleBex.Sales
             decimal gst28per = twentyper / 100;
             gst28taxableamt = taxab28 - gst28per;
 
-            // The redeemed amount is subtracted in full inside every slab's tax calculation below,
-            // not split between slabs. The result for an empty slab is therefore negative whenever
-            // a redemption is entered.
+            // The redeemed amount is split between slabs in proportion to their value before each
+            // slab's tax calculation below, so an empty slab takes no share.
             decimal fgh = Convert.ToDecimal(Redeem1_txt.Text);
+            decimal slabtotal = gst0taxableamt + gst5taxableamt + gst12taxableamt + gst18taxableamt + gst28taxableamt;
 
             string percentfive = "2.5";
             string percenttwelve = "6";
@@ -638,7 +638,7 @@ namespace SelleBex.Sales
                 // Tax contained in a tax-inclusive amount, for one half of the 5% slab. The
                 // redeemed amount is taken off before the tax is worked out. Example: 1050 * 2.5 /
                 // 105 = 25, so taxable5 = 1050 - 50 = 1000.
-                decimal abcf = (Convert.ToDecimal(gst5taxableamt) - fgh) * Convert.ToDecimal(percentfive);
+                decimal abcf = (Convert.ToDecimal(gst5taxableamt) - (slabtotal == 0 ? 0 : fgh * gst5taxableamt / slabtotal)) * Convert.ToDecimal(percentfive);
                 x = abcf / 105;
                 // x is one half of the slab tax, so it is subtracted twice, once for the state
                 // share and once for the central share.
@@ -648,44 +648,44 @@ namespace SelleBex.Sales
             {
                 // Tax on top of an exclusive amount for one half of the 5% slab. Example: 1000 *
                 // 2.5 / 100 = 25 per half.
-                decimal z5per = (Convert.ToDecimal(gst5taxableamt) - fgh) * Convert.ToDecimal(percentfive);
+                decimal z5per = (Convert.ToDecimal(gst5taxableamt) - (slabtotal == 0 ? 0 : fgh * gst5taxableamt / slabtotal)) * Convert.ToDecimal(percentfive);
                 x = z5per / 100;
                 taxable5 = gst5taxableamt;
             }
             if (gstmethod == "IncludeGst")
             {
-                decimal abcy = (Convert.ToDecimal(gst12taxableamt) - fgh) * Convert.ToDecimal(percenttwelve);
+                decimal abcy = (Convert.ToDecimal(gst12taxableamt) - (slabtotal == 0 ? 0 : fgh * gst12taxableamt / slabtotal)) * Convert.ToDecimal(percenttwelve);
                 y = abcy / 112;
                 taxable12 = gst12taxableamt - (y + y);
             }
             else if (gstmethod == "ExcludeGst")
             {
-                decimal z12per = (Convert.ToDecimal(gst12taxableamt) - fgh) * Convert.ToDecimal(percenttwelve);
+                decimal z12per = (Convert.ToDecimal(gst12taxableamt) - (slabtotal == 0 ? 0 : fgh * gst12taxableamt / slabtotal)) * Convert.ToDecimal(percenttwelve);
                 y = z12per / 100;
                 taxable12 = gst12taxableamt;
             }
             if (gstmethod == "IncludeGst")
             {
-                decimal abc = (Convert.ToDecimal(gst18taxableamt) - fgh) * Convert.ToDecimal(percenteigth);
+                decimal abc = (Convert.ToDecimal(gst18taxableamt) - (slabtotal == 0 ? 0 : fgh * gst18taxableamt / slabtotal)) * Convert.ToDecimal(percenteigth);
                 z = abc / 118;
                 taxable18 = gst18taxableamt - (z + z);
             }
             else if (gstmethod == "ExcludeGst")
             {
-                decimal z18per = (Convert.ToDecimal(gst18taxableamt) - fgh) * Convert.ToDecimal(percenteigth);
+                decimal z18per = (Convert.ToDecimal(gst18taxableamt) - (slabtotal == 0 ? 0 : fgh * gst18taxableamt / slabtotal)) * Convert.ToDecimal(percenteigth);
                 z = z18per / 100;
                 taxable18 = gst18taxableamt;
             }
 
             if (gstmethod == "IncludeGst")
             {
-                decimal abcd = (Convert.ToDecimal(gst28taxableamt) - fgh) * Convert.ToDecimal(percentweenty);
+                decimal abcd = (Convert.ToDecimal(gst28taxableamt) - (slabtotal == 0 ? 0 : fgh * gst28taxableamt / slabtotal)) * Convert.ToDecimal(percentweenty);
                 x0 = abcd / 128;
                 taxable28 = gst28taxableamt - (x0 + x0);
             }
             else if (gstmethod == "ExcludeGst")
             {
-                decimal z28per = (Convert.ToDecimal(gst28taxableamt) - fgh) * Convert.ToDecimal(percentweenty);
+                decimal z28per = (Convert.ToDecimal(gst28taxableamt) - (slabtotal == 0 ? 0 : fgh * gst28taxableamt / slabtotal)) * Convert.ToDecimal(percentweenty);
                 x0 = z28per / 100;
                 taxable28 = gst28taxableamt;
             }
@@ -792,7 +792,7 @@ namespace SelleBex.Sales
                     else
                     {
                         Paid1_txt.Text = "0";
-                        Remaining1_txt.Text = taxamt.ToString("0.00");
+                        Remaining1_txt.Text = ddww.ToString("0.00");
                     }
                 }
                 else if (PayType_combo.Text == "Other")
