@@ -189,9 +189,14 @@ namespace SelleBex.Sales
 
 
 
-                    // The redeem amount is taken off every non-zero slab separately before its tax
-                    // is worked out, not shared between slabs.
+                    // The redeem amount is shared between the slabs in proportion to their value
+                    // before each slab's tax is worked out.
                     decimal cashDisc = Convert.ToDecimal(Redeem1_txt.Text);
+                    decimal slabTotal = sgst2 + sgst6 + sgst9 + sgst14 + (fzeroper - fzeroper * discount_per / 100);
+                    decimal cash2 = slabTotal == 0 ? 0 : cashDisc * sgst2 / slabTotal;
+                    decimal cash6 = slabTotal == 0 ? 0 : cashDisc * sgst6 / slabTotal;
+                    decimal cash9 = slabTotal == 0 ? 0 : cashDisc * sgst9 / slabTotal;
+                    decimal cash14 = slabTotal == 0 ? 0 : cashDisc * sgst14 / slabTotal;
 
 
                     string rate25 = "2.5";
@@ -206,25 +211,25 @@ namespace SelleBex.Sales
                     // divisor is 100.
                     if (gstmethod == "IncludeGst")
                     {
-                        string num3 = (Convert.ToDecimal(sgst2) - cashDisc).ToString();
+                        string num3 = (Convert.ToDecimal(sgst2) - cash2).ToString();
                         fsix = Convert.ToDecimal(num3) * Convert.ToDecimal(rate25);
                         fifty = fsix / 105;
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
-                        string num3 = (Convert.ToDecimal(sgst2) - cashDisc).ToString();
+                        string num3 = (Convert.ToDecimal(sgst2) - cash2).ToString();
                         fsix = Convert.ToDecimal(num3) * Convert.ToDecimal(rate25);
                         fifty = fsix / 100;
                     }
                     if (gstmethod == "IncludeGst")
                     {
-                        string num4 = (Convert.ToDecimal(sgst6) - cashDisc).ToString();
+                        string num4 = (Convert.ToDecimal(sgst6) - cash6).ToString();
                         fseven = Convert.ToDecimal(num4) * Convert.ToDecimal(rate6);
                         fsix = fseven / 112;
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
-                        string num4 = (Convert.ToDecimal(sgst6) - cashDisc).ToString();
+                        string num4 = (Convert.ToDecimal(sgst6) - cash6).ToString();
                         fseven = Convert.ToDecimal(num4) * Convert.ToDecimal(rate6);
                         fsix = fseven / 100;
                     }
@@ -233,14 +238,14 @@ namespace SelleBex.Sales
                     if (gstmethod == "IncludeGst")
                     {
 
-                        string num5 = (Convert.ToDecimal(sgst9) - cashDisc).ToString();
+                        string num5 = (Convert.ToDecimal(sgst9) - cash9).ToString();
                         fseventynine = Convert.ToDecimal(num5) * Convert.ToDecimal(rate9);
                         fseven = fseventynine / 118;
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
 
-                        string num5 = (Convert.ToDecimal(sgst9) - cashDisc).ToString();
+                        string num5 = (Convert.ToDecimal(sgst9) - cash9).ToString();
                         fseventynine = Convert.ToDecimal(num5) * Convert.ToDecimal(rate9);
                         fseven = fseventynine / 100;
                     }
@@ -248,7 +253,7 @@ namespace SelleBex.Sales
                     if (gstmethod == "IncludeGst")
                     {
 
-                        string num6 = (Convert.ToDecimal(sgst14) - cashDisc).ToString();
+                        string num6 = (Convert.ToDecimal(sgst14) - cash14).ToString();
                         fivetyp = Convert.ToDecimal(num6) * Convert.ToDecimal(rate14);
                         seventynine1 = fivetyp / 128;
 
@@ -256,7 +261,7 @@ namespace SelleBex.Sales
                     else if (gstmethod == "ExcludeGst")
                     {
 
-                        string num6 = (Convert.ToDecimal(sgst14) - cashDisc).ToString();
+                        string num6 = (Convert.ToDecimal(sgst14) - cash14).ToString();
                         fivetyp = Convert.ToDecimal(num6) * Convert.ToDecimal(rate14);
                         seventynine1 = fivetyp / 100;
                     }
