@@ -22,6 +22,7 @@ namespace SelleBex.Sales
                 // value it already had.
                 TrailID = dr["trailid"].ToString();
             }
+            dr.Close();
             string x1 = "Sales";
             string folderPath = @"C:\Velnomex\Software\PdfFiles\" + x1 + @"\";
             if (!Directory.Exists(folderPath))
@@ -136,9 +137,11 @@ namespace SelleBex.Sales
                     SqlCommand cmd = new SqlCommand(Slqu, DataBase.con);
                     cmd.Parameters.AddWithValue("@name", ProdName1_txt.Text);
                     SqlDataReader dr = cmd.ExecuteReader();
+                    bool hasRows = dr.Read();
+                    dr.Close();
                     // This first query only tests whether any row matches. A second query then
                     // loads just the names into the grid.
-                    if (dr.Read())
+                    if (hasRows)
                     {
                         string Slqu2s = "select name as ProdName from Item_tbl where " +
                                   "name like @name + '%' or " +
@@ -222,13 +225,14 @@ namespace SelleBex.Sales
                         }
                         // ShachetQty runs before AddBtn, so the quantity fields are ready when the
                         // line is added.
+                        dr.Close();
                         ShachetQty();
                         AddBtn();
 
                     }
                     else
                     {
-
+                        dr.Close();
                     }
 
 
@@ -370,6 +374,7 @@ namespace SelleBex.Sales
             {
 
             }
+            dr.Close();
         }
     }
 }
