@@ -133,6 +133,7 @@ namespace SelleBex.Sales
                     adress = sdr2["addres"].ToString();
                     contact = sdr2["contact"].ToString();
                 }
+                sdr2.Close();
 
                 Graphics G1 = e.Graphics;
                 // The address wraps within 260 units of width, starting at y 180, so a long
@@ -216,6 +217,7 @@ namespace SelleBex.Sales
                 {
                     openingbal = sdr2["opnamnt"].ToString();
                 }
+                sdr2.Close();
                 // A missing card row or a null column gives an empty string. It is replaced with
                 // "0" so that Convert.ToDecimal below does not throw.
                 if (openingbal == "")
@@ -233,6 +235,7 @@ namespace SelleBex.Sales
                 {
                     customid = sdr3["id"].ToString();
                 }
+                sdr3.Close();
                 if (customid == "")
                 {
                     customid = "0";
@@ -250,6 +253,7 @@ namespace SelleBex.Sales
                 {
                     creditsale = sdr4[0].ToString();
                 }
+                sdr4.Close();
                 // SUM returns NULL when no rows match, which reads back as an empty string. It is
                 // treated as zero.
                 if (creditsale == "")
@@ -266,6 +270,7 @@ namespace SelleBex.Sales
                 {
                     receiveamount = sdr5[0].ToString();
                 }
+                sdr5.Close();
                 if (receiveamount == "")
                 {
                     receiveamount = "0";
@@ -318,6 +323,7 @@ namespace SelleBex.Sales
                 {
                     hsn = sdr2["hsn"].ToString();
                 }
+                sdr2.Close();
 
                 string name1 = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
                 string name2 = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
