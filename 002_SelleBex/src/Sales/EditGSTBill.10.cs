@@ -92,6 +92,7 @@ namespace SelleBex.Sales
                 imgHeight = "0";
                 logoprint = "No";
             }
+            dr.Close();
             #endregion
 
             int widthtamil1 = 10;
