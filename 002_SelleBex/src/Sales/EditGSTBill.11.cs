@@ -34,7 +34,10 @@ namespace SelleBex.Sales
                 byte[] image = (byte[])dr5["Logo"];
                 using (MemoryStream ms = new MemoryStream(image))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image src = Image.FromStream(ms))
+                    {
+                        logoimg = new Bitmap(src);
+                    }
                 }
                 float logoAreaWidth = e.PageSettings.PrintableArea.Width - 20;
                 float logoAreaHeight = 80;
@@ -59,6 +62,7 @@ namespace SelleBex.Sales
                 logoheight = "No";
                 c = 10;
             }
+            dr5.Close();
             // logoheight is only ever set to "No" or left empty, so the shop name prints both with
             // and without a logo.
             if (logoheight == "Yes")
@@ -269,6 +273,7 @@ namespace SelleBex.Sales
                         int itemTextHeight = (int)Math.Ceiling(itemTextSize.Height);
                         y += itemTextHeight + 3;
                     }
+                    dr2s.Close();
                 }
 
                 string discountperc = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
@@ -534,6 +539,7 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("சேமிப்பு ₹: " + revenue.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, y = y + 20));
                 }
+                dr2.Close();
 
 
             }
@@ -613,6 +619,7 @@ namespace SelleBex.Sales
             {
                 y = y + 10;
             }
+            dr2s9.Close();
 
             if (Description1 != "")
             {
