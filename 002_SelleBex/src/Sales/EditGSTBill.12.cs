@@ -27,8 +27,9 @@ namespace SelleBex.Sales
             {
                 byte[] imagee = (byte[])sdr["Logo"];
                 using (var ms = new System.IO.MemoryStream(imagee))
+                using (var src = System.Drawing.Image.FromStream(ms))
                 {
-                    logoimg = System.Drawing.Image.FromStream(ms);
+                    logoimg = new System.Drawing.Bitmap(src);
                 }
 
 
@@ -230,8 +231,9 @@ namespace SelleBex.Sales
             // From here on a2 replaces y as the running vertical position. All later sections add
             // to a2.
             int a2 = y += 15;
-            // The loop walks the grid with the shared field i and relies on it being 0 when
-            // printing starts. Every path through this method must reach the reset at the end.
+            // The loop walks the grid with the shared field i, which is set to 0 here so every
+            // print starts from the first grid row.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
                 decimal rate = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
