@@ -355,9 +355,9 @@ namespace SelleBex.Sales
                         decimal sgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / 100;
                         r.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
 
-                        // Multiplying by 100 and dividing by 100 gives back the same value, so
-                        // cess always comes out 0.00 in this mode.
-                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) - (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value)) * 100 / (100));
+                        // Cess is taxable × cess% / 100, like the other taxes, and is 0 when
+                        // cessperc is 0.
+                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)) / 100;
                         r.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = taxable.ToString("0.00");
 
 
@@ -385,7 +385,7 @@ namespace SelleBex.Sales
                         decimal sgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / 100;
                         r.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
 
-                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) - (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value)) * 100 / (100));
+                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)) / 100;
                         r.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = taxable.ToString("0.00");
 
 
@@ -412,7 +412,7 @@ namespace SelleBex.Sales
                         decimal sgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / 100;
                         r.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
 
-                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) - (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value)) * 100 / (100));
+                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)) / 100;
                         r.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = taxable.ToString("0.00");
 
 
@@ -440,7 +440,7 @@ namespace SelleBex.Sales
                         decimal sgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / 100;
                         r.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
 
-                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) - (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value)) * 100 / (100));
+                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)) / 100;
                         r.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = taxable.ToString("0.00");
 
 
