@@ -25,14 +25,15 @@ namespace SelleBex.Sales
 
                 SqlCommand cmd1 = new SqlCommand(QF1, DataBase.con);
                 SqlDataReader sqr1;
-                // The reader is never closed here, so a later ExecuteReader on the same connection
-                // can fail unless the connection allows multiple active result sets.
+                // The reader is closed after reading, so a later ExecuteReader on the same connection
+                // does not fail when the connection disallows multiple active result sets.
                 sqr1 = cmd1.ExecuteReader();
 
                 while (sqr1.Read())
                 {
                     ProdName1_txt.Items.Add(sqr1["name"]);
                 }
+                sqr1.Close();
             }
             catch (Exception ex)
             {
