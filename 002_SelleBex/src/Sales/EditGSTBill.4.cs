@@ -23,6 +23,8 @@ namespace SelleBex.Sales
 
 
 
+            if (NetAmount1_txt.Text == "") { NetAmount1_txt.Text = "0"; }
+            if (Paid1_txt.Text == "") { Paid1_txt.Text = "0"; }
             decimal netstatus = Convert.ToDecimal(NetAmount1_txt.Text);
             decimal paidstatus = Convert.ToDecimal(Paid1_txt.Text);
              if (netstatus < 0)
