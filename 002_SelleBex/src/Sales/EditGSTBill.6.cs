@@ -48,7 +48,7 @@ namespace SelleBex.Sales
                 heightadj = dr["Printheightlogoadjustno"].ToString();
                 using (MemoryStream ms = new MemoryStream(img))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image tmp = Image.FromStream(ms)) logoimg = new Bitmap(tmp);
                 }
                 // The logo is centred across the printable width. For example, a 400-wide area and
                 // an ImgWidth of 200 give x = (400 - 200) / 2 = 100.
@@ -67,6 +67,7 @@ namespace SelleBex.Sales
                 printlogo = "No";
                 y = 10;
             }
+            dr.Close();
             // When the logo already carries the shop name ("Yes"), the name is not drawn. The
             // cursor is pulled back up by Printheightlogoadjustno, so the address sits closer
             // under the image. For example, y = 70 with an adjust of 15 gives y = 55.
@@ -211,6 +212,7 @@ namespace SelleBex.Sales
                 {
                     string hsn = dr1["hsn"].ToString();
                 }
+                dr1.Close();
                 // Price, MRP, quantity and amount are drawn on row n first. The product name is
                 // drawn afterwards at the same n and pushes n down by its wrapped height.
                 decimal Price = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
