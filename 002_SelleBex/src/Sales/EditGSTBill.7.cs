@@ -70,6 +70,8 @@ namespace SelleBex.Sales
                 y = 10;
             }
 
+            dr3.Close();
+
             if (prtlogost == "Yes")
             {
                 // When the shop name is part of the logo image, the text name is skipped. The
@@ -211,6 +213,7 @@ namespace SelleBex.Sales
                 {
                     hsnitemtxt = drwrr["hsn"].ToString();
                 }
+                drwrr.Close();
 
                 decimal rateum = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
                 string rateuom = rateum.ToString("0.00");
@@ -262,6 +265,7 @@ namespace SelleBex.Sales
                     g.DrawString(items22eng, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, x), sizeprt), StringFormat.GenericTypographic);
                     lenght1 = items22eng.Length;
                 }
+                drditpr.Close();
                 decimal lenght11 = Convert.ToDecimal(lenght1);
                 // Row height comes from character count, not measured height. A name of 30 or more
                 // characters reserves 50, one of 20 to 29 reserves 30, and a shorter one reserves
