@@ -62,6 +62,7 @@ namespace SelleBex.Sales
                 str1 = "No";
                 num2 = 10;
             }
+            sqlDataReader.Close();
             if (str1 == "Yes")
             {
                 // When the stored logo already carries the shop name, the text name is not drawn.
@@ -155,6 +156,7 @@ namespace SelleBex.Sales
                 {
                     string str5 = productName["hsn"].ToString();
                 }
+                productName.Close();
                 decimal num3 = Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["Price"].FormattedValue.ToString());
                 decimal num4 = num3;
                 string s1 = num4.ToString();
@@ -230,6 +232,7 @@ namespace SelleBex.Sales
             SqlDataReader sqlDataReader1 = new SqlCommand("select * from GstSetting_tbl where type = 'Sales'", DataBase.con).ExecuteReader();
             if (sqlDataReader1.Read())
                 str12 = sqlDataReader1["gstprint"].ToString();
+            sqlDataReader1.Close();
             e.Graphics.DrawString(num13.ToString(), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 270f, (float)(y + 15), format);
             // The tax summary block is printed only when the Sales GST setting row has gstprint
             // equal to "True". Otherwise the layout just moves down 12.
@@ -529,6 +532,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("P.Redeem Points -: " + this.Points_lbl.Text, new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new PointF(5f, num51 = num51 + 20));
                 e.Graphics.DrawString("C.Redeem Points -: " + this.pointsettingamount.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new PointF(5f, num51 = num51 + 20));
             }
+            sqlDataReader2.Close();
             if (num52 > 0.0M)
             {
                 string cmdText3 = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
@@ -536,6 +540,7 @@ namespace SelleBex.Sales
 
                 if (sqlDataReader3.Read())
                     e.Graphics.DrawString("சேமிப்பு ₹: " + num52.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new PointF(5f, num51 = num51 + 20));
+                sqlDataReader3.Close();
             }
 
             // FinalAmount1_lbl must hold a number. The total line is centred by measuring the
@@ -558,6 +563,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("செலுத்தியது -: " + num58.ToString("0.00"), new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new PointF(5f, num51 = num51 + 35));
                 e.Graphics.DrawString("மீதம் -: " + num59.ToString("0.00"), new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new PointF(5f, num51 = num51 + 20));
             }
+            sqlDataReader4.Close();
             if (!(this.Description1 == "") || !(this.Description2 == ""))
             {
                 e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new PointF(0.0f, num51 = num51 + 26));
