@@ -40,7 +40,7 @@ namespace SelleBex.Sales
                     X = X + Convert.ToInt32(ImgWidth);
                     using (MemoryStream mem = new MemoryStream(img))
                     {
-                        logoimg = Image.FromStream(mem);
+                        using (Image tmp = Image.FromStream(mem)) logoimg = new Bitmap(tmp);
                     }
                     float b5 = float.Parse(ImgHeight);
                     var h = (120 - b5) / 2;
