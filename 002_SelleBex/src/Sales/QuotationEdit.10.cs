@@ -28,6 +28,7 @@ namespace SelleBex.Sales
                 CusId = readCusData["cardno"].ToString();
                 CusgstNo = readCusData["gstno"].ToString();
             }
+            readCusData.Close();
         }
     }
 }
