@@ -61,6 +61,8 @@ namespace SelleBex.Sales
             string query = "select * from SalesPrintLogo_tbl ";
             SqlCommand cmd = new SqlCommand(query, DataBase.con);
             SqlDataReader dr = cmd.ExecuteReader();
+            try
+            {
             if (dr.Read())
             {
                 // The cast requires Logo to hold binary data. A DBNull in that column makes the
@@ -75,12 +77,14 @@ namespace SelleBex.Sales
                 nameX = nameX + Convert.ToInt32(imgWidth);
 
 
-                // logoimg is created from this stream and drawn after the stream has been
-                // disposed. GDI+ normally needs the source stream to stay open for the lifetime of
-                // an image loaded this way.
+                // logoimg is copied from this stream into a separate bitmap, so it no longer
+                // depends on the stream once the stream has been disposed.
                 using (MemoryStream mStrmImg = new MemoryStream(img))
                 {
-                    logoimg = Image.FromStream(mStrmImg);
+                    using (Image srcImg = Image.FromStream(mStrmImg))
+                    {
+                        logoimg = new Bitmap(srcImg);
+                    }
 
                 }
 
@@ -106,6 +110,12 @@ namespace SelleBex.Sales
               
             }
 
+
+            }
+            finally
+            {
+                dr.Close();
+            }
 
             if (showlogo == "Yes")
             {
@@ -626,12 +636,12 @@ namespace SelleBex.Sales
                     
                     string hsn="";
                     // Each row runs one query to look up HSN by product name. A name missing from
-                    // Item_tbl prints "0". The reader is never closed, so the connection must
-                    // allow another command while earlier readers are still open.
+                    // Item_tbl prints "0". The reader is closed once the HSN has been read.
                     string itemQuery = "select * from Item_tbl where name=@name";
                     SqlCommand itemCmd = new SqlCommand(itemQuery, DataBase.con);
                     itemCmd.Parameters.AddWithValue("@name", pname);
-                    SqlDataReader itemReader = itemCmd.ExecuteReader();
+                    using (SqlDataReader itemReader = itemCmd.ExecuteReader())
+                    {
                     if (itemReader.Read())
                     {
 
@@ -644,6 +654,7 @@ namespace SelleBex.Sales
                     {
                         hsn = "0";
                        
+                    }
                     }
                     Graphics g1 = e.Graphics;
                     var size1 = g1.MeasureString(hsn, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 60);
