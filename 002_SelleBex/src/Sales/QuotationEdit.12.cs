@@ -51,7 +51,10 @@ namespace SelleBex.Sales
                 {
                     // The image is decoded inside the using block, and logoimg stays in a field
                     // after the stream is disposed.
-                    logoimg = Image.FromStream(ms);
+                    using (Image srcimg = Image.FromStream(ms))
+                    {
+                        logoimg = new Bitmap(srcimg);
+                    }
                 }
                 float imgsw = float.Parse(imgwidth);
                 // Centres the logo on the printable width. For example, a 280-wide area and a
