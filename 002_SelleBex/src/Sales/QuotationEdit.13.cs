@@ -41,7 +41,7 @@ namespace SelleBex.Sales
                 ImgHeight = clread["ImgHeight"].ToString();
                 printheightlogoadjustno = clread["Printheightlogoadjustno"].ToString();
 
-                using (var mm = new MemoryStream(img))
+                var mm = new MemoryStream(img);
                 {
                     logoimg = System.Drawing.Image.FromStream(mm);
 
