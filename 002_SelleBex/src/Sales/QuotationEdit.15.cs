@@ -29,12 +29,13 @@ namespace SelleBex.Sales
                 imagewidth = dr["ImgWidth"].ToString();
                 imgheightlenth = dr["ImgHeight"].ToString();
                 printheighinchadj = dr["Printheightlogoadjustno"].ToString();
+                dr.Close();
 
                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream(imagebyte))
                 {
                     // The image is decoded while the stream is open and kept in the form field
                     // logoimg.
-                    logoimg = Image.FromStream(ms);
+                    using (Image srcImg = Image.FromStream(ms)) logoimg = new Bitmap(srcImg);
                 }
                 // The stored width and height are kept as text and must parse as numbers. An empty
                 // or non-numeric value throws here and stops the page.
@@ -58,6 +59,7 @@ namespace SelleBex.Sales
                 // With no logo row, the layout starts at 10 units and the shop name is printed as
                 // text instead.
                 imagewidth = "0"; imgheightlenth = "0"; logostatus = "No"; offset = 10;
+                dr.Close();
             }
 
             if (logostatus == "Yes")
@@ -185,6 +187,7 @@ namespace SelleBex.Sales
                 {
                     string hsncodeE = dr1["hsn"].ToString();
                 }
+                dr1.Close();
                 decimal ratevalue = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
                 string rate = ratevalue.ToString("0.00");
                 e.Graphics.DrawString(rate, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, pos, format);
@@ -278,6 +281,7 @@ namespace SelleBex.Sales
             {
                 gstprintstatus = dbxx["gstprint"].ToString();
             }
+            dbxx.Close();
             // The bill total is printed with the decimal's own scale, not fixed to two places. The
             // figure shown therefore depends on the scale of the grid values.
             e.Graphics.DrawString(billamt2.ToString(), new Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 330, pos + 15, format);
@@ -511,6 +515,7 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("TodaySavings ₹: " + savings.ToString("0.00"), new Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(5, pos = pos + 20));
                 }
+                dbdisSettings.Close();
             }
             // The printed total is taken from the final-amount label as shown, not from the sums
             // worked out above. It must parse as a decimal.
