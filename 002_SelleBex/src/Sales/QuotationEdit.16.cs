@@ -33,7 +33,7 @@ namespace SelleBex.Sales
             string imgSTATUS = "", logoWIDTH = "", logoHEIGHT = "", logoHW = "0";
             string aaas = "select * from SalesPrintLogo_tbl ";
             SqlCommand cxas = new SqlCommand(aaas, DataBase.con);
-            SqlDataReader drda = cxas.ExecuteReader();
+            using (SqlDataReader drda = cxas.ExecuteReader())
             if (drda.Read())
             {
                 byte[] img = (byte[])drda["Logo"];
@@ -43,7 +43,7 @@ namespace SelleBex.Sales
                 logoHW = drda["Printheightlogoadjustno"].ToString();
                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream(img))
                 {
-                    logoimg = Image.FromStream((System.IO.Stream)ms);
+                    logoimg = Image.FromStream(new System.IO.MemoryStream(img));
                 }
                 float Widthimg = float.Parse(logoWIDTH);
                 // Centres the logo using its stored width, not the image's own size. For example,
@@ -200,7 +200,7 @@ namespace SelleBex.Sales
                 string togs = "select hsn from item_tbl where name=@name";
                 SqlCommand tocg = new SqlCommand(togs, DataBase.con);
                 tocg.Parameters.AddWithValue("@name", itm);
-                SqlDataReader dros = tocg.ExecuteReader();
+                using (SqlDataReader dros = tocg.ExecuteReader())
                 if (dros.Read())
                 {
                     string hsnnnn = dros["hsn"].ToString();
@@ -230,7 +230,7 @@ namespace SelleBex.Sales
                 string togs12 = "select tamil from item_tbl where name=@name";
                 SqlCommand tocg113 = new SqlCommand(togs12, DataBase.con);
                 tocg113.Parameters.AddWithValue("@name", itm11);
-                SqlDataReader dros114 = tocg113.ExecuteReader();
+                using (SqlDataReader dros114 = tocg113.ExecuteReader())
                 // The Tamil name from item_tbl is printed when a row is found. Otherwise the
                 // grid's product name is printed at size 9 instead of 7.
                 if (dros114.Read())
@@ -344,7 +344,7 @@ namespace SelleBex.Sales
             string tgrs = "";
             string exa = "select * from GstSetting_tbl where type = 'Sales'";
             SqlCommand cta = new SqlCommand(exa, DataBase.con);
-            SqlDataReader drast = cta.ExecuteReader();
+            using (SqlDataReader drast = cta.ExecuteReader())
             // The GST breakdown is printed only when gstprint holds the exact text "True".
             if (drast.Read()) { tgrs = drast["gstprint"].ToString(); }
             // The amount total is Price times Qty summed over the rows. It is not the bill's final
@@ -583,7 +583,7 @@ namespace SelleBex.Sales
                 // savings exist.
                 string tttf = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
                 SqlCommand ctotf = new SqlCommand(tttf, DataBase.con);
-                SqlDataReader dr1f = ctotf.ExecuteReader();
+                using (SqlDataReader dr1f = ctotf.ExecuteReader())
                 if (dr1f.Read())
                 {
                     e.Graphics.DrawString("சேமிப்பு ₹: " + todi.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, (xxx = xxx + 20)));
