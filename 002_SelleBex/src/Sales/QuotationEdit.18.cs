@@ -96,6 +96,7 @@ namespace SelleBex.Sales
                 {
                     IGST_Check.Checked = true;
                 }
+                Sqlrdr.Close();
                 // Lines are matched on both bill number and date, so the date must already be in
                 // the picker before this query is built.
                 string strsql1 = "select * from QuotationDetails_tbl where serialno=@serialno and dt = @dt";
@@ -151,6 +152,7 @@ namespace SelleBex.Sales
                     // salesid holds the same detail-row id as the id cell.
                     SaleBill1_Grid.Rows[row].Cells["salesid"].Value = Sqlrdr1["id"].ToString();
                 }
+                Sqlrdr1.Close();
                 // Focus moves to the product id box so the user can continue adding items after
                 // the load.
                 ProdId1_txt.Focus();
@@ -171,6 +173,7 @@ namespace SelleBex.Sales
             }
             else
             {
+                Sqlrdr.Close();
                 MessageBox.Show("This billno not available", "Warning!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
