@@ -68,6 +68,7 @@ namespace SelleBex.Sales
                 logostatus = "No";
                 y = 10;
             }
+            dr.Close();
             // "Yes" means the shop name is already part of the logo image. The text name is then
             // skipped, and the layout moves up by Printheightlogoadjustno to close the gap.
             if (logostatus == "Yes")
@@ -213,6 +214,7 @@ namespace SelleBex.Sales
                 {
                     hsnno = hsndrr["hsn"].ToString();
                 }
+                hsndrr.Close();
 
                 decimal dperc = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
                 string ppam = dperc.ToString("0.00");
@@ -260,6 +262,7 @@ namespace SelleBex.Sales
                     end = end + mysizevariable + 3;
 
                 }
+                sdr.Close();
 
 
                 string discountamtval = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
@@ -512,6 +515,7 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("சேமிப்பு ₹: " + your_decimal3.ToString("0.00") + "".ToString(), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, end = end + 20));
                 }
+                todaysavingdr1.Close();
             }
             // The grand total is taken from the form label, not computed here. It is drawn centred
             // in a larger font.
