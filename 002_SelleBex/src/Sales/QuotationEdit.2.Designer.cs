@@ -68,7 +68,9 @@ namespace SelleBex.Sales
         {
             if (e.KeyData == Keys.Enter)
             {
-                decimal gm = (Convert.ToDecimal(SubTotal1_txt.Text) + Convert.ToDecimal(RoundOff1_txt.Text));
+                decimal roundOff;
+                decimal.TryParse(RoundOff1_txt.Text, out roundOff);
+                decimal gm = (Convert.ToDecimal(SubTotal1_txt.Text) + roundOff);
                 NetAmount1_txt.Text = gm.ToString("0.00");
                 FinalAmount1_lbl.Text = gm.ToString("0.00");
             }
@@ -112,7 +114,8 @@ namespace SelleBex.Sales
                 z += 30;
             }
             z += 200;
-            decimal roundOff1 = Convert.ToDecimal(RoundOff1_txt.Text);
+            decimal roundOff1;
+            decimal.TryParse(RoundOff1_txt.Text, out roundOff1);
             decimal discountperc = Convert.ToDecimal(DiscountPerc_txt.Text);
             if (roundOff1 != 0)
             {
@@ -139,6 +142,7 @@ namespace SelleBex.Sales
                     z += 40;
                 }
             }
+            drsetting.Close();
 
             PaperSize ps = new PaperSize("First custom size", 500, z);
             DotMatrixPrint.DefaultPageSettings.PaperSize = ps;
