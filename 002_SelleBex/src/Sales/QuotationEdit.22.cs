@@ -39,8 +39,9 @@ namespace SelleBex.Sales
             {
                 byte[] img = (byte[])(logoRead["Logo"]);
                 using (MemoryStream ms = new MemoryStream(img))
+                using (System.Drawing.Image tmpLogo = System.Drawing.Image.FromStream(ms))
                 {
-                    logoimg = System.Drawing.Image.FromStream(ms);
+                    logoimg = new Bitmap(tmpLogo);
                 }
 
                 float paperWidth = e.PageSettings.PrintableArea.Width - 20;
@@ -238,9 +239,9 @@ namespace SelleBex.Sales
 
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, space = space + 10));
 
-            // y is the row cursor. It only moves down when a Tamil name is found and drawn for the
-            // row, or when a discount line is drawn, so Rate, Qty and Amount print on the current
-            // y before it advances.
+            // y is the row cursor. It moves down by the drawn Tamil name's height, or by one line
+            // when no name is drawn, and again when a discount line is drawn, so Rate, Qty and
+            // Amount print on the current y before it advances.
             int y = space = space + 15;
 
             // i is a form field, not a local, so this loop resumes from whatever row it holds. It
@@ -285,13 +286,13 @@ namespace SelleBex.Sales
                         Brushes.Black, positions["Amount"] + 40, y, format);
 
                 // ---- Item name (multi-line support)
+                int rowTop = y;
                 if (positions.ContainsKey("Item"))
                 {
                     string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 
                     // The Tamil name is looked up by an exact match on the grid's product name. If
-                    // no Item_tbl row matches, no name is drawn and y does not advance for this
-                    // row.
+                    // no Item_tbl row matches, no name is drawn and y advances by one line below.
                     string nameq = "select * from Item_tbl where name=@name";
                     SqlCommand hscmd1 = new SqlCommand(nameq, DataBase.con);
                     hscmd1.Parameters.AddWithValue("@name", productName);
@@ -325,6 +326,9 @@ namespace SelleBex.Sales
                         y += itemHeight + 3; // add actual height instead of staying same
                     }
                 }
+
+                if (y == rowTop)
+                    y += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Regular).GetHeight(e.Graphics)) + 3;
 
                 #region Discount
                 string percentage = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
