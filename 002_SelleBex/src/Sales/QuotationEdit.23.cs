@@ -45,7 +45,10 @@ namespace SelleBex.Sales
                 {
                     // The image is decoded while the stream is open. Every size below is taken
                     // from logoimg, so it must be loaded before the fit maths.
-                    logoimg = Image.FromStream(memStream);
+                    using (Image streamImg = Image.FromStream(memStream))
+                    {
+                        logoimg = new Bitmap(streamImg);
+                    }
                 }
 
                 // The logo is boxed into (printable width - 20) x 80. For example, a printable
