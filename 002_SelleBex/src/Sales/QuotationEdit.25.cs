@@ -89,22 +89,22 @@ namespace SelleBex.Sales
                         row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = taxblexx.ToString("0.00");
 
                         // Calculate CGST and SGST
-                        decimal gst = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+                        decimal gst = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
                         // Extracts tax from an inclusive value: amount × rate / (100 + cgst +
-                        // sgst). For example, with Amount 1180 and 9% + 9%, CGST = 1180 × 9 / 118
+                        // sgst + igst + cess). For example, with Amount 1180 and 9% + 9%, CGST = 1180 × 9 / 118
                         // = 90.00, and SGST at 75 is also 90.00.
                         decimal tax = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = tax.ToString("0.00");
                         decimal tax1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = tax1.ToString("0.00");
-                        // Cess is extracted separately as amount − amount × 100 / (100 +
-                        // cessperc). It is 0 when cessperc is 0. For example, 1050 at 5% gives
-                        // 1050 − 1000 = 50.00.
-                        decimal cess1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * 100 / (100 + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value))));
+                        // Cess is extracted on the same combined divisor as amount × cessperc /
+                        // (100 + all rates). It is 0 when cessperc is 0. For example, 1050 at 5%
+                        // alone gives 50.00.
+                        decimal cess1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess1.ToString("0.00");
-                        // IGST is extracted on its own rate only: amount × igst / (100 + igst).
-                        // For example, 1180 at 18% gives 180.00.
-                        decimal Incuding = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+                        // IGST is extracted on the same combined divisor: amount × igst / (100 + all rates).
+                        // For example, 1180 at 18% alone gives 180.00.
+                        decimal Incuding = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Incuding.ToString("0.00");
                         // Taxable is Amount minus the four tax cells as already rounded. That
                         // makes taxable plus the displayed taxes add back to Amount exactly. For
@@ -133,14 +133,14 @@ namespace SelleBex.Sales
                         row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = taxblexx.ToString("0.00");
 
                         // Calculate CGST and SGST
-                        decimal gst = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+                        decimal gst = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
                         decimal tax = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = tax.ToString("0.00");
                         decimal tax1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = tax1.ToString("0.00");
-                        decimal cess1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * 100 / (100 + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value))));
+                        decimal cess1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess1.ToString("0.00");
-                        decimal Incuding = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+                        decimal Incuding = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Incuding.ToString("0.00");
                         decimal taxablenss = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value));
                         row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value = taxablenss.ToString("0.00");
@@ -167,14 +167,14 @@ namespace SelleBex.Sales
                         row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = Amount3.ToString("0.00");
 
                         // Calculate CGST and SGST
-                        decimal gst = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+                        decimal gst = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
                         decimal tax = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = tax.ToString("0.00");
                         decimal tax1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = tax1.ToString("0.00");
-                        decimal cess1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * 100 / (100 + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value))));
+                        decimal cess1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess1.ToString("0.00");
-                        decimal Incuding = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+                        decimal Incuding = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Incuding.ToString("0.00");
                         decimal taxablenss = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value));
                         row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value = taxablenss.ToString("0.00");
@@ -189,10 +189,11 @@ namespace SelleBex.Sales
                         // (100 × 5) = 10.00. If price or qty is 0, decimal division throws
                         // DivideByZeroException.
                         decimal percentageOfValue = (Convert.ToDecimal((Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)))) * 100 / (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value));
-                        // Writing Discountperc can re-enter this handler through the column 10
-                        // branch. That branch recomputes discountamt from the rounded percentage
-                        // and can change it by a paisa.
+                        // Recalculation is paused while Discountperc is written, so the column 10
+                        // branch does not recompute discountamt from the rounded percentage.
+                        ValueChanged = "False";
                         row.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value = percentageOfValue.ToString("0.00");
+                        ValueChanged = "True";
 
                         // Calculate Amount
                         decimal amount2 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value);
@@ -206,14 +207,14 @@ namespace SelleBex.Sales
                         row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = Amount3.ToString("0.00");
 
                         // Calculate CGST and SGST
-                        decimal gst = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+                        decimal gst = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
                         decimal tax = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = tax.ToString("0.00");
                         decimal tax1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = tax1.ToString("0.00");
-                        decimal cess1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * 100 / (100 + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value))));
+                        decimal cess1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess1.ToString("0.00");
-                        decimal Incuding = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+                        decimal Incuding = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + gst);
                         row.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Incuding.ToString("0.00");
                         decimal taxablenss = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value));
                         row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value = taxablenss.ToString("0.00");
@@ -247,9 +248,9 @@ namespace SelleBex.Sales
                         row.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = tax.ToString("0.00");
                         decimal tax1 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / 100;
                         row.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = tax1.ToString("0.00");
-                        // This expression is x − x × 100 / 100, so the cess cell always gets 0.00
-                        // in exclusive mode whatever cessperc holds.
-                        decimal cess1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) - (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * 100 / 100));
+                        // Cess is taxable × cessperc / 100, added on top like the other taxes in
+                        // exclusive mode.
+                        decimal cess1 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value) / 100;
                         row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess1.ToString("0.00");
                         decimal Incuding = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / 100;
                         row.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Incuding.ToString("0.00");
@@ -281,7 +282,7 @@ namespace SelleBex.Sales
                         row.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = tax.ToString("0.00");
                         decimal tax1 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / 100;
                         row.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = tax1.ToString("0.00");
-                        decimal cess1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) - (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * 100 / 100));
+                        decimal cess1 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value) / 100;
                         row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess1.ToString("0.00");
                         decimal Incuding = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / 100;
                         row.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Incuding.ToString("0.00");
@@ -310,7 +311,7 @@ namespace SelleBex.Sales
                         row.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = tax.ToString("0.00");
                         decimal tax1 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / 100;
                         row.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = tax1.ToString("0.00");
-                        decimal cess1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) - (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * 100 / 100));
+                        decimal cess1 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value) / 100;
                         row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess1.ToString("0.00");
                         decimal Incuding = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / 100;
                         row.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Incuding.ToString("0.00");
@@ -323,7 +324,9 @@ namespace SelleBex.Sales
                     if (e.ColumnIndex == 11)
                     {
                         decimal percentageOfValue = (Convert.ToDecimal((Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)))) * 100 / (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value));
+                        ValueChanged = "False";
                         row.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value = percentageOfValue.ToString("0.00");
+                        ValueChanged = "True";
 
                         // Calculate Amount
                         decimal amount2 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value);
@@ -342,7 +345,7 @@ namespace SelleBex.Sales
                         row.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = tax.ToString("0.00");
                         decimal tax1 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / 100;
                         row.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = tax1.ToString("0.00");
-                        decimal cess1 = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) - (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * 100 / 100));
+                        decimal cess1 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value) / 100;
                         row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess1.ToString("0.00");
                         decimal Incuding = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / 100;
                         row.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Incuding.ToString("0.00");
