@@ -527,15 +527,23 @@ namespace SelleBex.Sales
             // ✅ اگر Microsoft Print to PDF இருக்கு → Use it
             if (IsMicrosoftPrintToPdfAvailable())
             {
-                // Replacing PrinterSettings sends A4Print to the PDF printer from now on,
-                // including later A4 paper prints, until its settings are set again.
+                // PrinterSettings is replaced only for this PDF print and restored afterwards,
+                // so later A4 paper prints use the earlier settings.
+                PrinterSettings previousA4Settings = A4Print.PrinterSettings;
                 A4Print.PrinterSettings = new PrinterSettings
                 {
                     PrinterName = "Microsoft Print to PDF",
                     PrintToFile = true,
                     PrintFileName = pdfPath
                 };
-                A4Print.Print();
+                try
+                {
+                    A4Print.Print();
+                }
+                finally
+                {
+                    A4Print.PrinterSettings = previousA4Settings;
+                }
             }
             else
             {
@@ -545,10 +553,12 @@ namespace SelleBex.Sales
                 export.ToPDF(A4Print, pdfPath);
             }
 
-            // Wait for PDF to be written
-            while (IsFileLocked(new FileInfo(pdfPath)))
+            // Wait for PDF to be written. The PDF printer can create the file after Print returns,
+            // so a missing file is waited for too, but for 30 s at most.
+            int waited = 0;
+            while (File.Exists(pdfPath) ? IsFileLocked(new FileInfo(pdfPath)) : waited++ < 300)
             {
-                // The wait blocks the UI thread in 100 ms steps with no time limit.
+                // The wait blocks the UI thread in 100 ms steps.
                 System.Threading.Thread.Sleep(100);
             }
 
