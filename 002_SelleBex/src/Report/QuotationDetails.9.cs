@@ -286,12 +286,14 @@ namespace SelleBex.Report
     StringFormat.GenericTypographic);
 
                     int productRowHeight = (int)Math.Ceiling(textSize.Height);
-                    // Only the Item column moves currentY down for a row. The step is the wrapped
-                    // name height plus 3, so a two-line name pushes the next row down by two line
-                    // heights.
+                    // The step is the wrapped name height plus 3, so a two-line name pushes the
+                    // next row down by two line heights. Without the Item column a row takes one
+                    // value line.
                     currentY = currentY + productRowHeight + 3;
 
                 }
+                else
+                    currentY += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Regular).GetHeight(e.Graphics)) + 3;
 
                 string dis = SaleBill1_Grid.Rows[i].Cells["curdis"].FormattedValue.ToString();
                 string disAmt = SaleBill1_Grid.Rows[i].Cells["DisAmount"].FormattedValue.ToString();
@@ -304,10 +306,11 @@ namespace SelleBex.Report
                 if (discAmt > 0)
                 {
                     currentY = currentY - 2;
-                    // This reads the Item position without checking for it, so a discounted row
-                    // needs the Item column to be visible.
-                    e.Graphics.DrawString("Dis: " + dis + "%", new Font("Calibri", 6, FontStyle.Regular),
-                                          Brushes.Black, new Point(itemPositions["Item"], currentY));
+                    // This label is drawn at the Item position, so it is skipped when the Item
+                    // column is not visible.
+                    if (itemPositions.ContainsKey("Item"))
+                        e.Graphics.DrawString("Dis: " + dis + "%", new Font("Calibri", 6, FontStyle.Regular),
+                                              Brushes.Black, new Point(itemPositions["Item"], currentY));
                     if (itemPositions.ContainsKey("Amount"))
                         e.Graphics.DrawString(discAmt.ToString("0.00") + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, itemPositions["Amount"] + 40, currentY, format);
 
