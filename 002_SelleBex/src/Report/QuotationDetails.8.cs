@@ -31,7 +31,7 @@ namespace SelleBex.Report
 
                     using (MemoryStream stream = new MemoryStream(data))
                     {
-                        logoimg = Image.FromStream(stream);
+                        using (Image src = Image.FromStream(stream)) logoimg = new Bitmap(src);
                     }
 
                     float pageWidth = e.PageSettings.PrintableArea.Width - 20;
