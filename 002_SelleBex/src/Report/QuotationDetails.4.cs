@@ -149,6 +149,7 @@ namespace SelleBex.Report
                     GST = dr[4].ToString();
                     Mobile = dr[6].ToString();
                 }
+                dr.Close();
 
                 Graphics g = e.Graphics;
                 // Measuring with a width of 340 lets a long address wrap inside a 340-wide box
@@ -452,6 +453,7 @@ namespace SelleBex.Report
                     {
                         hsncode = dr8["hsn"].ToString();
                     }
+                    dr8.Close();
                     string Quantity = (SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString());
                     string SRate = (SaleBill1_Grid.Rows[m].Cells["Rate"].FormattedValue.ToString());
                     string Total = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
