@@ -128,6 +128,7 @@ namespace SelleBex.Report
                     cusbil = cusbill2r["addres"].ToString();
                     cusbilGs = cusbill2r["contact"].ToString();
                 }
+                cusbill2r.Close();
                 Graphics graph6 = e.Graphics;
 
 
@@ -193,6 +194,7 @@ namespace SelleBex.Report
                 {
                     penamt = penamt3["opnamnt"].ToString();
                 }
+                penamt3.Close();
                 if (penamt == "")
                 {
                     penamt = "0";
@@ -208,6 +210,7 @@ namespace SelleBex.Report
                 {
                     idget = idget3["id"].ToString();
                 }
+                idget3.Close();
                 if (idget == "")
                 {
                     idget = "0";
@@ -226,6 +229,7 @@ namespace SelleBex.Report
                 {
                     totamtt = totamtt3[0].ToString();
                 }
+                totamtt3.Close();
                 if (totamtt == "")
                 {
                     totamtt = "0";
@@ -239,6 +243,7 @@ namespace SelleBex.Report
                 {
                     totamtts = totamtt3s[0].ToString();
                 }
+                totamtt3s.Close();
 
                 if (totamtts == "")
                 {
@@ -297,6 +302,7 @@ namespace SelleBex.Report
                 {
                     hsnss = hsnss3["hsn"].ToString();
                 }
+                hsnss3.Close();
 
                 string Qty = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
                 string Rate = SaleBill1_Grid.Rows[m].Cells["Rate"].FormattedValue.ToString();
