@@ -280,6 +280,7 @@ namespace SelleBex.Report
                 place = dr1["city"].ToString();
                 licenseno = dr1["licenseno"].ToString();
             }
+            dr1.Close();
 
             string timeQry = "select * from Termsconditions_tbl ";
             SqlCommand cmd = new SqlCommand(timeQry, DataBase.con);
@@ -293,6 +294,7 @@ namespace SelleBex.Report
                 Description2 = dr[2].ToString();
 
             }
+            dr.Close();
             string timeQry2 = "select * from KitchenPrinter_tbl where type  ='Quotation' ";
             SqlCommand cmd2 = new SqlCommand(timeQry2, DataBase.con);
             SqlDataReader dr2 = cmd2.ExecuteReader();
@@ -308,6 +310,7 @@ namespace SelleBex.Report
                 // other value falls back to the English documents.
                 printtype = dr2["printtype"].ToString();
             }
+            dr2.Close();
         }
         private void customerDetails()
         {
@@ -495,6 +498,7 @@ namespace SelleBex.Report
             if (dr.Read())
             {
                 string count = dr[0].ToString();
+                dr.Close();
                 // The count must be a whole number; anything else makes Convert.ToInt32 throw
                 // before any preview is shown.
                 int countno = Convert.ToInt32(count);
