@@ -368,6 +368,53 @@ namespace SelleBex.Tests
         }
 
         [Fact]
+        public void DebitNoteTakesEveryPickedBatchAndItsDiscount()
+        {
+            TestDatabase.Execute("delete from KitchenPrinter_tbl where type='DebitNote'");
+            TestDatabase.Execute("insert into KitchenPrinter_tbl(type,batch) values('DebitNote','True')");
+            string product = Unique("Soap"), supplier = Unique("Agent");
+            AddProduct(product, 0);
+            SavePurchase(supplier, product, "10");
+            SavePurchase(supplier, product, "5");
+
+            var form = new Purchase.PurchaseRetrun("");
+            form.Show();
+            var messages = Ui.Messages(() =>
+            {
+                var agent = Field<ComboBox>(form, "AgentName_combo");
+                agent.Text = supplier;
+                Ui.Call(form, "AgentName_combo_SelectedIndexChanged", agent, EventArgs.Empty);
+                var agents = Field<DataGridView>(form, "guna2DataGridView1");
+                Pick(agents, 0);
+                Ui.Call(form, "guna2DataGridView1_CellDoubleClick", agents, new DataGridViewCellEventArgs(0, 0));
+                var combo = Field<ComboBox>(form, "ProductName_combo");
+                combo.Text = product;
+                Ui.Call(form, "ProductName_combo_KeyDown", combo, new KeyEventArgs(Keys.Return));
+                var batches = Field<DataGridView>(form, "dataGridView6");
+                var picked = Field<DataGridView>(form, "guna2DataGridView2");
+                for (int b = 0; b < 2; b++)
+                {
+                    Pick(batches, b);
+                    Ui.Call(form, "dataGridView6_CellDoubleClick", batches, new DataGridViewCellEventArgs(0, b));
+                    Type(picked, b, "AQty", "3");
+                }
+                Ui.Click(form, "Add_btn_Click");
+                // A flat discount of 10, then a round-off of 0.60: 6 x 40 = 240 - 10 = 230 + 9 % + 9 % = 271.40, 272.00.
+                Field<Control>(form, "FinalDisocunt_txt").Text = "10";
+                Ui.Call(form, "FinalDisocunt_txt_KeyDown", Field<Control>(form, "FinalDisocunt_txt"), new KeyEventArgs(Keys.Return));
+                Field<Control>(form, "RoundOff_txt").Text = "0.60";
+                Ui.Call(form, "RoundOff_txt_KeyDown", Field<Control>(form, "RoundOff_txt"), new KeyEventArgs(Keys.Return));
+                Ui.Click(form, "Save_btn_Click");
+            });
+            form.Close();
+            Assert.Equal(new[] { "Successfully Saved.." }, messages);
+            // 3 go back from each batch of the 15.
+            Assert.Equal(9m, Dec("select qty from Item_tbl where name=@p0", product));
+            Assert.Equal(9m, Dec("select sum(curstock) from PurchaseStock_tbl where name=@p0", product));
+            Assert.Equal(272m, Dec("select amount from NewPurchaseReturnRound_tbl where agentname=@p0", supplier));
+        }
+
+        [Fact]
         public void PurchasePaidClosesTheBill()
         {
             string product = Unique("Milk"), supplier = Unique("Agent");
