@@ -299,9 +299,9 @@ namespace SelleBex.Report
             e.Graphics.DrawString(": Taxable", new Font("tahoma", 8, FontStyle.Regular), Brushes.Black, new Point(680, imgy += 17), format);
             e.Graphics.DrawString(FinalTaxable_txt.Text, new Font("tahoma", 8, FontStyle.Regular), Brushes.Black, 800, imgy, format);
             e.Graphics.DrawString(": Tax Value", new Font("tahoma", 8, FontStyle.Regular), Brushes.Black, new Point(680, imgy += 17), format);
-            // The tax value is taken as twice the CGST total. This assumes SGST always equals
-            // CGST, so an unequal split would print the wrong figure.
-            Decimal TotalTax = Convert.ToDecimal(CGSTTot_txt.Text) * 2;
+            // Without IGST the tax value is taken as twice the CGST total. This assumes SGST always equals
+            // CGST, so an unequal split would print the wrong figure. With IGST it is the sum of the IGST rate totals.
+            Decimal TotalTax = IGST_Check.Checked ? Convert.ToDecimal(IGST0_txt.Text) + Convert.ToDecimal(IGST5_txt.Text) + Convert.ToDecimal(IGST12_txt.Text) + Convert.ToDecimal(IGST18_txt.Text) + Convert.ToDecimal(IGST28_txt.Text) : Convert.ToDecimal(CGSTTot_txt.Text) * 2;
             e.Graphics.DrawString(TotalTax.ToString("0.00"), new Font("tahoma", 8, FontStyle.Regular), Brushes.Black, 800, imgy, format);
             Decimal dtroundoffAmt = Convert.ToDecimal(RoundOff1_txt.Text);
             if (dtroundoffAmt != 0)
