@@ -60,7 +60,7 @@ namespace SelleBex.Report
                     a4width = dr1["ImgWidth"].ToString();
                     a4height = dr1["ImgHeight"].ToString();
                     logotop += Convert.ToInt32(a4width);
-                    using (MemoryStream ms = new MemoryStream(pimg))
+                    MemoryStream ms = new MemoryStream(pimg);
                     {
                         logoimg = Image.FromStream(ms);
                     }
