@@ -64,7 +64,7 @@ namespace SelleBex.Report
                 imgheight = (imgSqldr["ImgHeight"].ToString());
                 printheightlogoadjustno = (imgSqldr["Printheightlogoadjustno"].ToString());
 
-                using (MemoryStream ms = new MemoryStream(imageData))
+                MemoryStream ms = new MemoryStream(imageData);
                 {
                     logoimg = Image.FromStream(ms);
                 }
