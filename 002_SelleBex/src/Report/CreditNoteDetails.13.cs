@@ -35,7 +35,7 @@ namespace SelleBex.Report
                 hheighth = (drLogo["ImgHeight"].ToString());
                 phl = (drLogo["Printheightlogoadjustno"].ToString());
 
-                using (System.IO.MemoryStream stream = new System.IO.MemoryStream(bitmapData))
+                System.IO.MemoryStream stream = new System.IO.MemoryStream(bitmapData);
                 {
                     logoimg = System.Drawing.Image.FromStream(stream);
                 }
