@@ -664,7 +664,7 @@ namespace SelleBex.Sales
                             if (IGST_Check.Checked == true)
                             {
                                 getigstperc = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
-                                string igsrt = getigstperc.ToString("0");
+                                string igsrt = getigstperc.ToString();
                                 getigstperc = Convert.ToDecimal(igsrt);
                                 getcgstperc = "0";
                                 getsgstperc = "0";
