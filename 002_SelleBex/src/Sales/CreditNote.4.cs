@@ -93,13 +93,12 @@ namespace SelleBex.Sales
                         getcessperc = (dw["cessperc"].ToString());
                         boxqty = (dw["perboxqty"].ToString());
 
-                        // For inter-state tax, the full rate is CGST + SGST, rounded to a whole
-                        // percent. The state and central rates are then zeroed so that no split
-                        // tax is computed for the line.
+                        // For inter-state tax, the full rate is CGST + SGST. The state and central
+                        // rates are then zeroed so that no split tax is computed for the line.
                         if (IGST_Check.Checked)
                         {
                             getigstperc = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
-                            string getper = getigstperc.ToString("0");
+                            string getper = getigstperc.ToString();
 
                             getigstperc = Convert.ToDecimal(getper);
 
