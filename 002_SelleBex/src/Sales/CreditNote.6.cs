@@ -211,11 +211,10 @@ namespace SelleBex.Sales
                         guna2CustomGradientPanel2.Visible = false;
                         if (IGST_Check.Checked)
                         {
-                            // For IGST the CGST and SGST rates are added and rounded to a whole
-                            // number. For example, 2.5 + 2.5 gives 5, and 6.25 + 6.25 = 12.5 gives
-                            // "12" under .NET's default banker's rounding. Those two rates are
-                            // then zeroed so the tax is not counted twice.
-                            getigstperc = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc); var gstvalue = getigstperc.ToString("0"); getigstperc = Convert.ToDecimal(gstvalue);
+                            // For IGST the CGST and SGST rates are added. For example, 2.5 + 2.5
+                            // gives 5, and 6.25 + 6.25 gives 12.5. Those two rates are then zeroed
+                            // so the tax is not counted twice.
+                            getigstperc = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc); var gstvalue = getigstperc.ToString(); getigstperc = Convert.ToDecimal(gstvalue);
                             getcgstperc = "0";
                             getsgstperc = "0";
                         }
