@@ -88,7 +88,7 @@ namespace SelleBex.Sales
         /// <summary>
         /// Takes the tax rates of the item row that was read. The rates are written without
         /// trailing zeros ("2.5", "6"), the form the slab totals in Discperc match on. With IGST the
-        /// two halves become one whole-number rate.
+        /// two halves become one rate.
         /// </summary>
         private void itemrates(SqlDataReader dr)
         {
@@ -100,7 +100,6 @@ namespace SelleBex.Sales
             if (IGST_Check.Checked)
             {
                 getigstperc = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
-                getigstperc = Convert.ToDecimal(getigstperc.ToString("0"));
                 getcgstperc = "0";
                 getsgstperc = "0";
             }
