@@ -78,10 +78,11 @@ namespace SelleBex.Sales
                 imgheight = dr1["ImgHeight"].ToString();
                 xshop += Convert.ToInt32(imgwidth);
                 using (var ms = new MemoryStream(img))
+                using (var src = Image.FromStream(ms))
                 {
-                    // The stream is disposed right after loading. logoimg is drawn on this same
-                    // call, on every page.
-                    logoimg = Image.FromStream(ms);
+                    // logoimg is a copy that does not depend on the stream, which is disposed
+                    // right after loading. It is drawn on this same call, on every page.
+                    logoimg = new Bitmap(src);
                 }
                 float calcheight = float.Parse(imgheight);
 
