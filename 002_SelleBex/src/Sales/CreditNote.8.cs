@@ -44,8 +44,9 @@ namespace SelleBex.Sales
                     // 130.
                     logoOffset += Convert.ToInt32(imageWidth);
                     using (MemoryStream stream = new MemoryStream(logoBytes))
+                    using (Image decoded = Image.FromStream(stream))
                     {
-                        logoimg = Image.FromStream(stream);
+                        logoimg = new Bitmap(decoded);
                     }
                     float logoHeight = float.Parse(imageHeight);
                     // Centres the logo vertically in a 120-unit header band. For example, an
