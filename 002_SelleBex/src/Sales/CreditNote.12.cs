@@ -41,8 +41,9 @@ namespace SelleBex.Sales
                 pHeight1 = gd["ImgHeight"].ToString();
                 printlogobalance = gd["Printheightlogoadjustno"].ToString();
                 using (var ms = new MemoryStream(imageData))
+                using (var src = Image.FromStream(ms))
                 {
-                    logoimg = Image.FromStream(ms);
+                    logoimg = new Bitmap(src);
                 }
                 // ImgWidth is stored as text and parsed with the current culture. Empty or
                 // non-numeric text throws a FormatException.
