@@ -41,8 +41,9 @@ namespace SelleBex.Sales
                 height = dp["ImgHeight"].ToString();
                 HP = dp["Printheightlogoadjustno"].ToString();
                 using (MemoryStream stream = new MemoryStream(logoFileBytes))
+                using (Image decoded = Image.FromStream(stream))
                 {
-                    logoimg = Image.FromStream(stream);
+                    logoimg = new Bitmap(decoded);
                 }
                 // ImgWidth and ImgHeight are stored as text and must parse as numbers. ImgHeight
                 // must also fit a 16-bit integer, or Convert.ToInt16 throws.
