@@ -393,6 +393,35 @@ namespace SelleBex.Tests
         }
 
         [Fact]
+        public void CreditNoteOnCreditLeavesItsNetDue()
+        {
+            SalesSettings("ExcludeGst");
+            string soap = Product("Soap", 100, 5, 10);
+            var note = new Sales.CreditNote("");
+            note.Show();
+            try
+            {
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    Ui.Click(note, "Cancel1_btn_Click");
+                    Key(note, "RoundOff1_txt_KeyDown", Keys.Return);   // Cancel leaves the totals empty
+                    Assert.Equal("0.00", Text(note, "NetAmount1_txt"));
+                    Type(note, "CustomerName1_txt", soap);
+                    Type(note, "ProdId1_txt", soap);
+                    Key(note, "ProdId1_txt_KeyDown", Keys.Return);
+                    Type(note, "PayType_combo", "Credit");
+                    Type(note, "DiscountPerc_txt", "20");
+                    Key(note, "DiscountPerc_txt_KeyDown", Keys.Return);
+                    Ui.Click(note, "Save1_btn_Click");
+                });
+                Assert.Equal(new[] { "Do you want credit note print.. " }, messages);
+            }
+            finally { note.Close(); }
+            // 100 less 20 % is 80 taxable, and 2.5 % + 2.5 % on top makes 84, all of it due.
+            Assert.Equal(new[] { 84m, 0m, 84m }, new[] { "finalamount", "paid", "remaining" }.Select(c => Num(TestDatabase.Scalar("select " + c + " from CreditNoteRound_tbl where cusname=@p0", soap))));
+        }
+
+        [Fact]
         public void PaymentIsRecordedAgainstTheCustomersCreditBill()
         {
             string name = Card(out string cardno, out string contact);
