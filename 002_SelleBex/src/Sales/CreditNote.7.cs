@@ -99,6 +99,7 @@ namespace SelleBex.Sales
                 imgheight = "0";
                 shopwithl = "No";
             }
+            dr1.Close();
 
             // Each address line is drawn only when its field is non-empty. y2 moves down only for
             // lines that are actually drawn, so there are no blank gaps.
@@ -623,6 +624,7 @@ namespace SelleBex.Sales
                 {
                     hsntext = "0";
                 }
+                drpurchasehsn.Close();
 
                 Graphics ghsn = e.Graphics;
                 SizeF szhsn = ghsn.MeasureString(hsntext, new
