@@ -64,6 +64,7 @@ namespace SelleBex.Sales
                     imageHeight = "0";
                     shopNameWithLogo = "No";
                 }
+                logoReader.Close();
 
                 // Each header line is drawn only when its field is non-empty, and only a drawn
                 // line advances headerY. This keeps absent fields from leaving blank gaps.
@@ -172,6 +173,7 @@ namespace SelleBex.Sales
                     partyLine2 = customerReader[4].ToString();
                     partyLine3 = customerReader[9].ToString();
                 }
+                customerReader.Close();
                 Graphics graphics = e.Graphics;
                 // Wraps the first party line within 210 units so a long value breaks onto extra
                 // lines instead of running into the invoice number column.
@@ -333,6 +335,7 @@ namespace SelleBex.Sales
                     {
                         hsn = itemReader["hsn"].ToString();
                     }
+                    itemReader.Close();
                     string qty = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
                     string price = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
                     string discountPerc = SaleBill1_Grid.Rows[m].Cells["Discountperc"].FormattedValue.ToString();
