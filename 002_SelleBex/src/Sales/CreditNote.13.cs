@@ -38,8 +38,8 @@ namespace SelleBex.Sales
             // branch prints the header with no logo.
             string sql12 = "select * from SalesPrintLogo_tbl ";
             SqlCommand cmd12 = new SqlCommand(sql12, DataBase.con);
-            // This reader is never closed. On the shared DataBase.con connection, a later
-            // ExecuteReader works only if the connection permits several open readers.
+            // This reader is closed once the logo row is read, so the shared DataBase.con is free
+            // for the later ExecuteReader calls.
             SqlDataReader rd12 = cmd12.ExecuteReader();
             if (rd12.Read())
             {
@@ -97,6 +97,7 @@ namespace SelleBex.Sales
                 // Without a logo, the header starts 10 units from the top.
                 g = 10;
             }
+            rd12.Close();
 
 
             // "Yes" means the logo image already contains the shop name, so the text name is
@@ -430,7 +431,7 @@ namespace SelleBex.Sales
                     string ff = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
                     string gcvx1 = "";
                     // The HSN lookup runs once per row, and its result gcvx1 is not printed. Each
-                    // of these readers also stays open, on the same connection as the rest.
+                    // of these readers is closed after the read.
                     string p1 = "select hsn from item_tbl where name=@name";
                     SqlCommand da1 = new SqlCommand(p1, DataBase.con);
                     da1.Parameters.AddWithValue("@name", ff);
@@ -441,6 +442,7 @@ namespace SelleBex.Sales
                     {
                         gcvx1 = ((cc1["hsn"]).ToString());
                     }
+                    cc1.Close();
                     decimal fc = Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString()));
 
                     string ff1 = fc.ToString("0.00");
@@ -582,6 +584,7 @@ namespace SelleBex.Sales
             {
                 gstpri = ((rd9["gstprint"]).ToString());
             }
+            rd9.Close();
 
             if (gstpri == "True")
             {
@@ -836,6 +839,7 @@ namespace SelleBex.Sales
                     e.Graphics.DrawString(totalrateamt.ToString("0.00"), new Font("Calibri", 12, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(105, yPos));
                     e.Graphics.DrawString(tototalsave.ToString("0.00"), new Font("Calibri", 14, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(193, yPos));
                 }
+                cnvsav.Close();
 
 
 
@@ -867,6 +871,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("Paid Amount -: " + Paid.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(5, yPos = yPos + 35));
                 e.Graphics.DrawString("Remaining Amount -: " + Remaining.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(5, yPos = yPos + 20));
             }
+            cnvyt1.Close();
 
             // The terms heading appears when either description is set. Each bullet's text starts
             // at x 45 and wraps within 250 units.
