@@ -197,9 +197,8 @@ namespace SelleBex.Sales
 
                 //  Get HSN
                 string productname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
-                // One lookup per row. The HSN read here is never printed. The reader is left open
-                // on the shared connection, so the next ExecuteReader on DataBase.con needs MARS
-                // enabled, or it throws.
+                // One lookup per row. The HSN read here is never printed. The reader is closed
+                // after the read, so the shared connection is free for the next ExecuteReader.
                 string query = "select hsn from item_tbl where name=@name";
                 SqlCommand cmd = new SqlCommand(query, DataBase.con);
                 cmd.Parameters.AddWithValue("@name", productname);
@@ -208,6 +207,7 @@ namespace SelleBex.Sales
                 {
                     string hsn = dr["hsn"].ToString();
                 }
+                dr.Close();
                 // FULL ROW
 
                 var vendor = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
@@ -259,6 +259,7 @@ namespace SelleBex.Sales
                     e.Graphics.DrawString(Product, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, newYPos), Arial), StringFormat.GenericTypographic);
                     y = Product.Length;
                 }
+                dr2.Close();
 
                 decimal x = Convert.ToDecimal(y);
                 // Row height is taken from the character count of the name, not from the height
@@ -330,6 +331,7 @@ namespace SelleBex.Sales
             {
                 vat = cc["gstprint"].ToString();
             }
+            cc.Close();
             e.Graphics.DrawString(ToattotalAmt1.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, newYPos + 15, format);
             if (vat == "True")
             {
@@ -639,6 +641,7 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("சேமிப்பு ₹: " + savings.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, newYPos += 20));
                 }
+                dr55.Close();
             }
 
             // The headline total comes from FinalAmount1_lbl and not from the amount-column sum
@@ -684,6 +687,7 @@ namespace SelleBex.Sales
                 // Display Remaining Amount
                 e.Graphics.DrawString("மீதம் -: " + newdebitbalace.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, newYPos += 20));
             }
+            dr100201.Close();
 
             // A note bullet moves the y position down only 28 units. Note text that wraps to more
             // lines inside its 250-unit width will run into the next bullet or the rule below it.
