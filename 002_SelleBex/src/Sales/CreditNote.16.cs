@@ -65,6 +65,7 @@ namespace SelleBex.Sales
                 text = "No";
                 num2 = 10;
             }
+            sqlDataReader.Close();
             // When the stored logo already contains the shop name ("Yes"), the text name is
             // skipped. The cursor is pulled back up by Printheightlogoadjustno to close the gap
             // under the image. A value of 15 with a height of 80 moves y from 90 to 75.
@@ -185,6 +186,7 @@ namespace SelleBex.Sales
                 {
                     sqlDataReader2["hsn"].ToString();
                 }
+                sqlDataReader2.Close();
                 // The cells are read through FormattedValue and parsed back to numbers, so the
                 // displayed format must stay parseable under the current culture.
                 decimal d = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
@@ -280,6 +282,7 @@ namespace SelleBex.Sales
             {
                 text6 = sqlDataReader3["gstprint"].ToString();
             }
+            sqlDataReader3.Close();
             // The figure on the count line is the column 2 × column 7 total, printed unformatted,
             // so it keeps whatever decimal places the sum has.
             e.Graphics.DrawString(d7.ToString(), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 330f, gridY + 15, format);
@@ -605,6 +608,7 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("TodaySavings ₹: " + d39.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, gridY += 20));
                 }
+                sqlDataReader4.Close();
             }
             // The grand total comes from the final amount label. It is centred at Tahoma 14 bold
             // using the same width formula as the header.
@@ -626,6 +630,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("Paid Amount -: " + num15.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 35));
                 e.Graphics.DrawString("Remaining Amount -: " + num16.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 20));
             }
+            sqlDataReader4.Close();
             // The terms block appears if either description is set. Each bullet advances 28
             // points, and its text wraps within a 250-point box at x = 45.
             if (Description1 != "" || Description2 != "")
