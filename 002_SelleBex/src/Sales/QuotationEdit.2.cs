@@ -175,9 +175,9 @@ namespace SelleBex.Sales
                                     // Tax is backed out of an amount that already includes it, so
                                     // each share is rate × price ÷ (100 + total rate). Example:
                                     // price 118 at 9% CGST and 9% SGST gives 9 × 118 / 118 = 9.000
-                                    // each, leaving 100.00 taxable. Cess is not part of gstfinep;
-                                    // it is divided by (100 + cess rate) on its own.
-                                    decimal gstfinep = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc) + Convert.ToDecimal(getigstperc);
+                                    // each, leaving 100.00 taxable. Cess is part of gstfinep and
+                                    // is taken out on the same divisor.
+                                    decimal gstfinep = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc) + Convert.ToDecimal(getigstperc) + Convert.ToDecimal(getcessperc);
                                     // CurDis_txt is a percentage taken off the amount before tax
                                     // is backed out. For example, 118 at 10% gives a discount of
                                     // 11.80 and leaves 106.20.
@@ -195,7 +195,7 @@ namespace SelleBex.Sales
                                     decimal ig = ii / (100 + gstfinep);
                                     SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = ig.ToString("0.000");
                                     decimal fg = Convert.ToDecimal(getcessperc) * pp;
-                                    decimal cd = fg / (100 + Convert.ToDecimal(getcessperc));
+                                    decimal cd = fg / (100 + gstfinep);
                                     SaleBill1_Grid.Rows[n].Cells["cessamount"].Value = cd.ToString("0.000");
                                     // The taxable value is worked from the tax amounts already
                                     // rounded to three places, so taxable plus taxes adds back to
@@ -364,7 +364,7 @@ namespace SelleBex.Sales
                             {
                                 CurDis_txt.Text = "0";
                             }
-                            decimal gstfinep = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc) + Convert.ToDecimal(getigstperc);
+                            decimal gstfinep = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc) + Convert.ToDecimal(getigstperc) + Convert.ToDecimal(getcessperc);
                             // The discount here comes from the row's own Discountperc, not from
                             // CurDis_txt.
                             decimal pp = Convert.ToDecimal(amounttot) - dispe;//---------------shopping---------------------
@@ -381,7 +381,7 @@ namespace SelleBex.Sales
                             decimal ig = ii / (100 + gstfinep);
                             newRow.Cells["igstamount"].Value = ig.ToString("0.000");
                             decimal fg = Convert.ToDecimal(getcessperc) * pp;
-                            decimal cd = fg / (100 + Convert.ToDecimal(getcessperc));
+                            decimal cd = fg / (100 + gstfinep);
                             newRow.Cells["cessamount"].Value = cd.ToString("0.000");
                             //----------------------------------------
                             decimal TAXABLEamt = (Convert.ToDecimal(pp) - (Convert.ToDecimal(newRow.Cells["cgstamount"].Value) + Convert.ToDecimal(newRow.Cells["sgstamount"].Value) + Convert.ToDecimal(newRow.Cells["cessamount"].Value) + Convert.ToDecimal(newRow.Cells["igstamount"].Value)));
