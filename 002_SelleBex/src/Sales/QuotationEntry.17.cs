@@ -48,7 +48,8 @@ namespace SelleBex.Sales
                 decimal qty = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["qty"].Index].Value);
                 // Writing qty back raises CellValueChanged again for the qty column, so this
                 // handler runs once more for the same row before this call goes on. Any new cell
-                // write to qty, price, Discountperc or discountamt below re-enters the same way.
+                // write to qty, price, Discountperc or discountamt below re-enters the same way,
+                // except the Discountperc worked back from a typed discount amount.
                 chnag.Cells[SaleBill1_Grid.Columns["qty"].Index].Value = qty.ToString();
                 if (gstmethod == "IncludeGst")
                 {
@@ -74,12 +75,12 @@ namespace SelleBex.Sales
                         decimal amount2 = tot2 - Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
                         chnag.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = amount2.ToString("0.00");
                         decimal totaltax = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) +
-                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
 
                         // In tax-inclusive pricing each tax is pulled out of an amount that
-                        // already contains it, hence the division by 100 plus the combined CGST
-                        // and SGST rate. For example, an amount of 118 at 9% + 9% gives 118 × 9 /
-                        // 118 = 9.00 CGST and likewise 9.00 SGST.
+                        // already contains it, hence the division by 100 plus all its rates
+                        // (CGST, SGST, IGST and cess). For example, an amount of 118 at 9% + 9%
+                        // gives 118 × 9 / 118 = 9.00 CGST and likewise 9.00 SGST.
                         decimal cgst = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) *
         Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) / (100 + totaltax);
 
@@ -90,19 +91,16 @@ namespace SelleBex.Sales
 
                         chnag.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
 
-                        // Cess is the part of the amount above its pre-cess base. With an amount
-                        // of 112 and 12% cess this is 112 − 112 × 100 / 112 = 12.00.
-                        decimal cess = Convert.ToDecimal(chnag.Cells["Amount"].Value) -
-                                       (Convert.ToDecimal(chnag.Cells["Amount"].Value) * 100 / (100 + Convert.ToDecimal(chnag.Cells["cessperc"].Value)));
+                        // Cess is pulled out on the same divisor. With an amount of 112 and 12%
+                        // cess alone this is 112 × 12 / 112 = 12.00.
+                        decimal cess = Convert.ToDecimal(chnag.Cells["Amount"].Value) * Convert.ToDecimal(chnag.Cells["cessperc"].Value) / (100 + totaltax);
 
                         chnag.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess.ToString("0.00");
 
-                        // IGST is extracted against its own rate only. An amount of 118 at 18%
+                        // IGST is pulled out on the same divisor. An amount of 118 at 18% alone
                         // gives 118 × 18 / 118 = 18.00.
                         decimal Igst = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) *
-                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) /
-                            (100 +
-                                Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / (100 + totaltax);
 
                         chnag.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Igst.ToString("0.00");
 
@@ -130,7 +128,7 @@ namespace SelleBex.Sales
                         decimal amount2 = tot2 - Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
                         chnag.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = amount2.ToString("0.00");
                         decimal totaltax = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) +
-                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
 
                         decimal cgst = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) *
         Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) / (100 + totaltax);
@@ -142,15 +140,12 @@ namespace SelleBex.Sales
 
                         chnag.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
 
-                        decimal cess = Convert.ToDecimal(chnag.Cells["Amount"].Value) -
-                                       (Convert.ToDecimal(chnag.Cells["Amount"].Value) * 100 / (100 + Convert.ToDecimal(chnag.Cells["cessperc"].Value)));
+                        decimal cess = Convert.ToDecimal(chnag.Cells["Amount"].Value) * Convert.ToDecimal(chnag.Cells["cessperc"].Value) / (100 + totaltax);
 
                         chnag.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess.ToString("0.00");
 
                         decimal Igst = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) *
-                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) /
-                            (100 +
-                                Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / (100 + totaltax);
 
                         chnag.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Igst.ToString("0.00");
                         decimal taxabletotal = Convert.ToDecimal(chnag.Cells["Amount"].Value) -
@@ -175,7 +170,7 @@ namespace SelleBex.Sales
                         decimal amount2 = tot2 - Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
                         chnag.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = amount2.ToString("0.00");
                         decimal totaltax = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) +
-                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
 
                         decimal cgst = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) *
         Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) / (100 + totaltax);
@@ -187,15 +182,12 @@ namespace SelleBex.Sales
 
                         chnag.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
 
-                        decimal cess = Convert.ToDecimal(chnag.Cells["Amount"].Value) -
-                                       (Convert.ToDecimal(chnag.Cells["Amount"].Value) * 100 / (100 + Convert.ToDecimal(chnag.Cells["cessperc"].Value)));
+                        decimal cess = Convert.ToDecimal(chnag.Cells["Amount"].Value) * Convert.ToDecimal(chnag.Cells["cessperc"].Value) / (100 + totaltax);
 
                         chnag.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess.ToString("0.00");
 
                         decimal Igst = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) *
-                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) /
-                            (100 +
-                                Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / (100 + totaltax);
 
                         chnag.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Igst.ToString("0.00");
                         decimal taxabletotal = Convert.ToDecimal(chnag.Cells["Amount"].Value) -
@@ -212,7 +204,9 @@ namespace SelleBex.Sales
                         // 10.00. A price or qty of 0 makes the divisor zero and throws
                         // DivideByZeroException.
                         decimal discPer = Convert.ToDecimal(Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)) * 100 / (Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["qty"].Index].Value));
+                        SaleBill1_Grid.CellValueChanged -= SaleBill1_Grid_CellValueChanged;
                         chnag.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value = discPer.ToString("0.00");
+                        SaleBill1_Grid.CellValueChanged += SaleBill1_Grid_CellValueChanged;
 
                         // The Total cell is not refreshed here. The typed discount amount is taken
                         // as given, and only the percent is derived from it.
@@ -220,7 +214,7 @@ namespace SelleBex.Sales
                         decimal amount = tot - Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
                         chnag.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = amount.ToString("0.00");
 
-                        decimal totaltax = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+                        decimal totaltax = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
 
                         decimal cgst = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) / (100 + totaltax);
 
@@ -230,11 +224,11 @@ namespace SelleBex.Sales
 
                         chnag.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
 
-                        decimal cess = Convert.ToDecimal(chnag.Cells["Amount"].Value) - (Convert.ToDecimal(chnag.Cells["Amount"].Value) * 100 / (100 + Convert.ToDecimal(chnag.Cells["cessperc"].Value)));
+                        decimal cess = Convert.ToDecimal(chnag.Cells["Amount"].Value) * Convert.ToDecimal(chnag.Cells["cessperc"].Value) / (100 + totaltax);
 
                         chnag.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess.ToString("0.00");
 
-                        decimal Igst = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / (100 + Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+                        decimal Igst = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / (100 + totaltax);
 
                         chnag.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Igst.ToString("0.00");
 
@@ -267,8 +261,7 @@ namespace SelleBex.Sales
                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / 100;
 
                         chnag.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
-                        decimal cess = Convert.ToDecimal(chnag.Cells["taxable"].Value) -
-                                       (Convert.ToDecimal(chnag.Cells["taxable"].Value) * 100 / 100);
+                        decimal cess = Convert.ToDecimal(chnag.Cells["taxable"].Value) * Convert.ToDecimal(chnag.Cells["cessperc"].Value) / 100;
                         chnag.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess.ToString("0.00");
                         decimal Igst = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) *
                             Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / 100;
@@ -302,8 +295,7 @@ namespace SelleBex.Sales
                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / 100;
 
                         chnag.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
-                        decimal cess = Convert.ToDecimal(chnag.Cells["taxable"].Value) -
-                                       (Convert.ToDecimal(chnag.Cells["taxable"].Value) * 100 / 100);
+                        decimal cess = Convert.ToDecimal(chnag.Cells["taxable"].Value) * Convert.ToDecimal(chnag.Cells["cessperc"].Value) / 100;
                         chnag.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess.ToString("0.00");
                         decimal Igst = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) *
                             Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / 100;
@@ -337,8 +329,7 @@ namespace SelleBex.Sales
                            Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / 100;
 
                         chnag.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
-                        decimal cess = Convert.ToDecimal(chnag.Cells["taxable"].Value) -
-                                       (Convert.ToDecimal(chnag.Cells["taxable"].Value) * 100 / 100);
+                        decimal cess = Convert.ToDecimal(chnag.Cells["taxable"].Value) * Convert.ToDecimal(chnag.Cells["cessperc"].Value) / 100;
                         chnag.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess.ToString("0.00");
                         decimal Igst = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) *
                             Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / 100;
@@ -355,7 +346,9 @@ namespace SelleBex.Sales
                     if (e.ColumnIndex == 11)
                     {
                         decimal discPer = Convert.ToDecimal(Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)) * 100 / (Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["qty"].Index].Value));
+                        SaleBill1_Grid.CellValueChanged -= SaleBill1_Grid_CellValueChanged;
                         chnag.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value = discPer.ToString("0.00");
+                        SaleBill1_Grid.CellValueChanged += SaleBill1_Grid_CellValueChanged;
 
                         decimal tot = Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["qty"].Index].Value);
                         decimal amount = tot - Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
@@ -369,7 +362,7 @@ namespace SelleBex.Sales
 
                         chnag.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
 
-                        decimal cess = Convert.ToDecimal(chnag.Cells["taxable"].Value) - (Convert.ToDecimal(chnag.Cells["taxable"].Value) * 100 / 100);
+                        decimal cess = Convert.ToDecimal(chnag.Cells["taxable"].Value) * Convert.ToDecimal(chnag.Cells["cessperc"].Value) / 100;
 
                         chnag.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cess.ToString("0.00");
 
