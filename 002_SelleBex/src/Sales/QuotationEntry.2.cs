@@ -197,7 +197,8 @@ namespace SelleBex.Sales
 
                                             var ttlgst = Convert.ToDecimal(getcgstperc)
                                                         + Convert.ToDecimal(getsgstperc)
-                                                        + Convert.ToDecimal(getigstperc);
+                                                        + Convert.ToDecimal(getigstperc)
+                                                        + Convert.ToDecimal(getcessperc);
 
 
                                             {
@@ -219,7 +220,7 @@ namespace SelleBex.Sales
                                                 decimal igstamt1 = igstamt / (100 + ttlgst);
                                                 SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = igstamt1.ToString("0.000");
                                                 decimal cessamt = Convert.ToDecimal(getcessperc) * taxableamount;
-                                                decimal cessamt1 = cessamt / (100 + Convert.ToDecimal(getcessperc));
+                                                decimal cessamt1 = cessamt / (100 + ttlgst);
                                                 SaleBill1_Grid.Rows[n].Cells["cessamount"].Value = cessamt1.ToString("0.000");
 
                                                 // The taxable value is the base minus the rounded
@@ -410,7 +411,8 @@ namespace SelleBex.Sales
                                 }
                                 var ttlgst = Convert.ToDecimal(getcgstperc)
                                             + Convert.ToDecimal(getsgstperc)
-                                            + Convert.ToDecimal(getigstperc);
+                                            + Convert.ToDecimal(getigstperc)
+                                            + Convert.ToDecimal(getcessperc);
                                 {
                                     decimal amttotll = Convert.ToDecimal(amounttot) - discamttt;
                                     SaleBill1_Grid.Rows[rowIndex].Cells["amount"].Value = amttotll.ToString("0.00");
@@ -426,7 +428,7 @@ namespace SelleBex.Sales
                                     decimal igstamt1 = igstamt / (100 + ttlgst);
                                     get.Cells["igstamount"].Value = igstamt1.ToString("0.000");
                                     decimal cessamt = Convert.ToDecimal(getcessperc) * taxableamount;
-                                    decimal cessamt1 = cessamt / (100 + Convert.ToDecimal(getcessperc));
+                                    decimal cessamt1 = cessamt / (100 + ttlgst);
                                     get.Cells["cessamount"].Value = cessamt1.ToString("0.000");
 
                                     decimal taxbleamount = Convert.ToDecimal(taxableamount) - (Convert.ToDecimal(get.Cells["cgstamount"].Value) +
