@@ -614,6 +614,7 @@ namespace SelleBex.Tests
             TestDatabase.Execute("insert into WhatsappConnection_tbl(status) values('Yes')");
             Card(out string cardno, out string contact);
             string cap = Product("Cap", 50, 12, 10);
+            TestDatabase.Execute("update Item_tbl set cessperc=6 where name=@p0", cap);
             var entry = new Sales.QuotationEntry("admin");
             entry.Show();
             try
@@ -645,8 +646,36 @@ namespace SelleBex.Tests
             finally { edit.Close(); TestDatabase.Execute("delete from WhatsappConnection_tbl"); }
             Assert.Equal(4m, Num(TestDatabase.Scalar("select qty from QuotationDetails_tbl where serialno=@p0 and prodname=@p1", quoteno, cap)));
             Assert.Equal(200m, Num(TestDatabase.Scalar("select finalamount from QuotationRound_tbl where serialno=@p0", quoteno)));
+            // 200 holds 6 % + 6 % GST and 6 % cess: 200 × 100 / 118 is taxable.
+            Assert.Equal(169.49m, Num(TestDatabase.Scalar("select taxable from QuotationDetails_tbl where serialno=@p0", quoteno)));
             var pdf = Directory.GetFiles(Environment.CurrentDirectory, "*_Quotation_BillNo_" + quoteno + ".pdf", SearchOption.AllDirectories).Single();
             Assert.Equal(1, PdfSharp.Pdf.IO.PdfReader.Open(pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).PageCount);
+        }
+
+        [Fact]
+        public void QuotationEditAddsTheCessOnTopWhenTaxIsExcluded()
+        {
+            SalesSettings("ExcludeGst");
+            string mat = Product("Mat", 100, 12, 10);
+            TestDatabase.Execute("update Item_tbl set cessperc=5 where name=@p0", mat);
+            var entry = new Sales.QuotationEntry("admin");
+            entry.Show();
+            try { Answer(DialogResult.No, () => { Type(entry, "ProdId1_txt", mat); Key(entry, "ProdId1_txt_KeyDown", Keys.Return); Ui.Click(entry, "Save1_btn_Click"); }); }
+            finally { entry.Close(); }
+            string quoteno = (string)TestDatabase.Scalar("select serialno from QuotationDetails_tbl where prodname=@p0", mat);
+            var edit = new Sales.QuotationEdit("");
+            edit.Show();
+            try
+            {
+                Answer(DialogResult.No, () =>
+                {
+                    Type(edit, "Billno_txt", quoteno);
+                    Key(edit, "Billno_txt_KeyDown", Keys.Return);
+                    Grid(edit).Rows[0].Cells["Qty"].Value = "2";
+                    Assert.Equal("234.00", Text(edit, "SubTotal1_txt"));   // 200 + 12 % GST + 5 % cess
+                });
+            }
+            finally { edit.Close(); }
         }
 
         [Fact]
