@@ -111,10 +111,10 @@ namespace SelleBex.Sales
         {
             if (e.KeyData == Keys.Return)
             {
-                decimal d;
-                // Convert.ToDecimal throws FormatException if either box is empty or holds only
-                // "-" or ".", so the round-off must be complete before Enter.
-                d = Convert.ToDecimal(SubTotal1_txt.Text) + Convert.ToDecimal(RoundOff1_txt.Text);
+                decimal d, roundOff;
+                // An empty or incomplete round-off such as "-" or "." counts as 0.
+                decimal.TryParse(RoundOff1_txt.Text, out roundOff);
+                d = Convert.ToDecimal(SubTotal1_txt.Text) + roundOff;
                 NetAmount1_txt.Text = d.ToString("0.00");
                 FinalAmount1_lbl.Text = d.ToString("0.00");
             }
@@ -169,7 +169,8 @@ namespace SelleBex.Sales
             }
             // 200 is added for the footer after all item rows are counted.
             z = z + 200;
-            decimal Roundoff1 = Convert.ToDecimal(RoundOff1_txt.Text);
+            decimal Roundoff1;
+            decimal.TryParse(RoundOff1_txt.Text, out Roundoff1);
             decimal disper = Convert.ToDecimal(DiscountPerc_txt.Text);
             if (Roundoff1 != 0)
             {
