@@ -548,9 +548,9 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("Discount      -: " + discount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, ly = ly + 20));
             }
 
-            // RoundOff1_txt must hold a number. Empty text makes the conversion throw and stops
-            // the page.
-            decimal round = Convert.ToDecimal(RoundOff1_txt.Text);
+            // An empty round-off counts as 0.
+            decimal round;
+            decimal.TryParse(RoundOff1_txt.Text, out round);
 
             if (round != 0)
             {
