@@ -70,7 +70,7 @@ namespace SelleBex.Sales
 
                 using (var ms = new System.IO.MemoryStream(img))
                 {
-                    logoimg = System.Drawing.Image.FromStream(ms);
+                    using (System.Drawing.Image logoSrc = System.Drawing.Image.FromStream(ms)) logoimg = new System.Drawing.Bitmap(logoSrc);
                 }
 
                 // ImgWidth is stored as text and must parse as a float. It is used only to centre
