@@ -44,7 +44,7 @@ namespace SelleBex.Sales
 
                 using (MemoryStream imgstream = new MemoryStream(imgg))
                 {
-                    logoimg = Image.FromStream(imgstream);
+                    using (Image logoSrc = Image.FromStream(imgstream)) logoimg = new Bitmap(logoSrc);
                 }
                 // ImgWidth is used only to centre the logo. The image itself is drawn at its
                 // natural size.
