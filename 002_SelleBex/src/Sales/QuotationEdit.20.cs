@@ -50,7 +50,7 @@ namespace SelleBex.Sales
 
                 using (var ms = new MemoryStream(logog))
                 {
-                    this.logoimg = Image.FromStream(ms);
+                    using (Image logoSrc = Image.FromStream(ms)) this.logoimg = new Bitmap(logoSrc);
                 }
 
                 // ImgWidth and ImgHeight are stored as text and parsed here. A value that is empty
