@@ -43,7 +43,7 @@ namespace SelleBex.Sales
 
                 using (var ms = new MemoryStream(chart))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image logoSrc = Image.FromStream(ms)) logoimg = new Bitmap(logoSrc);
                 }
 
 
