@@ -57,7 +57,7 @@ namespace SelleBex.Sales
                 logoheight = adapt["Printheightlogoadjustno"].ToString();
                 using (var ms = new MemoryStream(img))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image logoSrc = Image.FromStream(ms)) logoimg = new Bitmap(logoSrc);
                 }
                 var imgwidthadjust = float.Parse(imgwidth);
                 // Centres the logo using the stored ImgWidth, not the image's real width. For
