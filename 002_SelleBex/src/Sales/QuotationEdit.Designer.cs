@@ -41,7 +41,7 @@ namespace SelleBex.Sales
                 v = dr["Printheightlogoadjustno"].ToString();
                 using (var ms = new MemoryStream(images))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image logoSrc = Image.FromStream(ms)) logoimg = new Bitmap(logoSrc);
                 }
                 float width = float.Parse(q);
                 float pageWidthHalf = (e.PageSettings.PrintableArea.Width - width) / 2;
