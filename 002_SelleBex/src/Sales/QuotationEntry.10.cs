@@ -45,7 +45,7 @@ namespace SelleBex.Sales
 
                 using (MemoryStream ms = new MemoryStream(imgd))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image logoSrc = Image.FromStream(ms)) logoimg = new Bitmap(logoSrc);
                 }
 
                 float x1Cor;
