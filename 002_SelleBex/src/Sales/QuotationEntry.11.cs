@@ -53,7 +53,7 @@ namespace SelleBex.Sales
                 byte[] bytes = (Byte[])read["Logo"];
                 using (MemoryStream mem = new MemoryStream(bytes))
                 {
-                    logoimg = System.Drawing.Image.FromStream(mem);
+                    using (System.Drawing.Image logoSrc = System.Drawing.Image.FromStream(mem)) logoimg = new System.Drawing.Bitmap(logoSrc);
                 }
                 shopname = read["Shopnamewithlogo"].ToString();
                 ImgWidth = read["ImgWidth"].ToString();
