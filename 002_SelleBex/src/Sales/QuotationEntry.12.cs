@@ -43,7 +43,7 @@ namespace SelleBex.Sales
                 prnheightno = logoprnrdr["Printheightlogoadjustno"].ToString();
                 using (MemoryStream ms = new MemoryStream(imageData))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image logoSrc = Image.FromStream(ms)) logoimg = new Bitmap(logoSrc);
                 }
                 // ImgWidth and ImgHeight must hold numbers, or the parse throws.
                 float prnwh = float.Parse(prnwidth);
