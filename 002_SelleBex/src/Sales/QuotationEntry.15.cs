@@ -48,7 +48,7 @@ namespace SelleBex.Sales
 
                     using (MemoryStream ms = new MemoryStream(queen012))
                     {
-                        logoimg = Image.FromStream(ms);
+                        using (Image logoSrc = Image.FromStream(ms)) logoimg = new Bitmap(logoSrc);
                     }
 
                     // Calculate image dimensions to keep aspect ratio within a max height of 80px
