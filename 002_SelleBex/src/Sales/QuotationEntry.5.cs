@@ -41,7 +41,7 @@ namespace SelleBex.Sales
 
                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream(logo))
                 {
-                    logoimg = System.Drawing.Image.FromStream((System.IO.Stream)ms);
+                    using (System.Drawing.Image logoSrc = System.Drawing.Image.FromStream((System.IO.Stream)ms)) logoimg = new System.Drawing.Bitmap(logoSrc);
 
                 }
 
