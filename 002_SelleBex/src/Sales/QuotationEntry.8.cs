@@ -58,7 +58,7 @@ namespace SelleBex.Sales
                 shopnamespacing = shopnamespacing + Convert.ToInt32(imgwidth);
                 using (var alterlogostream = new MemoryStream(imgbyte))
                 {
-                    logoimg = Image.FromStream(alterlogostream);
+                    using (Image logoSrc = Image.FromStream(alterlogostream)) logoimg = new Bitmap(logoSrc);
                 }
 
                 // The logo is centred vertically inside the header band, which ends at y=156. For
