@@ -46,7 +46,7 @@ namespace SelleBex.Sales
 
                 using (var ms = new MemoryStream(imaage))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image logoSrc = Image.FromStream(ms)) logoimg = new Bitmap(logoSrc);
                 }
                 float iw, ix;
                 int jx;
