@@ -56,7 +56,7 @@ namespace SelleBex.Sales
                 byte[] mm = (byte[])(myreader111["Logo"]);
                 using (MemoryStream stmBLOBData = new MemoryStream(mm))
                 {
-                    logoimg = Image.FromStream(stmBLOBData);
+                    using (Image logoSrc = Image.FromStream(stmBLOBData)) logoimg = new Bitmap(logoSrc);
                 }
                 float originalWidth = e.PageSettings.PrintableArea.Width-20;   // Full width for outer
                 float originalHeight = 80;  // Set a fixed height (or calculate if needed)
