@@ -240,8 +240,8 @@ namespace SelleBex.Sales
                 SqlCommand cmd4 = new SqlCommand(str, DataBase.con);
                 cmd4.Parameters.AddWithValue("@name", pname);
                 SqlDataReader sdr = cmd4.ExecuteReader();
-                // The product's Tamil name replaces the grid name. The row's height advance
-                // happens only when a matching Item_tbl row is found.
+                // The product's Tamil name replaces the grid name. Without a matching Item_tbl
+                // row no name is drawn and the row advances by one line.
                 if (sdr.Read())
                 {
                     pname = sdr["Tamil"].ToString();
@@ -262,6 +262,7 @@ namespace SelleBex.Sales
                     end = end + mysizevariable + 3;
 
                 }
+                else end = end + (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Bold).GetHeight(e.Graphics)) + 3;
                 sdr.Close();
 
 
