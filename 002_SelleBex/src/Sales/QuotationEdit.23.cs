@@ -310,12 +310,12 @@ namespace SelleBex.Sales
                         StringFormat.GenericTypographic);
 
                     // Row height comes from the wrapped name plus 3, so a two-line name pushes the
-                    // next row down by two lines. Without an Item column the cursor does not
-                    // advance per row, and rows are drawn over each other unless a discount line
-                    // adds height.
+                    // next row down by two lines. Without an Item column the cursor moves down by
+                    // one line.
                     int itemHeight = (int)Math.Ceiling(itemSize.Height);
                     printLocation += itemHeight + 3;
                 }
+                else printLocation += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Regular).GetHeight(e.Graphics)) + 3;
                 string discountamt;
                 string discountp;
                 decimal discAmt;
