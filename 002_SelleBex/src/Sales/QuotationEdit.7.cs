@@ -262,7 +262,8 @@ namespace SelleBex.Sales
                     // The item name is printed only when Item_tbl has a row with that exact name.
                     // The printed text comes from the Tamil column, not the grid. The text wraps
                     // at 100 px, and sp moves down by the measured height plus 3. A name that
-                    // wraps onto two lines therefore pushes every later row further down.
+                    // wraps onto two lines therefore pushes every later row further down. Without
+                    // such a row sp moves down by one line.
                     if (drhsn.Read())
                     {
 
@@ -279,6 +280,7 @@ namespace SelleBex.Sales
                         int height = (int)Math.Ceiling(size1.Height);
                         sp = sp + height + 3;
                     }
+                    else sp = sp + (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Bold).GetHeight(e.Graphics)) + 3;
 
                     string dissectamt = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
                     string disp = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
@@ -358,6 +360,7 @@ namespace SelleBex.Sales
                         int height = (int)Math.Ceiling(size1.Height);
                         sp = sp + height + 3;
                     }
+                    else sp = sp + (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Bold).GetHeight(e.Graphics)) + 3;
                     string dissectamt = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
                     string disp = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
 
