@@ -335,6 +335,7 @@ namespace SelleBex.Sales
                         e.Graphics.DrawString(total.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular),
                             Brushes.Black, colPositions["Amount"] + 40, Height, format);
 
+                    int rowTop = Height;
                     if (colPositions.ContainsKey("Item"))
                     {
                         string sqlitem = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
@@ -344,8 +345,8 @@ namespace SelleBex.Sales
                         SqlCommand cmditem = new SqlCommand(itemname, DataBase.con);
                         cmditem.Parameters.AddWithValue("@name", sqlitem);
                         SqlDataReader davitem = cmditem.ExecuteReader();
-                        // Height only advances when an item row is found and drawn. If there is no
-                        // match or no Item column, the next row is drawn at the same height.
+                        // Height advances by the drawn name. If there is no match or no Item
+                        // column, it advances by one line below.
                         if (davitem.Read())
                         {
                             sqlitem = davitem["Tamil"].ToString();
@@ -367,6 +368,8 @@ namespace SelleBex.Sales
                             Height += lineHeight + 3; // extra padding if desired
                         }
                     }
+                    if (Height == rowTop)
+                        Height += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Regular).GetHeight(e.Graphics)) + 3;
                     string Discountperc = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
                     string discountamt = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
 
