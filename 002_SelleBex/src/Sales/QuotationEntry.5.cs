@@ -271,8 +271,7 @@ namespace SelleBex.Sales
                     // The Tamil name comes from Item_tbl for the product name in the grid. It
                     // wraps within 100 units of width, and sno drops by the wrapped height plus 3,
                     // so a long name pushes the next row down. When no item row matches, nothing
-                    // is drawn and sno does not advance, so the next row prints at the same
-                    // height.
+                    // is drawn and sno advances by one line.
                     if (dr1.Read())
                     {
                         name = dr1["Tamil"].ToString();
@@ -289,6 +288,7 @@ namespace SelleBex.Sales
                         int height = (int)Math.Ceiling(size.Height);
                         sno += height + 3;
                     }
+                    else sno += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Bold).GetHeight(e.Graphics)) + 3;
 
                     string discamtt = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
                     string discperc = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
@@ -364,6 +364,7 @@ namespace SelleBex.Sales
                         sno = sno + height + 3;
 
                     }
+                    else sno += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Bold).GetHeight(e.Graphics)) + 3;
 
                     decimal lenth1 = Convert.ToDecimal(lengthname);
 
