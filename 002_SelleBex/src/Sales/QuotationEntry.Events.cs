@@ -295,10 +295,11 @@ namespace SelleBex.Sales
 
                     // Adjust `aa10` based on the text height
                     int linesUsed = (int)Math.Ceiling(size.Height); // Height of wrapped text
-                    // aa10 moves down only here and in the discount block. The next row starts 3
-                    // px below the wrapped item name.
+                    // The next row starts 3 px below the wrapped item name; without an Item column
+                    // it starts one line lower.
                     aa10 += linesUsed + 3; // Add some gap for next line
                 }
+                else aa10 += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Regular).GetHeight(e.Graphics)) + 3;
                 var discountListItemPercentage = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
                 var DiscountAmount = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
                 decimal DiscountAmount1 = 0;
