@@ -19,6 +19,7 @@ namespace SqlServerStandIn
         readonly string loginDb;
         public string CurrentDb;
         bool noCount;
+        string transactionDb;
         readonly Dictionary<string, SqliteConnection> conns = new Dictionary<string, SqliteConnection>(StringComparer.OrdinalIgnoreCase);
 
         public Engine(Server srv, string db)
@@ -39,6 +40,17 @@ namespace SqlServerStandIn
         {
             CurrentDb = loginDb;
             noCount = false;
+        }
+
+        /// <summary>BEGIN, COMMIT or ROLLBACK of a transaction manager request, on the database the transaction began in.</summary>
+        public void Transaction(string verb)
+        {
+            if (verb == "BEGIN") transactionDb = CurrentDb;
+            try
+            {
+                using (var cmd = Conn(transactionDb ?? CurrentDb).CreateCommand()) { cmd.CommandText = verb; cmd.ExecuteNonQuery(); }
+            }
+            catch (SqliteException e) { throw new SqlError(3902, "The transaction request failed: " + e.Message); }
         }
 
         SqliteConnection Conn(string db)

@@ -71,6 +71,7 @@ namespace SqlServerStandIn
         int packetSize = 4096;
         Engine engine;
         bool close;
+        long transactions; // the descriptor of this connection's latest transaction
 
         public Connection(Server srv, TcpClient client)
         {
@@ -185,11 +186,30 @@ namespace SqlServerStandIn
                 }
                 case 0x03: Rpc(msg, w); break;
                 case 0x06: w.Done(TdsWriter.TokDone, TdsWriter.DoneAttn, 0, 0); break;
+                case 0x0E: Transaction(msg, w); break;
                 default:
                     w.Message(true, 8009, 16, $"The stand-in does not support TDS requests of type {type}.");
                     w.Done(TdsWriter.TokDone, TdsWriter.DoneError, 0, 0);
                     break;
             }
+        }
+
+        /// <summary>
+        /// A transaction manager request, as SqlConnection.BeginTransaction and SqlTransaction.Commit / Rollback send it:
+        /// BEGIN, COMMIT or ROLLBACK on the SQLite file of the current database, answered with the transaction's ENVCHANGE.
+        /// </summary>
+        void Transaction(byte[] msg, TdsWriter w)
+        {
+            int request = BitConverter.ToUInt16(msg, Tds.SkipAllHeaders(msg));
+            var none = new byte[0];
+            switch (request)
+            {
+                case 5: engine.Transaction("BEGIN"); w.EnvTransaction(8, BitConverter.GetBytes(++transactions), none); break;
+                case 7: engine.Transaction("COMMIT"); w.EnvTransaction(9, none, BitConverter.GetBytes(transactions)); break;
+                case 8: engine.Transaction("ROLLBACK"); w.EnvTransaction(10, none, BitConverter.GetBytes(transactions)); break;
+                default: throw new SqlError(8009, $"The stand-in does not support transaction manager requests of type {request}.");
+            }
+            w.Done(TdsWriter.TokDone, 0, 0, 0);
         }
 
         void Login(byte[] msg, TdsWriter w)

@@ -169,6 +169,12 @@ namespace SqlServerStandIn
             var p = Begin(0xE3); U8(type); BVarChar(newValue); BVarChar(oldValue); End(p);
         }
 
+        /// <summary>A transaction's ENVCHANGE (8 begin, 9 commit, 10 rollback): its descriptor as new or old value.</summary>
+        public void EnvTransaction(int type, byte[] newValue, byte[] oldValue)
+        {
+            var p = Begin(0xE3); U8(type); U8(newValue.Length); Raw(newValue); U8(oldValue.Length); Raw(oldValue); End(p);
+        }
+
         public void EnvCollation()
         {
             var p = Begin(0xE3); U8(7); U8(Collation.Length); Raw(Collation); U8(0); End(p);
