@@ -46,7 +46,7 @@ namespace SelleBex.Sales
                 prnadjstno = dr3["Printheightlogoadjustno"].ToString();
                 using (var mStream = new MemoryStream(img))
                 {
-                    logoimg = Image.FromStream(mStream);
+                    using (Image tmp = Image.FromStream(mStream)) logoimg = new Bitmap(tmp);
                 }
 
                 float widthoflogo = float.Parse(imgwidth);
