@@ -89,7 +89,7 @@ namespace SelleBex.Sales
 
                 // The image is decoded from the stored bytes. The result is kept in the logoimg
                 // field and drawn at x 30, using the computed top edge.
-                using (var ms = new MemoryStream(imgTest))
+                var ms = new MemoryStream(imgTest); // kept open: the image reads it when drawn
                 {
                     logoimg = Image.FromStream(ms);
                 }
