@@ -40,8 +40,8 @@ namespace SelleBex.Sales
                 str2 = sqlDataReader["ImgWidth"].ToString();
                 str3 = sqlDataReader["ImgHeight"].ToString();
                 str4 = sqlDataReader["Printheightlogoadjustno"].ToString();
-                using (MemoryStream memoryStream = new MemoryStream(rawImage))
-                    this.logoimg = Image.FromStream((Stream)memoryStream);
+                MemoryStream memoryStream = new MemoryStream(rawImage); // kept open: the image reads it when drawn
+                this.logoimg = Image.FromStream((Stream)memoryStream);
                 // The logo is centred using the stored ImgWidth rather than the image's pixel
                 // width. A width wider than the printable area gives a negative x.
                 float num3 = float.Parse(str2);
