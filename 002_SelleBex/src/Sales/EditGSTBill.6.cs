@@ -196,10 +196,9 @@ namespace SelleBex.Sales
 
             // n takes over from y here. All later lines are placed with n.
             int n = y = y + 15;
-            // i is a form field, not a local. The loop resumes from its current value, and it is
-            // set back to 0 at the end of this handler. A print that stops early would make the
-            // next print start mid-grid.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, count++)
+            // i is a form field, not a local. It is set to 0 here, so a print that stopped early
+            // does not make the next print start mid-grid.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, count++)
             {
                 string Productname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 // The HSN lookup runs one query per row against the shared connection
