@@ -194,11 +194,9 @@ namespace SelleBex.Sales
             // begin 15 below the last header rule.
             int x = y = y + 15;
 
-            // The loop counter is the field i, not a local. Printing starts from whatever row i
-            // already holds, and it only starts from the first row because i is reset to 0 at the
-            // end of this handler. If drawing throws part way through, that reset is skipped and
-            // the next print starts from a later row.
-            for (; i < SaleBill1_Grid.Rows.Count; i++)
+            // The loop counter is the field i, not a local. It is set to 0 here, so a print that
+            // threw part way through does not make the next print start from a later row.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
                 count++;
 
