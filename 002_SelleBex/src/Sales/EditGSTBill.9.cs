@@ -143,10 +143,9 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new PointF(0.0f, (float)(num2 = num2 + 13)));
             int y = num2 = num2 + 15;
 
-            // The row cursor is the field this.i, not a local, so the loop resumes from wherever
-            // this.i was left. Line 560 resets it to 0 so the next print starts again at the first
-            // row. num1 counts rows alongside it but is never drawn.
-            for (; this.i < this.SaleBill1_Grid.Rows.Count; ++this.i,num1++)
+            // The row cursor is the field this.i, not a local. It is set to 0 here so every print
+            // starts at the first row. num1 counts rows alongside it but is never drawn.
+            for (this.i = 0; this.i < this.SaleBill1_Grid.Rows.Count; ++this.i,num1++)
             {
                 string cmdText1 = "select hsn from item_tbl where name=@name";
                 SqlCommand hsnCommand = new SqlCommand(cmdText1, DataBase.con);
