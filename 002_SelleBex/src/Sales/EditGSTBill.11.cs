@@ -214,8 +214,9 @@ namespace SelleBex.Sales
 
             int y = c = c + 15;
 
-            // i is a field, not a local, so the loop picks up from its current value. It must be 0
-            // on entry, which the reset at the end of this handler provides for the next print.
+            // i is a field, not a local. It is set to 0 here so every print starts from the first
+            // grid row.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
                 decimal r6 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString()); string r6s = r6.ToString("0.00");
