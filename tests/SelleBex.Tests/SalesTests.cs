@@ -360,6 +360,35 @@ namespace SelleBex.Tests
         }
 
         [Fact]
+        public void EditBillWithTaxOnTopAddsTheCessAndSavesWhenThePaidBoxWasBlanked()
+        {
+            SalesSettings("ExcludeGst");
+            string pen = Product("Pen", 100, 18, 10);
+            var messages = new List<string>();
+            string billno = SaveBill(DialogResult.No, pen, messages);
+            TestDatabase.Execute("update SalesDetails_tbl set cessperc=12 where serialno=@p0", billno);
+            var edit = new Sales.EditGSTBill("");
+            edit.Show();
+            try
+            {
+                messages = Answer(DialogResult.No, () =>
+                {
+                    Type(edit, "BillNo_txt", billno);
+                    Key(edit, "BillNo_KeyDown", Keys.Return);
+                    Grid(edit).Rows[0].Cells["Qty"].Value = "2";
+                    // 200 taxable + 9 % + 9 % + 12 % cess
+                    Assert.Equal(new[] { "24.00", "260.00" }, new[] { "cessamount", "Amount" }.Select(c => Grid(edit).Rows[0].Cells[c].Value.ToString()));
+                    Type(edit, "Paid1_txt", "1000");
+                    Key(edit, "Paid1_txt_KeyDown", Keys.Return);   // overpaid: the paid box is blanked
+                    Ui.Click(edit, "Update_btn_Click");
+                });
+            }
+            finally { edit.Close(); }
+            Assert.Equal(new[] { "Kindly check your paid amount...", "Successfully Updated..!!", "Do you want sales print.. " }, messages);
+            Assert.Equal(new[] { 24m, 260m }, new[] { "cessamount", "amount" }.Select(c => Num(TestDatabase.Scalar("select " + c + " from SalesDetails_tbl where serialno=@p0", billno))));
+        }
+
+        [Fact]
         public void CreditNoteAgainstABillPutsTheStockBack()
         {
             SalesSettings("IncludeGst");
