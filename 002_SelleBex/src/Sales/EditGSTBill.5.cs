@@ -106,6 +106,7 @@ namespace SelleBex.Sales
                 address = red["addres"].ToString();
                 contact = red["contact"].ToString();
             }
+            red.Close();
             Graphics graphics1 = e.Graphics;
             // Wraps the address to 260 units wide, starting at y 180. The contact line is fixed at
             // y 195, so an address that wraps to several lines can run into it.
@@ -170,6 +171,7 @@ namespace SelleBex.Sales
                 {
                     open = reop["opnamnt"].ToString();
                 }
+                reop.Close();
                 if (open == "")
                 {
                     open = "0";
@@ -184,6 +186,7 @@ namespace SelleBex.Sales
                 {
                     tran = reterm["id"].ToString();
                 }
+                reterm.Close();
                 if (tran == "")
                 {
                     tran = "0";
@@ -200,6 +203,7 @@ namespace SelleBex.Sales
                 {
                     sales1 = resales[0].ToString();
                 }
+                resales.Close();
                 if (sales1 == "")
                 {
                     sales1 = "0";
@@ -213,6 +217,7 @@ namespace SelleBex.Sales
                 {
                     payment = repayment[0].ToString();
                 }
+                repayment.Close();
                 if (payment == "")
                 {
                     payment = "0";
@@ -272,6 +277,7 @@ namespace SelleBex.Sales
                     {
                         hsn = re["hsn"].ToString();
                     }
+                    re.Close();
                     string Qty = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
                     string Rate = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
                     string amount = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
