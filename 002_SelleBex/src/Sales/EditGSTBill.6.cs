@@ -301,6 +301,7 @@ namespace SelleBex.Sales
             {
                 gstenable = gstqltyFieldreader["gstprint"].ToString();
             }
+            gstqltyFieldreader.Close();
 
             // The sum of cell 2 × quantity is printed at the right of the Count line, with no
             // fixed decimal format.
@@ -623,6 +624,7 @@ namespace SelleBex.Sales
                     e.Graphics.DrawString("C.Redeem Points -: " + pointsettingamount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, n = n + 20));
                 }
             }
+            readertotalprint.Close();
 
             string quwerytootalprint1; 
             SqlCommand comtotalprint1; 
@@ -636,6 +638,7 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("TodaySavings ₹: " + todaysaving.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, n = n + 20));
                 }
+                readertotalprint1.Close();
             }
             // The grand total is parsed from FinalAmount1_lbl and centred with the same width rule
             // as the header.
@@ -658,6 +661,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("Paid Amount -: " + paid.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, n = n + 35));
                 e.Graphics.DrawString("Remaining Amount -: " + balance.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, n = n + 20));
             }
+            readertotalprint2.Close();
 
             // The terms block is printed when either description is set. Each bullet text wraps
             // inside a box 250 wide, starting at x = 45.
