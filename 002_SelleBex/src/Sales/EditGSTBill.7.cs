@@ -342,6 +342,7 @@ namespace SelleBex.Sales
             {
                 retributegst = drgsttqry["gstprint"].ToString();
             }
+            drgsttqry.Close();
 
 
             e.Graphics.DrawString(cntt1.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, x + 15, format);
@@ -719,6 +720,7 @@ namespace SelleBex.Sales
                 }
 
             }
+            dr12printyes.Close();
 
 
             if (cregg > 0)
@@ -730,6 +732,7 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("சேமிப்பு ₹: " + cregg.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, x = x + 20));
                 }
+                dr123printyes.Close();
 
             }
 
@@ -764,6 +767,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("செலுத்தியது -: " + pad7.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, x = x + 35));
                 e.Graphics.DrawString("மீதம் -: " + bal7.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, x = x + 20));
             }
+            dr125printyes.Close();
 
             #region Description
 
