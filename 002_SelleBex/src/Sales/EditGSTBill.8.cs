@@ -120,6 +120,7 @@ namespace SelleBex.Sales
                 Logostatus = "No";
 
             }
+            dr.Close();
 
 
 
@@ -774,6 +775,7 @@ namespace SelleBex.Sales
                 {
                     hsn = "0";
                 }
+                sq.Close();
 
 
                 Graphics graphics1 = e.Graphics;
