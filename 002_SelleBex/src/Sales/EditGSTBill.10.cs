@@ -207,6 +207,7 @@ namespace SelleBex.Sales
                 state = drca[10].ToString();
 
             }
+            drca.Close();
 
             Graphics grfx = e.Graphics;
             // The first address line is measured with a width of 255, so it wraps inside that box
