@@ -65,6 +65,7 @@ namespace SelleBex.Sales
                 // With no logo row, the header text starts 10 from the top.
                 y = 10;
             }
+            sdr.Close();
 
             if (ss == "Yes")
             {
@@ -550,6 +551,7 @@ namespace SelleBex.Sales
                     e.Graphics.DrawString("TodaySavings ₹: " + todaysavings.ToString("0.00"),
                         new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 20));
                 }
+                sdr3.Close();
             }
 
             // ---------------- TOTAL LINE ----------------
@@ -633,6 +635,7 @@ namespace SelleBex.Sales
             {
                 a2 = a2 + 10;
             }
+            sdr11.Close();
 
 
             if (Description1 != "")
