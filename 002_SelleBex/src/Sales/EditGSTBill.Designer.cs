@@ -54,6 +54,7 @@ namespace SelleBex.Sales
                     ImgHeight = "0";
                     logo = "No";
                 }
+                logoDtr.Close();
                 if (logo == "Yes")
                 {
                 }
@@ -168,6 +169,7 @@ namespace SelleBex.Sales
                     mobile = cusmobileDtr[4].ToString();
                     cusdetail = cusmobileDtr[9].ToString();
                 }
+                cusmobileDtr.Close();
 
                 Graphics g = e.Graphics;
                 SizeF measureSize = g.MeasureString(cusaddress, new Font(new FontFamily("Cambria"), 8, FontStyle.Regular), 210);
@@ -375,6 +377,7 @@ namespace SelleBex.Sales
                     {
                         hsncode = hs["hsn"].ToString();                 
                     }
+                    hs.Close();
 
                     string quantity = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
                     string rate = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
