@@ -326,9 +326,9 @@ namespace SelleBex.Report
 
                 e.Graphics.DrawString(": Tax Value", new Font("tahoma", 8, FontStyle.Regular), Brushes.Black,
                  new Point((680), Loc += 17), format);
-                // Tax Value is CGST total doubled. This assumes SGST always equals CGST; the SGST
-                // field itself is not read.
-                decimal strCgstAmtval = Convert.ToDecimal(CGSTTot_txt.Text) * 2;
+                // Tax Value is the sum of the IGST amounts for IGST, else CGST total doubled. This
+                // assumes SGST always equals CGST; the SGST field itself is not read.
+                decimal strCgstAmtval = IGST_Check.Checked ? Convert.ToDecimal(IGST0_txt.Text) + Convert.ToDecimal(IGST5_txt.Text) + Convert.ToDecimal(IGST12_txt.Text) + Convert.ToDecimal(IGST18_txt.Text) + Convert.ToDecimal(IGST28_txt.Text) : Convert.ToDecimal(CGSTTot_txt.Text) * 2;
                 e.Graphics.DrawString((strCgstAmtval.ToString("0.00")), new Font("tahoma", 8, FontStyle.Regular), Brushes.Black,
         800, Loc, format);
 
