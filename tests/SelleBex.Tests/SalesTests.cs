@@ -285,6 +285,25 @@ namespace SelleBex.Tests
         }
 
         [Fact]
+        public void OldBillReprintsADiscountedRowWithTheItemColumnHidden()
+        {
+            SalesSettings("IncludeGst", "3Inch");
+            string billno = SaveBill(DialogResult.No, Product("Tea", 100, 5, 3), new List<string>());
+            TestDatabase.Execute("update SalesDetails_tbl set curdis=10, curdisamnt=10 where serialno=@p0", billno);
+            TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=0 where ColumnName='Item' and PrintType='3INCH'");   // as Print Details lets a user hide it
+            try
+            {
+                var old = new Report.OldBillDetails(billno, DateTime.Today.ToString("yyyy-MM-dd"), "", "0", "10", "");
+                old.Show();
+                var english = Ui.Field<System.Drawing.Printing.PrintDocument>(old, "English");   // what Print_btn_Click_1 prints for a 3Inch English setting
+                english.PrintController = new System.Drawing.Printing.PreviewPrintController();
+                english.Print();
+                old.Close();
+            }
+            finally { TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=1 where ColumnName='Item' and PrintType='3INCH'"); }
+        }
+
+        [Fact]
         public void SavedBillIsWrittenAsA4InchPdf()
         {
             if (PdfSharp.Fonts.GlobalFontSettings.FontResolver == null)
