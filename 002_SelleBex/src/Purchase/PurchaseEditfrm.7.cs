@@ -170,11 +170,11 @@ namespace SelleBex.Purchase
 
             foreach (DataGridViewRow rws in dataGridView1.Rows)
             {
-                // Only a row whose first cell is selected is loaded. indexRow still comes from the
-                // clicked row index.
+                // Only a row whose first cell is selected is loaded. indexRow is the index of
+                // that row.
                 if (rws.Cells[0].Selected)
                 {
-                    indexRow = e.RowIndex;
+                    indexRow = rws.Index;
                     gridsignal = "yes";
                     // Cell 16 is read by position, so reordering the columns changes which value
                     // getidres receives.
