@@ -447,7 +447,9 @@ namespace SelleBex.Purchase
                     FinaTot_txt.Text = "0";
                 }
 
-                decimal RoundofAmount = Convert.ToDecimal(FinaTot_txt.Text) + Convert.ToDecimal(RoundOff_txt.Text);
+                decimal roundOffValue;
+                decimal.TryParse(RoundOff_txt.Text, out roundOffValue);
+                decimal RoundofAmount = Convert.ToDecimal(FinaTot_txt.Text) + roundOffValue;
                 TotalAmount_txt.Text = RoundofAmount.ToString("0.00");
                 FinalAmount1_lbl.Text = RoundofAmount.ToString("0.00");
                 Save_btn.Focus();
