@@ -430,6 +430,13 @@ namespace SelleBex.Purchase
                     // happens later, inside Discperc.
                     total = Convert.ToDecimal(TotTaxable_txt.Text);
                 }
+                // An empty or lone "." percentage, which the key filter lets through, is treated
+                // as zero.
+                decimal perc;
+                if (!decimal.TryParse(DiscountPerc_txt.Text, out perc))
+                {
+                    DiscountPerc_txt.Text = "0";
+                }
                 decimal a = Convert.ToDecimal(total) * Convert.ToDecimal(DiscountPerc_txt.Text);
                 decimal r = a / 100;
                 FinalDisocunt_txt.Text = r.ToString("0.00");
