@@ -567,7 +567,7 @@ namespace SelleBex.Purchase
             SerialNo_txt.Text = "";
             string select = "select top 1 serialno from PurchaseSerial_tbl order by id desc";
             SqlCommand selectcmd = new SqlCommand(select, DataBase.con);
-            SqlDataReader selectdr = selectcmd.ExecuteReader();
+            using (SqlDataReader selectdr = selectcmd.ExecuteReader())
             if (selectdr.Read())
             {
                 string serialno = selectdr["serialno"].ToString();
