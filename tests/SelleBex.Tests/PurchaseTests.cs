@@ -197,7 +197,17 @@ namespace SelleBex.Tests
             PurchaseGst("ExcludeGst");
             var messages = new List<string>();
             var form = EnterPurchase(supplier, product, "10", messages);
+            // The line reopened while a column header is double-clicked is the line confirmed again.
+            var bill = Field<DataGridView>(form, "dataGridView1");
+            Pick(bill, 0);
+            messages.AddRange(Ui.Messages(() =>
+            {
+                Ui.Call(form, "dataGridView1_CellDoubleClick", bill, new DataGridViewCellEventArgs(0, -1));
+                Type(Field<DataGridView>(form, "guna2DataGridView2"), 0, "AQty", "10");
+                Ui.Click(form, "guna2GradientButton2_Click");
+            }));
             Assert.Empty(messages);
+            Assert.Equal(1, bill.Rows.Count);
             // 10 x 40 = 400 taxable, SGST and CGST 9 % = 36 each, 472 in all.
             Assert.Equal("400.00", Field<Control>(form, "TotTaxable_txt").Text);
             Assert.Equal("36.00", Field<Control>(form, "SGST9_txt").Text);
