@@ -338,6 +338,32 @@ namespace SelleBex.Tests
         }
 
         [Fact]
+        public void PurchaseEditAddsALineInANewCategory()
+        {
+            string product = Unique("Jam"), other = Unique("Honey"), supplier = Unique("Agent"), cat = Unique("Cat");
+            AddProduct(product, 0);
+            AddProduct(other, 0);
+            string serial = SavePurchase(supplier, product, "10");
+
+            var form = new Purchase.PurchaseEditfrm("admin");
+            form.Show();
+            var messages = Ui.Messages(() =>
+            {
+                var record = Field<Control>(form, "RecordNo_txt");
+                record.Text = serial;
+                Ui.Call(form, "RecordNo_txt_KeyDown", record, new KeyEventArgs(Keys.Return));
+                Field<ComboBox>(form, "ProductName_combo").SelectedItem = other;
+                Field<ComboBox>(form, "Category_combo").Text = cat;
+                Type(Field<DataGridView>(form, "guna2DataGridView2"), 0, "AQty", "2");
+                Ui.Click(form, "Add_btn_Click");
+            });
+            Assert.Equal(2, Field<DataGridView>(form, "dataGridView1").Rows.Count);
+            form.Close();
+            Assert.Empty(messages);
+            Assert.Equal(1L, Convert.ToInt64(TestDatabase.Scalar("select count(*) from Category_tbl where cat=@p0", cat)));
+        }
+
+        [Fact]
         public void DebitNoteTakesStockBack()
         {
             // Debit notes batch-wise, as Setting > Print Details saves it (KitchenPrinter_tbl row 'DebitNote').
