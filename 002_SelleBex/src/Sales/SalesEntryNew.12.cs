@@ -42,7 +42,7 @@ namespace SelleBex.Sales
 				imgWidth = logoReader["ImgWidth"].ToString();
 				imgHeight = logoReader["ImgHeight"].ToString();
 				logoAdjust = logoReader["Printheightlogoadjustno"].ToString();
-				using (MemoryStream stream = new MemoryStream(rawImageBytes))
+				MemoryStream stream = new MemoryStream(rawImageBytes); // kept open: the image reads it when drawn
 				{
 					logoimg = Image.FromStream(stream);
 				}
