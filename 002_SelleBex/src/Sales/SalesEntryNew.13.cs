@@ -45,7 +45,7 @@ namespace SelleBex.Sales
                 // printwidth grows by the stored logo width from the first logo row only. With no
                 // logo row, it stays at 50.
                 printwidth += Convert.ToInt32(widths);
-                using (System.IO.MemoryStream ms = new System.IO.MemoryStream(bytes))
+                System.IO.MemoryStream ms = new System.IO.MemoryStream(bytes); // kept open: the image reads it when drawn
                 {
                     logoimg = System.Drawing.Image.FromStream(ms);
                 }
