@@ -61,9 +61,9 @@ namespace SelleBex.Sales
                 // middle of printing.
                 pleftcorr += Convert.ToInt32(ImgWidth);
 
-                // Image.FromStream expects the stream to stay open for the life of the image, and
-                // here the stream is disposed as soon as the block ends.
-                using (MemoryStream ms = new MemoryStream(imagedata))
+                // Image.FromStream expects the stream to stay open for the life of the image, so
+                // the stream is not disposed.
+                MemoryStream ms = new MemoryStream(imagedata);
                 {
                     logoimg = Image.FromStream(ms);
                 }
