@@ -49,10 +49,10 @@ namespace SelleBex.Sales
             {
                 // A null Logo column makes this cast throw.
                 byte[] imageBytes = (byte[])dbh["Logo"];
-                using (MemoryStream ms = new MemoryStream(imageBytes))
+                MemoryStream ms = new MemoryStream(imageBytes);
                 {
-                    // Image.FromStream needs its stream open for as long as the image is used, and
-                    // this stream is disposed as soon as the block ends.
+                    // Image.FromStream needs its stream open for as long as the image is used, so
+                    // the stream is not disposed.
                     logoimg = Image.FromStream(ms);
                 }
 
