@@ -631,6 +631,24 @@ namespace SelleBex.Tests
         }
 
         [Fact]
+        public void PurchaseDetailsPrintsALabelSheetForEveryFourOfTheQuantity()
+        {
+            string sup = Agent(Id("Agent")), pur = No(), prod = Item(Id("Dal"));
+            Purchase(pur, sup, Mar(2020, 5), 100, 0);
+            PurchaseLine(pur, sup, Mar(2020, 5), prod, 5, 20);
+            var details = new Purchase.AgentReportDetails(pur);
+            details.Show();
+            var document = Ui.Field<System.Drawing.Printing.PrintDocument>(details, "printDocument1");
+            document.PrintController = new System.Drawing.Printing.PreviewPrintController();
+            int sheets = 0;
+            document.PrintPage += (s, e) => sheets++;
+            // Five labels at four to a sheet take two sheets.
+            Assert.Empty(Ui.Messages(() => Ui.Click(details, "PrintAll_btn_Click")));
+            Assert.Equal(2, sheets);
+            details.Close();
+        }
+
+        [Fact]
         public void ReportsWarnAndShowNothingUntilTheirChoiceIsMade()
         {
             TestDatabase.Execute("delete from StockRangeSetting_tbl where category='HighRange'");
