@@ -218,7 +218,20 @@ namespace SelleBex
             string downloadsDir = @"C:\Velnomex\Software\SuperMarketManagement\Application\SuperMarketManagement.zip";
             try
             {
-                ZipFile.ExtractToDirectory(downloadsDir, localDestnDir);
+                using (ZipArchive archive = ZipFile.OpenRead(downloadsDir))
+                {
+                    foreach (ZipArchiveEntry entry in archive.Entries)
+                    {
+                        string entryPath = Path.Combine(localDestnDir, entry.FullName);
+                        if (entry.Name == "")
+                        {
+                            Directory.CreateDirectory(entryPath);
+                            continue;
+                        }
+                        Directory.CreateDirectory(Path.GetDirectoryName(entryPath));
+                        entry.ExtractToFile(entryPath, true);
+                    }
+                }
                 string version = "";
                 string versionname = "";
                 string qry0 = @"select * from SoftwareVersion_tbl where software = 'SuperMarketManagement' ";
