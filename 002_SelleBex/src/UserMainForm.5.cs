@@ -243,6 +243,7 @@ namespace SelleBex
                 string businessname = drtrailsql["businessname"].ToString();
                 string phonenumber = drtrailsql["phoneno"].ToString();
                 string Software = drtrailsql["software"].ToString();
+                drtrailsql.Close();
                 // Stays "0" when SoftwareVersion_tbl has no rows.
                 string Versionsql = "0";
                 string firstselectsql = "SELECT * FROM SoftwareVersion_tbl";
@@ -252,6 +253,7 @@ namespace SelleBex
                 {
                     Versionsql = drfirstsql["version"].ToString();
                 }
+                drfirstsql.Close();
                 // No column list is given, so the values must follow the table's column order
                 // exactly. The literal ' ' fills the seventh column and 'Process' the last.
                 string sqllstr = "INSERT INTO Customerfeedback_tbl  VALUES (@trailid, @businessname, @phoneno, @software, @version, @feedback, ' ', @date, @datetime,'Process')";
@@ -272,6 +274,7 @@ namespace SelleBex
                 cmds.Parameters.AddWithValue("@datetime", Convert.ToDateTime(DateTime.Now).ToString());
                 cmds.ExecuteNonQuery();
             }
+            drtrailsql.Close();
 
         }
         #endregion
