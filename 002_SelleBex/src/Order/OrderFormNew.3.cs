@@ -111,9 +111,9 @@ namespace SelleBex.Order
 
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, w = w + 13));
             int Detailsy = w = w + 15;
-            // i is a field, not a local. Printing resumes from its current value, and it is set
-            // back to 0 at the end of the page so the next print starts again from the first grid
-            // row.
+            // i is a field, not a local. It is set to 0 here so every print begins from the first
+            // grid row.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
                 //Details
