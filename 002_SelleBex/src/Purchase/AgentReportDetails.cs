@@ -23,8 +23,8 @@ namespace SelleBex.Purchase
 
         /// <summary>
         /// The current label's name, price, id and barcode. They are set by the print buttons and
-        /// read by printDocument1_PrintPage, so they must be filled before Print is called. They
-        /// keep their last values between rows.
+        /// read by printDocument1_PrintPage, so they must be filled before Print is called. A row
+        /// whose product is not in Item_tbl is skipped.
         /// </summary>
         string printprod = "";
         string printmrp = "";
@@ -150,6 +150,10 @@ namespace SelleBex.Purchase
                     printid = getdetailsqryDr["id"].ToString();
                     printbarcode = getdetailsqryDr["barcode"].ToString();
                 }
+                else
+                {
+                    continue;
+                }
 
                 // Labels are printed only for items whose stored barcode is empty. Their id is
                 // used as the barcode instead.
@@ -207,6 +211,10 @@ namespace SelleBex.Purchase
                     printmrp = getdetailsqryDr["mrp"].ToString();
                     printid = getdetailsqryDr["id"].ToString();
                     printbarcode = getdetailsqryDr["barcode"].ToString();
+                }
+                else
+                {
+                    continue;
                 }
 
                 if (printbarcode == "")
