@@ -134,16 +134,16 @@ namespace SelleBex.Report
 				}
 				sqlDataReader.Close();
 				// Only items with an empty barcode get labels. Sheets are the quantity divided by
-				// four, rounded to the nearest whole number: 8 gives 2, 5 (1.25) gives 1, 6 (1.5)
-				// gives 2, 10 (2.5) gives 3.
+				// four, rounded up to a whole number: 8 gives 2, 5 (1.25) gives 2, 6 (1.5) gives 2,
+				// 10 (2.5) gives 3.
 				if (printbarcode == "")
 				{
 					int num = 1;
-					int value = Convert.ToInt32(s);
+					decimal value = Convert.ToDecimal(s);
 					decimal d = Convert.ToDecimal(value) / 4m;
-					decimal value2 = d;
-					// The "#" format yields an empty string when the rounded value is zero, e.g.
-					// for a quantity of 1 (0.25) or 0.
+					decimal value2 = Math.Ceiling(d);
+					// The "#" format yields an empty string when the rounded value is zero, i.e.
+					// for a quantity of 0.
 					string text2 = value2.ToString("#");
 					// An empty result is turned into one sheet, so every barcode-less item prints
 					// at least once.
@@ -189,14 +189,14 @@ namespace SelleBex.Report
 					continue;
 				}
 				sqlDataReader.Close();
-				// Same rule as the selected-row print. Quantity 9 gives 2.25, which becomes 2
+				// Same rule as the selected-row print. Quantity 9 gives 2.25, which becomes 3
 				// sheets. Quantity 1 or 0 prints one sheet.
 				if (printbarcode == "")
 				{
 					int num = 1;
-					int value = Convert.ToInt32(s);
+					decimal value = Convert.ToDecimal(s);
 					decimal d = Convert.ToDecimal(value) / 4m;
-					decimal value2 = d;
+					decimal value2 = Math.Ceiling(d);
 					string s2 = value2.ToString("#");
 					if (s2 == "")
 					{
