@@ -5,7 +5,7 @@ cd "$(dirname "$0")"
 dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v:q -c Release
 dotnet build 002_SelleBex/SelleBex.csproj -nologo -v:q
 stubs/Winspool/build.sh
-stubs/Winspool/build.sh tests/SelleBex.Tests/bin/Debug/net48
+stubs/Winspool/build.sh "$PWD/tests/SelleBex.Tests/bin/Debug/net48"
 stubs/Winspool/cups.sh
 mkdir -p "$HOME/.mono/registry/CurrentUser/control panel/international"
 export MONO_IOMAP=all
