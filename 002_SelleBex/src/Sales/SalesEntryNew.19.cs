@@ -218,21 +218,21 @@ namespace SelleBex.Sales
 						// not the exact one.
 						decimal amount = grossAmount - Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = amount.ToString("0.00");
-						decimal gstPerc = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
-						// The inclusive split divides by 100 plus both rates. With amount 118.00
-						// and 9 percent CGST plus 9 percent SGST, CGST is 118 × 9 / 118 = 9.00 and
-						// SGST is also 9.00.
+						decimal gstPerc = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
+						// The inclusive split divides by 100 plus all rates (CGST, SGST, IGST, cess).
+						// With amount 118.00 and 9 percent CGST plus 9 percent SGST, CGST is
+						// 118 × 9 / 118 = 9.00 and SGST is also 9.00.
 						decimal cgstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgstAmount.ToString("0.00");
 						decimal sgstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgstAmount.ToString("0.00");
-						// Cess is extracted as the amount minus the amount without cess. At 12
-						// percent on 112.00, that is 112 − 100 = 12.00.
-						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * 100m / (100m + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value));
+						// Cess is extracted on the same divisor. At 12 percent alone on 112.00,
+						// that is 112 × 12 / 112 = 12.00.
+						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cessAmount.ToString("0.00");
-						// IGST is extracted using only its own rate. At 18 percent on 118.00, it
+						// IGST is extracted on the same divisor. At 18 percent alone on 118.00, it
 						// gives 18.00.
-						decimal igstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / (100m + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+						decimal igstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = igstAmount.ToString("0.00");
 						// Taxable is the amount minus the four rounded tax cells. In the 118.00
 						// example with only CGST and SGST, it is 118 − 18 = 100.00.
@@ -252,14 +252,14 @@ namespace SelleBex.Sales
 						decimal grossAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
 						decimal amount = grossAmount - Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = amount.ToString("0.00");
-						decimal gstPerc = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+						decimal gstPerc = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
 						decimal cgstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgstAmount.ToString("0.00");
 						decimal sgstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgstAmount.ToString("0.00");
-						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * 100m / (100m + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value));
+						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cessAmount.ToString("0.00");
-						decimal igstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / (100m + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+						decimal igstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = igstAmount.ToString("0.00");
 						decimal taxableAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value));
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value = taxableAmount.ToString("0.00");
@@ -276,14 +276,14 @@ namespace SelleBex.Sales
 						decimal grossAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
 						decimal amount = grossAmount - Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = amount.ToString("0.00");
-						decimal gstPerc = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+						decimal gstPerc = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
 						decimal cgstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgstAmount.ToString("0.00");
 						decimal sgstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgstAmount.ToString("0.00");
-						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * 100m / (100m + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value));
+						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cessAmount.ToString("0.00");
-						decimal igstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / (100m + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+						decimal igstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = igstAmount.ToString("0.00");
 						decimal taxableAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value));
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value = taxableAmount.ToString("0.00");
@@ -300,14 +300,14 @@ namespace SelleBex.Sales
 						decimal grossAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
 						decimal amount = grossAmount - Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = amount.ToString("0.00");
-						decimal gstPerc = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+						decimal gstPerc = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
 						decimal cgstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgstAmount.ToString("0.00");
 						decimal sgstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgstAmount.ToString("0.00");
-						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * 100m / (100m + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value));
+						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cessAmount.ToString("0.00");
-						decimal igstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / (100m + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+						decimal igstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / (100m + gstPerc);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = igstAmount.ToString("0.00");
 						decimal taxableAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value) + Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value));
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value = taxableAmount.ToString("0.00");
@@ -334,7 +334,7 @@ namespace SelleBex.Sales
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgstAmount.ToString("0.00");
 						decimal sgstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / 100m;
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgstAmount.ToString("0.00");
-						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) - Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * 100m / 100m;
+						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value) / 100m;
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cessAmount.ToString("0.00");
 						decimal igstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / 100m;
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = igstAmount.ToString("0.00");
@@ -358,7 +358,7 @@ namespace SelleBex.Sales
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgstAmount.ToString("0.00");
 						decimal sgstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / 100m;
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgstAmount.ToString("0.00");
-						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) - Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * 100m / 100m;
+						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value) / 100m;
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cessAmount.ToString("0.00");
 						decimal igstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / 100m;
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = igstAmount.ToString("0.00");
@@ -379,7 +379,7 @@ namespace SelleBex.Sales
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgstAmount.ToString("0.00");
 						decimal sgstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / 100m;
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgstAmount.ToString("0.00");
-						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) - Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * 100m / 100m;
+						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value) / 100m;
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cessAmount.ToString("0.00");
 						decimal igstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / 100m;
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = igstAmount.ToString("0.00");
@@ -398,7 +398,7 @@ namespace SelleBex.Sales
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgstAmount.ToString("0.00");
 						decimal sgstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) / 100m;
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgstAmount.ToString("0.00");
-						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) - Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * 100m / 100m;
+						decimal cessAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value) / 100m;
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = cessAmount.ToString("0.00");
 						decimal igstAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) / 100m;
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = igstAmount.ToString("0.00");
