@@ -218,23 +218,22 @@ namespace SelleBex.Sales
 
 
 
-                        // CGST and SGST are extracted from the inclusive amount using their
-                        // combined rate. Example: amount 118, 9% + 9%: each is 118 × 9 / 118 =
-                        // 9.00, and taxable is 100.00.
-                        decimal gstp = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+                        // CGST and SGST are extracted from the inclusive amount using the
+                        // combined rate of all four taxes. Example: amount 118, 9% + 9%: each is
+                        // 118 × 9 / 118 = 9.00, and taxable is 100.00.
+                        decimal gstp = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
                         decimal cgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgst.ToString("0.00");
                         decimal sgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
-                        // Cess is the part of the amount above amount × 100 / (100 + cess%). It is
-                        // 0 when cessperc is 0.
-                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value)) * 100 / (100 + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)));
+                        // Cess is amount × cess% on the same combined divisor. It is 0 when
+                        // cessperc is 0.
+                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = taxable.ToString("0.00");
 
 
-                        // IGST is extracted using its own rate alone, not combined with CGST and
-                        // SGST.
-                        decimal Igst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+                        // IGST is extracted on the same combined divisor.
+                        decimal Igst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Igst.ToString("0.00");
 
                         // In inclusive mode, taxable is what is left of the amount after all four
@@ -256,17 +255,17 @@ namespace SelleBex.Sales
                         decimal disamt1 = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x);
                         decimal disamt = disamt1 - Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
                         r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = disamt.ToString("0.00");
-                        decimal gstp = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+                        decimal gstp = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
                         decimal cgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgst.ToString("0.00");
                         decimal sgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
 
-                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value)) * 100 / (100 + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)));
+                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = taxable.ToString("0.00");
 
 
-                        decimal Igst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+                        decimal Igst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Igst.ToString("0.00");
 
                         decimal Taxable = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value));
@@ -285,17 +284,17 @@ namespace SelleBex.Sales
                         decimal disamt1 = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x);
                         decimal disamt = disamt1 - Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
                         r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = disamt.ToString("0.00");
-                        decimal gstp = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+                        decimal gstp = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
                         decimal cgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgst.ToString("0.00");
                         decimal sgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
 
-                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value)) * 100 / (100 + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)));
+                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = taxable.ToString("0.00");
 
 
-                        decimal Igst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+                        decimal Igst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Igst.ToString("0.00");
 
                         decimal Taxable = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value));
@@ -315,17 +314,17 @@ namespace SelleBex.Sales
                         decimal disamt1 = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x);
                         decimal disamt = disamt1 - Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
                         r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = disamt.ToString("0.00");
-                        decimal gstp = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
+                        decimal gstp = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
                         decimal cgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgst.ToString("0.00");
                         decimal sgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value = sgst.ToString("0.00");
 
-                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value)) * 100 / (100 + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)));
+                        decimal taxable = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = taxable.ToString("0.00");
 
 
-                        decimal Igst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value));
+                        decimal Igst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value)) / (100 + gstp);
                         r.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value = Igst.ToString("0.00");
 
                         decimal Taxable = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstamount"].Index].Value));
