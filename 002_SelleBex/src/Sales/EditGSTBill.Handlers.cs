@@ -714,11 +714,11 @@ namespace SelleBex.Sales
                 }
                 else if (gstmethod == "IncludeGst")
                 {
-                    decimal ttlgst = cgstp + sgstp + igstp;
+                    decimal ttlgst = cgstp + sgstp + igstp + cessp;
                     cgsta = net * cgstp / (100 + ttlgst);
                     sgsta = net * sgstp / (100 + ttlgst);
                     igsta = net * igstp / (100 + ttlgst);
-                    cessa = net * cessp / (100 + cessp);
+                    cessa = net * cessp / (100 + ttlgst);
                     taxable = net - (Math.Round(cgsta, 2) + Math.Round(sgsta, 2) + Math.Round(igsta, 2) + Math.Round(cessa, 2));
                 }
                 else
