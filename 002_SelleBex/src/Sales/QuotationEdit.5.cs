@@ -96,11 +96,11 @@ namespace SelleBex.Sales
                         if (IGST_Check.Checked)
                         {
                             // Under interstate tax the two halves become one combined rate,
-                            // rounded to a whole number by the "0" format. For example, 9 + 9
-                            // gives 18. CGST and SGST are then zeroed, so the line carries IGST
-                            // only.
+                            // written without trailing zeros by the "0.##" format. For example,
+                            // 9 + 9 gives 18 and 2.5 + 2.5 gives 5. CGST and SGST are then
+                            // zeroed, so the line carries IGST only.
                             getigstperc = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
-                            string getigst = getigstperc.ToString("0");
+                            string getigst = getigstperc.ToString("0.##");
                             getigstperc = Convert.ToDecimal(getigst);
                             getcgstperc = "0";
                             getsgstperc = "0";
@@ -267,7 +267,7 @@ namespace SelleBex.Sales
                             // Same combining rule as the automatic path, so both ways of adding
                             // give the same IGST rate.
                             getigstperc = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
-                            string getigst = getigstperc.ToString("0");
+                            string getigst = getigstperc.ToString("0.##");
                             getigstperc = Convert.ToDecimal(getigst);
                             getcgstperc = "0";
                             getsgstperc = "0";
