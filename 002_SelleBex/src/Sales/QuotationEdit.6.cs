@@ -115,13 +115,13 @@ namespace SelleBex.Sales
                             getcessperc = dr1["cessperc"].ToString();
                             boxqty = dr1["perboxqty"].ToString();
 
-                            // Under IGST the two halves are merged into one whole-number rate, and
-                            // CGST and SGST are zeroed so tax is not counted twice. For example, 9
-                            // + 9 gives 18, and 6.25 + 6.25 = 12.5 rounds away from zero to 13.
+                            // Under IGST the two halves are merged into one rate, and CGST and SGST
+                            // are zeroed so tax is not counted twice. For example, 9 + 9 gives 18,
+                            // and 6.25 + 6.25 gives 12.5.
                             if (IGST_Check.Checked)
                             {
                                 getigstperc = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
-                                string no = getigstperc.ToString("0");
+                                string no = getigstperc.ToString("0.##");
                                 getigstperc = Convert.ToDecimal(no);
                                 getcgstperc = "0";
                                 getsgstperc = "0";
