@@ -94,9 +94,9 @@ namespace SelleBex.Sales
                         if (IGST_Check.Checked == true)
                         {
                             // Same merge as on barcode entry: cgst and sgst become one
-                            // whole-number IGST rate, and the halves are zeroed.
+                            // IGST rate, and the halves are zeroed.
                             getigstperc = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
-                            var a = getigstperc.ToString("0");
+                            var a = getigstperc.ToString("0.##");
                             getigstperc = Convert.ToDecimal(a);
                             getcgstperc = "0";
                             getsgstperc = "0";
@@ -537,11 +537,11 @@ namespace SelleBex.Sales
 
                         if (IGST_Check.Checked == true)
                         {
-                            // For inter-state billing the two halves are merged into one IGST rate
-                            // rounded to a whole number, e.g. cgst 6 + sgst 6 gives igst 12. CGST
+                            // For inter-state billing the two halves are merged into one IGST rate,
+                            // e.g. cgst 6 + sgst 6 gives igst 12. CGST
                             // and SGST are then zeroed so no row carries both kinds of tax.
                             getigstperc = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
-                            var a = getigstperc.ToString("0");
+                            var a = getigstperc.ToString("0.##");
                             getigstperc = Convert.ToDecimal(a);
                             getcgstperc = "0";
                             getsgstperc = "0";
