@@ -39,7 +39,7 @@ namespace SelleBex.Sales
             StockVal_lbl.Text = ds["qty"].ToString();
             if (IGST_Check.Checked)
             {
-                getigstperc = Convert.ToDecimal((Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc)).ToString("0"));
+                getigstperc = Convert.ToDecimal((Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc)).ToString("0.##"));
                 getcgstperc = "0";
                 getsgstperc = "0";
             }
