@@ -340,7 +340,7 @@ namespace SelleBex.Sales
 
         #region Product entry
         /// <summary>
-        /// Tax rates of an item row; with IGST the two halves become one whole-number rate.
+        /// Tax rates of an item row; with IGST the two halves become one rate.
         /// </summary>
         private void itemrates(SqlDataReader dr)
         {
@@ -351,7 +351,7 @@ namespace SelleBex.Sales
             boxqty = dr["perboxqty"].ToString();
             if (IGST_Check.Checked)
             {
-                getigstperc = Convert.ToDecimal((Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc)).ToString("0"));
+                getigstperc = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
                 getcgstperc = "0";
                 getsgstperc = "0";
             }
