@@ -209,9 +209,10 @@ namespace SelleBex.Report
                     e.Graphics.DrawString(FinalTaxable_txt.Text, new System.Drawing.Font("Cambria", 8, (System.Drawing.FontStyle.Bold)), System.Drawing.Brushes.Black, 570, 730, format);
 
                     e.Graphics.DrawString("Tax Value", new System.Drawing.Font("Cambria", 8, (System.Drawing.FontStyle.Bold)), System.Drawing.Brushes.Black, new System.Drawing.Point(390, 770));
-                    // The tax value is the CGST total doubled, which assumes SGST always equals
-                    // CGST. For example, a CGST of 45.00 prints as 90.00.
-                    Decimal or = Convert.ToDecimal(CGSTTot_txt.Text) * 2;
+                    // Without IGST the tax value is the CGST total doubled, which assumes SGST always
+                    // equals CGST. For example, a CGST of 45.00 prints as 90.00. With IGST it is the
+                    // stored IGST total.
+                    Decimal or = IGST_Check.Checked ? totigst : Convert.ToDecimal(CGSTTot_txt.Text) * 2;
                     e.Graphics.DrawString(or.ToString("0.00"), new System.Drawing.Font("Cambria", 8, (System.Drawing.FontStyle.Bold)), System.Drawing.Brushes.Black, 570, 770, format);
                 }
 
