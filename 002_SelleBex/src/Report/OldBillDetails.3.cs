@@ -383,6 +383,7 @@ namespace SelleBex.Report
 				IGST12_txt.Text = "0";
 				IGST18_txt.Text = "0";
 				IGST28_txt.Text = "0";
+				TotIgst_txt.Text = "0.00";
 				SGSTTot_txt.Text = finalsgstamt.ToString("0.00");
 				CGSTTot_txt.Text = finalsgstamt.ToString("0.00");
 			}
