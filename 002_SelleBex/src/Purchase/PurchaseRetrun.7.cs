@@ -274,7 +274,7 @@ namespace SelleBex.Purchase
         }
         /// <summary>
         /// Loads a saved line into the single-row edit grid. Only a row whose first cell is
-        /// selected is loaded, while indexRow comes from the clicked row. gridsignal "yes" marks
+        /// selected is loaded, and indexRow is the index of that row. gridsignal "yes" marks
         /// that an existing line is being edited.
         /// </summary>
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -283,7 +283,7 @@ namespace SelleBex.Purchase
             {
                 if (row.Cells[0].Selected)
                 {
-                    indexRow = e.RowIndex;
+                    indexRow = row.Index;
                     gridsignal = "yes";
                     PurSerial = row.Cells["Sno"].Value.ToString();
                     string PMRP = row.Cells[26].Value.ToString();
