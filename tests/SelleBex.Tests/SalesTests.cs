@@ -810,7 +810,8 @@ namespace SelleBex.Tests
         public void TaxIsAddedOnTopWhenExcludedAndIgstFollowsAQuantityEdit()
         {
             SalesSettings("ExcludeGst");
-            string bag = Product("Bag", 100, 18, 10);
+            string bag = Product("Bag", 100, 18, 10), cup = Product("Cup", 100, 18, 10);
+            TestDatabase.Execute("update Item_tbl set cessperc=12 where name=@p0", cup);
             var bill = NewBill();
             try
             {
@@ -826,8 +827,39 @@ namespace SelleBex.Tests
                     Grid(bill).Rows[0].Cells["Qty"].Value = "2";
                     Assert.Equal("36.00", Text(bill, "TotIgst_txt"));
                     Assert.Equal("236.00", Text(bill, "SubTotal1_txt"));
+                    Ui.Click(bill, "Cancel1_btn_Click");
+                    Enter(bill, cup, "1");
+                    Grid(bill).Rows[0].Cells["Qty"].Value = "2";
+                    // 200 taxable + 18 % IGST + 12 % cess
+                    Assert.Equal(new[] { "24.00", "260.00" }, new[] { "cessamount", "Amount" }.Select(c => Grid(bill).Rows[0].Cells[c].Value.ToString()));
                 });
                 Assert.Empty(messages);
+            }
+            finally { bill.Close(); }
+        }
+
+        [Fact]
+        public void BillWithTaxIncludedTakesTheCessOutWithTheGst()
+        {
+            SalesSettings("IncludeGst");
+            string jar = Product("Jar", 130, 18, 10);
+            TestDatabase.Execute("update Item_tbl set cessperc=12 where name=@p0", jar);
+            var bill = NewBill();
+            try
+            {
+                string billno = null;
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    Scan(bill, jar);
+                    // 130 holds 9 % + 9 % GST and 12 % cess on 100 taxable.
+                    Assert.Equal(new[] { "9.00", "12.00", "100.00" }, new[] { "cgstamount", "cessamount", "taxable" }.Select(c => Grid(bill).Rows[0].Cells[c].Value.ToString()));
+                    Grid(bill).Rows[0].Cells["Qty"].Value = "2";
+                    Assert.Equal(new[] { "18.00", "24.00", "200.00" }, new[] { "cgstamount", "cessamount", "taxable" }.Select(c => Grid(bill).Rows[0].Cells[c].Value.ToString()));
+                    billno = Text(bill, "Billno_txt");
+                    Ui.Click(bill, "Save1_btn_Click");
+                });
+                Assert.Equal(new[] { "Do you want sales print.. " }, messages);
+                Assert.Equal(new[] { 24m, 200m }, new[] { "cessamount", "taxable" }.Select(c => Num(TestDatabase.Scalar("select " + c + " from SalesDetails_tbl where serialno=@p0", billno))));
             }
             finally { bill.Close(); }
         }
