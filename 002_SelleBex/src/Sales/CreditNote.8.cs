@@ -248,9 +248,9 @@ namespace SelleBex.Sales
                     e.Graphics.DrawString("Taxable", new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(348, 700));
                     e.Graphics.DrawString(FinalTaxable_txt.Text, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, 520f, 700f, format);
                     e.Graphics.DrawString("Tax Value", new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(348, 740));
-                    // Tax value is the CGST total doubled, taking SGST as equal to CGST. For
-                    // example, a CGST of 45.00 gives 90.00.
-                    decimal taxValue = Convert.ToDecimal(CGSTTot_txt.Text) * 2m;
+                    // Tax value is the IGST total on an IGST note, else the CGST total doubled,
+                    // taking SGST as equal to CGST. For example, a CGST of 45.00 gives 90.00.
+                    decimal taxValue = IGST_Check.Checked ? Convert.ToDecimal(TotIgst_txt.Text) : Convert.ToDecimal(CGSTTot_txt.Text) * 2m;
                     e.Graphics.DrawString(taxValue.ToString("0.00"), new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, 520f, 740f, format);
                 }
                 e.Graphics.DrawString("SubTotal", new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(348, 680));
