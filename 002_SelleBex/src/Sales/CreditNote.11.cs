@@ -269,9 +269,9 @@ namespace SelleBex.Sales
 			e.Graphics.DrawString(": Taxable", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, num3 += 17), this.format);
 			e.Graphics.DrawString(this.FinalTaxable_txt.Text, new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, (float)(800), (float)num3, this.format);
 			e.Graphics.DrawString(": Tax Value", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, num3 += 17), this.format);
-			// Tax Value is the CGST total times two, on the same rule that SGST equals CGST, and
-			// not the sum of both columns.
-			decimal d6 = Convert.ToDecimal(this.CGSTTot_txt.Text) * 2m;
+			// Tax Value is the IGST total on an IGST note, else the CGST total times two, on the
+			// same rule that SGST equals CGST, and not the sum of both columns.
+			decimal d6 = this.IGST_Check.Checked ? Convert.ToDecimal(this.TotIgst_txt.Text) : Convert.ToDecimal(this.CGSTTot_txt.Text) * 2m;
 			e.Graphics.DrawString(d6.ToString("0.00"), new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, (float)(800), (float)num3, this.format);
 			decimal num31 = Convert.ToDecimal(this.RoundOff1_txt.Text);
 			if (num31 != 0m)
