@@ -257,7 +257,7 @@ namespace SelleBex.Sales
                     e.Graphics.DrawString((FinalTaxable_txt.Text), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520,700, format);
                     e.Graphics.DrawString("Tax Value", new Font("Cambria", 8, FontStyle.Bold),
                     Brushes.Black, new Point(348,740));
-                    decimal val = Convert.ToDecimal(CGSTTot_txt.Text) * 2;
+                    decimal val = IGST_Check.Checked ? Convert.ToDecimal(TotIgst_txt.Text) : Convert.ToDecimal(CGSTTot_txt.Text) * 2;
                     e.Graphics.DrawString(val.ToString("0.00"), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520,740, format);
                 }
                 e.Graphics.DrawString("SubTotal", new Font("Cambria", 8, FontStyle.Bold),
