@@ -347,9 +347,9 @@ namespace SelleBex.Sales
             e.Graphics.DrawString(this.FinalTaxable_txt.Text, new Font("tahoma", 8, FontStyle.Regular), Brushes.Black, 800, height, format);
 
             e.Graphics.DrawString(": Tax Value", new Font("tahoma", 8, FontStyle.Regular), Brushes.Black, new Point(680, height += 17), format);
-            // Tax Value is shown as CGST total times two, so SGST is taken to equal CGST. With a
-            // CGST total of 45.50, this prints 91.00.
-            decimal cgstamt1 = (Convert.ToDecimal(this.CGSTTot_txt.Text) * 2);
+            // Tax Value is the IGST total on an IGST bill, else the CGST total times two, so SGST
+            // is taken to equal CGST. With a CGST total of 45.50, this prints 91.00.
+            decimal cgstamt1 = IGST_Check.Checked ? Convert.ToDecimal(this.TotIgst_txt.Text) : (Convert.ToDecimal(this.CGSTTot_txt.Text) * 2);
             e.Graphics.DrawString(cgstamt1.ToString("0.00"), new Font("tahoma", 8, FontStyle.Regular), Brushes.Black, 800, height, format);
             // The height advances even when there is no round-off line, so the spacing below stays
             // fixed. The grand total itself is drawn at a fixed 466 and does not follow this
