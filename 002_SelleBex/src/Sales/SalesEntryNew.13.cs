@@ -250,9 +250,9 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("Taxable", new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(348, 700));
                 e.Graphics.DrawString(FinalTaxable_txt.Text, new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, 520, 700, format);
                 e.Graphics.DrawString("Tax Value", new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(348, 740));
-                // Total tax is the CGST total doubled, because SGST is taken to equal CGST. For
-                // example, a CGST total of 45.50 prints as 91.00.
-                decimal gstt = Convert.ToDecimal(CGSTTot_txt.Text) * 2;
+                // Total tax is the IGST total on an IGST bill, else the CGST total doubled, because
+                // SGST is taken to equal CGST. For example, a CGST total of 45.50 prints as 91.00.
+                decimal gstt = IGST_Check.Checked ? Convert.ToDecimal(TotIgst_txt.Text) : Convert.ToDecimal(CGSTTot_txt.Text) * 2;
                 e.Graphics.DrawString(gstt.ToString("0.00"), new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, 520, 740, format);
             }
             e.Graphics.DrawString("SubTotal", new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(348, 680));
