@@ -318,8 +318,9 @@ namespace SelleBex.Sales
             e.Graphics.DrawString(FinalTaxable_txt.Text, new Font("tahoma", 8, System.Drawing.FontStyle.Regular), Brushes.Black, 800, billtot, format);
 
             e.Graphics.DrawString(": Tax Value", new Font("tahoma", 8, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(680, billtot = billtot + 17), format);
-            // Tax Value is twice the CGST total, which relies on SGST always equalling CGST.
-            decimal vatvalue = Convert.ToDecimal(CGSTTot_txt.Text) * 2;
+            // Tax Value is the IGST total on an IGST bill, else twice the CGST total, which relies
+            // on SGST always equalling CGST.
+            decimal vatvalue = IGST_Check.Checked ? Convert.ToDecimal(TotIgst_txt.Text) : Convert.ToDecimal(CGSTTot_txt.Text) * 2;
             e.Graphics.DrawString(vatvalue.ToString("0.00"), new Font("tahoma", 8, System.Drawing.FontStyle.Regular), Brushes.Black, 800, billtot, format);
 
             decimal RoundOff1 = Convert.ToDecimal(RoundOff1_txt.Text);
