@@ -182,9 +182,9 @@ namespace SelleBex.Report
 
             // i2 takes over from y2 as the cursor for the rest of the page.
             int i2 = y2 = y2 + 15;
-            // The row index i is a field, not a local, so this loop continues from its current
-            // value. It is set back to 0 (and k to 1) at the end of the method, so the next print
-            // starts again from the first grid row.
+            // The row index i is a field, not a local. It is set to 0 here so every print starts
+            // from the first grid row; it is set back to 0 (and k to 1) at the end of the method.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
 
