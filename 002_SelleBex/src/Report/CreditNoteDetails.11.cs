@@ -16,8 +16,8 @@ namespace SelleBex.Report
         /// <summary>
         /// Draws the whole credit note on one page for PrintDocument's PrintPage event. It reads
         /// the logo and GST settings from the database and the lines from SaleBill1_Grid. The row
-        /// index i is a field, so it must be 0 when printing starts; the end of this method sets it
-        /// back to 0.
+        /// index i is a field; it is set to 0 before the item loop and again at the end of this
+        /// method.
         /// </summary>
         private void PrintEnglish4InchMrp_PrintPage(Object sender, PrintPageEventArgs e)
         {
@@ -180,9 +180,10 @@ namespace SelleBex.Report
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPos = yPos + 13));
 
             int printcnt1 = yPos = yPos + 15; ;
-            // This walks the field i, not a local, so it starts from whatever row i holds. Every
-            // line shares the same y (printcnt1), and the step to the next line depends on the
-            // length of the item name.
+            // This walks the field i, not a local, set to 0 here so every print starts from the
+            // first grid row. Every line shares the same y (printcnt1), and the step to the next
+            // line depends on the length of the item name.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["mrp"].FormattedValue.ToString(), new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 168, printcnt1, format);
