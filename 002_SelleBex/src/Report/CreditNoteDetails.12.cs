@@ -242,9 +242,10 @@ namespace SelleBex.Report
             // n takes over from g as the running y position for the item rows and everything
             // printed below them.
             int n = g = g + 15;
-            // i is the class-level row cursor and the reset at the end of this method brings it
-            // back to 0. This loop stops when the cursor reaches the row count. An empty grid
+            // i is the class-level row cursor; it is set to 0 here so every print starts from the
+            // first grid row. This loop stops when the cursor reaches the row count. An empty grid
             // therefore prints only the heading, the rules and the totals.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
 
@@ -828,9 +829,8 @@ namespace SelleBex.Report
             int x3 = Convert.ToInt16(ans3);
             e.Graphics.DrawString("Technology Partner Northwind - 1800 555 0100", new System.Drawing.Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(x3, n = n + 20));
 
-            // Resetting the row index is what lets the same document be printed a second time. The
-            // item loop reads i from the class rather than declaring it, so if this reset were
-            // skipped, the next print would start past the last row and draw no items.
+            // Resets the row index after the last row; the item loop also sets it to 0 before it
+            // starts.
             i = 0;
             row = 1;
         }
