@@ -233,10 +233,9 @@ namespace SelleBex.Report
             // everything printed after them.
             int linecount = count = count + 15;
 
-            // The loop index i is a form field, not a local, so item rows resume from wherever the
-            // previous page left off; it is reset to 0 only at the end of this handler, so a
-            // second print starts again from the first row.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, k++)
+            // The loop index i is a form field, not a local. It is set to 0 here, so every print
+            // starts from the first row.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, k++)
             {
 
                 // Cell 1 is read by index, not by name, as the line rate; the totals below treat
@@ -916,8 +915,7 @@ namespace SelleBex.Report
 
 
 
-            // Resetting the shared row index here lets the next print run start at the first grid
-            // row; without it a reprint would skip every item and print only headers and totals.
+            // Resets the shared row index here; the item loop also sets it to 0 before it starts.
             i = 0;
             k = 1;
         }
