@@ -16,8 +16,8 @@ namespace SelleBex.Report
     {
         /// <summary>
         /// Print handler that draws the whole credit note on one page. The row cursor i is a class
-        /// field rather than a local, so the item loop carries on from wherever i stands. It is set
-        /// back to 0 at the end so the next print job starts from the first grid row.
+        /// field rather than a local. The item loop sets it to 0, so every print job starts from the
+        /// first grid row, and it is set back to 0 at the end.
         /// </summary>
         private void Thermal3InchTamilMrp_PrintPage(object sender, PrintPageEventArgs e)
         {         
@@ -205,9 +205,8 @@ namespace SelleBex.Report
             // From here on, TotleY carries the vertical position and headerY is no longer
             // advanced.
             int TotleY = headerY = headerY + 15;
-            // The loop starts at the field i, not at 0, and i is not reset until the end of the
-            // handler.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, tb++)
+            // The loop sets the field i to 0, so every print starts from the first grid row.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, tb++)
             {
                 string hsnvalues = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
                 string hsncheck = "select hsn from item_tbl where name=@name";
