@@ -252,9 +252,9 @@ namespace SelleBex.Report
             if (checkBox5.Checked)
             {
                 // The row index i is not declared in this method, so its value carries over
-                // between PrintPage calls. It is set back to 0 at the end so the next print starts
-                // from the first grid row. p counts alongside it and is reset the same way.
-                for (; i < SaleBill1_Grid.Rows.Count; i++, p++)
+                // between PrintPage calls. It is set to 0 here so every print starts from the first
+                // grid row. p counts alongside it and is set back to 1 at the end.
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, p++)
                 {
                     decimal cshrate1 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[1].FormattedValue.ToString());
                     string strcshrate1 = cshrate1.ToString();
@@ -331,7 +331,7 @@ namespace SelleBex.Report
             else
             {
                 string HSN = "";
-                for (; i < SaleBill1_Grid.Rows.Count; i++, p++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, p++)
                 {
                     string Item = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
                     // Looks up one row per item by name. If no item matches, HSN keeps the value
@@ -880,8 +880,7 @@ namespace SelleBex.Report
             int topBuypfontpoint = Convert.ToInt16(Buypfontpoint);
             e.Graphics.DrawString("Technology Partner Contoso - 1800 555 0100", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(topBuypfontpoint, Y10 = Y10 + 20));
 
-            // Reset the shared row index and counter. Without this, a second print of the same
-            // form would start past the last row and print no items.
+            // Reset the shared row index and counter.
             i = 0;
             p = 1;
         }
