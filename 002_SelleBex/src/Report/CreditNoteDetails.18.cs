@@ -179,10 +179,9 @@ namespace SelleBex.Report
             int m = j = j + 15;
             if (checkBox5.Checked == true)
             {
-                // The loop resumes from the field i rather than zero and never sets HasMorePages,
-                // so all rows go on one page; i is reset to 0 at the end so the next print starts
-                // from the first row.
-                for (; i < SaleBill1_Grid.Rows.Count; i++, d++)
+                // The loop sets the field i to 0 and never sets HasMorePages, so every print starts
+                // from the first row and all rows go on one page.
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, d++)
                 {
                     {
 
@@ -284,7 +283,7 @@ namespace SelleBex.Report
             else
             {
 
-                for (; i < SaleBill1_Grid.Rows.Count; i++, d++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, d++)
                 {
                     {
                         string hsnitem = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
@@ -796,8 +795,7 @@ namespace SelleBex.Report
             int x6 = Convert.ToInt16(x5);
             e.Graphics.DrawString("Technology Partner Contoso - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(x6, m = m + 20));
 
-            // Resetting i here is what lets a second print or preview of the same form list the
-            // rows again; without it the loop would start past the last row and print no items.
+            // Resets i after the last row; the item loops also set it to 0 before they start.
             i = 0;
             d = 1;
         }
