@@ -143,10 +143,11 @@ namespace SelleBex.Report
                 // vertical position and y is no longer advanced.
                 int fp =y = y + 15;
                 int gt =0;
-                // The loop reads the row index i and the serial number from fields, not locals, so
-                // that printing resumes from them. They are reset at the end of this handler so
-                // that the next print starts again from the first row. HasMorePages is never set
-                // here, so every row is drawn on this one page however long the grid is.
+                // The loop reads the row index i and the serial number from fields, not locals. i is
+                // set to 0 here so every print starts from the first row; both are reset at the end
+                // of this handler. HasMorePages is never set here, so every row is drawn on this one
+                // page however long the grid is.
+                i = 0;
                 while (i < SaleBill1_Grid.Rows.Count)
                 {
                     r = 5;
@@ -570,9 +571,8 @@ namespace SelleBex.Report
 
                     e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(f18, fp = fp + 20));
 
-                    // Resetting i, a and serialsno here is what lets the slip be printed again
-                    // from row one. If these lines were removed, a second print would find i
-                    // already at Rows.Count and print no item lines.
+                    // Resetting i, a and serialsno here lets the slip be printed again from row
+                    // one; the item loop also sets i to 0 before it starts.
                     i = 0;
                     a = 1;
                     serialsno = 1;
