@@ -158,8 +158,9 @@ namespace SelleBex.Report
 			// num3 is the item row cursor. The column headings above fix the x positions that the
 			// row values line up under.
 			int num3 = num += 15;
-			// i is a field, not a local. Rows are drawn starting from wherever it stands, and it
-			// is set back to 0 at the end so the next print starts at the first row.
+			// i is a field, not a local. It is set to 0 here so every print starts at the first
+			// row.
+			i = 0;
 			while (i < SaleBill1_Grid.Rows.Count)
 			{
 				e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["qty"].FormattedValue.ToString(), new Font("Calibri", 7f, FontStyle.Bold), Brushes.Black, 160f, num3, format);
