@@ -166,8 +166,9 @@ namespace SelleBex.Report
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, ylpos += 12));
 
             int fp = ylpos += 15, gt = 0;
-            // The loop starts from the field i rather than a local 0. This relies on the reset at
-            // the end of the previous print; otherwise no item rows would be drawn.
+            // The loop walks the field i, which is set to 0 here so every print starts from the
+            // first grid row.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
                 int w = 5;
