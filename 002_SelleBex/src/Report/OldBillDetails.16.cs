@@ -13,8 +13,7 @@ namespace SelleBex.Report
     {
         /// <summary>
         /// Draws the whole Tamil receipt in one PrintPage call. e.HasMorePages is never set, so
-        /// everything lands on a single page. The row loop starts from the field i, so i must be 0
-        /// when printing begins.
+        /// everything lands on a single page. The row loop sets the field i to 0 before it starts.
         /// </summary>
         private void Tamil_PrintPage(object sender, PrintPageEventArgs e)
         {
@@ -255,8 +254,9 @@ namespace SelleBex.Report
             int sno1 = 0;
 
 
-            // i is a field, not a local, and the loop resumes from its current value. It is reset
-            // to 0 at the end of this method so the next print starts again at the first row.
+            // i is a field, not a local. It is set to 0 here so every print starts at the first
+            // row.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
 
