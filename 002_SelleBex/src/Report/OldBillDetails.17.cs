@@ -224,10 +224,10 @@ namespace SelleBex.Report
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, yPos = yPos + 10));
 
             int y = yPos = yPos + 15;
-            // The row index i is a field, not a local. The loop resumes from its current value,
-            // and it is set back to 0 at the end of the method so the next print or preview starts
-            // again at the first grid row. HasMorePages is never set, so every row is drawn on one
-            // page, however long the bill is.
+            // The row index i is a field, not a local. It is set to 0 here so every print or
+            // preview starts at the first grid row. HasMorePages is never set, so every row is
+            // drawn on one page, however long the bill is.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
                 decimal rate;
