@@ -290,10 +290,9 @@ namespace SelleBex.Report
             if (checkBox5.Checked)
             {
 
-                // The row index i is a field, not a local. It starts wherever the previous print
-                // left it and is reset to 0 only at the end of this handler. If an earlier print
-                // stopped partway, rows would be skipped.
-                for (; i < SaleBill1_Grid.Rows.Count; i++)
+                // The row index i is a field, not a local. It is set to 0 here, so a print that
+                // stopped partway does not make the next one skip rows.
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
                     buff1++;
                     // Cell 1 is the selling rate. Convert.ToDecimal on the formatted text throws
@@ -358,7 +357,7 @@ namespace SelleBex.Report
             else
             {
 
-                for (; i < SaleBill1_Grid.Rows.Count; i++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
                     buff1++;
                     string item = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
