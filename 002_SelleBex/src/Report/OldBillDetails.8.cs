@@ -201,9 +201,9 @@ namespace SelleBex.Report
             int c = Y = Y + 15;
 
 
-            // i is a form field, not a local, so rows are drawn from its current value. It is set
-            // back to 0 at the end of this method so the next print starts again from the first
-            // grid row.
+            // i is a form field, not a local. It is set to 0 here so every print starts from the
+            // first grid row.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
 
