@@ -167,8 +167,9 @@ namespace SelleBex.Report
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, y = y + 13));
             // rowY takes over from y here. Everything below advances rowY only.
             int rowY = y = y + 15;
-            // The loop starts at the current value of the field i, not at zero. It relies on i
-            // being 0 on entry, which the reset at the end of this method provides.
+            // The loop walks the field i, which is set to 0 here so every print starts from the
+            // first grid row.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["qty"].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 160f, rowY, format);
@@ -610,8 +611,7 @@ namespace SelleBex.Report
             int partnerX = Convert.ToInt16(partnerLeft);
             e.Graphics.DrawString("Technology Partner Examplesoft - 1800 000 0000", new Font("Calibri", 7f, FontStyle.Bold), Brushes.Black, new Point(partnerX, rowY = rowY + 20));
             // The field i is the cursor for the item loop and persists between print calls.
-            // Resetting it here lets the next print or preview start again from the first grid
-            // row. Without this, a second print would skip every item.
+            // It is reset here as well as before the item loop.
             i = 0;
         }
     }
