@@ -154,9 +154,9 @@ namespace SelleBex.Report
                 // value but is not advanced by the item rows.
                 int yPos = dy = dy + 15;
 
-                // i is a class field, not a local, so the loop resumes from wherever it was left.
-                // It is set back to 0 at the end of this handler so the next print starts from the
-                // first grid row.
+                // i is a class field, not a local. It is set to 0 here so every print starts from
+                // the first grid row.
+                i = 0;
                 while (i < 0 || i < SaleBill1_Grid.Rows.Count)
                 {
                     // Draw MRP and Qty columns
