@@ -225,10 +225,9 @@ namespace SelleBex.Report
 
                 int ypos = y+=15;
                 
-                // The row index i is a field and is not reset here. It only returns to 0 at the
-                // end of this handler, so every new print job starts again from the first grid
-                // row.
-                for (; i < SaleBill1_Grid.Rows.Count; i++)
+                // The row index i is a field; it is set to 0 here so every print job starts from
+                // the first grid row.
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
                     // Rate
                     decimal rateValue = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Rate"].FormattedValue.ToString());
