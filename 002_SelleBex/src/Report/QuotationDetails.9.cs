@@ -229,10 +229,9 @@ namespace SelleBex.Report
 
             int topMargin = g = g + 15;
             int currentY = topMargin;
-            // The row index i is a field, not a local, so the loop starts wherever i was left. It
-            // is set back to 0 at the end of this method so the next print starts again from the
-            // first grid row.
-            for (; i <= SaleBill1_Grid.Rows.Count - 1;)
+            // The row index i is a field, not a local. It is set to 0 here so every print starts
+            // from the first grid row.
+            for (i = 0; i <= SaleBill1_Grid.Rows.Count - 1;)
             {
 
 
