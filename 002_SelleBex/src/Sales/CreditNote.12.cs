@@ -241,9 +241,8 @@ namespace SelleBex.Sales
 
             if (checkBox5.Checked == true)
             {
-                // Continues from the current value of i instead of 0. The reset to 0 at the end of
-                // this method is what lets each print begin at the first row.
-                for (; i < SaleBill1_Grid.Rows.Count; ++i)
+                // Starts the field i at 0, so each print begins at the first row.
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; ++i)
                 {
                     // Price, mrprate, Qty, discountamt and Amount are read from their formatted
                     // display text and parsed with the current culture. An empty or non-numeric
@@ -329,7 +328,7 @@ namespace SelleBex.Sales
             {
                 // In the layout without MRP, the row has name, quantity (x 135), price (x 200) and
                 // amount (x 270), in a 9-point font.
-                for (; i < SaleBill1_Grid.Rows.Count; ++i)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; ++i)
                 {
                     string sql44 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                     string lstquery = "select hsn from item_tbl where name=@name";
@@ -852,8 +851,7 @@ namespace SelleBex.Sales
             // The footer partner line is always printed, centred 20 units below the thank-you
             // line.
             e.Graphics.DrawString("Technology Partner Northwind - 1800 555 0100", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(startX12, j = j + 20));
-            // Resets the shared row cursor. Without this, a reprint from the same form would start
-            // past the last row and print no items.
+            // Resets the shared row cursor; the item loops also set it to 0 before they start.
             i = 0;
         }
 
