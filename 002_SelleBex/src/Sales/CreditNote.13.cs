@@ -319,10 +319,9 @@ namespace SelleBex.Sales
 
             if (checkBox5.Checked == true)
             {
-                // i is a class field, not a local, so the loop continues from wherever i was left.
-                // It is reset to 0 at the end of this method, so each print starts at the first
-                // row only because of that reset.
-                for (; i < SaleBill1_Grid.Rows.Count; i++, a++)
+                // i is a class field, not a local. It is set to 0 here, so each print starts at the
+                // first row.
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
                 {
 
                     // Cells are read through FormattedValue, so a grid format with grouping or
@@ -425,7 +424,7 @@ namespace SelleBex.Sales
 
                 // This is the four-column layout. It shares the class field i, with the same reset
                 // rule as the other loop.
-                for (; i < SaleBill1_Grid.Rows.Count; i++, a++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
                 {
 
                     string ff = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
@@ -1099,8 +1098,7 @@ namespace SelleBex.Sales
 
             e.Graphics.DrawString("Technology Partner Velnomex - 1800 555 0100", new Font("Calibri", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(xx, yPos = yPos + 20));
 
-            // Resetting the class field i matters. Without it, the next print would start its item
-            // loops past the last row and print no items.
+            // Resets the class field i; the item loops also set it to 0 before they start.
             i = 0;
             a = 1;
 
