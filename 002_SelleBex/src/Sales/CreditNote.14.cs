@@ -22,8 +22,8 @@ namespace SelleBex.Sales
         /// PrintPage handler for the 4-inch Tamil credit-note receipt. Everything is drawn on one
         /// page, and there is no HasMorePages, so a long bill runs off the bottom of the paper
         /// instead of going onto a second page. The row index i is a class field. The loop below
-        /// starts from whatever value it holds, and the handler sets it back to 0 at the end so the
-        /// next print starts from the first row.
+        /// sets it to 0, so every print starts from the first row, and the handler sets it back to
+        /// 0 at the end.
         /// </summary>
         private void print4InchTamil_PrintPage(Object sender, PrintPageEventArgs e)
         {
@@ -192,7 +192,7 @@ namespace SelleBex.Sales
             // footer sections.
             int newYPos = yPos = yPos + 15;
             //Column Value
-            for (; i < SaleBill1_Grid.Rows.Count; i++, cnt1++)
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, cnt1++)
             {
 
                 //  Get HSN
