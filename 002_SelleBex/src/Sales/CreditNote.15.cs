@@ -231,10 +231,9 @@ namespace SelleBex.Sales
             // start 15 pixels below the heading divider.
             int ypos11 = (ypos = ypos + 15);
 
-            // i is a field, not a local. The loop starts from its current value, and i is reset to
-            // 0 only at the end of the handler. It must be 0 on entry, or earlier rows are
-            // skipped.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, kite++)
+            // i is a field, not a local. It is set to 0 here so every print starts from the
+            // first grid row.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, kite++)
             {
 
                 var name = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
