@@ -172,10 +172,10 @@ namespace SelleBex.Sales
             // From here on, gridY is the running vertical cursor for the item lines and everything
             // below them.
             int gridY = num2 += 15;
-            // The row index i is a field, not a local, so printing resumes from wherever it was
-            // left. It is reset to 0 at the end of this handler. HasMorePages is never set, so all
-            // rows go on a single page regardless of length.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, num++)
+            // The row index i is a field, not a local. It is set to 0 here so every print starts
+            // from the first row. HasMorePages is never set, so all rows go on a single page
+            // regardless of length.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, num++)
             {
                 string text4 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string cmdText2 = "select hsn from item_tbl where name=@name";
