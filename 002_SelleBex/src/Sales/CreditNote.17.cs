@@ -183,10 +183,9 @@ namespace SelleBex.Sales
             // height1 carries the y position through the item rows and everything below them. From
             // here on, pos is no longer advanced.
             int height1 = (pos = pos + 15);
-            // The loop counter i is a class field, not a local, so the item rows resume from
-            // wherever i was left. It is set back to 0 at the end of this handler so the next
-            // print job starts again from the first grid row.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, forcount++)
+            // The loop counter i is a class field, not a local. It is set to 0 here so every
+            // print job starts from the first grid row.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, forcount++)
             {                                                                //for 4 inch billing
                 string pname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string hsn = "select hsn from item_tbl where name=@name";
@@ -715,8 +714,7 @@ namespace SelleBex.Sales
             float x12 = ((e.PageSettings.PrintableArea.Width) - textwidth12) / 2;
             int xcenter12 = Convert.ToInt16(x12);
             e.Graphics.DrawString("Technology Partner Example Tech - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(xcenter12, height1 = height1 + 20));
-            // This reset must stay the last step. If it is removed, a second print of the same
-            // credit note starts past the last row and prints no items.
+            // Resets the row cursor; the item loop also sets it to 0 before it starts.
             i = 0;
             forcount = 1;
             height1 = 260;
