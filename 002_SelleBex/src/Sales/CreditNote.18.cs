@@ -12,8 +12,8 @@ namespace SelleBex.Sales
         /// <summary>
         /// Draws the whole credit note slip on one page, top to bottom, by moving a running
         /// vertical position down. It never sets HasMorePages, so rows that run past the page
-        /// bottom are drawn off the paper. The row index i and serialsno are form fields. They are
-        /// reset only at the end, so they must start at 0 and 1 before the first print.
+        /// bottom are drawn off the paper. The row index i and serialsno are form fields. i is set
+        /// to 0 before the item loop; serialsno is reset only at the end, so it must start at 1.
         /// </summary>
         private void DotMatrixPrint_PrintPage(object sender, PrintPageEventArgs e)
         {
@@ -184,8 +184,9 @@ namespace SelleBex.Sales
 
             int fp = 0;
 
-            // The loop goes on from the field i, not from zero, and stops at the grid row count.
+            // The loop walks the field i, set to 0 here, and stops at the grid row count.
             // When AllowUserToAddRows is on, that count includes the empty new row.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
 
