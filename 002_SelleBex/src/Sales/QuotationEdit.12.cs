@@ -211,10 +211,8 @@ namespace SelleBex.Sales
             int k = y = y + 15;
             if (MRP_Check.Checked)
             {
-                // The loop starts from the field i rather than from zero. This is why i is set
-                // back to 0 at the end of the method, so the next print starts again from the
-                // first row.
-                for (; i < SaleBill1_Grid.Rows.Count; ++i, a++)
+                // The loop sets the field i to 0, so every print starts from the first row.
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; ++i, a++)
                 {
                     decimal o;
                     string s1;
@@ -287,7 +285,7 @@ namespace SelleBex.Sales
             }
             else
             {
-                for (; i < SaleBill1_Grid.Rows.Count; ++i, a++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; ++i, a++)
                 {
                     string gg3, gg4, textprint4hsn;
                     decimal dd;
