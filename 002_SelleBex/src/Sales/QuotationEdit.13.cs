@@ -191,10 +191,9 @@ namespace SelleBex.Sales
             // From here, ppn is the vertical cursor for the item rows and everything below them.
             // pp is no longer used after this line.
             int ppn = (pp = pp + 15);
-            // The row index is the field i, not a local, so printing starts from whatever row it
-            // holds; it is set back to 0 at the end of this handler so the next print starts from
-            // the first row.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, SlNo++)
+            // The row index is the field i, not a local; it is set to 0 here so every print starts
+            // from the first row.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, SlNo++)
             {
                 string itemName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString(); //Column name
                 string hsnquery = "select hsn from item_tbl where name=@name";
