@@ -249,10 +249,9 @@ namespace SelleBex.Sales
             // From here on y is the running cursor for the item rows and everything after them.
             int y = height = height + 15;
 
-            // The loop counter i is a member field, not a local. It is reset to 0 at the end of
-            // this method so the next print starts from the first row. All rows go onto this one
-            // page.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, serialNo++)
+            // The loop counter i is a member field, not a local. It is set to 0 here so every
+            // print starts from the first row. All rows go onto this one page.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, serialNo++)
             {
                 string itemname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string Hsn = "select hsn from item_tbl where name=@name";
