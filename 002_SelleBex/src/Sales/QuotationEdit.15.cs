@@ -173,10 +173,10 @@ namespace SelleBex.Sales
             // point.
             int pos = offset = offset + 15;
 
-            // The row index is the form field i, not a local, so the loop starts wherever the
-            // previous print left it. It is set back to 0 only at the end of this handler. Each
-            // grid row is drawn on this one page, because the handler never sets HasMorePages.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, a++)
+            // The row index is the form field i, not a local. It is set to 0 here so every print
+            // starts from the first grid row. Each grid row is drawn on this one page, because the
+            // handler never sets HasMorePages.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
             {
                 string productnameforhsn = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string hsnQuery = "select hsn from item_tbl where name=@name";
