@@ -21,8 +21,8 @@ namespace SelleBex.Sales
         /// <summary>
         /// Draws the whole quotation receipt on a single page. y, and later xxx, is the running
         /// vertical cursor in page units. Every block advances it before drawing, so the order of
-        /// the blocks is the order on paper. The row index i is a field, not a local, so its value
-        /// when printing starts matters.
+        /// the blocks is the order on paper. The row index i is a field, not a local; the item loop
+        /// sets it to 0.
         /// </summary>
         void Print4InchMrpTamil_PrintPage(object sender, PrintPageEventArgs e)
         {
@@ -187,10 +187,8 @@ namespace SelleBex.Sales
 
             // From here on, xxx is the cursor. y is no longer advanced.
             int xxx = y = y + 15;
-            // The loop starts from the current value of the field i, not from 0. It depends on the
-            // reset at the end of this method, or an earlier print would leave i at the row count
-            // and no rows would print.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, s++)
+            // The loop sets the field i to 0, so every print starts from the first grid row.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, s++)
             {
 
                 #region Total Display
