@@ -175,9 +175,10 @@ namespace SelleBex.Sales
 
 
             int pw =0;
-            // Loop over the grid rows, starting from the class field i, not a local variable. It
-            // is reset to 0 only at the end of this method. Because HasMorePages is never set,
+            // Loop over the grid rows with the class field i, not a local variable; it is set to
+            // 0 here so every print starts from the first row. Because HasMorePages is never set,
             // every row is drawn on one page whatever its length.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
                 int xy = 5;
@@ -666,8 +667,7 @@ namespace SelleBex.Sales
 
 
             // Reset the row index, the local counter and the serial number, so the next print
-            // starts again from the first row with serial 1. Without this, a second print would
-            // begin past the last row and show no items.
+            // starts again from the first row with serial 1.
             i = 0;
             a = 1;
 
