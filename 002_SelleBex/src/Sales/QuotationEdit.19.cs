@@ -12,9 +12,8 @@ namespace SelleBex.Sales
     public partial class QuotationEdit : Form
     {
         /// <summary>
-        /// Draws one whole quotation receipt on a single page. Rows are read from the field i
-        /// onward, and i is reset to 0 at the end so that the next print starts again at the first
-        /// grid row.
+        /// Draws one whole quotation receipt on a single page. Rows are read with the field i, which
+        /// the item loop sets to 0 and which is reset to 0 again at the end.
         /// </summary>
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
@@ -199,8 +198,8 @@ namespace SelleBex.Sales
             // The item section tracks its vertical position in end, not y. Everything after this
             // line is positioned from end.
             int end = y = y + 15;
-            // There is no initializer, so the loop starts from the current value of the field i.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, a++)
+            // The loop sets the field i to 0, so every print starts from the first grid row.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
             {
                 string hsnno = "";
                 string productname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
