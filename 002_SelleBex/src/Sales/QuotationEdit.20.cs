@@ -265,7 +265,7 @@ namespace SelleBex.Sales
                 //to print mrp quotation
              
                     
-                    for (; i < this.SaleBill1_Grid.Rows.Count; i++, Line++)
+                    for (i = 0; i < this.SaleBill1_Grid.Rows.Count; i++, Line++)
                     {
                         decimal price = Convert.ToDecimal(this.SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
                         string allvalue = price.ToString();
@@ -340,7 +340,7 @@ namespace SelleBex.Sales
             {
                 //to print Non mrp quotation
                 
-                for (; i < this.SaleBill1_Grid.Rows.Count; i++, Line++)
+                for (i = 0; i < this.SaleBill1_Grid.Rows.Count; i++, Line++)
                 {
                     // This hsn lookup replaces prtname, but prtname is read again from the grid
                     // further down before it is printed.
@@ -837,9 +837,8 @@ namespace SelleBex.Sales
 
             e.Graphics.DrawString("Technology Partner Velnomex - 1800 555 0100", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black,
             new System.Drawing.Point(CenterVal4, yPosition = yPosition + 20));
-            // Resetting the field i makes the next print job start again from the first grid row.
-            // Both item loops resume from i instead of setting it to 0, so without this reset a
-            // reprint would start after the last row already printed.
+            // Resets the field i, the line counter and the cursor after the last row; both item
+            // loops also set i to 0 before they start.
             i = 0; Line = 1; yPosition = 260;
         }
     }
