@@ -244,9 +244,9 @@ namespace SelleBex.Sales
             // Amount print on the current y before it advances.
             int y = space = space + 15;
 
-            // i is a form field, not a local, so this loop resumes from whatever row it holds. It
-            // is set back to 0 at the end so that the next print or preview starts again at the
-            // first row.
+            // i is a form field, not a local. It is set to 0 here so that every print or preview
+            // starts at the first row.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
                 // ---- Rate column
@@ -677,8 +677,7 @@ namespace SelleBex.Sales
             float pos8 = (e.PageSettings.PrintableArea.Width - widthSize5) / 2;
             int pos9 = Convert.ToInt16(pos8);
             e.Graphics.DrawString("Technology Partner Example Soft - 1800 555 0100", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(pos9, space = space + 20));
-            // Resetting the row counter here matters because the row loop reads the field i rather
-            // than a local.
+            // Resets the row counter; the row loop also sets the field i to 0 before it starts.
             i = 0;
             k = 1;
             // space is local, so this assignment does not carry over to the next page or print.
