@@ -13,8 +13,8 @@ namespace SelleBex.Sales
         /// <summary>
         /// Draws the whole quotation receipt in one pass. HasMorePages is never set here, so
         /// everything goes on a single page, top to bottom. The vertical cursor printLocation only
-        /// ever moves by fixed steps or measured text heights. Row drawing starts at the field i,
-        /// so i must be 0 on entry; it is reset at the end for the next print.
+        /// ever moves by fixed steps or measured text heights. Row drawing uses the field i, which
+        /// is set to 0 before the rows and reset at the end.
         /// </summary>
         private void English_PrintPage(object sender, PrintPageEventArgs e)
         {
@@ -247,8 +247,8 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, printLocation += 10));// LINE
             printLocation += 15;
 
-            // Starts at the current value of the field i, not at 0. The reset at the end of this
-            // method is what makes row 0 the first row next time.
+            // The field i is set to 0 here, so every print starts at row 0.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
                 decimal rateval;
