@@ -225,10 +225,8 @@ namespace SelleBex.Sales
 
             if (MRP_Check.Checked == true)
             {
-                // The loop starts from the field i, not from 0. Because of that, i must be 0 when
-                // printing starts. The reset at the end of this method is what gets the next print
-                // back to the first grid row.
-                for (; i < SaleBill1_Grid.Rows.Count; i++, a++)
+                // The loop sets the field i to 0, so every print starts from the first grid row.
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
                 {
                     // In the MRP layout the price is printed as stored, without the fixed two
                     // decimals used in the other layout.
@@ -304,7 +302,7 @@ namespace SelleBex.Sales
             {
 
 
-                for (; i < SaleBill1_Grid.Rows.Count; i++, a++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
                 {
                     string pname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 
@@ -727,9 +725,8 @@ namespace SelleBex.Sales
             int xx4 = Convert.ToInt16(center4);
             e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(xx4, sp = sp + 20));
 
-            // Restores the shared print state for the next PrintPage call. Without i = 0 the next
-            // receipt would print no item rows. The value 260 for sp does not matter here, because
-            // sp is set again from p before the items are drawn.
+            // Restores the shared print state for the next PrintPage call. The value 260 for sp
+            // does not matter here, because sp is set again from p before the items are drawn.
             i = 0; a = 1; sp = 260;
         }
     }
