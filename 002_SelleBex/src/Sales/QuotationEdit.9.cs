@@ -211,9 +211,8 @@ namespace SelleBex.Sales
             int height = r = r + 15;
 
             int a = 1;
-            // The loop starts at the field i, not at 0, so i must be 0 when printing begins. The
-            // line at the end of this method sets it back.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, a++)
+            // The loop sets the field i to 0, so every print starts from the first grid row.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
             {
                 string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string stat = "select hsn from item_tbl where name=@name";
