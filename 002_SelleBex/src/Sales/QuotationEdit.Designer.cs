@@ -155,7 +155,7 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPos = yPos + 13));
             int yPosItem = yPos = yPos + 15;
             string shsn = "";
-            for (; i < SaleBill1_Grid.Rows.Count; i++, a++)
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
             {
                 string pname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string qryname = "select hsn from item_tbl where name=@name";
