@@ -230,10 +230,9 @@ namespace SelleBex.Sales
             // them; startY is no longer advanced.
             fp = startY = startY + 15;
             string hsnno = "";
-            // The loop counter is the class field i, not a local, so the rows printed start
-            // wherever i stands; it is set back to 0 at the end of this handler so the next print
-            // starts from the first grid row.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, siNo++)// shows list of all items
+            // The loop counter is the class field i, not a local; it is set to 0 here so every
+            // print starts from the first grid row.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, siNo++)// shows list of all items
             {
                 String sROw = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 
