@@ -232,9 +232,8 @@ namespace SelleBex.Sales
             // YT is the cursor for item rows, kept apart from Y. Y catches up with YT only after
             // the loop.
             int YT = Y = Y + 15;
-            // The loop starts from the field i, not from 0. i is set back to 0 at the end, so the
-            // next print starts again at the first grid row.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, a++)
+            // The loop sets the field i to 0, so every print starts at the first grid row.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
             {
 
                 string Pro_nameLengthCount = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
