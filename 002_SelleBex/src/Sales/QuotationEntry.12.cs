@@ -202,9 +202,8 @@ namespace SelleBex.Sales
             int ys = fbillprn = fbillprn + 15;
             string hsnprintr = "";
 
-            // The loop starts from the form field i, not from zero. Line 616 puts i back to 0 at
-            // the end, so the next print starts again at the first grid row.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, counter++)
+            // The loop sets the form field i to 0, so every print starts at the first grid row.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, counter++)
             {
                 string itemnamemt = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 // One query per row looks up the item by its exact name. If no match is found,
