@@ -300,6 +300,7 @@ namespace SelleBex.Sales
                 int Height = Y += 15;
 
                 // Loop each printed item
+                i = 0;
                 while (i < SaleBill1_Grid.Rows.Count)
                 {
                     // Each row's values are parsed from their displayed text. A cell that is empty
