@@ -224,10 +224,9 @@ namespace SelleBex.Sales
 
             if (MRP_Check.Checked == true)
             {
-                // The row index i is a field, not a local, so this loop resumes from its current
-                // value. The reset to 0 at the end of this method is what makes the next print
-                // start from the first grid row.
-                for (; i < SaleBill1_Grid.Rows.Count; i++, C++)
+                // The row index i is a field, not a local. It is set to 0 here so every print
+                // starts from the first grid row.
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, C++)
                 {
 
 
@@ -312,7 +311,7 @@ namespace SelleBex.Sales
             {
                 // The non-MRP layout uses bold figures, a wrap width of 120 for names and slightly
                 // different column x values.
-                for (; i < SaleBill1_Grid.Rows.Count; i++, C++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, C++)
                 {
                     string productname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 
