@@ -215,9 +215,8 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(290, fp));
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, fp = fp + 13));
             fp = fp = fp + 15;
-            // The loop continues from the field i rather than from 0. That field is reset to 0 at
-            // the end of the page, so the next print starts from the first row.
-            for (; i < SaleBill1_Grid.Rows.Count; i++, lineNo++)
+            // The loop sets the field i to 0, so every print starts from the first row.
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, lineNo++)
             {
 
             
