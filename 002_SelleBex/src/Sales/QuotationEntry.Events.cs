@@ -253,9 +253,9 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y1 = y1 + 10));
             int aa10 = y1 = y1 + 15;
 
-            // The row index i is a field and is not reset before this loop, so printing starts at
-            // whatever value it holds. It is set back to 0 only at the end of this method.
-            for (; i < (SaleBill1_Grid.Rows.Count); ++i)
+            // The row index i is a field; it is set to 0 here so every print starts at the first
+            // grid row.
+            for (i = 0; i < (SaleBill1_Grid.Rows.Count); ++i)
             {
                
                 decimal Rate = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
