@@ -170,10 +170,9 @@ namespace SelleBex.Sales
 			e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, yPos += 13));
 			int rowY = yPos += 15;
 
-			// The loop starts from the field i, not from zero. i is reset to 0 at the end of this
-			// handler, so each print starts at the first grid row. Every row advances lineNo
-			// together with i.
-			for (; i < SaleBill1_Grid.Rows.Count; i++, lineNo++)
+			// The loop sets the field i to 0, so each print starts at the first grid row. Every
+			// row advances lineNo together with i.
+			for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, lineNo++)
 			{
 				string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 				string hsnQuery = "select hsn from item_tbl where name=@name";
