@@ -282,8 +282,9 @@ namespace SelleBex.Sales
             // everything below them.
             int llssgg = y = y + 15;
 
-            // i is a form field, not a local variable. It must be 0 on entry, and the reset at the
-            // end of the method is what lets the next print start again from the first row.
+            // i is a form field, not a local variable. It is set to 0 here so every print starts
+            // from the first row.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
 
