@@ -155,8 +155,9 @@ namespace SelleBex.Sales
             // not used again.
             int yrow = y = y + 15;
 
-            // The loop starts from the field i, not a local, so i must be 0 when this method is
-            // entered. The reset at the end of the method keeps that true for the next print.
+            // The loop walks the field i, not a local; it is set to 0 here so every print starts
+            // from the first grid row.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
                 string x1 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
