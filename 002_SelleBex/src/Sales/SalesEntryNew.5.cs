@@ -158,9 +158,9 @@ namespace SelleBex.Sales
             int ypos1 = ypos + 15;
 
 
-            // The row index i is a field, not a local, so this loop resumes from wherever i was
-            // left. It is reset to 0 at the end of the method so that the next receipt starts from
-            // the first grid row.
+            // The row index i is a field, not a local. It is set to 0 here so that every receipt
+            // starts from the first grid row.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
 
