@@ -75,10 +75,9 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("Pcs", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(555, 210));
             e.Graphics.DrawString("Dis%", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(600, 210));
             e.Graphics.DrawString("Amount", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(665, 210));
-            // The row counter here is the class field i, not a local. This handler sets it back to
-            // zero at the end, so a later print or preview starts from the first row again. Any
-            // early return would leave i at the end of the grid, and the next print would show no
-            // item lines.
+            // The row counter here is the class field i, not a local. It is set to 0 here, so every
+            // print or preview starts from the first row, even after one that stopped early.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
                 // The grid's ProductName is the key for the hsn and regional-name lookups. If no
