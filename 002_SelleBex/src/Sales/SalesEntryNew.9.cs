@@ -55,8 +55,9 @@ namespace SelleBex.Sales
 
 
 
-            // i is a form field, not a local. The loop continues from its current value, and the
-            // reset at the end of the method makes the next print start again from row 0.
+            // i is a form field, not a local. It is set to 0 here so every print starts from
+            // row 0.
+            i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
 
