@@ -218,19 +218,9 @@ namespace SelleBex
             string downloadsDir = @"C:\Velnomex\Software\SuperMarketManagement\Application\SuperMarketManagement.zip";
             try
             {
-                using (ZipArchive archive = ZipFile.OpenRead(downloadsDir))
+                using (Ionic.Zip.ZipFile archive = Ionic.Zip.ZipFile.Read(downloadsDir))
                 {
-                    foreach (ZipArchiveEntry entry in archive.Entries)
-                    {
-                        string entryPath = Path.Combine(localDestnDir, entry.FullName);
-                        if (entry.Name == "")
-                        {
-                            Directory.CreateDirectory(entryPath);
-                            continue;
-                        }
-                        Directory.CreateDirectory(Path.GetDirectoryName(entryPath));
-                        entry.ExtractToFile(entryPath, true);
-                    }
+                    archive.ExtractAll(localDestnDir, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
                 }
                 string version = "";
                 string versionname = "";
