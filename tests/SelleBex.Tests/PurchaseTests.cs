@@ -377,15 +377,7 @@ namespace SelleBex.Tests
             form.Show();
             var messages = Ui.Messages(() =>
             {
-                var agent = Field<ComboBox>(form, "AgentName_combo");
-                agent.Text = supplier;
-                Ui.Call(form, "AgentName_combo_SelectedIndexChanged", agent, EventArgs.Empty);
-                var agents = Field<DataGridView>(form, "guna2DataGridView1");
-                Pick(agents, 0);
-                Ui.Call(form, "guna2DataGridView1_CellDoubleClick", agents, new DataGridViewCellEventArgs(0, 0));
-                var combo = Field<ComboBox>(form, "ProductName_combo");
-                combo.Text = product;
-                Ui.Call(form, "ProductName_combo_KeyDown", combo, new KeyEventArgs(Keys.Return));
+                ChooseForDebitNote(form, supplier, product);
                 var batches = Field<DataGridView>(form, "dataGridView6");
                 Pick(batches, 0);
                 Ui.Call(form, "dataGridView6_CellDoubleClick", batches, new DataGridViewCellEventArgs(0, 0));
@@ -403,6 +395,21 @@ namespace SelleBex.Tests
             Assert.Equal(1L, Convert.ToInt64(TestDatabase.Scalar("select count(*) from NewPurchaseReturnRound_tbl where agentname=@p0", supplier)));
         }
 
+        /// <summary>On the Debit Note screen: the supplier, its bill from the supplier's list, then the product, whose batches
+        /// the batch list shows.</summary>
+        static void ChooseForDebitNote(Form form, string supplier, string product)
+        {
+            var agent = Field<ComboBox>(form, "AgentName_combo");
+            agent.Text = supplier;
+            Ui.Call(form, "AgentName_combo_SelectedIndexChanged", agent, EventArgs.Empty);
+            var agents = Field<DataGridView>(form, "guna2DataGridView1");
+            Pick(agents, 0);
+            Ui.Call(form, "guna2DataGridView1_CellDoubleClick", agents, new DataGridViewCellEventArgs(0, 0));
+            var combo = Field<ComboBox>(form, "ProductName_combo");
+            combo.Text = product;
+            Ui.Call(form, "ProductName_combo_KeyDown", combo, new KeyEventArgs(Keys.Return));
+        }
+
         [Fact]
         public void DebitNoteTakesEveryPickedBatchAndItsDiscount()
         {
@@ -417,15 +424,7 @@ namespace SelleBex.Tests
             form.Show();
             var messages = Ui.Messages(() =>
             {
-                var agent = Field<ComboBox>(form, "AgentName_combo");
-                agent.Text = supplier;
-                Ui.Call(form, "AgentName_combo_SelectedIndexChanged", agent, EventArgs.Empty);
-                var agents = Field<DataGridView>(form, "guna2DataGridView1");
-                Pick(agents, 0);
-                Ui.Call(form, "guna2DataGridView1_CellDoubleClick", agents, new DataGridViewCellEventArgs(0, 0));
-                var combo = Field<ComboBox>(form, "ProductName_combo");
-                combo.Text = product;
-                Ui.Call(form, "ProductName_combo_KeyDown", combo, new KeyEventArgs(Keys.Return));
+                ChooseForDebitNote(form, supplier, product);
                 var batches = Field<DataGridView>(form, "dataGridView6");
                 var picked = Field<DataGridView>(form, "guna2DataGridView2");
                 for (int b = 0; b < 2; b++)

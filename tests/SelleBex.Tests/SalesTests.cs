@@ -105,6 +105,7 @@ namespace SelleBex.Tests
         }
 
         static DataGridView Grid(Form form) => Ui.Field<DataGridView>(form, "SaleBill1_Grid");
+        static IEnumerable<string> FirstRow(Form form, params string[] columns) => columns.Select(c => Grid(form).Rows[0].Cells[c].Value.ToString());
 
         /// <summary>Opens a new bill as AdminMainForm.NewSales_Click does (its bill fields are still unset there).</summary>
         static Sales.SalesEntryNew NewBill()
@@ -396,7 +397,7 @@ namespace SelleBex.Tests
                     Key(edit, "BillNo_KeyDown", Keys.Return);
                     Grid(edit).Rows[0].Cells["Qty"].Value = "2";
                     // 200 taxable + 9 % + 9 % + 12 % cess
-                    Assert.Equal(new[] { "24.00", "260.00" }, new[] { "cessamount", "Amount" }.Select(c => Grid(edit).Rows[0].Cells[c].Value.ToString()));
+                    Assert.Equal(new[] { "24.00", "260.00" }, FirstRow(edit, "cessamount", "Amount"));
                     Type(edit, "Paid1_txt", "1000");
                     Key(edit, "Paid1_txt_KeyDown", Keys.Return);   // overpaid: the paid box is blanked
                     Ui.Click(edit, "Update_btn_Click");
@@ -818,7 +819,7 @@ namespace SelleBex.Tests
                 var messages = Answer(DialogResult.No, () =>
                 {
                     Enter(bill, bag, "2");
-                    Assert.Equal(new[] { "200.00", "18.00", "236.00" }, new[] { "taxable", "cgstamount", "Amount" }.Select(c => Grid(bill).Rows[0].Cells[c].Value.ToString()));
+                    Assert.Equal(new[] { "200.00", "18.00", "236.00" }, FirstRow(bill, "taxable", "cgstamount", "Amount"));
                     Assert.Equal("236", Text(bill, "NetAmount1_txt"));
                     Ui.Click(bill, "Cancel1_btn_Click");
                     Ui.Field<CheckBox>(bill, "IGST_Check").Checked = true;
@@ -831,7 +832,7 @@ namespace SelleBex.Tests
                     Enter(bill, cup, "1");
                     Grid(bill).Rows[0].Cells["Qty"].Value = "2";
                     // 200 taxable + 18 % IGST + 12 % cess
-                    Assert.Equal(new[] { "24.00", "260.00" }, new[] { "cessamount", "Amount" }.Select(c => Grid(bill).Rows[0].Cells[c].Value.ToString()));
+                    Assert.Equal(new[] { "24.00", "260.00" }, FirstRow(bill, "cessamount", "Amount"));
                 });
                 Assert.Empty(messages);
             }
@@ -852,9 +853,9 @@ namespace SelleBex.Tests
                 {
                     Scan(bill, jar);
                     // 130 holds 9 % + 9 % GST and 12 % cess on 100 taxable.
-                    Assert.Equal(new[] { "9.00", "12.00", "100.00" }, new[] { "cgstamount", "cessamount", "taxable" }.Select(c => Grid(bill).Rows[0].Cells[c].Value.ToString()));
+                    Assert.Equal(new[] { "9.00", "12.00", "100.00" }, FirstRow(bill, "cgstamount", "cessamount", "taxable"));
                     Grid(bill).Rows[0].Cells["Qty"].Value = "2";
-                    Assert.Equal(new[] { "18.00", "24.00", "200.00" }, new[] { "cgstamount", "cessamount", "taxable" }.Select(c => Grid(bill).Rows[0].Cells[c].Value.ToString()));
+                    Assert.Equal(new[] { "18.00", "24.00", "200.00" }, FirstRow(bill, "cgstamount", "cessamount", "taxable"));
                     billno = Text(bill, "Billno_txt");
                     Ui.Click(bill, "Save1_btn_Click");
                 });
