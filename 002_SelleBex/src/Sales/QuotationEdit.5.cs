@@ -33,6 +33,7 @@ namespace SelleBex.Sales
                 {
                     itemname = dr["name"].ToString();
                     StockVal_lbl.Text = dr["qty"].ToString();
+                    dr.Close();
                     // Stock comes from the item row as text and must parse as a decimal. Zero or
                     // negative stock is refused before any batch is shown.
                     if (Convert.ToDecimal(StockVal_lbl.Text) > 0)
@@ -48,6 +49,7 @@ namespace SelleBex.Sales
                         SqlDataReader dr1 = cmd1.ExecuteReader();
                         if (dr1.Read())
                         {
+                            dr1.Close();
                             // The column order here is what dataGridView6KeyDown reads by index: 0
                             // id, 1 Name, 2 Stock, 3 SalesPrice, 4 WholeSalesPrice, 5 Mrp, 6
                             // PurPrice, 7 BatchNo, 8 ExpiryDt. Reordering or adding columns shifts
@@ -64,6 +66,7 @@ namespace SelleBex.Sales
                         }
                         else
                         {
+                            dr1.Close();
                             MessageBox.Show("Kindly check your product.. This product is not available..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             guna2CustomGradientPanel2.Visible = false;
                             ProdName1_txt.Text = "";
@@ -80,6 +83,7 @@ namespace SelleBex.Sales
                 }
                 else
                 {
+                    dr.Close();
                     // This path needs stock on the item itself (qty != 0), not the batchstatus
                     // flag.
                     string sql1 = "select * from Item_tbl where name=@name and qty!=0  and status='GST'";
@@ -113,6 +117,7 @@ namespace SelleBex.Sales
                         }
 
                         StockVal_lbl.Text = dr1["qty"].ToString();
+                        dr1.Close();
                         if (Convert.ToDecimal(StockVal_lbl.Text) > 0)
                         {
                             // With no batch picker, the batch with the most current stock is
@@ -144,6 +149,7 @@ namespace SelleBex.Sales
                                 {
                                     UnitPrice1_txt.Text = read["wholesaleamount"].ToString();
                                 }
+                                read.Close();
                                 // An automatically added line always starts at a quantity of 1.
                                 ShachetQty_txt.Text = "1";
                                 ShachetQty();
@@ -151,6 +157,7 @@ namespace SelleBex.Sales
                                 // quantity already applied.
                                 AddBtn();
                             }
+                            read.Close();
 
                         }
                         else
@@ -167,6 +174,7 @@ namespace SelleBex.Sales
                     {
                         // The name text is kept here, unlike the other refusals, so staff can
                         // correct it.
+                        dr1.Close();
                         MessageBox.Show("Kindly check your product stock..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         guna2CustomGradientPanel2.Visible = false;
                         ProdName1_txt.Focus();
@@ -257,7 +265,9 @@ namespace SelleBex.Sales
                         ProdId1_txt.Text = dr1["barcode"].ToString();
                         getcgstperc = dr1["cgstperc"].ToString();
                         getsgstperc = dr1["sgstperc"].ToString();
-                        boxqty = dr1["qty"].ToString();
+                        getcessperc = dr1["cessperc"].ToString();
+                        boxqty = dr1["perboxqty"].ToString();
+                        dr1.Close();
                         ShachetQty_txt.Focus();
                         // The picker is hidden before the line is added, so focus is not left in a
                         // hidden grid.
@@ -280,6 +290,7 @@ namespace SelleBex.Sales
                         ShachetQty();
                         AddBtn();
                     }
+                    dr1.Close();
 
                 }
             }
