@@ -145,6 +145,7 @@ namespace SelleBex.Sales
                     address = rdr["addres"].ToString();
                     contact = rdr["contact"].ToString();
                 }
+                rdr.Close();
 
                 Graphics grap1 = e.Graphics;
                 // Measuring with a width of 260 makes the address wrap inside a 260-wide box that
