@@ -544,7 +544,7 @@ namespace SelleBex.Sales
                         // halves to the nearest even number. Example: 2.5 becomes 2.
                         double roundfigure = Convert.ToDouble(price4);
                         double round = Math.Round(roundfigure);
-                        SubTotal1_txt.Text = round.ToString("0.00");
+                        SubTotal1_txt.Text = price4.ToString("0.00");
                         NetAmount1_txt.Text = round.ToString("0");
                        
                         FinalAmount1_lbl.Text = round.ToString("0");
