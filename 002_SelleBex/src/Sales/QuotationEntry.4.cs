@@ -64,8 +64,8 @@ namespace SelleBex.Sales
                     mrp = dr.Cells[5].Value.ToString();
                     PPrice = dr.Cells[6].Value.ToString();
                     purchaseamt = dr.Cells[6].Value.ToString();
-                    BatchNo_txt.Text = getbatch.ToString();
                     getbatch = dr.Cells[7].Value.ToString();
+                    BatchNo_txt.Text = getbatch.ToString();
                     expdts = dr.Cells[8].Value.ToString();
                     // The price follows the sales type. A value other than Retail or Wholesale
                     // keeps whatever unit price was already shown.
@@ -87,7 +87,7 @@ namespace SelleBex.Sales
                         ProdId1_txt.Text = clsDr2["barcode"].ToString();
                         getcgstperc = clsDr2["cgstperc"].ToString();
                         getsgstperc = clsDr2["sgstperc"].ToString();
-                        boxqty = clsDr2["qty"].ToString();
+                        boxqty = clsDr2["perboxqty"].ToString();
                         ShachetQty_txt.Focus();
                         ProdId1_txt.Focus();
                         guna2CustomGradientPanel2.Visible = false;
@@ -743,9 +743,11 @@ namespace SelleBex.Sales
                 }
                 else
                 {
-                    totalAmount1 = Convert.ToDecimal(TotTaxable_txt.Text);
+                    decimal.TryParse(TotTaxable_txt.Text, out totalAmount1);
                 }
-                decimal val3 = Convert.ToDecimal(totalAmount1) * Convert.ToDecimal(DiscountPerc_txt.Text);
+                decimal discPerc;
+                decimal.TryParse(DiscountPerc_txt.Text, out discPerc);
+                decimal val3 = Convert.ToDecimal(totalAmount1) * discPerc;
                 decimal discountAmount = val3 / 100;
                 Discount1_txt.Text = discountAmount.ToString("0.00");
                 // Discperc runs after the discount amount is written so it reads the new value.
