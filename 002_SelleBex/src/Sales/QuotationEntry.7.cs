@@ -19,7 +19,7 @@ namespace SelleBex.Sales
             SqlCommand cmd = new SqlCommand(query, DataBase.con);
             cmd.Parameters.AddWithValue("@name", CustomerName1_txt.Text);
             cmd.Parameters.AddWithValue("@contact", ContactNoComboBox1.Text);
-            SqlDataReader reader = cmd.ExecuteReader();
+            using (SqlDataReader reader = cmd.ExecuteReader())
             // Only the first matching row is read.
             if (reader.Read())
             {
