@@ -84,8 +84,8 @@ namespace SelleBex.Sales
                     String ssql1 = "select * from CustomerCard_tbl where cardno=@cardno";
                     SqlCommand cmd = new SqlCommand(ssql1, DataBase.con);
                     cmd.Parameters.AddWithValue("@cardno", CusNoTextBox2.Text);
-                    // The reader is left open on the shared DataBase.con; a later ExecuteReader on
-                    // the same connection can fail while it stays open.
+                    // The reader runs on the shared DataBase.con and is closed once the card is
+                    // read, so later commands on the same connection can run.
                     SqlDataReader sdr = cmd.ExecuteReader();
 
                     // Only the first matching card is used; an unknown card number leaves the name
@@ -95,6 +95,7 @@ namespace SelleBex.Sales
                         this.CustomerName1_txt.Text = sdr["name"].ToString();
                         this.ContactNoComboBox1.Text = sdr["contact"].ToString();
                     }
+                    sdr.Close();
                 }
             }
         }
@@ -130,6 +131,7 @@ namespace SelleBex.Sales
                
 
             }
+            rdr.Close();
         }
     }
 }
