@@ -63,6 +63,7 @@ namespace SelleBex.Sales
                 heights = "0";
                 st = "No";
             }
+            reader9.Close();
             if (st == "Yes")
             {
             }
@@ -176,6 +177,7 @@ namespace SelleBex.Sales
 
 
             }
+            reader1.Close();
             Graphics g = e.Graphics;
             // The address wraps within a width of 210, starting at y = 155.
             SizeF param = g.MeasureString(add1, new Font(new FontFamily("Cambria"), 8, FontStyle.Regular), 210);
@@ -335,6 +337,7 @@ namespace SelleBex.Sales
                 {
                     hsn = read9["hsn"].ToString();
                 }
+                read9.Close();
                 string pqty = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
                 string price = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
                 string amount = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
