@@ -107,6 +107,7 @@ namespace SelleBex.Sales
                     adrs = sdradd["addres"].ToString();
                     contactno = sdradd["contact"].ToString();
                 }
+                sdradd.Close();
 
                 Graphics graphics = e.Graphics;
                 // The address wraps within a width of 260. It is drawn into the measured rectangle
@@ -164,7 +165,7 @@ namespace SelleBex.Sales
                 cc.Parameters.AddWithValue("@name", CustomerName1_txt.Text);
                 cc.Parameters.AddWithValue("@cardno", CusNoTextBox2.Text);
                 SqlDataReader sss = cc.ExecuteReader();
-                if (sss.Read()) { opamnt = sss["opnamnt"].ToString(); }
+                if (sss.Read()) { opamnt = sss["opnamnt"].ToString(); } sss.Close();
                 // SUM returns NULL when no rows match, and NULL reads back as an empty string.
                 // Each empty result is set to "0" so that the decimal conversion below works.
                 if (opamnt == "") { opamnt = "0"; }
@@ -175,7 +176,7 @@ namespace SelleBex.Sales
                 ccc.Parameters.AddWithValue("@cusname", CustomerName1_txt.Text);
                 ccc.Parameters.AddWithValue("@id", CusNoTextBox2.Text);
                 SqlDataReader ssc = ccc.ExecuteReader();
-                if (ssc.Read()) { chk = ssc["id"].ToString(); }
+                if (ssc.Read()) { chk = ssc["id"].ToString(); } ssc.Close();
                 if (chk == "") { chk = "0"; }
 
                 string sales = "";
@@ -183,7 +184,7 @@ namespace SelleBex.Sales
                 SqlCommand c7 = new SqlCommand(ssq, DataBase.con);
                 c7.Parameters.AddWithValue("@cusname", CustomerName1_txt.Text);
                 SqlDataReader s7 = c7.ExecuteReader();
-                if (s7.Read()) { sales = s7[0].ToString(); }
+                if (s7.Read()) { sales = s7[0].ToString(); } s7.Close();
                 if (sales == "") { sales = "0"; }
 
                 string sper = "";
@@ -191,7 +192,7 @@ namespace SelleBex.Sales
                 SqlCommand c77 = new SqlCommand(ssq1, DataBase.con);
                 c77.Parameters.AddWithValue("@name", CustomerName1_txt.Text);
                 SqlDataReader s77 = c77.ExecuteReader();
-                if (s77.Read()) { sper = s77[0].ToString(); }
+                if (s77.Read()) { sper = s77[0].ToString(); } s77.Close();
                 if (sper == "") { sper = "0"; }
 
                 // The old balance is credit sales plus the opening amount minus payments, all
@@ -389,6 +390,7 @@ namespace SelleBex.Sales
             {
                 soll1 = ssd1[0].ToString();
             }
+            ssd1.Close();
 
             string pper = "";
             string str2 = "select sum(amount) from SalesPayment_tbl where customerno=@customerno ";
@@ -399,6 +401,7 @@ namespace SelleBex.Sales
             {
                 pper = ssd2[0].ToString();
             }
+            ssd2.Close();
 
              
             string sreturn = "";
@@ -410,6 +413,7 @@ namespace SelleBex.Sales
             {
                 sreturn = ssd3[0].ToString();
             }
+            ssd3.Close();
             string op = "";
             string rtn = "select opnamnt,gstno from CustomerCard_tbl where cardno=@cardno";
             SqlCommand cmmrtn = new SqlCommand(rtn, DataBase.con);
@@ -422,6 +426,7 @@ namespace SelleBex.Sales
                 // out the balance.
                 GST_txt.Text = ssdrtn[1].ToString();
             }
+            ssdrtn.Close();
             if (soll1 == "") { soll1 = "0"; }
             if (pper == "") { pper = "0"; }
             if (op == "") { op = "0"; }
@@ -438,13 +443,13 @@ namespace SelleBex.Sales
             SqlCommand vissq = new SqlCommand(vissql, DataBase.con);
             vissq.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
             SqlDataReader vissd = vissq.ExecuteReader();
-            if (vissd.Read()) { Visit_lbl.Text = vissd[0].ToString(); }
+            if (vissd.Read()) { Visit_lbl.Text = vissd[0].ToString(); } vissd.Close();
 
             string pointsql = "select Points from CustomerCard_tbl where cardno=@cardno ";
             SqlCommand pointsq = new SqlCommand(pointsql, DataBase.con);
             pointsq.Parameters.AddWithValue("@cardno", CusNoTextBox2.Text);
             SqlDataReader pointsd = pointsq.ExecuteReader();
-            if (pointsd.Read()) { Points_lbl.Text = pointsd[0].ToString(); }
+            if (pointsd.Read()) { Points_lbl.Text = pointsd[0].ToString(); } pointsd.Close();
         }
 
         private void guna2DataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
