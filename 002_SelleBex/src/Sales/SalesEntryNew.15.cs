@@ -503,6 +503,11 @@ namespace SelleBex.Sales
 
                 // For example, a base of 1000 at 5% gives 1000 × 5 / 100 = 50.00 written to
                 // Discount1_txt.
+                decimal discPerc;
+                if (!decimal.TryParse(DiscountPerc_txt.Text, out discPerc))
+                {
+                    DiscountPerc_txt.Text = "0";
+                }
                 decimal dispamt1 = Convert.ToDecimal(tamount) * Convert.ToDecimal((DiscountPerc_txt.Text));
                 decimal dispamt = dispamt1 / 100;
                 Discount1_txt.Text = dispamt.ToString("0.00");
