@@ -81,6 +81,7 @@ namespace SelleBex.Sales
                 ImgHeight = "0";
                 Logo = "No";
             }
+            logoselectsdr.Close();
             int pleftcorrTot3 = 0;
             // Shop header lines stack downward from y=10. The first address line adds 28, and each
             // later line adds 17, so an empty field takes no space.
@@ -200,6 +201,7 @@ namespace SelleBex.Sales
                 custgstno = custsdr[9].ToString();
                 custstate = custsdr[10].ToString();
             }
+            custsdr.Close();
             Graphics g = e.Graphics;
             // The area is measured with a 255-wide limit so long addresses wrap inside the party
             // block instead of running into the invoice column at x=630.
