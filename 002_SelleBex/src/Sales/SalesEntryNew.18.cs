@@ -154,8 +154,9 @@ namespace SelleBex.Sales
             }
 
             // Delete is handled here at form level as well, so it reaches this handler wherever
-            // focus is.
-            if (e.KeyData == (Keys.Delete))
+            // focus is; inside a text field it is left to erase text.
+            if (e.KeyData == (Keys.Delete) && !(ActiveControl is TextBoxBase || ActiveControl is Guna2TextBox
+                || ActiveControl is ComboBox cb && cb.DropDownStyle != ComboBoxStyle.DropDownList))
             {
                 Delete1_btn_Click(sender, e);
             }
