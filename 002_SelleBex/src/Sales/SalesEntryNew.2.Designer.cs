@@ -59,7 +59,7 @@ namespace SelleBex.Sales
             this.SubTotal1_txt.Size = new System.Drawing.Size(125, 28);
             this.SubTotal1_txt.TabIndex = 1;
             this.SubTotal1_txt.Visible = false;
-            this.SubTotal1_txt.TabIndexChanged += new System.EventHandler(this.SubTotal1_txt_TextChanged);
+            this.SubTotal1_txt.TextChanged += new System.EventHandler(this.SubTotal1_txt_TextChanged);
 
             // 
             // guna2HtmlLabel1
