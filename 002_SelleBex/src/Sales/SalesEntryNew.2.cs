@@ -23,6 +23,7 @@ namespace SelleBex.Sales
                     // Only the first row of Permissions_tbl is read, and its second column must be
                     // exactly "true" (lowercase) for stock checking to run.
                     g = dr[1].ToString();
+                    dr.Close();
                     if (g == "true")
                     {
                         try
@@ -46,6 +47,7 @@ namespace SelleBex.Sales
                                         Qty1_txt.Text = "0";
                                     }
                                     string g1 = dr1["qty"].ToString();
+                                    dr1.Close();
                                     double b3 = Convert.ToDouble(g1);
                                     double b1 = Convert.ToDouble(Qty1_txt.Text);
                                     // A quantity equal to the stock is accepted; only a quantity
@@ -64,6 +66,7 @@ namespace SelleBex.Sales
                                     }
 
                                 }
+                                dr1.Close();
                             }
                         }
                         catch (Exception ex)
@@ -87,7 +90,13 @@ namespace SelleBex.Sales
                     }
                     // Both fields are parsed with the current culture; for example, 12.50 × 3
                     // gives 37.50.
-                    double b4 = Convert.ToDouble(UnitPrice1_txt.Text) * Convert.ToDouble(Qty1_txt.Text);
+                    double p4, q4;
+                    if (!double.TryParse(UnitPrice1_txt.Text, out p4) || !double.TryParse(Qty1_txt.Text, out q4))
+                    {
+                        MessageBox.Show("Kindly Enter Valid Unit Price and Quantity..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    double b4 = p4 * q4;
                     Amount1_txt.Text = b4.ToString("0.00");
                     Add1_btn.Focus();
                 }
