@@ -169,6 +169,7 @@ namespace SelleBex.Sales
                 {
                     string hsn = dr1["hsn"].ToString();
                 }
+                dr1.Close();
 
                 // Price, Amount and mrprate are parsed from formatted cell text. A blank or
                 // non-numeric cell throws and stops the whole print.
@@ -209,6 +210,7 @@ namespace SelleBex.Sales
                     s7 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                     fonttype = "English";
                 }
+                dr2.Close();
                 // When the MRP column is shown it takes space at x≈148–170, so the name box
                 // narrows by 20 points (English 155→135, regional 145→125). Regional names get 10
                 // points less than English ones.
@@ -316,6 +318,7 @@ namespace SelleBex.Sales
             {
                 gstprint = dr42["gstprint"].ToString();
             }
+            dr42.Close();
             // The setting is compared with the text "True" exactly. Any other value, or no Sales
             // row, skips the whole GST block and only adds 12 points of space.
             if (gstprint == "True")
@@ -570,6 +573,7 @@ namespace SelleBex.Sales
                     new PdfSharp.Drawing.XPoint(5, yrow = yrow + 20));
                 }
             }
+            drsett1.Close();
 
                 if (ginditem > 0)
                 {
@@ -581,6 +585,7 @@ namespace SelleBex.Sales
                     gfx.DrawString("TodaySavings ₹: " + ginditem.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black,
                     new PdfSharp.Drawing.XPoint(5, yrow = yrow + 20));
                 }
+                drsett4.Close();
             }
 
             // The total is centred with the same width-based rule as the header. Label text that
@@ -607,6 +612,7 @@ namespace SelleBex.Sales
                 gfx.DrawString("Remaining Amount -: " + bal.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black,
                 new PdfSharp.Drawing.XPoint(5, yrow = yrow + 20));
             }
+            drsett5.Close();
 
 
 
