@@ -175,6 +175,7 @@ namespace SelleBex.Sales
                 {
                     string hsncode = spcllkread["hsn"].ToString();
                 }
+                spcllkread.Close();
                
                 decimal pri = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
                 string PriceP = pri.ToString("0.00");
@@ -231,6 +232,7 @@ namespace SelleBex.Sales
                     checklan = "English";
 
                 }
+                spcllk1read.Close();
 
 
                 // pos1 is the width of the wrapping box for the item name. It is narrower when the
@@ -390,6 +392,7 @@ namespace SelleBex.Sales
                 // ToString produces exactly that text.
                 GST = ktr1["gstprint"].ToString();
             }
+            ktr1.Close();
             if (GST == "True")
             {
                 gfx.DrawString(totamt1p.ToString(), new XFont("Calibri", 9, XFontStyle.Bold), XBrushes.Black, 280, ypos + 15, tright);
