@@ -100,6 +100,7 @@ namespace SelleBex.Sales
                     // differ on purpose.
                     e.Graphics.DrawString(hsn, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 495, yPos, format);
                 }
+                hsnReader.Close();
                 // Rate and Amount are parsed from the grid's formatted text with the current
                 // culture. A blank or non-numeric cell throws here and stops the page part-way
                 // through.
@@ -145,6 +146,7 @@ namespace SelleBex.Sales
                         string itemName2 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                         e.Graphics.DrawString(itemName2.Substring(0, Math.Min(40, itemName2.Length)), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(135, yPos));
                     }
+                    tamilReader.Close();
                 }
 
 
