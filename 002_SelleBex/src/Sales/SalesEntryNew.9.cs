@@ -73,6 +73,7 @@ namespace SelleBex.Sales
                 {
                     String codee = resmm["hsn"].ToString();
                 }
+                resmm.Close();
 
                 // Price, mrprate, Qty and Amount are drawn at fixed X positions with the shared
                 // format. These X values line up with the column headings above.
@@ -128,6 +129,7 @@ namespace SelleBex.Sales
 
                         e.Graphics.DrawString(data3.Substring(0, Math.Min(40, data3.Length)), new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, jump));
                     }
+                    resmm1.Close();
                 }
 
                 i++;
