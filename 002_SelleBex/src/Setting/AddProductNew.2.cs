@@ -32,7 +32,7 @@ namespace SelleBex.Setting
                 decimal salesamt = Convert.ToDecimal(SalesAmount_txt.Text);
                 decimal mrp = Convert.ToDecimal(Mrp_txt.Text);
                 decimal puramt = Convert.ToDecimal(PurchseAmount_txt.Text);
-                decimal wholesaleamt = Convert.ToDecimal(PurchseAmount_txt.Text);
+                decimal wholesaleamt = Convert.ToDecimal(WholeSales_txt.Text);
                 // Negative prices or blank tax percentages stop the save before anything is
                 // written.
                 if (salesamt < 0 || mrp < 0 || puramt < 0 || SGSTPerc_txt.Text == "" || CGSTPerc_txt.Text == "" || CessPerc_txt.Text == "")
@@ -42,10 +42,11 @@ namespace SelleBex.Setting
                 }
                 else
                 {
-                    if (wholesaleamt < puramt)
+                    // A wholesale price of 0 means none is set, as when adding a product.
+                    if (wholesaleamt != 0 && wholesaleamt < puramt)
                     {
-                        MessageBox.Show("Kindly check your sales amount.. Sales amount is less than purchase amount.. ", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        SalesAmount_txt.Focus();
+                        MessageBox.Show("Wholesale amount cannot be less than Purchase amount.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        WholeSales_txt.Focus();
                     }
                     else
                     {
