@@ -68,7 +68,10 @@ namespace SelleBex.Setting
                     string selectCommandText = "select * from ComboSetting_tbl where name=@name";
                     SqlCommand selectCommand = new SqlCommand(selectCommandText, DataBase.con);
                     selectCommand.Parameters.AddWithValue("@name", this.ComboName_txt.Text);
-                    if (selectCommand.ExecuteReader().Read())
+                    SqlDataReader comboReader = selectCommand.ExecuteReader();
+                    bool comboExists = comboReader.Read();
+                    comboReader.Close();
+                    if (comboExists)
                     {
                         MessageBox.Show("This Combo Name already inserted..",
                             "TalroNia",
@@ -115,8 +118,9 @@ namespace SelleBex.Setting
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "TalroNia", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -172,8 +176,9 @@ namespace SelleBex.Setting
                     this.guna2DataGridView1.Rows.Clear();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "TalroNia", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -228,6 +233,7 @@ namespace SelleBex.Setting
             SqlDataReader sqlDataReader = new SqlCommand(cmdText1, DataBase.con).ExecuteReader();
             if (sqlDataReader.Read())
                 str1 = sqlDataReader["status"].ToString();
+            sqlDataReader.Close();
             if (str1 == "True")
             {
                 foreach (DataGridViewRow selectedRow in this.dataGridView1.SelectedRows)
@@ -249,7 +255,10 @@ namespace SelleBex.Setting
                     selectCommand.Parameters.AddWithValue("@name", str2);
                     // With an opening record present, both it and item_tbl take the edited
                     // quantity, zero included.
-                    if (selectCommand.ExecuteReader().Read())
+                    SqlDataReader openingReader = selectCommand.ExecuteReader();
+                    bool hasOpening = openingReader.Read();
+                    openingReader.Close();
+                    if (hasOpening)
                     {
                         string cmdText3 = "update PurchaseStock_tbl set curstock=@qty WHERE supplier = 'Openning' and name = @name";
                         SqlCommand stockCommand = new SqlCommand(cmdText3, DataBase.con);
