@@ -360,7 +360,8 @@ namespace SelleBex.Setting
                 PurchseAmount_txt.Text = "0";
             }
 
-            Decimal tot = Convert.ToDecimal(PurchseAmount_txt.Text);
+            Decimal tot;
+            Decimal.TryParse(PurchseAmount_txt.Text, out tot);
         }
 
         private void Tot2_txt_TextChanged(object sender, EventArgs e)
@@ -371,8 +372,12 @@ namespace SelleBex.Setting
 
                 // The purchase field is not checked for empty here. It relies on its own
                 // TextChanged handler having already replaced an empty value with "0".
-                Decimal tot = Convert.ToDecimal(PurchseAmount_txt.Text);
-                Decimal tot1 = Convert.ToDecimal(SalesAmount_txt.Text);
+                Decimal tot;
+                Decimal tot1;
+                if (!Decimal.TryParse(PurchseAmount_txt.Text, out tot) || !Decimal.TryParse(SalesAmount_txt.Text, out tot1))
+                {
+                    return;
+                }
 
                 if (tot == 0)
                 {
