@@ -20,7 +20,7 @@ namespace SelleBex.Setting
             // both run queries on it.
             DataBase obje = new DataBase();
             obje.db();
-            Size_Combo.SelectedItem = "Medium";
+            Size_Combo.SelectedItem = "Large";
             category();
             combo();
         }
@@ -39,6 +39,7 @@ namespace SelleBex.Setting
                 {
                     Category_Combo.Items.Add(Dr["cat"]);
                 }
+                Dr.Close();
             }
             catch (Exception Ex)
             {
@@ -65,6 +66,7 @@ namespace SelleBex.Setting
                         comboBox1.Items.Add(dr["name"]);
 
                     }
+                    dr.Close();
 
                 }
 
@@ -118,6 +120,7 @@ namespace SelleBex.Setting
                         decimal totalb = Convert.ToDecimal(b);
                         Quan_txt.Focus();
                     }
+                    Dr.Close();
 
                 }
 
@@ -255,7 +258,12 @@ namespace SelleBex.Setting
             
                 // Same check as the other print handler. It must stay ahead of the size branches,
                 // because they parse Quan_txt.
+                int qty;
                 if (comboBox1.Text == "" | Size_Combo.Text == "" | Quan_txt.Text == "")
+                {
+                    MessageBox.Show("Please Follow Proper Method..");
+                }
+                else if (!int.TryParse(Quan_txt.Text, out qty))
                 {
                     MessageBox.Show("Please Follow Proper Method..");
                 }
@@ -281,8 +289,8 @@ namespace SelleBex.Setting
                 else
                 {
                     // Each label is a separate Print() job. Convert.ToInt32 is re-evaluated on
-                    // every pass. Non-numeric text throws a FormatException that nothing here
-                    // catches. Zero or a negative count prints nothing.
+                    // every pass. Non-numeric text is refused before this branch is reached.
+                    // Zero or a negative count prints nothing.
                     for (int i = 1; i <= Convert.ToInt32(Quan_txt.Text); i++)
                     {
                         // SetDefaultPrinter changes the Windows default printer for the whole user
@@ -347,6 +355,7 @@ namespace SelleBex.Setting
                 comboBox1.Items.Add(dr["name"]);
 
             }
+            dr.Close();
         }
 
         protected override void Dispose(bool disposing)
