@@ -62,6 +62,7 @@ namespace SelleBex.Setting
                 {
 
                 }
+                print_read.Close();
                // There is no WHERE clause, so only the first row returned is shown.
                string str = "select name,mrp from BatchSetting_tbl";
                 SqlCommand com = new SqlCommand(str, DataBase.con);
@@ -71,6 +72,7 @@ namespace SelleBex.Setting
                     batch_txt.Text = read[0].ToString();
                     MrpTextBox1.Text = read[1].ToString();
                 }
+                read.Close();
             }
             catch
             {
@@ -118,7 +120,7 @@ namespace SelleBex.Setting
             }
             catch
             {
-
+                MessageBox.Show("Kindly Follow Proper Method","Warning..!!",MessageBoxButtons.OK,MessageBoxIcon.Warning);
             }
         }
 
@@ -181,6 +183,7 @@ namespace SelleBex.Setting
                     Mrplabel8.Visible = false;
                     MrpComboBox1.Visible= false;
                 }
+                print_read.Close();
                 string str = "select name,mrp from BatchSetting_tbl";
                 SqlCommand com = new SqlCommand(str, DataBase.con);
                 SqlDataReader read = com.ExecuteReader();
@@ -189,6 +192,7 @@ namespace SelleBex.Setting
                     batch_combo.Text = read[0].ToString();
                     MrpComboBox1.Text = read[1].ToString();
                 }
+                read.Close();
             }
             else
             {
