@@ -30,7 +30,7 @@ namespace SelleBex.Setting
         {
             string Check = "select * from CompanyDetails_tbl";
             SqlCommand cmd = new SqlCommand(Check, DataBase.con);
-            SqlDataReader dr = cmd.ExecuteReader();
+            using (SqlDataReader dr = cmd.ExecuteReader())
             // Only the first row is used. If the table is empty, every box keeps its blank default
             // text.
             if (dr.Read())
