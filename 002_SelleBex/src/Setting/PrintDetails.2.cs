@@ -414,7 +414,9 @@ namespace SelleBex.Setting
                     SqlCommand cmd = new SqlCommand(query, DataBase.con);
                     SqlDataReader sdr = cmd.ExecuteReader();
                     // The reader only checks whether any row exists; its columns are never read.
-                    if (sdr.Read())
+                    bool exists = sdr.Read();
+                    sdr.Close();
+                    if (exists)
                     {
                         {
                             // No WHERE clause, so this rewrites every row. Together with the
@@ -477,7 +479,9 @@ namespace SelleBex.Setting
             string query = "select * from Termsconditions_tbl ";
             SqlCommand cmd = new SqlCommand(query, DataBase.con);
             SqlDataReader sdr = cmd.ExecuteReader();
-            if (sdr.Read())
+            bool exists = sdr.Read();
+            sdr.Close();
+            if (exists)
             {
                 {
                     // Updates every row, so the terms table is treated as holding one record.
@@ -519,7 +523,9 @@ namespace SelleBex.Setting
             string query = "select printcontent from PrintContent_tbl";
             SqlCommand cmd = new SqlCommand(query, DataBase.con);
             SqlDataReader sdr = cmd.ExecuteReader();
-            if (sdr.Read())
+            bool exists = sdr.Read();
+            sdr.Close();
+            if (exists)
             {
                 {
                     // Updates every row, so the print content table is treated as holding one
