@@ -90,7 +90,9 @@ namespace SelleBex.Setting
                     SqlCommand cmd = new SqlCommand(select, DataBase.con);
                     cmd.Parameters.AddWithValue("@category", CatName_txt.Text);
                     SqlDataReader dr = cmd.ExecuteReader();
-                    if (dr.Read())
+                    bool exists = dr.Read();
+                    dr.Close();
+                    if (exists)
                     {
                         MessageBox.Show("This category name is already exist...", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
