@@ -349,8 +349,9 @@ namespace SelleBex
         /// <summary>
         /// Backs up the database before opening the admin login window, then hides this form
         /// instead of closing it. The backup is awaited, so the login window appears only after
-        /// BackupDatabaseAsync completes. This is an async void handler, so any exception from the
-        /// backup or from creating the directory escapes it rather than returning to a caller.
+        /// BackupDatabaseAsync completes. This is an async void handler, so a failed backup is
+        /// reported in a message box, while an exception from creating the directory escapes it
+        /// rather than returning to a caller.
         /// </summary>
         private async void SuperAdminLogin_pic_Click(object sender, EventArgs e)
         {
@@ -408,13 +409,21 @@ namespace SelleBex
             }
             // The backup goes through connect, a different connection from the DataBase.con used
             // by the shop info update below.
-            BackRes bak = new BackRes(connect);
-            // The file name carries the date and time to the minute, for example "05-03-2024 14-07
-            // SuperMarketManagement.bak". Two backups started within the same minute get the same
-            // name.
-            string Backuppath = pathdir + DateTime.Now.ToString("dd-MM-yyyy HH-mm") + " SuperMarketManagement.bak";
+            try
+            {
+                BackRes bak = new BackRes(connect);
+                // The file name carries the date and time to the minute, for example "05-03-2024 14-07
+                // SuperMarketManagement.bak". Two backups started within the same minute get the same
+                // name.
+                string Backuppath = pathdir + DateTime.Now.ToString("dd-MM-yyyy HH-mm") + " SuperMarketManagement.bak";
 
-            await bak.BackupDatabaseAsync(Backuppath);
+                await bak.BackupDatabaseAsync(Backuppath);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
 
             SuperAdminLogin sal = new SuperAdminLogin();
             sal.Show();
