@@ -41,10 +41,9 @@ namespace SelleBex.Sales
 
                 byte[] chart = (byte[])dr0["Logo"];
 
-                using (var ms = new MemoryStream(chart))
-                {
-                    using (Image logoSrc = Image.FromStream(ms)) logoimg = new Bitmap(logoSrc);
-                }
+                // The stream stays open for as long as the image uses it.
+                var ms = new MemoryStream(chart);
+                logoimg = Image.FromStream(ms);
 
 
                 logo = dr0["Shopnamewithlogo"].ToString();
