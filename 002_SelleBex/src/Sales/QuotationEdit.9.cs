@@ -55,10 +55,9 @@ namespace SelleBex.Sales
                 imgwidth = adapt["ImgWidth"].ToString();
                 imgheight = adapt["ImgHeight"].ToString();
                 logoheight = adapt["Printheightlogoadjustno"].ToString();
-                using (var ms = new MemoryStream(img))
-                {
-                    using (Image logoSrc = Image.FromStream(ms)) logoimg = new Bitmap(logoSrc);
-                }
+                // The stream stays open for as long as the image uses it.
+                var ms = new MemoryStream(img);
+                logoimg = Image.FromStream(ms);
                 var imgwidthadjust = float.Parse(imgwidth);
                 // Centres the logo using the stored ImgWidth, not the image's real width. For
                 // example, a printable width of 280 and ImgWidth of 200 gives (280 - 200) / 2 =
@@ -77,6 +76,7 @@ namespace SelleBex.Sales
                 logo = "No";
                 r = 10;
             }
+            adapt.Close();
             // "Yes" means the logo image already carries the shop name. The name text is skipped
             // and r is pulled back up by Printheightlogoadjustno, so the address sits closer to
             // the image.
@@ -226,6 +226,7 @@ namespace SelleBex.Sales
                 {
                     v = adap["hsn"].ToString();
                 }
+                adap.Close();
                 // Price is the selling rate, and mrprate is the printed MRP. Both are parsed from
                 // the grid's formatted text, so a blank cell throws here.
                 decimal p = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
@@ -327,6 +328,7 @@ namespace SelleBex.Sales
             {
                 printgst = adaptgst["gstprint"].ToString();
             }
+            adaptgst.Close();
             e.Graphics.DrawString(quty.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, height + 15, format);
             // Compared as text. A bit column read through ToString gives "True" or "False".
             if (printgst == "True")
@@ -578,6 +580,7 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("சேமிப்பு ₹: " + check.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, height = height + 20));
                 }
+                adapttodaysaving.Close();
             }
             // The grand total is taken from the label as shown on screen, not recomputed from the
             // grid.
