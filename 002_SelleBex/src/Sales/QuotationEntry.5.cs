@@ -39,11 +39,9 @@ namespace SelleBex.Sales
                 ImgHeight = drnew["ImgHeight"].ToString();
                 aheight = drnew["Printheightlogoadjustno"].ToString();
 
-                using (System.IO.MemoryStream ms = new System.IO.MemoryStream(logo))
-                {
-                    using (System.Drawing.Image logoSrc = System.Drawing.Image.FromStream((System.IO.Stream)ms)) logoimg = new System.Drawing.Bitmap(logoSrc);
-
-                }
+                // The stream stays open for as long as the image uses it.
+                System.IO.MemoryStream ms = new System.IO.MemoryStream(logo);
+                logoimg = System.Drawing.Image.FromStream((System.IO.Stream)ms);
 
 
                 // Centre the logo horizontally. With a printable width of 280 and an image width
@@ -70,6 +68,7 @@ namespace SelleBex.Sales
                 falogo = "No";
                 b = 10;
             }
+            drnew.Close();
 
 
             // A value of "Yes" means the logo image already carries the shop name. In that case
@@ -288,6 +287,7 @@ namespace SelleBex.Sales
                         sno += height + 3;
                     }
                     else sno += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Bold).GetHeight(e.Graphics)) + 3;
+                    dr1.Close();
 
                     string discamtt = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
                     string discperc = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
@@ -325,6 +325,7 @@ namespace SelleBex.Sales
                     {
                         productname = dr11["hsn"].ToString();
                     }
+                    dr11.Close();
 
                     decimal d_price = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
                     string f_price = d_price.ToString("0.00");
@@ -364,6 +365,7 @@ namespace SelleBex.Sales
 
                     }
                     else sno += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Bold).GetHeight(e.Graphics)) + 3;
+                    dr111.Close();
 
                     decimal lenth1 = Convert.ToDecimal(lengthname);
 
@@ -667,6 +669,7 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("சேமிப்பு ₹: " + totalsave.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, sno = sno + 20));
                 }
+                drcont.Close();
             }
 
             // The grand total is centred in a larger font. A parse failure on the label text
