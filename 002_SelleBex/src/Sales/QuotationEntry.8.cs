@@ -56,10 +56,9 @@ namespace SelleBex.Sales
                 // The shop name and address lines start to the right of the logo: 50 px plus the
                 // stored image width. For example, a width of 120 puts the text at x=170.
                 shopnamespacing = shopnamespacing + Convert.ToInt32(imgwidth);
-                using (var alterlogostream = new MemoryStream(imgbyte))
-                {
-                    using (Image logoSrc = Image.FromStream(alterlogostream)) logoimg = new Bitmap(logoSrc);
-                }
+                // The stream stays open for as long as the image uses it.
+                var alterlogostream = new MemoryStream(imgbyte);
+                logoimg = Image.FromStream(alterlogostream);
 
                 // The logo is centred vertically inside the header band, which ends at y=156. For
                 // a stored height of 100, the top is placed at (156-100)/2 = 28. The image is
@@ -79,6 +78,7 @@ namespace SelleBex.Sales
                 imgheight = "0";
                 logostatus = "No";
             }
+            alterlogodr.Close();
 
             if (logostatus == "Yes")
             {
@@ -550,6 +550,7 @@ namespace SelleBex.Sales
                 {
                     hsnlocal = "0";
                 }
+                hsndr.Close();
 
 
                 Graphics billprint2 = e.Graphics;
