@@ -92,6 +92,7 @@ namespace SelleBex.Sales
                 logoplace = "No";
                 y1 = 10;
             }
+            myreader111.Close();
             // logoplace is only ever "" or "No" in this method, so the else branch always runs and
             // the shop name prints whether or not a logo was drawn.
             if (logoplace == "Yes")
@@ -561,6 +562,7 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("TodaySavings ₹: " + TodaySavings.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, aa10 = aa10 + 20));
                 }
+                dtsa3.Close();
             }
             // FinalAmount1_lbl must hold a decimal. The same label supplies the amount in the
             // payment QR.
@@ -604,6 +606,7 @@ namespace SelleBex.Sales
                     aa10 = aa10 + 10;
 
                 }
+                dtbank.Close();
             if (Description1 != "")
             {
                 e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, aa10 = aa10 + 18));
