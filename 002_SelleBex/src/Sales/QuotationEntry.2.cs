@@ -69,7 +69,7 @@ namespace SelleBex.Sales
                     string Allow = "";
                     string qr = "select * from Permissions_tbl where qtycheck = 'true' ";
                     SqlCommand cmdqr = new SqlCommand(qr, DataBase.con);
-                    SqlDataReader Permis = cmdqr.ExecuteReader();
+                    using (SqlDataReader Permis = cmdqr.ExecuteReader())
                     if (Permis.Read())
                     {
                             // The product is looked up by either of the two name columns, and only
@@ -80,7 +80,7 @@ namespace SelleBex.Sales
                             // This reader is opened while Permis is still open on the same
                             // connection. That only works if the connection allows multiple active
                             // result sets.
-                            SqlDataReader dritm = cmditm.ExecuteReader();
+                            using (SqlDataReader dritm = cmditm.ExecuteReader())
                             if (dritm.Read())
                             {
                                 string StckItem = dritm["qty"].ToString();
