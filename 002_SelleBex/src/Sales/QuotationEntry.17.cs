@@ -201,9 +201,8 @@ namespace SelleBex.Sales
                     {
                         // The discount percent is worked back from the typed amount over price ×
                         // qty. For example, 20 off price 50 × qty 4 (200) gives 20 × 100 / 200 =
-                        // 10.00. A price or qty of 0 makes the divisor zero and throws
-                        // DivideByZeroException.
-                        decimal discPer = Convert.ToDecimal(Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)) * 100 / (Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["qty"].Index].Value));
+                        // 10.00. A price or qty of 0 leaves the percent at 0.
+                        decimal discPer = (Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["qty"].Index].Value)) == 0 ? 0 : Convert.ToDecimal(Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)) * 100 / (Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["qty"].Index].Value));
                         SaleBill1_Grid.CellValueChanged -= SaleBill1_Grid_CellValueChanged;
                         chnag.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value = discPer.ToString("0.00");
                         SaleBill1_Grid.CellValueChanged += SaleBill1_Grid_CellValueChanged;
@@ -345,7 +344,7 @@ namespace SelleBex.Sales
                     }
                     if (e.ColumnIndex == 11)
                     {
-                        decimal discPer = Convert.ToDecimal(Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)) * 100 / (Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["qty"].Index].Value));
+                        decimal discPer = (Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["qty"].Index].Value)) == 0 ? 0 : Convert.ToDecimal(Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)) * 100 / (Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(chnag.Cells[SaleBill1_Grid.Columns["qty"].Index].Value));
                         SaleBill1_Grid.CellValueChanged -= SaleBill1_Grid_CellValueChanged;
                         chnag.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value = discPer.ToString("0.00");
                         SaleBill1_Grid.CellValueChanged += SaleBill1_Grid_CellValueChanged;
