@@ -186,9 +186,8 @@ namespace SelleBex.Sales
                     {
 
                         // Percentage = discount × 100 / (price × qty). For example, 50 × 100 /
-                        // (100 × 5) = 10.00. If price or qty is 0, decimal division throws
-                        // DivideByZeroException.
-                        decimal percentageOfValue = (Convert.ToDecimal((Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)))) * 100 / (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value));
+                        // (100 × 5) = 10.00. If price or qty is 0, the percentage stays 0.
+                        decimal percentageOfValue = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value)) == 0 ? 0 : (Convert.ToDecimal((Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)))) * 100 / (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value));
                         // Recalculation is paused while Discountperc is written, so the column 10
                         // branch does not recompute discountamt from the rounded percentage.
                         ValueChanged = "False";
@@ -320,10 +319,10 @@ namespace SelleBex.Sales
                     }
 
                     // Discount amount edit, exclusive mode. The percentage is derived the same way
-                    // as at column 11 in inclusive mode and throws on a zero price × qty.
+                    // as at column 11 in inclusive mode, and stays 0 on a zero price × qty.
                     if (e.ColumnIndex == 11)
                     {
-                        decimal percentageOfValue = (Convert.ToDecimal((Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)))) * 100 / (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value));
+                        decimal percentageOfValue = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value)) == 0 ? 0 : (Convert.ToDecimal((Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)))) * 100 / (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value));
                         ValueChanged = "False";
                         row.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value = percentageOfValue.ToString("0.00");
                         ValueChanged = "True";
