@@ -293,9 +293,8 @@ namespace SelleBex.Sales
 					{
 						// Here the typed discount amount drives the percent, which is the reverse
 						// of the other branches. For example, 10.00 off a 200.00 line is 5.00
-						// percent. A price or quantity of zero makes the divisor zero, and decimal
-						// division then throws.
-						decimal discountPerc = Convert.ToDecimal(Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)) * 100m / (Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity);
+						// percent. A price or quantity of zero leaves the percent at 0.
+						decimal discountPerc = (Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity) == 0 ? 0 : Convert.ToDecimal(Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)) * 100m / (Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value = discountPerc.ToString("0.00");
 						decimal grossAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
 						decimal amount = grossAmount - Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
@@ -389,7 +388,7 @@ namespace SelleBex.Sales
 					bool isColumn11 = e.ColumnIndex == 11;
 					if (isColumn11)
 					{
-						decimal discountPerc = Convert.ToDecimal(Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)) * 100m / (Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity);
+						decimal discountPerc = (Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity) == 0 ? 0 : Convert.ToDecimal(Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)) * 100m / (Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity);
 						dataGridViewRow.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value = discountPerc.ToString("0.00");
 						decimal grossAmount = Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
 						decimal taxableAmount = grossAmount - Convert.ToDecimal(dataGridViewRow.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
