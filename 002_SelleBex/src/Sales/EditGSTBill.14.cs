@@ -304,10 +304,10 @@ namespace SelleBex.Sales
                     {
                         // The discount percent is derived back from the amount: discountamt × 100
                         // / (price × qty). Example: 10 × 100 / 200 = 5.00. A zero price or
-                        // quantity makes the divisor zero and throws.
+                        // quantity leaves the percent at 0.
                         decimal denom = Convert.ToDecimal(Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)) * 100;
                         decimal numer = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x);
-                        decimal dpre = denom / numer;
+                        decimal dpre = numer == 0 ? 0 : denom / numer;
                         string dper = dpre.ToString("0.00");
                         r.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value = dper;
 
@@ -427,7 +427,7 @@ namespace SelleBex.Sales
                     {
                         decimal denom = Convert.ToDecimal(Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)) * 100;
                         decimal numer = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x);
-                        decimal dpre = denom / numer;
+                        decimal dpre = numer == 0 ? 0 : denom / numer;
                         string dper = dpre.ToString("0.00");
                         r.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value = dper;
 
