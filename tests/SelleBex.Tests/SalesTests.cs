@@ -728,6 +728,51 @@ namespace SelleBex.Tests
         }
 
         [Fact]
+        public void QuotationLineEditAddsTheCessAndTakesADiscountOnAZeroQuantity()
+        {
+            SalesSettings("ExcludeGst");
+            string mat = Product("Mat", 100, 12, 10);
+            TestDatabase.Execute("update Item_tbl set cessperc=5 where name=@p0", mat);
+            var quote = new Sales.QuotationEntry("admin");
+            quote.Show();
+            try
+            {
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    Type(quote, "ProdId1_txt", mat);
+                    Key(quote, "ProdId1_txt_KeyDown", Keys.Return);
+                    Grid(quote).Rows[0].Cells["Qty"].Value = "2";
+                    Assert.Equal("234.00", Text(quote, "SubTotal1_txt"));   // 200 + 12 % GST + 5 % cess
+                    Grid(quote).Rows[0].Cells["Qty"].Value = "0";
+                    Grid(quote).Rows[0].Cells["discountamt"].Value = "5";
+                    Assert.Equal(new[] { "0.00" }, FirstRow(quote, "Discountperc"));
+                });
+                Assert.Empty(messages);
+            }
+            finally { quote.Close(); }
+        }
+
+        [Fact]
+        public void BillTakesADiscountAmountOnAZeroQuantityLine()
+        {
+            SalesSettings("IncludeGst");
+            string pad = Product("Pad", 50, 12, 10);
+            var bill = NewBill();
+            try
+            {
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    Scan(bill, pad);
+                    Grid(bill).Rows[0].Cells["Qty"].Value = "0";
+                    Grid(bill).Rows[0].Cells["discountamt"].Value = "5";
+                    Assert.Equal(new[] { "0.00" }, FirstRow(bill, "Discountperc"));
+                });
+                Assert.Empty(messages);
+            }
+            finally { bill.Close(); }
+        }
+
+        [Fact]
         public void BatchIsPickedFromTheBatchListOnAQuotation()
         {
             SalesSettings("IncludeGst");
