@@ -314,14 +314,15 @@ namespace SelleBex.Sales
                 }
                 else
                 {
-                    // Otherwise the base is the taxable total. It must hold a number or Convert
-                    // throws.
-                    ADD = Convert.ToDecimal(TotTaxable_txt.Text);
+                    // Otherwise the base is the taxable total.
+                    decimal.TryParse(TotTaxable_txt.Text, out ADD);
 
                 }
                 // Discount amount = base × percent / 100, shown to two decimals. For example, 1200
                 // at 5 gives 60.00, and 999 at 2.5 gives 24.975, shown as 24.98.
-                decimal Disperc = Convert.ToDecimal(ADD) * Convert.ToDecimal(DiscountPerc_txt.Text.Trim());
+                decimal discPerc;
+                decimal.TryParse(DiscountPerc_txt.Text.Trim(), out discPerc);
+                decimal Disperc = Convert.ToDecimal(ADD) * discPerc;
                 decimal TOT = Disperc / 100;
                 Discount1_txt.Text = TOT.ToString("0.00");
                 // Discperc runs after the amount box is filled, so it works from the new discount.
