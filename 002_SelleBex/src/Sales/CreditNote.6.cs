@@ -204,7 +204,8 @@ namespace SelleBex.Sales
                         purchaseamt = dr["puramount"].ToString();
                         getcgstperc = dr["cgstperc"].ToString();
                         getsgstperc = dr["sgstperc"].ToString();
-                        boxqty = dr["qty"].ToString();
+                        getcessperc = dr["cessperc"].ToString();
+                        boxqty = dr["perboxqty"].ToString();
                         ShachetQty_txt.Focus();
                         // Focus ends on ProdId1_txt because it is set last.
                         ProdId1_txt.Focus();
