@@ -799,6 +799,66 @@ namespace SelleBex.Tests
         }
 
         [Fact]
+        public void QuotationShowsTheExactSubTotalAfterARowIsDeleted()
+        {
+            SalesSettings("IncludeGst");
+            string pen = Product("Pen", 10.25m, 5, 10), ink = Product("Ink", 25.5m, 12, 10);
+            var quote = new Sales.QuotationEntry("admin");
+            quote.Show();
+            try
+            {
+                var messages = Answer(DialogResult.Yes, () =>
+                {
+                    Type(quote, "ProdId1_txt", pen);
+                    Key(quote, "ProdId1_txt_KeyDown", Keys.Return);
+                    Type(quote, "ProdId1_txt", ink);
+                    Key(quote, "ProdId1_txt_KeyDown", Keys.Return);
+                    Grid(quote).ClearSelection();
+                    Grid(quote).Rows[1].Selected = true;
+                    Ui.Click(quote, "Delete1_btn_Click");
+                });
+                Assert.Equal(new[] { "Are you sure.. Do you wish to delete the selected details..??", "Successfully Deleted..!!" }, messages);
+                Assert.Equal(new[] { "10.25", "-0.25", "10" }, new[] { Text(quote, "SubTotal1_txt"), Text(quote, "RoundOff1_txt"), Text(quote, "NetAmount1_txt") });
+            }
+            finally { quote.Close(); }
+        }
+
+        [Fact]
+        public void QuotationEditTakesTheCessOfTheBatchPickedFromTheList()
+        {
+            SalesSettings("IncludeGst");
+            string cola = Product("Cola", 130, 18, 10), gum = Product("Gum", 20, 12, 5);
+            TestDatabase.Execute("update Item_tbl set cessperc=12 where name=@p0", cola);
+            TestDatabase.Execute("update Item_tbl set BatchStatus='True' where name=@p0", gum);
+            var entry = new Sales.QuotationEntry("admin");
+            entry.Show();
+            try { Answer(DialogResult.No, () => { Type(entry, "ProdId1_txt", cola); Key(entry, "ProdId1_txt_KeyDown", Keys.Return); Ui.Click(entry, "Save1_btn_Click"); }); }
+            finally { entry.Close(); }
+            string quoteno = (string)TestDatabase.Scalar("select serialno from QuotationDetails_tbl where prodname=@p0", cola);
+            var edit = new Sales.QuotationEdit("");
+            edit.Show();
+            try
+            {
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    Type(edit, "Billno_txt", quoteno);
+                    Key(edit, "Billno_txt_KeyDown", Keys.Return);
+                    Type(edit, "ProdId1_txt", cola);
+                    Key(edit, "ProdId1_txt_KeyDown", Keys.Return);
+                    Type(edit, "ProdName1_txt", gum);
+                    Ui.Call(edit, "ProdKeyDown");
+                    var batches = Ui.Field<DataGridView>(edit, "dataGridView6");
+                    batches.CurrentCell = batches.Rows[0].Cells[1];
+                    Key(edit, "dataGridView6_KeyDown", Keys.Return);
+                });
+                Assert.Empty(messages);
+                // 20 holds 6 % + 6 % GST and no cess: the cola's 12 % cess stays on its own line.
+                Assert.Equal(new[] { gum, "17.86" }, new[] { "ProductName", "taxable" }.Select(c => Grid(edit).Rows[1].Cells[c].Value.ToString()));
+            }
+            finally { edit.Close(); }
+        }
+
+        [Fact]
         public void EntryRefusesAnUnknownCodeAZeroQuantityAndAnEmptyBill()
         {
             SalesSettings("IncludeGst");
