@@ -44,8 +44,10 @@ namespace SelleBex.Sales
             {
                 Discount1_txt.Focus();
             }
-            // Delete runs the row delete for the whole form, not only when the grid has focus.
-            if (e.KeyData == Keys.Delete)
+            // Delete runs the row delete for the whole form, not only when the grid has focus;
+            // inside a text field it is left to erase text.
+            if (e.KeyData == Keys.Delete && !(ActiveControl is TextBoxBase || ActiveControl is Guna.UI2.WinForms.Guna2TextBox
+                || ActiveControl is ComboBox cb && cb.DropDownStyle != ComboBoxStyle.DropDownList))
             {
                 Delete1_btn_Click(sender, e);
             }
