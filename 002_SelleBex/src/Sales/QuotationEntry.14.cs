@@ -415,7 +415,8 @@ namespace SelleBex.Sales
             {
                 Discount1_txt.Focus();
             }
-            if (e.KeyData == (System.Windows.Forms.Keys.Delete))
+            if (e.KeyData == (System.Windows.Forms.Keys.Delete) && !(ActiveControl is TextBoxBase || ActiveControl is Guna2TextBox
+                || ActiveControl is ComboBox cb && cb.DropDownStyle != ComboBoxStyle.DropDownList))
             {
                 Delete1_btn_Click(sender, e);
             }
