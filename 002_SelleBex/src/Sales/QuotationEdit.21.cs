@@ -48,7 +48,8 @@ namespace SelleBex.Sales
                 Discount1_txt.Focus();
 
             }
-            if (e.KeyData == Keys.Delete)
+            if (e.KeyData == Keys.Delete && !(ActiveControl is TextBoxBase || ActiveControl is Guna.UI2.WinForms.Guna2TextBox
+                || ActiveControl is ComboBox cb && cb.DropDownStyle != ComboBoxStyle.DropDownList))
             {
                 Delete1_btn_Click(sender, e);
             }
