@@ -321,7 +321,10 @@ namespace SelleBex.Sales
                 // Discount amount = base × percent / 100, shown to two decimals. For example, 1200
                 // at 5 gives 60.00, and 999 at 2.5 gives 24.975, shown as 24.98.
                 decimal discPerc;
-                decimal.TryParse(DiscountPerc_txt.Text.Trim(), out discPerc);
+                if (!decimal.TryParse(DiscountPerc_txt.Text, out discPerc))
+                {
+                    DiscountPerc_txt.Text = "0";
+                }
                 decimal Disperc = Convert.ToDecimal(ADD) * discPerc;
                 decimal TOT = Disperc / 100;
                 Discount1_txt.Text = TOT.ToString("0.00");
