@@ -74,8 +74,9 @@ namespace SelleBex.Sales
         private void Discperc()
         {
             decimal a = 0;
-            // An empty box counts as no discount, so the Convert below does not throw.
-            if (DiscountPerc_txt.Text == "")
+            // An empty box, or one that holds no number such as ".", counts as no discount, so
+            // the Convert below does not throw.
+            if (!decimal.TryParse(DiscountPerc_txt.Text, out _))
             {
                 DiscountPerc_txt.Text = "0";
             }
