@@ -345,7 +345,7 @@ namespace SelleBex.Sales
         /// </summary>
         private void Discperc()
         {
-            if (DiscountPerc_txt.Text == "")
+            if (!decimal.TryParse(DiscountPerc_txt.Text, out _))
             {
                 DiscountPerc_txt.Text = "0";
             }
