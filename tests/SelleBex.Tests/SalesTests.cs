@@ -969,5 +969,85 @@ namespace SelleBex.Tests
             }
             finally { bill.Close(); }
         }
+
+        [Fact]
+        public void DeleteKeyWhileTypingInABoxLeavesTheBillLine()
+        {
+            SalesSettings("IncludeGst");
+            string rice = Product("Rice", 100, 5, 10);
+            var bill = NewBill();
+            try
+            {
+                var messages = Answer(DialogResult.Yes, () =>
+                {
+                    Scan(bill, rice);
+                    foreach (var box in new[] { "ProdId1_txt", "ProdName1_txt" })   // the barcode box and the product name combo
+                    {
+                        bill.ActiveControl = Ui.Field<Control>(bill, box);
+                        Key(bill, "SalesEntryNew_KeyDown", Keys.Delete);
+                    }
+                });
+                Assert.Empty(messages);
+                Assert.Equal(1, Grid(bill).Rows.Count);
+            }
+            finally { bill.Close(); }
+        }
+
+        [Fact]
+        public void DeleteKeyWhileTypingInTheBillEditLeavesTheSavedLine()
+        {
+            SalesSettings("IncludeGst");
+            string soap = Product("Soap", 50, 18, 10);
+            string billno = SaveBill(DialogResult.No, soap, new List<string>());
+            var edit = new Sales.EditGSTBill("");
+            edit.Show();
+            try
+            {
+                var messages = Answer(DialogResult.No, () =>
+                {
+                    Type(edit, "BillNo_txt", billno);
+                    Key(edit, "BillNo_KeyDown", Keys.Return);
+                    edit.ActiveControl = Ui.Field<Control>(edit, "BillNo_txt");
+                    Key(edit, "EditGSTBill_KeyDown", Keys.Delete);
+                });
+                Assert.Empty(messages);
+                Assert.Equal(1, Grid(edit).Rows.Count);
+            }
+            finally { edit.Close(); }
+            Assert.Equal(9m, Stock(soap));
+        }
+
+        [Fact]
+        public void DotAloneInTheDiscountBoxCountsAsNoDiscount()
+        {
+            SalesSettings("IncludeGst");
+            string tea = Product("Tea", 100, 5, 10);
+            var bill = NewBill();
+            try
+            {
+                var messages = Ui.Messages(() =>
+                {
+                    Scan(bill, tea);
+                    Type(bill, "DiscountPerc_txt", ".");
+                    Key(bill, "DiscountPerc_txt_KeyDown", Keys.Return);
+                });
+                Assert.Empty(messages);
+                Assert.Equal(new[] { "0.00", "100" }, new[] { Text(bill, "Discount1_txt"), Text(bill, "NetAmount1_txt") });
+            }
+            finally { bill.Close(); }
+            foreach (var make in new Func<Form>[] { () => new Sales.QuotationEntry("admin"), () => new Sales.QuotationEdit(""), () => new Sales.CreditNote("") })
+            {
+                var form = make();
+                form.Show();
+                try
+                {
+                    Type(form, "TotTaxable_txt", "0.00");   // as a loaded bill leaves it
+                    Type(form, "DiscountPerc_txt", ".");
+                    Assert.Empty(Ui.Messages(() => Key(form, "DiscountPerc_txt_KeyDown", Keys.Return)));
+                    Assert.Equal("0", Text(form, "DiscountPerc_txt"));
+                }
+                finally { form.Close(); }
+            }
+        }
     }
 }
