@@ -279,9 +279,10 @@ namespace SelleBex.Purchase
             {
                 this.FinalDisocunt_txt.Focus();
             }
-            // Delete runs the line delete even while focus is in a text box, so the Delete key in
-            // any field goes to the grid delete as well.
-            if (e.KeyData == System.Windows.Forms.Keys.Delete)
+            // Delete runs the line delete from any control but a text box or an editable combo box,
+            // where it is left to erase text.
+            if (e.KeyData == System.Windows.Forms.Keys.Delete && !(this.ActiveControl is System.Windows.Forms.TextBoxBase || this.ActiveControl is Guna.UI2.WinForms.Guna2TextBox
+                || this.ActiveControl is System.Windows.Forms.ComboBox cb && cb.DropDownStyle != System.Windows.Forms.ComboBoxStyle.DropDownList))
             {
                 this.Delete_btn_Click(sender, e);
             }
