@@ -551,7 +551,8 @@ namespace SelleBex.Purchase
             {
                 FinalDisocunt_txt.Focus();
             }
-            if (e.KeyData == Keys.Delete)
+            if (e.KeyData == Keys.Delete && !(ActiveControl is TextBoxBase || ActiveControl is Guna2TextBox
+                || ActiveControl is ComboBox cb && cb.DropDownStyle != ComboBoxStyle.DropDownList))
             {
                 Delete_btn_Click(sender, e);
             }
