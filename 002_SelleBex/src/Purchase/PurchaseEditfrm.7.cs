@@ -484,8 +484,9 @@ namespace SelleBex.Purchase
 
             }
             // Delete removes a line through the same path as the delete button, whichever control
-            // has focus.
-            if (e.KeyData == Keys.Delete)
+            // has focus, but a text box or an editable combo box, where it is left to erase text.
+            if (e.KeyData == Keys.Delete && !(ActiveControl is TextBoxBase || ActiveControl is Guna2TextBox
+                || ActiveControl is ComboBox cb && cb.DropDownStyle != ComboBoxStyle.DropDownList))
             {
                 Delete_btn_Click(sender, e);
             }
