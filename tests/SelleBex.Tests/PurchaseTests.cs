@@ -254,6 +254,10 @@ namespace SelleBex.Tests
             Assert.Equal("3.81", Field<Control>(form, "CGST25_txt").Text);
             Assert.Equal("152.38", Field<Control>(form, "TotTaxable_txt").Text);
             Assert.Equal("160.00", Field<Control>(form, "TotalAmount_txt").Text);
+            // Delete pressed while typing in a box erases text there; the line stays.
+            form.ActiveControl = Field<Control>(form, "FinalDisocunt_txt");
+            Assert.Empty(Ui.Messages(() => Ui.Call(form, "PurchaseEntryGst_KeyDown", form, new KeyEventArgs(Keys.Delete))));
+            Assert.Equal(1, Field<DataGridView>(form, "dataGridView1").Rows.Count);
             Field<ComboBox>(form, "AgentName_combo").Text = "";
             Assert.Equal(new[] { "Kindly check agentName to save the details.." }, Ui.Messages(() => Ui.Click(form, "Save_btn_Click")));
             form.Close();
