@@ -574,8 +574,12 @@ namespace SelleBex.Setting
             }
             if (WholeSales_txt.Text != "")
             {
-                decimal stockamt = Convert.ToDecimal(PurchseAmount_txt.Text);
-                decimal salesamt = Convert.ToDecimal(WholeSales_txt.Text);
+                decimal stockamt;
+                decimal salesamt;
+                if (!decimal.TryParse(PurchseAmount_txt.Text, out stockamt) || !decimal.TryParse(WholeSales_txt.Text, out salesamt))
+                {
+                    return;
+                }
                 // A zero purchase price gives a 0% margin instead of dividing by zero.
                 if (stockamt == 0)
                 {
