@@ -511,18 +511,26 @@ namespace SelleBex
 
             BackRes bak = new BackRes(connect);
             string Backuppath = pathdir + System.DateTime.Now.ToString("dd-MM-yyyy HH-mm") + ' ' + "SuperMarketManagement.bak";
-            await bak.BackupDatabaseAsync(Backuppath);
-
-            foreach (FileInfo fInfo in DI.GetFiles("*.bak"))
+            // A failed backup or clean-up is shown, and the program still closes.
+            try
             {
-                if (DateTime.Today.AddDays(-10) > fInfo.LastWriteTime)
+                await bak.BackupDatabaseAsync(Backuppath);
+
+                foreach (FileInfo fInfo in DI.GetFiles("*.bak"))
                 {
-                    try
+                    if (DateTime.Today.AddDays(-10) > fInfo.LastWriteTime)
                     {
-                        fInfo.Delete();
+                        try
+                        {
+                            fInfo.Delete();
+                        }
+                        catch { }
                     }
-                    catch { }
                 }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
             DeletePdf();
             CloseDate();
