@@ -626,23 +626,31 @@ namespace SelleBex
 
             SolmeTra.BackRes bak = new SolmeTra.BackRes(connect);
             string Backuppath = pathdir + System.DateTime.Now.ToString("dd-MM-yyyy HH-mm") + ' ' + "SuperMarketManagement.bak";
-            await bak.BackupDatabaseAsync(Backuppath);
-
-            FileSystemInfo[] FSI = DI.GetFiles();
-            foreach (FileSystemInfo fInfo in FSI)
+            // A failed backup or clean-up is shown, and the program still closes.
+            try
             {
-                if (fInfo.Extension == ".bak")
+                await bak.BackupDatabaseAsync(Backuppath);
+
+                FileSystemInfo[] FSI = DI.GetFiles();
+                foreach (FileSystemInfo fInfo in FSI)
                 {
-                    DateTime dt10 = DateTime.Today.AddDays(-10);
-                    if (dt10 > fInfo.LastWriteTime)
+                    if (fInfo.Extension == ".bak")
                     {
-                        try
+                        DateTime dt10 = DateTime.Today.AddDays(-10);
+                        if (dt10 > fInfo.LastWriteTime)
                         {
-                            fInfo.Delete();
+                            try
+                            {
+                                fInfo.Delete();
+                            }
+                            catch { }
                         }
-                        catch { }
                     }
                 }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
             DeletePdf();
             CloseDate();
