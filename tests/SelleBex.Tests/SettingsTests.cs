@@ -482,5 +482,30 @@ namespace SelleBex.Tests
             Assert.Empty(Column("select cat from OutGo_tbl where cat=@p0", "cat", tea));
             expense.Close();
         }
+
+        [Fact]
+        public void ProductEditRefusesWholesaleBelowPurchaseAndPriceBoxesTakeALeadingPoint()
+        {
+            string name = "AAGhee" + Id(); // first on the grid's first page
+            TestDatabase.Execute("insert into Item_tbl(name,barcode,itemcode,hsn,mrp,puramount,rtsaleperc,rtamount,sgstperc,cgstperc,cessperc,rtsaleamount,qty,status,cat,wholesaleamount,measure,comboStatus) " +
+                "values(@p0,@p1,'','0',70,50,20,0,0,0,0,60,0,'GST','Grocery',0,'Kg','Normal')", name, "B" + name);
+            var product = Open(new Setting.AddProductNew("admin"));
+            var grid = Ui.Field<DataGridView>(product, "dataGridView1");
+            grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[1].Value.ToString() == name).Selected = true;
+            Ui.Call(product, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(1, 0));
+            Text(product, "WholeSales_txt", "40");
+            Assert.Equal(new[] { "Wholesale amount cannot be less than Purchase amount." }, Answer(() => Ui.Click(product, "Edit_btn_Click")));
+            Assert.Equal(0m, TestDatabase.Scalar("select wholesaleamount from Item_tbl where name=@p0", name));
+            // No wholesale price (0), as Add saves a blank one: the edit is saved.
+            Text(product, "WholeSales_txt", "0");
+            Text(product, "SalesAmount_txt", "65");
+            Assert.Equal(new[] { "Successfully Update Your Product.." }, Answer(() => Ui.Click(product, "Edit_btn_Click")));
+            Assert.Equal(65m, TestDatabase.Scalar("select rtsaleamount from Item_tbl where name=@p0", name));
+            // A decimal point typed first in a price box.
+            Text(product, "PurchseAmount_txt", ".");
+            Text(product, "SalesAmount_txt", ".");
+            Text(product, "WholeSales_txt", ".");
+            product.Close();
+        }
     }
 }
