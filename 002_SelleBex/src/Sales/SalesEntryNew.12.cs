@@ -71,6 +71,7 @@ namespace SelleBex.Sales
 				shopNameWithLogo = "No";
 				yPos = 10;
 			}
+			logoReader.Close();
 			if (shopNameWithLogo == "Yes")
 			{
 				// When the logo already carries the shop name, the text name is skipped. The
@@ -183,6 +184,7 @@ namespace SelleBex.Sales
 				{
 					hsnReader["hsn"].ToString();
 				}
+				hsnReader.Close();
 				decimal price = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
 				string priceText = price.ToString("0.00");
 				// Item columns are drawn at fixed x positions: MRP at 172, quantity at 210, rate
@@ -273,6 +275,7 @@ namespace SelleBex.Sales
 			{
 				gstPrint = gstReader["gstprint"].ToString();
 			}
+			gstReader.Close();
             // The rate total is drawn with the decimal's own formatting, not "0.00".
             e.Graphics.DrawString(rateTotal.ToString(), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 330f, rowY + 15, format);
             decimal igstTaxable0Value;
@@ -582,6 +585,7 @@ namespace SelleBex.Sales
 				e.Graphics.DrawString("P.Redeem Points -: " + Points_lbl.Text, new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, rowY += 20));
 				e.Graphics.DrawString("C.Redeem Points -: " + pointsettingamount.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, rowY += 20));
 			}
+			redeemReader.Close();
 			if (todaySavings > 0m)
 			{
 				string savingsQuery = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
@@ -591,6 +595,7 @@ namespace SelleBex.Sales
 				{
 					e.Graphics.DrawString("TodaySavings ₹: " + todaySavings.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, rowY += 20));
 				}
+				savingsReader.Close();
 			}
 			decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
 			Font totalFont = new Font("Tahoma", 14f, FontStyle.Bold);
@@ -612,6 +617,7 @@ namespace SelleBex.Sales
 				e.Graphics.DrawString("Paid Amount -: " + paidAmount.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, rowY += 35));
 				e.Graphics.DrawString("Remaining Amount -: " + remainingAmount.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, rowY += 20));
 			}
+			paidReader.Close();
 			if (Description1 != "" || Description2 != "")
 			{
 				e.Graphics.DrawString("----------------------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, rowY += 26));
