@@ -99,6 +99,7 @@ namespace SelleBex.Sales
                 y = 10;
 
             }
+            dbh.Close();
 
             // Print is never "Yes" anywhere in this method, so the shop name is always drawn when
             // shopname is non-empty.
@@ -322,9 +323,9 @@ namespace SelleBex.Sales
                 if (unwantedColumn.ContainsKey("Item"))
                 {
                     string productname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
-                    // One query runs per grid row to fetch the Tamil name. The reader is not
-                    // closed, so the next ExecuteReader on this shared connection only works if
-                    // the connection allows multiple active result sets.
+                    // One query runs per grid row to fetch the Tamil name. The reader is
+                    // closed after use, so the next ExecuteReader on this shared connection can
+                    // run.
                     string fastidly1 = "select * from Item_tbl where name=@name";
                     SqlCommand cm5 = new SqlCommand(fastidly1, DataBase.con);
                     cm5.Parameters.AddWithValue("@name", productname);
@@ -355,6 +356,7 @@ namespace SelleBex.Sales
                         llssgg += lineCount + 3;
 
                     }
+                    sr5.Close();
 
                 }
                 string jhgj = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
@@ -367,9 +369,9 @@ namespace SelleBex.Sales
                 if (discountamt123 > 0)
                 {
                     llssgg = llssgg - 2;
-                    // This indexes the Item column without checking for it, so a row with a
-                    // discount throws when Item is hidden.
-                    e.Graphics.DrawString("தள்ளுபடி: " + jhgj + "%", new Font("Calibri", 6, FontStyle.Regular), Brushes.Black, new Point(unwantedColumn["Item"], llssgg));
+                    // The discount label is drawn at the Item column only when Item is shown.
+                    if (unwantedColumn.ContainsKey("Item"))
+                        e.Graphics.DrawString("தள்ளுபடி: " + jhgj + "%", new Font("Calibri", 6, FontStyle.Regular), Brushes.Black, new Point(unwantedColumn["Item"], llssgg));
                     if (unwantedColumn.ContainsKey("Amount"))
                     {
                         e.Graphics.DrawString(discountamt123.ToString("0.00") + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, unwantedColumn["Amount"] + 40, llssgg, format);
@@ -611,7 +613,7 @@ namespace SelleBex.Sales
             if (saving > 0)
             {
                 // The savings line also needs the 'Print TodaySavings' setting to be on. This
-                // reader is left open like the earlier ones.
+                // reader is closed once it has been read.
                 string saveprintQuery = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
                 SqlCommand cmdd = new SqlCommand(saveprintQuery, DataBase.con);
                 SqlDataReader dbb = cmdd.ExecuteReader();
@@ -620,6 +622,7 @@ namespace SelleBex.Sales
 
                     e.Graphics.DrawString("சேமிப்பு ₹: " + saving.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, llssgg = llssgg + 20));
                 }
+                dbb.Close();
             }
 
             decimal f = Convert.ToDecimal(FinalAmount1_lbl.Text);
@@ -687,6 +690,7 @@ namespace SelleBex.Sales
             {
                 llssgg = llssgg + 10;
             }
+            ds3.Close();
             if (Description1 != "")
             {
                 e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, llssgg = llssgg + 18));
