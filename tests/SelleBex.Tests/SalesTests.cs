@@ -304,6 +304,34 @@ namespace SelleBex.Tests
             finally { TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=1 where ColumnName='Item' and PrintType='3INCH'"); }
         }
 
+        [Theory]
+        [InlineData("English", "English")]
+        [InlineData("Regional Language", "Tamil")]
+        public void NewBillPrintsADiscountedRowWithTheItemColumnHidden(string language, string document)
+        {
+            SalesSettings("IncludeGst", "3Inch");
+            TestDatabase.Execute("update KitchenPrinter_tbl set printtype=@p0 where type='Sales'", language);
+            TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=0 where ColumnName='Item' and PrintType='3INCH'");
+            string tea = Product("Tea", 100, 5, 3);
+            var bill = NewBill();
+            try
+            {
+                Ui.Field<System.Drawing.Printing.PrintDocument>(bill, document).PrintController = new System.Drawing.Printing.PreviewPrintController();
+                var messages = Answer(DialogResult.Yes, () =>
+                {
+                    Scan(bill, tea);
+                    Grid(bill).Rows[0].Cells["Discountperc"].Value = "10";
+                    Ui.Click(bill, "Save1_btn_Click");
+                });
+                Assert.Equal(new[] { "Do you want sales print.. " }, messages);
+            }
+            finally
+            {
+                bill.Close();
+                TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=1 where ColumnName='Item' and PrintType='3INCH'");
+            }
+        }
+
         [Fact]
         public void SavedBillIsWrittenAsA4InchPdf()
         {
