@@ -252,7 +252,7 @@ namespace SelleBex.Sales
                 decimal GrossAmt = 0;
                 // In exclusive mode the discount is taken from the taxable total, and the taxable
                 // box is set here before the tax totals are added to it at the end of the method.
-                GrossAmt = Convert.ToDecimal(TotTaxable_txt.Text);
+                decimal.TryParse(TotTaxable_txt.Text, out GrossAmt);
                 a = GrossAmt - Convert.ToDecimal(Discount1_txt.Text);
                 FinalTaxable_txt.Text = a.ToString("0.00");
             }
