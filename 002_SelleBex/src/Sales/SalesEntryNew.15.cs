@@ -214,8 +214,8 @@ namespace SelleBex.Sales
 
 
                 // With tax excluded, the bill total comes from TotTaxable_txt rather than the
-                // grid. That box must hold a number or Convert throws.
-                amount = Convert.ToDecimal(TotTaxable_txt.Text);
+                // grid.
+                decimal.TryParse(TotTaxable_txt.Text, out amount);
                 dispamt = (Convert.ToDecimal(amount) * Convert.ToDecimal((DiscountPerc_txt.Text))) / 100;
                 netvalue = (amount - (Convert.ToDecimal(Discount1_txt.Text)));
                 FinalTaxable_txt.Text = netvalue.ToString("0.00");
@@ -497,7 +497,7 @@ namespace SelleBex.Sales
                 }
                 else
                 {
-                    tamount = Convert.ToDecimal(TotTaxable_txt.Text);
+                    decimal.TryParse(TotTaxable_txt.Text, out tamount);
                 }
                 
 
