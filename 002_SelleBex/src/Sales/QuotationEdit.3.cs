@@ -252,7 +252,7 @@ namespace SelleBex.Sales
                 }
                 // In exclusive mode the discounted taxable value comes straight from
                 // TotTaxable_txt, not from the slab sums.
-                total = Convert.ToDecimal(TotTaxable_txt.Text);
+                decimal.TryParse(TotTaxable_txt.Text, out total);
                 result = total - Convert.ToDecimal(Discount1_txt.Text);
                 FinalTaxable_txt.Text = result.ToString("0.00");
             }
