@@ -573,7 +573,7 @@ namespace SelleBex.Sales
                 {
                     // Tax-exclusive path: the discount is taken from the stored taxable total, not
                     // from the row amounts, so TotTaxable_txt must already be current.
-                    taxable0 = Convert.ToDecimal(TotTaxable_txt.Text);
+                    decimal.TryParse(TotTaxable_txt.Text, out taxable0);
                     decimal taxableamt0 = Convert.ToDecimal(taxable0) * Convert.ToDecimal(DiscountPerc_txt.Text);
 
                     decimal discamty = taxableamt0 / 100;
