@@ -1077,5 +1077,22 @@ namespace SelleBex.Tests
                 finally { form.Close(); }
             }
         }
+
+        [Fact]
+        public void EnterInTheDiscountBoxOfAnEmptyBillCountsAsNoDiscount()
+        {
+            SalesSettings("ExcludeGst");
+            foreach (var make in new Func<Form>[] { NewBill, () => new Sales.QuotationEntry("admin"), () => new Sales.QuotationEdit(""), () => new Sales.CreditNote("") })
+            {
+                var form = make();
+                form.Show();
+                try
+                {
+                    Assert.Empty(Ui.Messages(() => Key(form, "DiscountPerc_txt_KeyDown", Keys.Return)));
+                    Assert.Equal("0.00", Text(form, "Discount1_txt"));
+                }
+                finally { form.Close(); }
+            }
+        }
     }
 }
