@@ -508,7 +508,7 @@ namespace SelleBex.Sales
                 {
                     DiscountPerc_txt.Text = "0";
                 }
-                decimal dispamt1 = Convert.ToDecimal(tamount) * Convert.ToDecimal((DiscountPerc_txt.Text));
+                decimal dispamt1 = Convert.ToDecimal(tamount) * discPerc;
                 decimal dispamt = dispamt1 / 100;
                 Discount1_txt.Text = dispamt.ToString("0.00");
 
