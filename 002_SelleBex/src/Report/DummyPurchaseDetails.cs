@@ -114,11 +114,11 @@ namespace SelleBex.Report
 			// to get the label fields.
 			foreach (DataGridViewRow selectedRow in datagridView1.SelectedRows)
 			{
-				string text = selectedRow.Cells[0].Value.ToString();
-				string s = selectedRow.Cells[3].Value.ToString();
+				string itemName = selectedRow.Cells[0].Value.ToString();
+				string qtyText = selectedRow.Cells[3].Value.ToString();
 				string cmdText = "select * from Item_tbl where name=@name";
 				SqlCommand sqlCommand = new SqlCommand(cmdText, DataBase.con);
-				sqlCommand.Parameters.AddWithValue("@name", text);
+				sqlCommand.Parameters.AddWithValue("@name", itemName);
 				SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 				if (sqlDataReader.Read())
 				{
@@ -138,21 +138,21 @@ namespace SelleBex.Report
 				// 10 (2.5) gives 3.
 				if (printbarcode == "")
 				{
-					int num = 1;
-					decimal value = Convert.ToDecimal(s);
-					decimal d = Convert.ToDecimal(value) / 4m;
-					decimal value2 = Math.Ceiling(d);
+					int sheet = 1;
+					decimal qty = Convert.ToDecimal(qtyText);
+					decimal sheetsExact = Convert.ToDecimal(qty) / 4m;
+					decimal sheetsRounded = Math.Ceiling(sheetsExact);
 					// The "#" format yields an empty string when the rounded value is zero, i.e.
 					// for a quantity of 0.
-					string text2 = value2.ToString("#");
+					string sheetsText = sheetsRounded.ToString("#");
 					// An empty result is turned into one sheet, so every barcode-less item prints
 					// at least once.
-					if (text2 == "")
+					if (sheetsText == "")
 					{
-						text2 = "1";
+						sheetsText = "1";
 					}
-					decimal d2 = Convert.ToDecimal(text2);
-					while ((decimal)num <= d2)
+					decimal sheetCount = Convert.ToDecimal(sheetsText);
+					while ((decimal)sheet <= sheetCount)
 					{
 						// This sets the Windows default printer for the whole machine on every
 						// sheet before printing.
@@ -160,7 +160,7 @@ namespace SelleBex.Report
 						// The page handler reads printprod, printmrp and printid, so they must
 						// hold this item's values before Print is called.
 						printDocument1.Print();
-						num++;
+						sheet++;
 					}
 				}
 			}
@@ -170,11 +170,11 @@ namespace SelleBex.Report
 		{
 			foreach (DataGridViewRow row in datagridView1.Rows)
 			{
-				string text = row.Cells[0].Value.ToString();
-				string s = row.Cells[3].Value.ToString();
+				string itemName = row.Cells[0].Value.ToString();
+				string qtyText = row.Cells[3].Value.ToString();
 				string cmdText = "select * from Item_tbl where name=@name";
 				SqlCommand sqlCommand = new SqlCommand(cmdText, DataBase.con);
-				sqlCommand.Parameters.AddWithValue("@name", text);
+				sqlCommand.Parameters.AddWithValue("@name", itemName);
 				SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 				if (sqlDataReader.Read())
 				{
@@ -193,21 +193,21 @@ namespace SelleBex.Report
 				// sheets. Quantity 1 or 0 prints one sheet.
 				if (printbarcode == "")
 				{
-					int num = 1;
-					decimal value = Convert.ToDecimal(s);
-					decimal d = Convert.ToDecimal(value) / 4m;
-					decimal value2 = Math.Ceiling(d);
-					string s2 = value2.ToString("#");
-					if (s2 == "")
+					int sheet = 1;
+					decimal qty = Convert.ToDecimal(qtyText);
+					decimal sheetsExact = Convert.ToDecimal(qty) / 4m;
+					decimal sheetsRounded = Math.Ceiling(sheetsExact);
+					string sheetsText = sheetsRounded.ToString("#");
+					if (sheetsText == "")
 					{
-						s2 = "1";
+						sheetsText = "1";
 					}
-					decimal d2 = Convert.ToDecimal(s2);
-					while ((decimal)num <= d2)
+					decimal sheetCount = Convert.ToDecimal(sheetsText);
+					while ((decimal)sheet <= sheetCount)
 					{
 						printer.SetDefaultPrinter("Bar Code Printer T-9650 Plus");
 						printDocument1.Print();
-						num++;
+						sheet++;
 					}
 				}
 			}
@@ -220,26 +220,26 @@ namespace SelleBex.Report
 		/// </summary>
 		private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
 		{
-			string text = printprod;
+			string name = printprod;
 			// The name is cut to its first 10 characters to fit the label width. Shorter names are
 			// kept whole.
-			string text2 = text.Substring(0, Math.Min(10, text.Length));
+			string shortName = name.Substring(0, Math.Min(10, name.Length));
 			e.Graphics.DrawString("Sample Mart", new Font("Cambria", 6f, FontStyle.Bold), Brushes.Black, new Point(10, 0));
-			e.Graphics.DrawString(text2, new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(10, 10));
+			e.Graphics.DrawString(shortName, new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(10, 10));
 			// The asterisks are the Code 39 start and stop characters that the barcode font needs
 			// around the id.
 			e.Graphics.DrawString("*" + printid + "*", new Font("IDAutomationHC39M", 8f, FontStyle.Regular), Brushes.Black, new Point(10, 25));
 			e.Graphics.DrawString("Rs. " + printmrp, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(10, 70));
 			e.Graphics.DrawString("Sample Mart", new Font("Cambria", 6f, FontStyle.Bold), Brushes.Black, new Point(112, 0));
-			e.Graphics.DrawString(text2, new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(112, 10));
+			e.Graphics.DrawString(shortName, new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(112, 10));
 			e.Graphics.DrawString("*" + printid + "*", new Font("IDAutomationHC39M", 8f, FontStyle.Regular), Brushes.Black, new Point(112, 25));
 			e.Graphics.DrawString("Rs. " + printmrp, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(112, 70));
 			e.Graphics.DrawString("Sample Mart", new Font("Cambria", 6f, FontStyle.Bold), Brushes.Black, new Point(210, 0));
-			e.Graphics.DrawString(text2, new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(210, 10));
+			e.Graphics.DrawString(shortName, new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(210, 10));
 			e.Graphics.DrawString("*" + printid + "*", new Font("IDAutomationHC39M", 8f, FontStyle.Regular), Brushes.Black, new Point(210, 25));
 			e.Graphics.DrawString("Rs. " + printmrp, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(210, 70));
 			e.Graphics.DrawString("Sample Mart", new Font("Cambria", 6f, FontStyle.Bold), Brushes.Black, new Point(310, 0));
-			e.Graphics.DrawString(text2, new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(310, 10));
+			e.Graphics.DrawString(shortName, new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(310, 10));
 			e.Graphics.DrawString("*" + printid + "*", new Font("IDAutomationHC39M", 8f, FontStyle.Regular), Brushes.Black, new Point(310, 25));
 			e.Graphics.DrawString("Rs. " + printmrp, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(310, 70));
 		}
