@@ -117,8 +117,8 @@ namespace SelleBex.Report
                 }
                 Graphics g = e.Graphics;
                 Font f = new Font(new System.Drawing.FontFamily("Cambria"), 8, FontStyle.Bold);
-                SizeF s = g.MeasureString(address, f, 280);
-                g.DrawString(address, new Font(new System.Drawing.FontFamily("Cambria"), 8, FontStyle.Bold), Brushes.Black, new RectangleF(new Point(37, (145 + 35)), s), StringFormat.GenericTypographic);
+                SizeF addressSize = g.MeasureString(address, f, 280);
+                g.DrawString(address, new Font(new System.Drawing.FontFamily("Cambria"), 8, FontStyle.Bold), Brushes.Black, new RectangleF(new Point(37, (145 + 35)), addressSize), StringFormat.GenericTypographic);
             }
             e.Graphics.DrawString("Invoice No : " + BillNo_txt.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(370, 145));
             // The bill date text must parse as a date, otherwise Convert.ToDateTime throws and the
@@ -154,8 +154,8 @@ namespace SelleBex.Report
                 string finalamount = ConvertNumbertoWords(Convert.ToInt32(fi));
                 Graphics g = e.Graphics;
                 Font f = new Font(new System.Drawing.FontFamily("Calibri"), 9, FontStyle.Regular);
-                SizeF s = g.MeasureString(finalamount + " ONLY.", f, 277);
-                g.DrawString(finalamount + " ONLY.", new Font(new System.Drawing.FontFamily("Calibri"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new Point(22, 707 + 23), s), StringFormat.GenericTypographic);
+                SizeF wordsSize = g.MeasureString(finalamount + " ONLY.", f, 277);
+                g.DrawString(finalamount + " ONLY.", new Font(new System.Drawing.FontFamily("Calibri"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new Point(22, 707 + 23), wordsSize), StringFormat.GenericTypographic);
             }
             else
             {
@@ -221,8 +221,8 @@ namespace SelleBex.Report
                 string finalamount = ConvertNumbertoWords(Convert.ToInt32(fi));
                 Graphics g = e.Graphics;
                 Font f = new Font(new System.Drawing.FontFamily("Calibri"), 9, FontStyle.Regular);
-                SizeF s = g.MeasureString(finalamount + " ONLY.", f, 277);
-                g.DrawString(finalamount + " ONLY.", new Font(new System.Drawing.FontFamily("Calibri"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new Point(22, 707 + 23), s), StringFormat.GenericTypographic);
+                SizeF wordsSize = g.MeasureString(finalamount + " ONLY.", f, 277);
+                g.DrawString(finalamount + " ONLY.", new Font(new System.Drawing.FontFamily("Calibri"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new Point(22, 707 + 23), wordsSize), StringFormat.GenericTypographic);
             }
             e.Graphics.DrawString("Taxable ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(360, 707));
             e.Graphics.DrawString("(-)Discount", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(360, 727));
@@ -238,7 +238,7 @@ namespace SelleBex.Report
             e.Graphics.DrawString(FinalAmount1_lbl.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 570, 787, format);
             // Item rows start at y 255, below the header and party block, and stop before 620,
             // above the totals footer at 676.
-            int aa = 255;
+            int top = 255;
 
             // m and serials are fields so they persist between page calls; the loop resumes at row
             // m and keeps the serial number running across pages.
@@ -246,10 +246,10 @@ namespace SelleBex.Report
             {
                 // Once the row cursor passes 620 the page is full: request another page and
                 // return, leaving m at the next unprinted row so the following call starts there.
-                if (aa > 620)
+                if (top > 620)
                 {
                     e.HasMorePages = true;
-                    aa = 255;
+                    top = 255;
                     return;
                 }
                 string itm = SaleBill1_Grid.Rows[m].Cells["Item"].FormattedValue.ToString();
@@ -271,31 +271,31 @@ namespace SelleBex.Report
                 string total = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
                 RectangleF printArea = new RectangleF(10, 10, 200,
                        30);
-                e.Graphics.DrawString(serials.ToString(), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(20, aa));
+                e.Graphics.DrawString(serials.ToString(), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(20, top));
                 int strlentotal = (itm2).Length;
                 Graphics g = e.Graphics;
                 Font f = new Font(new System.Drawing.FontFamily("Calibri"), 8, FontStyle.Bold);
-                SizeF s = g.MeasureString(itm2, f, 180);
-                g.DrawString(itm2, new Font(new System.Drawing.FontFamily("Calibri"), 8, FontStyle.Bold), Brushes.Black, new RectangleF(new Point(50, aa), s), StringFormat.GenericTypographic);
+                SizeF itemSize = g.MeasureString(itm2, f, 180);
+                g.DrawString(itm2, new Font(new System.Drawing.FontFamily("Calibri"), 8, FontStyle.Bold), Brushes.Black, new RectangleF(new Point(50, top), itemSize), StringFormat.GenericTypographic);
                 // Column x positions build on 285: qty 350, rate 420, discount 485, and the total
                 // at 570.
-                e.Graphics.DrawString(hsn, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 210 + 75, aa, format);
-                e.Graphics.DrawString(qty, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, (210 + 75) + 65, aa, format);
-                e.Graphics.DrawString(rate, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, ((210 + 75) + 65) + 70, aa, format);
-                e.Graphics.DrawString(discount, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, (((210 + 75) + 65) + 70) + 65, aa, format);
-                e.Graphics.DrawString(total, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 570, aa, format);
+                e.Graphics.DrawString(hsn, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 210 + 75, top, format);
+                e.Graphics.DrawString(qty, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, (210 + 75) + 65, top, format);
+                e.Graphics.DrawString(rate, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, ((210 + 75) + 65) + 70, top, format);
+                e.Graphics.DrawString(discount, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, (((210 + 75) + 65) + 70) + 65, top, format);
+                e.Graphics.DrawString(total, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 570, top, format);
                 // Item names are wrapped at 180 units wide, so longer names take extra lines; by
                 // character count, over 70 adds 30 and 31 to 70 adds 20 on top of the base 15. A
                 // 40-character name moves the cursor by 35.
                 if (strlentotal > 70)
                 {
-                    aa = aa + 30;
+                    top = top + 30;
                 }
                 else if (strlentotal > 30)
                 {
-                    aa = aa + 20;
+                    top = top + 20;
                 }
-                aa = aa + 15;
+                top = top + 15;
                 m++;
                 serials++;
             }
@@ -311,7 +311,7 @@ namespace SelleBex.Report
         /// </summary>
         private void printPreviewDialog4_Load(object sender, EventArgs e)
         {
-            int aa = 0;
+            int row = 0;
 
             // Base height is 240, plus 25 each for a customer name and a contact number.
             z = 330 - 90;
@@ -324,18 +324,18 @@ namespace SelleBex.Report
                 z = z + 25;
             }
             decimal sum = 0;
-            while (aa < SaleBill1_Grid.Rows.Count)
+            while (row < SaleBill1_Grid.Rows.Count)
             {
                 // curdis must not be null in any row, or ToString throws; rows with a non-zero
                 // curdis need an extra 30 for the discount line.
-                string curdis = SaleBill1_Grid.Rows[aa].Cells["curdis"].Value.ToString();
+                string curdis = SaleBill1_Grid.Rows[row].Cells["curdis"].Value.ToString();
                 decimal cu = Convert.ToDecimal(curdis);
                 if (cu != 0)
                 {
                     z = z + 30;
                     sum = sum + cu;
                 }
-                aa++;
+                row++;
                 // Each item row adds 30, so three plain rows with no name or contact add 90 to
                 // give 330 before the footer.
                 z = z + 30;

@@ -163,8 +163,8 @@ namespace SelleBex.Report
 
                 Font drawFontArial = new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold);
                 float stringWidth = e.Graphics.MeasureString("GSTIN : " + gstno, drawFontArial).Width;
-                float x1 = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
-                int xPOSofBILLNO = Convert.ToInt16(x1);
+                float centredX = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
+                int xPOSofBILLNO = Convert.ToInt16(centredX);
                 e.Graphics.DrawString("GSTIN : " + gstno, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(xPOSofBILLNO, y = y + 16));
 
             }
@@ -295,26 +295,26 @@ namespace SelleBex.Report
                 //Item
                 if (columnPositions.ContainsKey("Item"))
                 {
-                    string dd5 = SaleBill1_Grid.Rows[i].Cells["Item"].FormattedValue.ToString();
+                    string itemName = SaleBill1_Grid.Rows[i].Cells["Item"].FormattedValue.ToString();
                     string query1 = "select * from Item_tbl where name=@name";
                     SqlCommand cmd1 = new SqlCommand(query1, DataBase.con);
-                    cmd1.Parameters.AddWithValue("@name", dd5);
+                    cmd1.Parameters.AddWithValue("@name", itemName);
                     SqlDataReader dr1 = cmd1.ExecuteReader();
                     // The Tamil name comes from Item_tbl by exact name match. If no row matches,
                     // no item text is drawn and ysi does not advance, so the next row starts at
                     // the same height.
                     if (dr1.Read())
                     {
-                        dd5 = dr1["Tamil"].ToString();
-                        string text = dd5;
+                        itemName = dr1["Tamil"].ToString();
+                        string tamilName = itemName;
 
                         // Measure text inside column width
-                        SizeF textSize = e.Graphics.MeasureString(text,
+                        SizeF textSize = e.Graphics.MeasureString(tamilName,
                             new Font(new FontFamily("Calibri"), 7, System.Drawing.FontStyle.Regular),
                             columnPositions.ContainsKey("Mrp") ? columnPositions["Mrp"] - columnPositions["Item"] : 120);
 
                         // Draw text
-                        e.Graphics.DrawString(text,
+                        e.Graphics.DrawString(tamilName,
                             new Font(new FontFamily("Calibri"), 7, System.Drawing.FontStyle.Bold),
                             Brushes.Black,
                             new RectangleF(new PointF(columnPositions["Item"] + 0, ysi), textSize),
@@ -375,8 +375,8 @@ namespace SelleBex.Report
                 finalmrp += Convert.ToDecimal(SaleBill1_Grid.Rows[i3].Cells["mrp"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i3].Cells["Qty"].Value);
             }
 
-            string d1 = finalmrp.ToString();
-            decimal d2 = Convert.ToDecimal(d1);
+            string mrpTotalText = finalmrp.ToString();
+            decimal mrpTotal = Convert.ToDecimal(mrpTotalText);
 
             //Amount
             string dec_grdamt = total_cgst.ToString();
@@ -701,8 +701,8 @@ namespace SelleBex.Report
 
             System.Drawing.Font drawFontArial2 = new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold);
             float thanksWidth = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", drawFontArial2).Width;
-            float x2 = (e.PageSettings.PrintableArea.Width - thanksWidth) / 2;
-            int xPOSofBILLNO2 = Convert.ToInt16(x2);
+            float thanksX = (e.PageSettings.PrintableArea.Width - thanksWidth) / 2;
+            int xPOSofBILLNO2 = Convert.ToInt16(thanksX);
 
             e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(xPOSofBILLNO2, ysi = ysi + 15));
 

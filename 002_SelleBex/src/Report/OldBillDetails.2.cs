@@ -16,7 +16,7 @@ namespace SelleBex.Report
         {
             // g is the y position of the first item row, just below the column header rule at 180.
             // Each row advances it by 25.
-            int a = 1, g = 190;
+            int serial = 1, g = 190;
             Bitmap bm = SelleBex.Properties.Resources.RaldariaSR;
             Image im = bm;
             e.Graphics.DrawImage(im, 150, 2, im.Width, im.Height);
@@ -68,11 +68,11 @@ namespace SelleBex.Report
                 // Column index 1 is read by position rather than by name. Reordering the grid
                 // columns changes what prints under Rate.
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells[1].FormattedValue.ToString(), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, (float)330, (float)g, format);
-                string val1 = SaleBill1_Grid.Rows[i].Cells["amount"].FormattedValue.ToString();
+                string amountText = SaleBill1_Grid.Rows[i].Cells["amount"].FormattedValue.ToString();
                 // The amount cell's display text is parsed again so it prints with exactly two
                 // decimals, e.g. "120.5" becomes "120.50". Text that is not numeric throws here.
-                double num1 = Convert.ToDouble(val1);
-                string amount = num1.ToString("0.00");
+                double amountValue = Convert.ToDouble(amountText);
+                string amount = amountValue.ToString("0.00");
                 e.Graphics.DrawString(amount, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, (float)390, (float)g, format);
 
                 string itemname = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
@@ -96,7 +96,7 @@ namespace SelleBex.Report
                 qry.Close();
 
                 i++;
-                a++;
+                serial++;
                 g = g + 25;
             }
 
@@ -132,17 +132,17 @@ namespace SelleBex.Report
                 // unit at 30 gives 130.
                 amtcnt += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["mrp"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Qty"].Value);
             }
-            string d1 = amtcnt + "";
-            decimal d2 = Convert.ToDecimal(d1);
-            e.Graphics.DrawString(d2 + "", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(230, g + 15));
+            string mrpTotalText = amtcnt + "";
+            decimal mrpTotal = Convert.ToDecimal(mrpTotalText);
+            e.Graphics.DrawString(mrpTotal + "", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(230, g + 15));
             e.Graphics.DrawString("TaxbleAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (float)150, (float)(g = g + 35), format);
 
             // Every row draws its label at the same spot. Only the text (IGST or CGST/SGST) is
             // decided per row, so mixed rows overprint each other.
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
-                string text = SaleBill1_Grid.Rows[j].Cells["igstperc"].Value.ToString();
-                if (text != "0")
+                string igstPercent = SaleBill1_Grid.Rows[j].Cells["igstperc"].Value.ToString();
+                if (igstPercent != "0")
                 {
                     e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (float)250, (float)g, format);
                 }
@@ -168,28 +168,28 @@ namespace SelleBex.Report
             // falls to the message.
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
-                string text = SaleBill1_Grid.Rows[j].Cells["sgstperc"].Value.ToString();
-                if (text == "0")
+                string sgstPercent = SaleBill1_Grid.Rows[j].Cells["sgstperc"].Value.ToString();
+                if (sgstPercent == "0")
                 {
                     totsal += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["SGSTAmt"].Value);
                     totsal5 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                 }
-                else if (text == "2.5")
+                else if (sgstPercent == "2.5")
                 {
                     totsal1 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["SGSTAmt"].Value);
                     totsal6 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                 }
-                else if (text == "6")
+                else if (sgstPercent == "6")
                 {
                     totsal2 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["SGSTAmt"].Value);
                     totsal7 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                 }
-                else if (text == "9")
+                else if (sgstPercent == "9")
                 {
                     totsal3 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["SGSTAmt"].Value);
                     totsal8 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                 }
-                else if (text == "14")
+                else if (sgstPercent == "14")
                 {
                     totsal4 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["SGSTAmt"].Value);
                     totsal9 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
@@ -217,28 +217,28 @@ namespace SelleBex.Report
             // totalgst3/totalgst4. 28%: totalgst5/totalgst6.
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
-                string text = SaleBill1_Grid.Rows[j].Cells["igstperc"].Value.ToString();
-                if (text == "0")
+                string igstPercent = SaleBill1_Grid.Rows[j].Cells["igstperc"].Value.ToString();
+                if (igstPercent == "0")
                 {
                     totalgst += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["IGSTAmt"].Value);
                     totalgst7 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                 }
-                else if (text == "5")
+                else if (igstPercent == "5")
                 {
                     totalgst1 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["IGSTAmt"].Value);
                     totalgst8 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                 }
-                else if (text == "12")
+                else if (igstPercent == "12")
                 {
                     totalgst2 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["IGSTAmt"].Value);
                     totalgst9 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                 }
-                else if (text == "18")
+                else if (igstPercent == "18")
                 {
                     totalgst3 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["IGSTAmt"].Value);
                     totalgst4 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                 }
-                else if (text == "28")
+                else if (igstPercent == "28")
                 {
                     totalgst5 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["IGSTAmt"].Value);
                     totalgst6 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
@@ -263,28 +263,28 @@ namespace SelleBex.Report
             // totalcgst5/totalcgst6.
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
-                string text = SaleBill1_Grid.Rows[j].Cells["cgstperc"].Value.ToString();
-                if (text == "0")
+                string cgstPercent = SaleBill1_Grid.Rows[j].Cells["cgstperc"].Value.ToString();
+                if (cgstPercent == "0")
                 {
                     totalcgst += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["CGSTAmt"].Value);
                     totalcgst7 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                 }
-                else if (text == "2.5")
+                else if (cgstPercent == "2.5")
                 {
                     totalcgst1 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["CGSTAmt"].Value);
                     totalcgst8 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                 }
-                else if (text == "6")
+                else if (cgstPercent == "6")
                 {
                     totalcgst2 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["CGSTAmt"].Value);
                     totalcgst9 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                 }
-                else if (text == "9")
+                else if (cgstPercent == "9")
                 {
                     totalcgst3 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["CGSTAmt"].Value);
                     totalcgst4 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                 }
-                else if (text == "14")
+                else if (cgstPercent == "14")
                 {
                     totalcgst5 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["CGSTAmt"].Value);
                     totalcgst6 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
@@ -445,10 +445,10 @@ namespace SelleBex.Report
             e.Graphics.DrawString("---------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, g = g + 25));
             e.Graphics.DrawString("***THANK YOU - COME AGAIN ****", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(40, g = g + 10));
 
-            // Reached only after every row and the footer are drawn. Resetting i and a lets the
+            // Reached only after every row and the footer are drawn. Resetting i and serial lets the
             // next print or preview start again from the first row.
             i = 0;
-            a = 1;
+            serial = 1;
         }
     }
 }

@@ -886,9 +886,9 @@ namespace SelleBex.Report
 
             Font DUPFont = new Font("Calibri", 8, FontStyle.Bold);
             float fontwidth = e.Graphics.MeasureString("*** Thank You Visit Again ***", DUPFont).Width;
-            float s = (e.PageBounds.Width - fontwidth) / 2f;
-            int l = Convert.ToInt16(s);
-            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(l, position1 = position1 + 15));
+            float thanksLeft = (e.PageBounds.Width - fontwidth) / 2f;
+            int thanksX = Convert.ToInt16(thanksLeft);
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksX, position1 = position1 + 15));
             Font DUPFonta = new Font("Calibri", 7, FontStyle.Bold);
             float fontwidtha = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", DUPFonta).Width;
             float sa = (e.PageBounds.Width - fontwidtha) / 2f;
