@@ -26,7 +26,7 @@ namespace SelleBex.Report
             int fisrt = 1;
             ShopInfo();
             int g = 0;
-            string x2 = "";
+            string shopNameInLogo = "";
             string y = "0";
             string y2 = "0";
 
@@ -65,15 +65,15 @@ namespace SelleBex.Report
             }
             else
             {
-                x2 = "0";
+                shopNameInLogo = "0";
                 y = "0";
-                x2 = "No";
+                shopNameInLogo = "No";
                 g = 10; // start lower if no logo
             }
             dr.Close();
 
-            // The shop name is drawn unless x2 is "Yes"; in that case only g is adjusted by y2.
-            if (x2 == "Yes")
+            // The shop name is drawn unless shopNameInLogo is "Yes"; in that case only g is adjusted by y2.
+            if (shopNameInLogo == "Yes")
             {
                 g = g - Convert.ToInt16(y2);
             }
