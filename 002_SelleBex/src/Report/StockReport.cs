@@ -246,12 +246,12 @@ namespace SelleBex.Report
                     dataGridView1.Rows[n].Cells[0].Value = sdr["Id"].ToString();
                     string srno = sdr["name"].ToString();
                     dataGridView1.Rows[n].Cells[1].Value = srno;
-                    var a = sdr["qty"].ToString();
-                    dataGridView1.Rows[n].Cells[2].Value = a.ToString();
-                    var s = sdr["puramount"].ToString();
-                    dataGridView1.Rows[n].Cells[3].Value = s.ToString();
-                    var ws = sdr["rtsaleamount"].ToString();
-                    dataGridView1.Rows[n].Cells[4].Value = ws.ToString();
+                    var qty = sdr["qty"].ToString();
+                    dataGridView1.Rows[n].Cells[2].Value = qty.ToString();
+                    var purchaseRate = sdr["puramount"].ToString();
+                    dataGridView1.Rows[n].Cells[3].Value = purchaseRate.ToString();
+                    var salesRate = sdr["rtsaleamount"].ToString();
+                    dataGridView1.Rows[n].Cells[4].Value = salesRate.ToString();
                     dataGridView1.Rows[n].Cells[5].Value = sdr["supplier"].ToString();
 
                     // The three totals are worked out again after every row added, so when the
@@ -382,8 +382,8 @@ namespace SelleBex.Report
 
             if (shopnameE != "")
             {
-                Font a = new Font("Cambria", 15, FontStyle.Bold);
-                float inLen = e.Graphics.MeasureString(shopnameE, a).Width;
+                Font measureFont = new Font("Cambria", 15, FontStyle.Bold);
+                float inLen = e.Graphics.MeasureString(shopnameE, measureFont).Width;
                 // Centres the text across the whole page. For example, a 827-wide page with a
                 // 227-wide name gives x = 300. Convert.ToInt16 rounds the result and throws if it
                 // falls outside the short range.
@@ -394,8 +394,8 @@ namespace SelleBex.Report
             }
             if (addressE != "")
             {
-                Font a = new Font("Calibri", 11, FontStyle.Bold);
-                float inLen = e.Graphics.MeasureString(addressE, a).Width;
+                Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
+                float inLen = e.Graphics.MeasureString(addressE, measureFont).Width;
                 float w1 = (e.PageBounds.Width - inLen) / 2;
                 int lengthx = Convert.ToInt16(w1);
                 e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold),
@@ -403,8 +403,8 @@ namespace SelleBex.Report
             }
             if (area2E != "")
             {
-                Font a = new Font("Calibri", 11, FontStyle.Bold);
-                float inLen = e.Graphics.MeasureString(area2E, a).Width;
+                Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
+                float inLen = e.Graphics.MeasureString(area2E, measureFont).Width;
                 float w1 = (e.PageBounds.Width - inLen) / 2;
                 int lengthx = Convert.ToInt16(w1);
                 e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold),
@@ -412,8 +412,8 @@ namespace SelleBex.Report
             }
             if (placeE != "")
             {
-                Font a = new Font("Calibri", 11, FontStyle.Bold);
-                float inLen = e.Graphics.MeasureString(placeE, a).Width;
+                Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
+                float inLen = e.Graphics.MeasureString(placeE, measureFont).Width;
                 float w1 = (e.PageBounds.Width - inLen) / 2;
                 int lengthx = Convert.ToInt16(w1);
                 e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold),
@@ -422,8 +422,8 @@ namespace SelleBex.Report
 
             if (shopcontactE != "")
             {
-                Font a = new Font("Calibri", 11, FontStyle.Bold);
-                float inLen = e.Graphics.MeasureString("Contact : " + shopcontactE, a).Width;
+                Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
+                float inLen = e.Graphics.MeasureString("Contact : " + shopcontactE, measureFont).Width;
                 float w1 = (e.PageBounds.Width - inLen) / 2;
                 int lengthx = Convert.ToInt16(w1);
                 e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold),
@@ -432,8 +432,8 @@ namespace SelleBex.Report
             // A GST or licence value of "0" is treated as unset and is not printed.
             if (gstnoE != "" && gstnoE != "0")
             {
-                Font a = new Font("Calibri", 11, FontStyle.Bold);
-                float inLen = e.Graphics.MeasureString("GSTIN : " + gstnoE, a).Width;
+                Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
+                float inLen = e.Graphics.MeasureString("GSTIN : " + gstnoE, measureFont).Width;
                 float w1 = (e.PageBounds.Width - inLen) / 2;
                 int lengthx = Convert.ToInt16(w1);
                 e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold),
@@ -441,8 +441,8 @@ namespace SelleBex.Report
             }
             if (licenseno != "" && licenseno != "0")
             {
-                Font a = new Font("Calibri", 11, FontStyle.Bold);
-                float inLen = e.Graphics.MeasureString(licenseno, a).Width;
+                Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
+                float inLen = e.Graphics.MeasureString(licenseno, measureFont).Width;
                 float w1 = (e.PageBounds.Width - inLen) / 2;
                 int lengthx = Convert.ToInt16(w1);
                 e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold),
@@ -641,12 +641,12 @@ namespace SelleBex.Report
                     dataGridView1.Rows[n].Cells[0].Value = sdr["Id"].ToString();
                     string srno = sdr["name"].ToString();
                     dataGridView1.Rows[n].Cells[1].Value = srno;
-                    var a = sdr["qty"].ToString();
-                    dataGridView1.Rows[n].Cells[2].Value = a.ToString();
-                    var b = sdr["puramount"].ToString();
-                    dataGridView1.Rows[n].Cells[3].Value = b.ToString();
-                    var s = sdr["rtsaleamount"].ToString();
-                    dataGridView1.Rows[n].Cells[4].Value = s.ToString();
+                    var qty = sdr["qty"].ToString();
+                    dataGridView1.Rows[n].Cells[2].Value = qty.ToString();
+                    var purchaseRate = sdr["puramount"].ToString();
+                    dataGridView1.Rows[n].Cells[3].Value = purchaseRate.ToString();
+                    var salesRate = sdr["rtsaleamount"].ToString();
+                    dataGridView1.Rows[n].Cells[4].Value = salesRate.ToString();
                     dataGridView1.Rows[n].Cells[5].Value = sdr["supplier"].ToString();
                 }
 
