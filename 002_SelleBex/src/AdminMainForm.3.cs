@@ -423,7 +423,7 @@ namespace SelleBex
         /// TrailUserRegistration_tbl is read. When that table is empty, the method returns without
         /// inserting anything and without telling the caller.
         /// </summary>
-        private void feedback(string feedback1)
+        private void feedback(string rating)
         {
             string trailQry = "SELECT * FROM TrailUserRegistration_tbl";
             SqlCommand cmd = new SqlCommand(trailQry, DataBase.con);
@@ -463,7 +463,7 @@ namespace SelleBex
                 feedbackCmd.Parameters.AddWithValue("@version", version);
                 // A space is appended to the rating text, so stored values end in a space; "Good"
                 // is saved as "Good ".
-                feedbackCmd.Parameters.AddWithValue("@feedback", feedback1 + " ");
+                feedbackCmd.Parameters.AddWithValue("@feedback", rating + " ");
                 // The date is stored as text. In a custom format the / is replaced by the current
                 // culture's date separator, so the stored text may not contain slashes.
                 // Convert.ToDateTime on a DateTime returns the same value.
@@ -481,8 +481,8 @@ namespace SelleBex
         /// </summary>
         private void pictureBox2_Click(object sender, EventArgs e)
         {
-            string feedback1 = "Happy";
-            feedback(feedback1);
+            string rating = "Happy";
+            feedback(rating);
             pictureBox2.Visible = false;
             pictureBox1.Visible = false;
             pictureBox3.Visible = false;
@@ -496,8 +496,8 @@ namespace SelleBex
 
         private void pictureBox3_Click(object sender, EventArgs e)
         {
-            string feedback1 = "Good";
-            feedback(feedback1);
+            string rating = "Good";
+            feedback(rating);
             pictureBox2.Visible = false;
             pictureBox1.Visible = false;
             pictureBox3.Visible = false;
@@ -512,7 +512,7 @@ namespace SelleBex
         /// </summary>
         private void pictureBox4_Click(object sender, EventArgs e)
         {
-            string feedback1 = "Poor";
+            string rating = "Poor";
             label177.Visible = true;
             Feedback_txt.Visible = true;
             Submitandclose_btn.Visible = true;
@@ -527,7 +527,7 @@ namespace SelleBex
         }
         private void pictureBox5_Click(object sender, EventArgs e)
         {
-            string feedback1 = "Worst";
+            string rating = "Worst";
             label177.Visible = true;
             Feedback_txt.Visible = true;
             Submitandclose_btn.Visible = true;
@@ -542,8 +542,8 @@ namespace SelleBex
         }
         private void pictureBox1_Click(object sender, EventArgs e)
         {
-            string feedback1 = "Okay";
-            feedback(feedback1);
+            string rating = "Okay";
+            feedback(rating);
             
             pictureBox2.Visible = false;
             pictureBox1.Visible = false;

@@ -284,9 +284,9 @@ namespace SelleBex
         private void ShopOpen()
         {
             string shopCheck = "select * from BillPrintSetting_tbl where area != '' ";
-            SqlCommand c12 = new SqlCommand(shopCheck, DataBase.con);
-            SqlDataReader r10 = c12.ExecuteReader();
-            if (r10.Read())
+            SqlCommand cmd = new SqlCommand(shopCheck, DataBase.con);
+            SqlDataReader reader = cmd.ExecuteReader();
+            if (reader.Read())
             {
                
 
@@ -443,12 +443,12 @@ namespace SelleBex
         /// </summary>
         private void shopinfo()
         {
-            string a = "select * from BillPrintSetting_tbl";
-            SqlCommand c = new SqlCommand(a, DataBase.con);
-            SqlDataReader r = c.ExecuteReader();
-            if (r.Read())
+            string query = "select * from BillPrintSetting_tbl";
+            SqlCommand cmd = new SqlCommand(query, DataBase.con);
+            SqlDataReader reader = cmd.ExecuteReader();
+            if (reader.Read())
             {
-                shopname = r["shopname"].ToString();
+                shopname = reader["shopname"].ToString();
             }
         }
 
@@ -603,19 +603,19 @@ namespace SelleBex
         /// </summary>
         private void notifyalert()
         {
-            String info = "SELECT * FROM NotificationAlert_tbl";
-            SqlCommand cn = new SqlCommand(info, DataBase.con);
-            SqlDataReader r = cn.ExecuteReader();
-            if (r.Read())
+            String query = "SELECT * FROM NotificationAlert_tbl";
+            SqlCommand cmd = new SqlCommand(query, DataBase.con);
+            SqlDataReader reader = cmd.ExecuteReader();
+            if (reader.Read())
             {
-               string msg = r[2].ToString();
+               string msg = reader[2].ToString();
                 label29.Text = msg;
 
                 labelStartPosition = panel19.Width;
                 label29.Left = labelStartPosition;
 
             }
-            r.Close();
+            reader.Close();
 
         }
 
@@ -728,18 +728,18 @@ namespace SelleBex
             string product = "";
             // TOP 6 with ORDER BY Qty DESC keeps the six largest totals. Products with equal
             // totals come back in no fixed order.
-            string tscount = "select distinct top 6 prodname , sum(qty) as Qty from SalesDetails_tbl Where dt= @today group by prodname order by Qty Desc";
-            SqlCommand cmdck15 = new SqlCommand(tscount, DataBase.con);
-            cmdck15.Parameters.AddWithValue("@today", Convert.ToDateTime(System.DateTime.Now).ToString("yyyy-MM-dd"));
-            SqlDataReader dr13 = cmdck15.ExecuteReader();
-            while (dr13.Read())
+            string query = "select distinct top 6 prodname , sum(qty) as Qty from SalesDetails_tbl Where dt= @today group by prodname order by Qty Desc";
+            SqlCommand cmd = new SqlCommand(query, DataBase.con);
+            cmd.Parameters.AddWithValue("@today", Convert.ToDateTime(System.DateTime.Now).ToString("yyyy-MM-dd"));
+            SqlDataReader reader = cmd.ExecuteReader();
+            while (reader.Read())
             {
-                product = dr13[0].ToString();
+                product = reader[0].ToString();
                 if (count == 1)
                 {
                     if (product != "")
                     {
-                        Top1_btn.Text = dr13[0].ToString();
+                        Top1_btn.Text = reader[0].ToString();
                     }
                     else
                     {
@@ -750,7 +750,7 @@ namespace SelleBex
                 {
                     if (product != "")
                     {
-                        Top2_btn.Text = dr13[0].ToString();
+                        Top2_btn.Text = reader[0].ToString();
                     }
                     else
                     {
@@ -761,7 +761,7 @@ namespace SelleBex
                 {
                     if (product != "")
                     {
-                        Top3_btn.Text = dr13[0].ToString();
+                        Top3_btn.Text = reader[0].ToString();
                     }
                     else
                     {
@@ -772,7 +772,7 @@ namespace SelleBex
                 {
                     if (product != "")
                     {
-                        Top4_btn.Text = dr13[0].ToString();
+                        Top4_btn.Text = reader[0].ToString();
                     }
                     else
                     {
@@ -783,7 +783,7 @@ namespace SelleBex
                 {
                     if (product != "")
                     {
-                        Top5_btn.Text = dr13[0].ToString();
+                        Top5_btn.Text = reader[0].ToString();
                     }
                     else
                     {
@@ -794,7 +794,7 @@ namespace SelleBex
                 {
                     if (product != "")
                     {
-                        Top6_btn.Text = dr13[0].ToString();
+                        Top6_btn.Text = reader[0].ToString();
                     }
                     else
                     {
@@ -818,13 +818,13 @@ namespace SelleBex
 
                 
 
-                string ck = "select serialno as RecNo,convert(varchar,dt,105) as Date,cusname as Name,contact as Contact,finalamount as Amount,cuscard as CustomerNo,cusstatus  from TempSalesRound_tbl  where dt = @today and  status='Process' order by id desc";
-                SqlDataAdapter dr = new SqlDataAdapter(ck, DataBase.con);
+                string query = "select serialno as RecNo,convert(varchar,dt,105) as Date,cusname as Name,contact as Contact,finalamount as Amount,cuscard as CustomerNo,cusstatus  from TempSalesRound_tbl  where dt = @today and  status='Process' order by id desc";
+                SqlDataAdapter adapter = new SqlDataAdapter(query, DataBase.con);
                 // This query passes today as "yyyy/MM/dd", unlike the "yyyy-MM-dd" used by the
                 // graph and top-selling queries.
-                dr.SelectCommand.Parameters.AddWithValue("@today", Convert.ToDateTime(System.DateTime.Now).ToString("yyyy/MM/dd"));
+                adapter.SelectCommand.Parameters.AddWithValue("@today", Convert.ToDateTime(System.DateTime.Now).ToString("yyyy/MM/dd"));
                 DataTable dt = new DataTable();
-                dr.Fill(dt);
+                adapter.Fill(dt);
                 dataGridView1.DataSource = dt;
                 dataGridView1.Columns["CustomerNo"].Visible = false;
                 dataGridView1.Columns["cusstatus"].Visible = false;
