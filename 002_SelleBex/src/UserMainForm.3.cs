@@ -159,8 +159,8 @@ namespace SelleBex
 			Cursor.Current = Cursors.WaitCursor;
 			// Count is taken over Application.OpenForms, so windows opened from anywhere in the
 			// application count, not only those opened from this menu.
-			int oF = Application.OpenForms.OfType<PurchaseRetrun>().Count();
-			if (oF < 1)
+			int openFormsCount = Application.OpenForms.OfType<PurchaseRetrun>().Count();
+			if (openFormsCount < 1)
 			{
 				PurchaseRetrun purchaseRetrun = new PurchaseRetrun(username);
 				purchaseRetrun.Show();
@@ -305,8 +305,8 @@ namespace SelleBex
 			SetSubMenuItemsBackColor();
 			NewSales.BackColor = Color.FromArgb(0, 181, 255);
 			Cursor.Current = Cursors.WaitCursor;
-			int oF = Application.OpenForms.OfType<SalesEntryNew>().Count();
-			if (oF < 3)
+			int openFormsCount = Application.OpenForms.OfType<SalesEntryNew>().Count();
+			if (openFormsCount < 3)
 			{
 				// The new sales window gets the form's current recno, customer and status fields,
 				// so whatever those hold at click time fills the new entry.
@@ -324,8 +324,8 @@ namespace SelleBex
 			SetSubMenuItemsBackColor();
 			EditSales.BackColor = Color.FromArgb(0, 181, 255);
 			Cursor.Current = Cursors.WaitCursor;
-			int oF = Application.OpenForms.OfType<EditGSTBill>().Count();
-			if (oF < 1)
+			int openFormsCount = Application.OpenForms.OfType<EditGSTBill>().Count();
+			if (openFormsCount < 1)
 			{
 				EditGSTBill editGSTBill = new EditGSTBill(username);
 				editGSTBill.Show();
@@ -354,8 +354,8 @@ namespace SelleBex
 			Cursor.Current = Cursors.WaitCursor;
 			SetSubMenuItemsBackColor();
 			CreditNote.BackColor = Color.FromArgb(0, 181, 255);
-			int oF = Application.OpenForms.OfType<SelleBex.Sales.CreditNote>().Count();
-			if (oF < 1)
+			int openFormsCount = Application.OpenForms.OfType<SelleBex.Sales.CreditNote>().Count();
+			if (openFormsCount < 1)
 			{
 				SelleBex.Sales.CreditNote creditNote = new SelleBex.Sales.CreditNote(username);
 				creditNote.Show();

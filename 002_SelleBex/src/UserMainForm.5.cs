@@ -227,7 +227,7 @@ namespace SelleBex
         }
 
         #region FeedBackCode
-        private void feedback(string feedback1)
+        private void feedback(string rating)
         {
 
 
@@ -265,7 +265,7 @@ namespace SelleBex
                 cmds.Parameters.AddWithValue("@version", Versionsql);
                 // A single space is always appended to the rating text, so "Good" is stored as
                 // "Good ".
-                cmds.Parameters.AddWithValue("@feedback", feedback1 + " ");
+                cmds.Parameters.AddWithValue("@feedback", rating + " ");
                 // The date is stored as text in yyyy/MM/dd form, separate from the full timestamp
                 // below.
                 cmds.Parameters.AddWithValue("@date", Convert.ToDateTime(DateTime.Now).ToString("yyyy/MM/dd"));
@@ -282,8 +282,8 @@ namespace SelleBex
         {
             // Happy, Good and Okay are written at once. All five rating pictures are then hidden
             // so only one rating is taken, and label17 takes their place.
-            string a = "Happy";
-            feedback(a);
+            string rating = "Happy";
+            feedback(rating);
             pictureBox2.Visible = false;
             pictureBox1.Visible = false;
             pictureBox3.Visible = false;
@@ -295,8 +295,8 @@ namespace SelleBex
 
         private void pictureBox3_Click(object sender, EventArgs e)
         {
-            string a = "Good";
-            feedback(a);
+            string rating = "Good";
+            feedback(rating);
             pictureBox2.Visible = false;
             pictureBox1.Visible = false;
             pictureBox3.Visible = false;
@@ -308,8 +308,8 @@ namespace SelleBex
 
         private void pictureBox1_Click(object sender, EventArgs e)
         {
-            string a = "Okay";
-            feedback(a);
+            string rating = "Okay";
+            feedback(rating);
             pictureBox2.Visible = false;
             pictureBox1.Visible = false;
             pictureBox3.Visible = false;
@@ -323,7 +323,7 @@ namespace SelleBex
         {
             // Nothing is written for this rating here. It reveals the text box and the submit
             // button and disables both close buttons, which leaves submit as the way forward.
-            string a = "Poor";
+            string rating = "Poor";
             label177.Visible = true;
             Feedback_txt.Visible = true;
             Submitandclose_btn.Visible = true;
@@ -341,7 +341,7 @@ namespace SelleBex
         {
             // Same behaviour as the Poor rating: no record here, and the comment box and submit
             // button are shown.
-            string a = "Worst";
+            string rating = "Worst";
 
             label177.Visible = true;
             Feedback_txt.Visible = true;

@@ -63,7 +63,7 @@ namespace SelleBex
             }
             else
             {
-                string expenseText = "";
+                string lowStockText = "";
                 string from = "0"; string to = "0";
                 string qry0 = "select * from StockRangeSetting_tbl  where category='LowRange' ";
                 SqlCommand cmd0 = new SqlCommand(qry0, DataBase.con);
@@ -73,7 +73,7 @@ namespace SelleBex
                     from = rdr0["fromvalue"].ToString();
                     to = rdr0["tovalue"].ToString();
                 }
-                System.Text.StringBuilder expenseTextBuilder = new System.Text.StringBuilder();
+                System.Text.StringBuilder lowStockTextBuilder = new System.Text.StringBuilder();
                 string qry111 = "WITH cte AS (SELECT name, barcode, batchno,expdt, SUM(curstock) AS Stock  FROM PurchaseStock_tbl GROUP BY name,barcode,batchno,expdt) SELECT * FROM cte WHERE Stock BETWEEN @from AND @to";
                 SqlCommand cmd111 = new SqlCommand(qry111, DataBase.con);
                 cmd111.Parameters.AddWithValue("@from", Convert.ToDecimal(from, CultureInfo.InvariantCulture));
@@ -85,16 +85,16 @@ namespace SelleBex
                     string name = rdr111[0].ToString();
                     string batchno = rdr111[2].ToString();
                     string stock = rdr111[4].ToString();
-                    expenseTextBuilder.AppendLine($"• {name} - Batch No: {batchno} - Stock: {stock}");
+                    lowStockTextBuilder.AppendLine($"• {name} - Batch No: {batchno} - Stock: {stock}");
                 }
-                expenseText = expenseTextBuilder.Length > 0 ? expenseTextBuilder.ToString() : "No low stock items found.";
+                lowStockText = lowStockTextBuilder.Length > 0 ? lowStockTextBuilder.ToString() : "No low stock items found.";
                 bool connection = NetworkInterface.GetIsNetworkAvailable();
                 if (connection)
                 {
                     string phoneNumber = OwnerPhone();
                     string messages = $"📦 Low Stock Alert!\n\n" +
                               $"The following items are running low on stock:\n\n" +
-                              $"{expenseText}\n" +
+                              $"{lowStockText}\n" +
                               $"Kindly review and restock soon to avoid shortages.\n\n" +
                               $"🚀 Powered by *software.example* – Your Trusted Business Software Partner.\r\n";
 

@@ -693,19 +693,19 @@ namespace SelleBex
         /// </summary>
         private void TopSelling()
         {
-            int r = 1;
-            string qty = "";
+            int rank = 1;
+            string product = "";
             string query = "select distinct top 6 prodname , sum(qty) as Qty from SalesDetails_tbl Where dt= '" + Convert.ToDateTime(DateTime.Now).ToString("yyyy-MM-dd") + "' group by prodname order by Qty Desc";
             SqlCommand cmd = new SqlCommand(query, DataBase.con);
             SqlDataReader reader = cmd.ExecuteReader();
             while (reader.Read())
             {
-                // qty actually holds column 0, the product name, so "Not Available" is shown only
+                // product holds column 0, the product name, so "Not Available" is shown only
                 // when that name is empty.
-                qty = reader[0].ToString();
-                if (r == 1)
+                product = reader[0].ToString();
+                if (rank == 1)
                 {
-                    if (qty != "")
+                    if (product != "")
                     {
                         Top1_btn.Text = reader[0].ToString();
                     }
@@ -715,9 +715,9 @@ namespace SelleBex
                     }
 
                 }
-                if (r == 2)
+                if (rank == 2)
                 {
-                    if (qty != "")
+                    if (product != "")
                     {
                         Top2_btn.Text = reader[0].ToString();
                     }
@@ -727,9 +727,9 @@ namespace SelleBex
                     }
 
                 }
-                if (r == 3)
+                if (rank == 3)
                 {
-                    if (qty != "")
+                    if (product != "")
                     {
                         Top3_btn.Text = reader[0].ToString();
                     }
@@ -739,9 +739,9 @@ namespace SelleBex
                     }
 
                 }
-                if (r == 4)
+                if (rank == 4)
                 {
-                    if (qty != "")
+                    if (product != "")
                     {
                         Top4_btn.Text = reader[0].ToString();
                     }
@@ -751,9 +751,9 @@ namespace SelleBex
                     }
 
                 }
-                if (r == 5)
+                if (rank == 5)
                 {
-                    if (qty != "")
+                    if (product != "")
                     {
                         Top5_btn.Text = reader[0].ToString();
                     }
@@ -763,9 +763,9 @@ namespace SelleBex
                     }
 
                 }
-                if (r == 6)
+                if (rank == 6)
                 {
-                    if (qty != "")
+                    if (product != "")
                     {
                         Top6_btn.Text = reader[0].ToString();
                     }
@@ -774,9 +774,9 @@ namespace SelleBex
                         Top6_btn.Text = "Not Available";
                     }
                 }
-                // r is the rank of the current row. It runs from 1 to at most 6, because the query
+                // rank is the place of the current row. It runs from 1 to at most 6, because the query
                 // returns at most six rows.
-                r++;
+                rank++;
             }
         }
         /// <summary>
