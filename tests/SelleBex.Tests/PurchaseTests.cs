@@ -6,7 +6,7 @@ using Xunit;
 
 namespace SelleBex.Tests
 {
-    /// <summary>Purchase, debit note, purchase payment, products and stock screens (issue 9).</summary>
+    /// <summary>Purchase, debit note, purchase payment, products and stock screens.</summary>
     [Collection("db")]
     public class PurchaseTests
     {

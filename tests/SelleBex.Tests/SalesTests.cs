@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SelleBex.Tests
 {
-    /// <summary>Billing, bill edit, credit note, payments, points and quotations (issues 8 and 10).</summary>
+    /// <summary>Billing, bill edit, credit note, payments, points and quotations.</summary>
     [Collection("db")]
     public class SalesTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace SelleBex.Tests
 {
     /// <summary>
-    /// Settings, masters, employees, day sheet and backup screens (issue 11) and the print settings (issue 7): what each
+    /// Settings, masters, employees, day sheet and backup screens and the print settings: what each
     /// screen saves is what the rest of the program reads.
     /// </summary>
     [Collection("db")]
