@@ -1,170 +1,742 @@
-using System.Runtime.CompilerServices;
-using System.Windows.Forms;
-using Guna.UI2.WinForms;
-
-namespace SelleBex;
-
-public partial class UserForm : Form
+using FontAwesome.Sharp;
+namespace SelleBex
 {
-	private void hidesubmenu()
-	{
-		if (FileMenu.Visible)
-		{
-			FileMenu.Visible = false;
-		}
-		if (PurchaseMenu.Visible)
-		{
-			PurchaseMenu.Visible = false;
-		}
-		if (SalesMenu.Visible)
-		{
-			SalesMenu.Visible = false;
-		}
-		if (WastageMenu.Visible)
-		{
-			WastageMenu.Visible = false;
-		}
-		if (SettingMenu.Visible)
-		{
-			SettingMenu.Visible = false;
-		}
-		if (DaysheetMenu.Visible)
-		{
-			DaysheetMenu.Visible = false;
-		}
-		if (ReportMenu.Visible)
-		{
-			ReportMenu.Visible = false;
-		}
-		if (GraphMenu.Visible)
-		{
-			GraphMenu.Visible = false;
-		}
-		if (BackupMenu.Visible)
-		{
-			BackupMenu.Visible = false;
-		}
-		if (QuotationMenu.Visible)
-		{
-			QuotationMenu.Visible = false;
-		}
-		if (EmployeeMenu.Visible)
-		{
-			EmployeeMenu.Visible = false;
-		}
-		if (StockMenu.Visible)
-		{
-			StockMenu.Visible = false;
-		}
-	}
-
-	private void showsubmenu(Panel submenu)
-	{
-		if (!submenu.Visible)
-		{
-			hidesubmenu();
-			submenu.Visible = true;
-		}
-		else
-		{
-			submenu.Visible = false;
-		}
-	}
-
-	private void hidesubsubmenu()
-	{
-		if (SubSalesReportMenu.Visible)
-		{
-			SubSalesReportMenu.Visible = false;
-		}
-		if (PurchaseSubMenu.Visible)
-		{
-			PurchaseSubMenu.Visible = false;
-		}
-		if (SubDaysheetReportMenu.Visible)
-		{
-			SubDaysheetReportMenu.Visible = false;
-		}
-		if (SubGraphSalesMenu.Visible)
-		{
-			SubGraphSalesMenu.Visible = false;
-		}
-		if (PurchaseGraphSubMenu.Visible)
-		{
-			PurchaseGraphSubMenu.Visible = false;
-		}
-		if (ProductGraphSubMenu.Visible)
-		{
-			ProductGraphSubMenu.Visible = false;
-		}
-		if (SubPurchaseConfigMenu.Visible)
-		{
-			SubPurchaseConfigMenu.Visible = false;
-		}
-		if (SubSalesConfigMenu.Visible)
-		{
-			SubSalesConfigMenu.Visible = false;
-		}
-		if (SubStockConfigMenu.Visible)
-		{
-			SubStockConfigMenu.Visible = false;
-		}
-		if (SubQuotationReportMenu.Visible)
-		{
-			SubQuotationReportMenu.Visible = false;
-		}
-	}
-
-	private void showsubsubmenu(Panel submenu)
-	{
-		if (!submenu.Visible)
-		{
-			hidesubsubmenu();
-			submenu.Visible = true;
-		}
-		else
-		{
-			submenu.Visible = false;
-		}
-	}
-
-	private void openChildForm(Form childForm)
-	{
-		if (activeForm != null)
-		{
-			activeForm.Close();
-		}
-		activeForm = childForm;
-		childForm.TopLevel = false;
-		childForm.FormBorderStyle = FormBorderStyle.None;
-		childForm.Dock = DockStyle.Fill;
-		Desktop.Controls.Add(childForm);
-		Desktop.Tag = childForm;
-		childForm.BringToFront();
-		childForm.Show();
-	}
-
-	private void Reset()
-	{
-		Setting_pnl.Visible = false;
-		Notifications_pnl.Visible = false;
-		InfoPanel_pnl.Visible = false;
-		Help_pnl.Visible = false;
-		DisableButton();
-		hidesubmenu();
-		leftBorderBtn.Visible = false;
-		Search_txt.Text = "Home";
-		if (activeForm != null)
-		{
-			activeForm.Close();
-		}
-	}
-
-	private void allbutton()
-	{
-		if (activeForm != null)
-		{
-			activeForm.Close();
-		}
-	}
+    public partial class UserForm : System.Windows.Forms.Form
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.guna2CustomGradientPanel3 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.guna2CustomGradientPanel2 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.guna2CustomGradientPanel4 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.panelMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.BackupMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.iconButton52 = new FontAwesome.Sharp.IconButton();
+            this.iconButton38 = new FontAwesome.Sharp.IconButton();
+            this.BackUp_btn = new FontAwesome.Sharp.IconButton();
+            this.GraphMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.ProductGraphSubMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.ProductSales_btn = new FontAwesome.Sharp.IconButton();
+            this.ProductPurchase_btn = new FontAwesome.Sharp.IconButton();
+            this.ProdGraph_btn = new FontAwesome.Sharp.IconButton();
+            this.PurchaseGraphSubMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.PurchaseYear_btn = new FontAwesome.Sharp.IconButton();
+            this.PurchaseMonth_btn = new FontAwesome.Sharp.IconButton();
+            this.Purchasedays_btn = new FontAwesome.Sharp.IconButton();
+            this.PurchaseGraph_btn = new FontAwesome.Sharp.IconButton();
+            this.SubGraphSalesMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.SalesYear_btn = new FontAwesome.Sharp.IconButton();
+            this.Salesonemonth_btn = new FontAwesome.Sharp.IconButton();
+            this.Sales7Days_btn = new FontAwesome.Sharp.IconButton();
+            this.SalesGraph_btn = new FontAwesome.Sharp.IconButton();
+            this.Graph = new FontAwesome.Sharp.IconButton();
+            this.DaysheetMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.DaySheetConfigMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.ExpCat_btn = new FontAwesome.Sharp.IconButton();
+            this.IncomeCat_btn = new FontAwesome.Sharp.IconButton();
+            this.ConfigDaysheet_btn = new FontAwesome.Sharp.IconButton();
+            this.Expense_btn = new FontAwesome.Sharp.IconButton();
+            this.IncomeEntry_btn = new FontAwesome.Sharp.IconButton();
+            this.iconButton22 = new FontAwesome.Sharp.IconButton();
+            this.ReportMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.LogReport_btn = new FontAwesome.Sharp.IconButton();
+            this.BarcodeViewReport_btn = new FontAwesome.Sharp.IconButton();
+            this.ProfitReport_btn = new FontAwesome.Sharp.IconButton();
+            this.BusinessLedgerReport_btn = new FontAwesome.Sharp.IconButton();
+            this.SubDaysheetReportMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.OverAllDaysheetReport_btn = new FontAwesome.Sharp.IconButton();
+            this.ExpenseReport_btn = new FontAwesome.Sharp.IconButton();
+            this.IncomeReport_btn = new FontAwesome.Sharp.IconButton();
+            this.ConfigDaysheetReport_btn = new FontAwesome.Sharp.IconButton();
+            this.WastageReport_btn = new FontAwesome.Sharp.IconButton();
+            this.SubstockReportMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.StockRangeReport_btn = new FontAwesome.Sharp.IconButton();
+            this.ProductStock_btn = new FontAwesome.Sharp.IconButton();
+            this.CategorywisestockRep_btn = new FontAwesome.Sharp.IconButton();
+            this.AgentwiseStock_btn = new FontAwesome.Sharp.IconButton();
+            this.StockAnalysis_btn = new FontAwesome.Sharp.IconButton();
+            this.OpeningStock_btn = new FontAwesome.Sharp.IconButton();
+            this.StockAdjustRep_btn = new FontAwesome.Sharp.IconButton();
+            this.ConfigStockReport_btn = new FontAwesome.Sharp.IconButton();
+            this.SubQuotationReportMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.iconButton53 = new FontAwesome.Sharp.IconButton();
+            this.QuotationReport_btn = new FontAwesome.Sharp.IconButton();
+            this.ConfigQuotatoinReport_btn = new FontAwesome.Sharp.IconButton();
+            this.SubSalesReportMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.CreditSalesReport_btn = new FontAwesome.Sharp.IconButton();
+            this.JsonSalesReport_btn = new FontAwesome.Sharp.IconButton();
+            this.SyatemSalesReport_btn = new FontAwesome.Sharp.IconButton();
+            this.SalesPaymentReport_btn = new FontAwesome.Sharp.IconButton();
+            this.PaymentSalesReport_btn = new FontAwesome.Sharp.IconButton();
+            this.SalesProductCountReport_btn = new FontAwesome.Sharp.IconButton();
+            this.SalesAuditing_btn = new FontAwesome.Sharp.IconButton();
+            this.SalesLedgerReport_btn = new FontAwesome.Sharp.IconButton();
+            this.CustomerWiseSalesReport_btn = new FontAwesome.Sharp.IconButton();
+            this.SalesReport_btn = new FontAwesome.Sharp.IconButton();
+            this.ConfigSalesReport_btn = new FontAwesome.Sharp.IconButton();
+            this.PurchaseSubMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.DailyReport_btn = new FontAwesome.Sharp.IconButton();
+            this.ExpiryReport_btn = new FontAwesome.Sharp.IconButton();
+            this.PurchaseAuditing_btn = new FontAwesome.Sharp.IconButton();
+            this.PurchaseLedger_btn = new FontAwesome.Sharp.IconButton();
+            this.AgentPurchaseReport_btn = new FontAwesome.Sharp.IconButton();
+            this.DatePurchaseReport_btn = new FontAwesome.Sharp.IconButton();
+            this.ConfigPurchaseReport_btn = new FontAwesome.Sharp.IconButton();
+            this.Report_btn = new FontAwesome.Sharp.IconButton();
+            this.WastageMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.WastageEntry_btn = new FontAwesome.Sharp.IconButton();
+            this.Wastage_btn = new FontAwesome.Sharp.IconButton();
+            this.StockMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.SubStockConfigMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.StockRangeSetting_btn = new FontAwesome.Sharp.IconButton();
+            this.ConfigStock_btn = new FontAwesome.Sharp.IconButton();
+            this.StockAdjustment_btn = new FontAwesome.Sharp.IconButton();
+            this.Stock_btn = new FontAwesome.Sharp.IconButton();
+            this.EmployeeMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.EmployeeSalary_btn = new FontAwesome.Sharp.IconButton();
+            this.CreditPayment_btn = new FontAwesome.Sharp.IconButton();
+            this.AddEmployee_btn = new FontAwesome.Sharp.IconButton();
+            this.Employee = new FontAwesome.Sharp.IconButton();
+            this.QuotationMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.QuotationEntry_btn = new FontAwesome.Sharp.IconButton();
+            this.Quotation_btn = new FontAwesome.Sharp.IconButton();
+            this.SalesMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.SubSalesConfigMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.SalesCustomer_btn = new FontAwesome.Sharp.IconButton();
+            this.SalesConfig_btn = new FontAwesome.Sharp.IconButton();
+            this.TempSales_btn = new FontAwesome.Sharp.IconButton();
+            this.SalesPayment_btn = new FontAwesome.Sharp.IconButton();
+            this.EditSales_btn = new FontAwesome.Sharp.IconButton();
+            this.NewOrderSales_btn = new FontAwesome.Sharp.IconButton();
+            this.Sales_btn = new FontAwesome.Sharp.IconButton();
+            this.PurchaseMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.SubPurchaseConfigMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.SupplierDetails_btn = new FontAwesome.Sharp.IconButton();
+            this.Brand_btn = new FontAwesome.Sharp.IconButton();
+            this.Category_btn = new FontAwesome.Sharp.IconButton();
+            this.PurchaseConfig_btn = new FontAwesome.Sharp.IconButton();
+            this.PaymentDetailsPurchase_btn = new FontAwesome.Sharp.IconButton();
+            this.TempPurchase_btn = new FontAwesome.Sharp.IconButton();
+            this.EditPurchase_btn = new FontAwesome.Sharp.IconButton();
+            this.NewPurchase_btn = new FontAwesome.Sharp.IconButton();
+            this.Purchase_btn = new FontAwesome.Sharp.IconButton();
+            this.SettingMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.BankDetails_btn = new FontAwesome.Sharp.IconButton();
+            this.Migration_btn = new FontAwesome.Sharp.IconButton();
+            this.Reset_btn = new FontAwesome.Sharp.IconButton();
+            this.CustomizeSetting_tbl = new FontAwesome.Sharp.IconButton();
+            this.PointSetting_btn = new FontAwesome.Sharp.IconButton();
+            this.BackupPath_btn = new FontAwesome.Sharp.IconButton();
+            this.WhatsappConnector_btn = new FontAwesome.Sharp.IconButton();
+            this.DefaultSetting_btn = new FontAwesome.Sharp.IconButton();
+            this.PrintType_btn = new FontAwesome.Sharp.IconButton();
+            this.PrintAdjustment_btn = new FontAwesome.Sharp.IconButton();
+            this.PcSetting_btn = new FontAwesome.Sharp.IconButton();
+            this.PortSetting_btn = new FontAwesome.Sharp.IconButton();
+            this.LoginSetup_btn = new FontAwesome.Sharp.IconButton();
+            this.PriceUpdate_btn = new FontAwesome.Sharp.IconButton();
+            this.PaymentMethod_btn = new FontAwesome.Sharp.IconButton();
+            this.Barcodegenset_btn = new FontAwesome.Sharp.IconButton();
+            this.PrintDetails_btn = new FontAwesome.Sharp.IconButton();
+            this.GstDetails_btn = new FontAwesome.Sharp.IconButton();
+            this.Settings_btn = new FontAwesome.Sharp.IconButton();
+            this.FileMenu = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.SuperAdmin_btn = new FontAwesome.Sharp.IconButton();
+            this.Exit_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.File_btn = new FontAwesome.Sharp.IconButton();
+            this.guna2CustomGradientPanel10 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.guna2CirclePictureBox1 = new Guna.UI2.WinForms.Guna2CirclePictureBox();
+            this.guna2CustomGradientPanel1 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.Desktop = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.Closing_pnl = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.label11 = new System.Windows.Forms.Label();
+            this.Noclose_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Yesclose_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Setting_pnl = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.LogOut_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Minimize_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.guna2CustomGradientPanel5 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.iconCurrentChildForm = new FontAwesome.Sharp.IconPictureBox();
+            this.Notification_pic = new FontAwesome.Sharp.IconPictureBox();
+            this.Refresh_pic = new FontAwesome.Sharp.IconPictureBox();
+            this.help_pic = new FontAwesome.Sharp.IconPictureBox();
+            this.Search_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.InfoPic_pic = new FontAwesome.Sharp.IconPictureBox();
+            this.Setting_pic = new FontAwesome.Sharp.IconPictureBox();
+            this.Notifications_pnl = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.label10 = new System.Windows.Forms.Label();
+            this.SoftwareVersion_lbl = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.Expiry_lbl = new System.Windows.Forms.Label();
+            this.EndDate_lbl = new System.Windows.Forms.Label();
+            this.Upgrade_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.StartDate_lbl = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.TrailID_lbl = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.Help_pnl = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.SuperAdminLogin_pic = new FontAwesome.Sharp.IconPictureBox();
+            this.YouTube_pic = new FontAwesome.Sharp.IconPictureBox();
+            this.LinkedIn_pic = new FontAwesome.Sharp.IconPictureBox();
+            this.Instagram_pic = new FontAwesome.Sharp.IconPictureBox();
+            this.Twitter_pic = new FontAwesome.Sharp.IconPictureBox();
+            this.Facebook_pic = new FontAwesome.Sharp.IconPictureBox();
+            this.CompanyWebsite_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel8 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.TechPartner_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.VelnomexLogo_pic = new FontAwesome.Sharp.IconPictureBox();
+            this.CompanyAddress_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.CompanyMail_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.companyContact_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel9 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel10 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel11 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel12 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.InfoPanel_pnl = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.guna2HtmlLabel17 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.LicenseNo_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel16 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.iconPictureBox8 = new FontAwesome.Sharp.IconPictureBox();
+            this.guna2HtmlLabel15 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel14 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel7 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Area_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel13 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.ShopInfoUpdate_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.guna2HtmlLabel6 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Place_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel5 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.ShopName_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.iconPictureBox1 = new FontAwesome.Sharp.IconPictureBox();
+            this.DlNo_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Addres_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.GST_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Contact_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel4 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel1 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel2 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel3 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2CustomGradientPanel11 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.dataGridView1 = new Guna.UI2.WinForms.Guna2DataGridView();
+            this.label22 = new System.Windows.Forms.Label();
+            this.guna2CustomGradientPanel7 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.SalesAmnt_lbl = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.guna2CustomGradientPanel6 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.PurchaseAmnt_txt = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.guna2CustomGradientPanel8 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.Income_lbl = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.Income_chart = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.Expense_chart = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.guna2CustomGradientPanel15 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.iconPictureBox10 = new FontAwesome.Sharp.IconPictureBox();
+            this.iconPictureBox9 = new FontAwesome.Sharp.IconPictureBox();
+            this.Time_lbl = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.guna2CustomGradientPanel9 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.OutGo_lbl = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.guna2CustomGradientPanel12 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.guna2CustomGradientPanel13 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.Top6_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Top5_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Top4_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Top3_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Top2_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Top1_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.guna2CustomGradientPanel14 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.label20 = new System.Windows.Forms.Label();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.timer2 = new System.Windows.Forms.Timer(this.components);
+            this.FrmClose_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label23 = new System.Windows.Forms.Label();
+            this.panel19 = new System.Windows.Forms.Panel();
+            this.CustomerBarcode_btn = new FontAwesome.Sharp.IconButton();
+            this.panelMenu.SuspendLayout();
+            this.BackupMenu.SuspendLayout();
+            this.GraphMenu.SuspendLayout();
+            this.ProductGraphSubMenu.SuspendLayout();
+            this.PurchaseGraphSubMenu.SuspendLayout();
+            this.SubGraphSalesMenu.SuspendLayout();
+            this.DaysheetMenu.SuspendLayout();
+            this.DaySheetConfigMenu.SuspendLayout();
+            this.ReportMenu.SuspendLayout();
+            this.SubDaysheetReportMenu.SuspendLayout();
+            this.SubstockReportMenu.SuspendLayout();
+            this.SubQuotationReportMenu.SuspendLayout();
+            this.SubSalesReportMenu.SuspendLayout();
+            this.PurchaseSubMenu.SuspendLayout();
+            this.WastageMenu.SuspendLayout();
+            this.StockMenu.SuspendLayout();
+            this.SubStockConfigMenu.SuspendLayout();
+            this.EmployeeMenu.SuspendLayout();
+            this.QuotationMenu.SuspendLayout();
+            this.SalesMenu.SuspendLayout();
+            this.SubSalesConfigMenu.SuspendLayout();
+            this.PurchaseMenu.SuspendLayout();
+            this.SubPurchaseConfigMenu.SuspendLayout();
+            this.SettingMenu.SuspendLayout();
+            this.FileMenu.SuspendLayout();
+            this.guna2CustomGradientPanel10.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.guna2CirclePictureBox1)).BeginInit();
+            this.Desktop.SuspendLayout();
+            this.Closing_pnl.SuspendLayout();
+            this.Setting_pnl.SuspendLayout();
+            this.guna2CustomGradientPanel5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.iconCurrentChildForm)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Notification_pic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Refresh_pic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.help_pic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.InfoPic_pic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Setting_pic)).BeginInit();
+            this.Notifications_pnl.SuspendLayout();
+            this.Help_pnl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.SuperAdminLogin_pic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.YouTube_pic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkedIn_pic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Instagram_pic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Twitter_pic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Facebook_pic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.VelnomexLogo_pic)).BeginInit();
+            this.InfoPanel_pnl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.iconPictureBox8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.iconPictureBox1)).BeginInit();
+            this.guna2CustomGradientPanel11.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.guna2CustomGradientPanel7.SuspendLayout();
+            this.guna2CustomGradientPanel6.SuspendLayout();
+            this.guna2CustomGradientPanel8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.Income_chart)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Expense_chart)).BeginInit();
+            this.guna2CustomGradientPanel15.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.iconPictureBox10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.iconPictureBox9)).BeginInit();
+            this.guna2CustomGradientPanel9.SuspendLayout();
+            this.guna2CustomGradientPanel12.SuspendLayout();
+            this.guna2CustomGradientPanel13.SuspendLayout();
+            this.guna2CustomGradientPanel14.SuspendLayout();
+            this.panel19.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // guna2CustomGradientPanel3
+            // 
+            this.guna2CustomGradientPanel3.BackColor = System.Drawing.Color.White;
+            this.guna2CustomGradientPanel3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.guna2CustomGradientPanel3.Location = new System.Drawing.Point(0, 0);
+            this.guna2CustomGradientPanel3.Name = "guna2CustomGradientPanel3";
+            this.guna2CustomGradientPanel3.Size = new System.Drawing.Size(1240, 8);
+            this.guna2CustomGradientPanel3.TabIndex = 21;
+            // 
+            // guna2CustomGradientPanel2
+            // 
+            this.guna2CustomGradientPanel2.BackColor = System.Drawing.Color.Gainsboro;
+            this.guna2CustomGradientPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.guna2CustomGradientPanel2.FillColor = System.Drawing.SystemColors.Control;
+            this.guna2CustomGradientPanel2.FillColor2 = System.Drawing.SystemColors.Control;
+            this.guna2CustomGradientPanel2.FillColor3 = System.Drawing.SystemColors.Control;
+            this.guna2CustomGradientPanel2.FillColor4 = System.Drawing.SystemColors.Control;
+            this.guna2CustomGradientPanel2.Location = new System.Drawing.Point(0, 740);
+            this.guna2CustomGradientPanel2.Name = "guna2CustomGradientPanel2";
+            this.guna2CustomGradientPanel2.Size = new System.Drawing.Size(1240, 10);
+            this.guna2CustomGradientPanel2.TabIndex = 22;
+            // 
+            // guna2CustomGradientPanel4
+            // 
+            this.guna2CustomGradientPanel4.Dock = System.Windows.Forms.DockStyle.Left;
+            this.guna2CustomGradientPanel4.FillColor = System.Drawing.SystemColors.Control;
+            this.guna2CustomGradientPanel4.FillColor2 = System.Drawing.SystemColors.Control;
+            this.guna2CustomGradientPanel4.FillColor3 = System.Drawing.SystemColors.Control;
+            this.guna2CustomGradientPanel4.FillColor4 = System.Drawing.SystemColors.Control;
+            this.guna2CustomGradientPanel4.Location = new System.Drawing.Point(0, 8);
+            this.guna2CustomGradientPanel4.Name = "guna2CustomGradientPanel4";
+            this.guna2CustomGradientPanel4.Size = new System.Drawing.Size(8, 732);
+            this.guna2CustomGradientPanel4.TabIndex = 23;
+            // 
+            // panelMenu
+            // 
+            this.panelMenu.AutoScroll = true;
+            this.panelMenu.AutoScrollMargin = new System.Drawing.Size(2, 2);
+            this.panelMenu.AutoScrollMinSize = new System.Drawing.Size(2, 2);
+            this.panelMenu.Controls.Add(this.BackupMenu);
+            this.panelMenu.Controls.Add(this.BackUp_btn);
+            this.panelMenu.Controls.Add(this.GraphMenu);
+            this.panelMenu.Controls.Add(this.Graph);
+            this.panelMenu.Controls.Add(this.DaysheetMenu);
+            this.panelMenu.Controls.Add(this.iconButton22);
+            this.panelMenu.Controls.Add(this.ReportMenu);
+            this.panelMenu.Controls.Add(this.Report_btn);
+            this.panelMenu.Controls.Add(this.WastageMenu);
+            this.panelMenu.Controls.Add(this.Wastage_btn);
+            this.panelMenu.Controls.Add(this.StockMenu);
+            this.panelMenu.Controls.Add(this.Stock_btn);
+            this.panelMenu.Controls.Add(this.EmployeeMenu);
+            this.panelMenu.Controls.Add(this.Employee);
+            this.panelMenu.Controls.Add(this.QuotationMenu);
+            this.panelMenu.Controls.Add(this.Quotation_btn);
+            this.panelMenu.Controls.Add(this.SalesMenu);
+            this.panelMenu.Controls.Add(this.Sales_btn);
+            this.panelMenu.Controls.Add(this.PurchaseMenu);
+            this.panelMenu.Controls.Add(this.Purchase_btn);
+            this.panelMenu.Controls.Add(this.SettingMenu);
+            this.panelMenu.Controls.Add(this.Settings_btn);
+            this.panelMenu.Controls.Add(this.FileMenu);
+            this.panelMenu.Controls.Add(this.File_btn);
+            this.panelMenu.Controls.Add(this.guna2CustomGradientPanel10);
+            this.panelMenu.Controls.Add(this.guna2CustomGradientPanel1);
+            this.panelMenu.Dock = System.Windows.Forms.DockStyle.Left;
+            this.panelMenu.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.panelMenu.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.panelMenu.FillColor3 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.panelMenu.FillColor4 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.panelMenu.Location = new System.Drawing.Point(8, 8);
+            this.panelMenu.Name = "panelMenu";
+            this.panelMenu.Size = new System.Drawing.Size(255, 732);
+            this.panelMenu.TabIndex = 31;
+            // 
+            // BackupMenu
+            // 
+            this.BackupMenu.BackColor = System.Drawing.Color.Transparent;
+            this.BackupMenu.Controls.Add(this.iconButton52);
+            this.BackupMenu.Controls.Add(this.iconButton38);
+            this.BackupMenu.Dock = System.Windows.Forms.DockStyle.Top;
+            this.BackupMenu.FillColor = System.Drawing.Color.Transparent;
+            this.BackupMenu.FillColor2 = System.Drawing.Color.Transparent;
+            this.BackupMenu.FillColor3 = System.Drawing.Color.Transparent;
+            this.BackupMenu.FillColor4 = System.Drawing.Color.Transparent;
+            this.BackupMenu.Location = new System.Drawing.Point(0, 5083);
+            this.BackupMenu.Name = "BackupMenu";
+            this.BackupMenu.Size = new System.Drawing.Size(246, 129);
+            this.BackupMenu.TabIndex = 168;
+            this.BackupMenu.Visible = false;
+            // 
+            // iconButton52
+            // 
+            this.iconButton52.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.iconButton52.Dock = System.Windows.Forms.DockStyle.Top;
+            this.iconButton52.FlatAppearance.BorderSize = 0;
+            this.iconButton52.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.iconButton52.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.iconButton52.ForeColor = System.Drawing.Color.White;
+            this.iconButton52.IconChar = FontAwesome.Sharp.IconChar.RightToBracket;
+            this.iconButton52.IconColor = System.Drawing.Color.White;
+            this.iconButton52.IconFont = FontAwesome.Sharp.IconFont.Auto;
+            this.iconButton52.IconSize = 20;
+            this.iconButton52.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.iconButton52.Location = new System.Drawing.Point(0, 36);
+            this.iconButton52.Name = "iconButton52";
+            this.iconButton52.Padding = new System.Windows.Forms.Padding(40, 5, 10, 0);
+            this.iconButton52.Size = new System.Drawing.Size(246, 36);
+            this.iconButton52.TabIndex = 4;
+            this.iconButton52.TabStop = false;
+            this.iconButton52.Text = "Restore";
+            this.iconButton52.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.iconButton52.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.iconButton52.UseVisualStyleBackColor = false;
+            // 
+            // iconButton38
+            // 
+            this.iconButton38.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.iconButton38.Dock = System.Windows.Forms.DockStyle.Top;
+            this.iconButton38.FlatAppearance.BorderSize = 0;
+            this.iconButton38.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.iconButton38.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.iconButton38.ForeColor = System.Drawing.Color.White;
+            this.iconButton38.IconChar = FontAwesome.Sharp.IconChar.Coins;
+            this.iconButton38.IconColor = System.Drawing.Color.White;
+            this.iconButton38.IconFont = FontAwesome.Sharp.IconFont.Auto;
+            this.iconButton38.IconSize = 20;
+            this.iconButton38.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.iconButton38.Location = new System.Drawing.Point(0, 0);
+            this.iconButton38.Name = "iconButton38";
+            this.iconButton38.Padding = new System.Windows.Forms.Padding(40, 5, 10, 0);
+            this.iconButton38.Size = new System.Drawing.Size(246, 36);
+            this.iconButton38.TabIndex = 3;
+            this.iconButton38.TabStop = false;
+            this.iconButton38.Text = "Backup";
+            this.iconButton38.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.iconButton38.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.iconButton38.UseVisualStyleBackColor = false;
+            // 
+            // BackUp_btn
+            // 
+            this.BackUp_btn.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.BackUp_btn.Dock = System.Windows.Forms.DockStyle.Top;
+            this.BackUp_btn.FlatAppearance.BorderSize = 0;
+            this.BackUp_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.BackUp_btn.Font = new System.Drawing.Font("Sitka Display", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BackUp_btn.ForeColor = System.Drawing.Color.White;
+            this.BackUp_btn.IconChar = FontAwesome.Sharp.IconChar.Coins;
+            this.BackUp_btn.IconColor = System.Drawing.Color.White;
+            this.BackUp_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
+            this.BackUp_btn.IconSize = 30;
+            this.BackUp_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.BackUp_btn.Location = new System.Drawing.Point(0, 5023);
+            this.BackUp_btn.Name = "BackUp_btn";
+            this.BackUp_btn.Padding = new System.Windows.Forms.Padding(10, 5, 10, 0);
+            this.BackUp_btn.Size = new System.Drawing.Size(246, 60);
+            this.BackUp_btn.TabIndex = 167;
+            this.BackUp_btn.Text = "Backup";
+            this.BackUp_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.BackUp_btn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.BackUp_btn.UseVisualStyleBackColor = false;
+            this.BackUp_btn.Click += new System.EventHandler(this.BackUp_btn_Click);
+            // 
+            // GraphMenu
+            // 
+            this.GraphMenu.BackColor = System.Drawing.Color.Transparent;
+            this.GraphMenu.Controls.Add(this.ProductGraphSubMenu);
+            this.GraphMenu.Controls.Add(this.ProdGraph_btn);
+            this.GraphMenu.Controls.Add(this.PurchaseGraphSubMenu);
+            this.GraphMenu.Controls.Add(this.PurchaseGraph_btn);
+            this.GraphMenu.Controls.Add(this.SubGraphSalesMenu);
+            this.GraphMenu.Controls.Add(this.SalesGraph_btn);
+            this.GraphMenu.Dock = System.Windows.Forms.DockStyle.Top;
+            this.GraphMenu.FillColor = System.Drawing.Color.Transparent;
+            this.GraphMenu.FillColor2 = System.Drawing.Color.Transparent;
+            this.GraphMenu.FillColor3 = System.Drawing.Color.Transparent;
+            this.GraphMenu.FillColor4 = System.Drawing.Color.Transparent;
+            this.GraphMenu.Location = new System.Drawing.Point(0, 4527);
+            this.GraphMenu.Name = "GraphMenu";
+            this.GraphMenu.Size = new System.Drawing.Size(246, 496);
+            this.GraphMenu.TabIndex = 166;
+            this.GraphMenu.Visible = false;
+            // 
+            // ProductGraphSubMenu
+            // 
+            this.ProductGraphSubMenu.BackColor = System.Drawing.Color.Transparent;
+            this.ProductGraphSubMenu.Controls.Add(this.ProductSales_btn);
+            this.ProductGraphSubMenu.Controls.Add(this.ProductPurchase_btn);
+            this.ProductGraphSubMenu.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ProductGraphSubMenu.FillColor = System.Drawing.Color.Transparent;
+            this.ProductGraphSubMenu.FillColor2 = System.Drawing.Color.Transparent;
+            this.ProductGraphSubMenu.FillColor3 = System.Drawing.Color.Transparent;
+            this.ProductGraphSubMenu.FillColor4 = System.Drawing.Color.Transparent;
+            this.ProductGraphSubMenu.Location = new System.Drawing.Point(0, 370);
+            this.ProductGraphSubMenu.Name = "ProductGraphSubMenu";
+            this.ProductGraphSubMenu.Size = new System.Drawing.Size(246, 109);
+            this.ProductGraphSubMenu.TabIndex = 11;
+            this.ProductGraphSubMenu.Visible = false;
+            // 
+            // ProductSales_btn
+            // 
+            this.ProductSales_btn.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.ProductSales_btn.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ProductSales_btn.FlatAppearance.BorderSize = 0;
+            this.ProductSales_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ProductSales_btn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.ProductSales_btn.ForeColor = System.Drawing.Color.White;
+            this.ProductSales_btn.IconChar = FontAwesome.Sharp.IconChar.BagShopping;
+            this.ProductSales_btn.IconColor = System.Drawing.Color.White;
+            this.ProductSales_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
+            this.ProductSales_btn.IconSize = 20;
+            this.ProductSales_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.ProductSales_btn.Location = new System.Drawing.Point(0, 36);
+            this.ProductSales_btn.Name = "ProductSales_btn";
+            this.ProductSales_btn.Padding = new System.Windows.Forms.Padding(50, 5, 10, 0);
+            this.ProductSales_btn.Size = new System.Drawing.Size(246, 36);
+            this.ProductSales_btn.TabIndex = 2;
+            this.ProductSales_btn.TabStop = false;
+            this.ProductSales_btn.Text = "Sales";
+            this.ProductSales_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.ProductSales_btn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.ProductSales_btn.UseVisualStyleBackColor = false;
+            this.ProductSales_btn.Click += new System.EventHandler(this.ProductSales_btn_Click);
+            // 
+            // ProductPurchase_btn
+            // 
+            this.ProductPurchase_btn.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.ProductPurchase_btn.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ProductPurchase_btn.FlatAppearance.BorderSize = 0;
+            this.ProductPurchase_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ProductPurchase_btn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.ProductPurchase_btn.ForeColor = System.Drawing.Color.White;
+            this.ProductPurchase_btn.IconChar = FontAwesome.Sharp.IconChar.CartShopping;
+            this.ProductPurchase_btn.IconColor = System.Drawing.Color.White;
+            this.ProductPurchase_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
+            this.ProductPurchase_btn.IconSize = 20;
+            this.ProductPurchase_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.ProductPurchase_btn.Location = new System.Drawing.Point(0, 0);
+            this.ProductPurchase_btn.Name = "ProductPurchase_btn";
+            this.ProductPurchase_btn.Padding = new System.Windows.Forms.Padding(50, 5, 10, 0);
+            this.ProductPurchase_btn.Size = new System.Drawing.Size(246, 36);
+            this.ProductPurchase_btn.TabIndex = 1;
+            this.ProductPurchase_btn.TabStop = false;
+            this.ProductPurchase_btn.Text = "Purchase";
+            this.ProductPurchase_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.ProductPurchase_btn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.ProductPurchase_btn.UseVisualStyleBackColor = false;
+            this.ProductPurchase_btn.Click += new System.EventHandler(this.ProductPurchase_btn_Click);
+            // 
+            // ProdGraph_btn
+            // 
+            this.ProdGraph_btn.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.ProdGraph_btn.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ProdGraph_btn.FlatAppearance.BorderSize = 0;
+            this.ProdGraph_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ProdGraph_btn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.ProdGraph_btn.ForeColor = System.Drawing.Color.White;
+            this.ProdGraph_btn.IconChar = FontAwesome.Sharp.IconChar.Signal;
+            this.ProdGraph_btn.IconColor = System.Drawing.Color.White;
+            this.ProdGraph_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
+            this.ProdGraph_btn.IconSize = 20;
+            this.ProdGraph_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.ProdGraph_btn.Location = new System.Drawing.Point(0, 334);
+            this.ProdGraph_btn.Name = "ProdGraph_btn";
+            this.ProdGraph_btn.Padding = new System.Windows.Forms.Padding(30, 5, 10, 0);
+            this.ProdGraph_btn.Size = new System.Drawing.Size(246, 36);
+            this.ProdGraph_btn.TabIndex = 10;
+            this.ProdGraph_btn.TabStop = false;
+            this.ProdGraph_btn.Text = "Product";
+            this.ProdGraph_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.ProdGraph_btn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.ProdGraph_btn.UseVisualStyleBackColor = false;
+            this.ProdGraph_btn.Click += new System.EventHandler(this.ProdGraph_btn_Click);
+            // 
+            // PurchaseGraphSubMenu
+            // 
+            this.PurchaseGraphSubMenu.BackColor = System.Drawing.Color.Transparent;
+            this.PurchaseGraphSubMenu.Controls.Add(this.PurchaseYear_btn);
+            this.PurchaseGraphSubMenu.Controls.Add(this.PurchaseMonth_btn);
+            this.PurchaseGraphSubMenu.Controls.Add(this.Purchasedays_btn);
+            this.PurchaseGraphSubMenu.Dock = System.Windows.Forms.DockStyle.Top;
+            this.PurchaseGraphSubMenu.FillColor = System.Drawing.Color.Transparent;
+            this.PurchaseGraphSubMenu.FillColor2 = System.Drawing.Color.Transparent;
+            this.PurchaseGraphSubMenu.FillColor3 = System.Drawing.Color.Transparent;
+            this.PurchaseGraphSubMenu.FillColor4 = System.Drawing.Color.Transparent;
+            this.PurchaseGraphSubMenu.Location = new System.Drawing.Point(0, 203);
+            this.PurchaseGraphSubMenu.Name = "PurchaseGraphSubMenu";
+            this.PurchaseGraphSubMenu.Size = new System.Drawing.Size(246, 131);
+            this.PurchaseGraphSubMenu.TabIndex = 9;
+            this.PurchaseGraphSubMenu.Visible = false;
+            // 
+            // PurchaseYear_btn
+            // 
+            this.PurchaseYear_btn.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.PurchaseYear_btn.Dock = System.Windows.Forms.DockStyle.Top;
+            this.PurchaseYear_btn.FlatAppearance.BorderSize = 0;
+            this.PurchaseYear_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.PurchaseYear_btn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.PurchaseYear_btn.ForeColor = System.Drawing.Color.White;
+            this.PurchaseYear_btn.IconChar = FontAwesome.Sharp.IconChar.CalendarCheck;
+            this.PurchaseYear_btn.IconColor = System.Drawing.Color.White;
+            this.PurchaseYear_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
+            this.PurchaseYear_btn.IconSize = 20;
+            this.PurchaseYear_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.PurchaseYear_btn.Location = new System.Drawing.Point(0, 72);
+            this.PurchaseYear_btn.Name = "PurchaseYear_btn";
+            this.PurchaseYear_btn.Padding = new System.Windows.Forms.Padding(50, 5, 10, 0);
+            this.PurchaseYear_btn.Size = new System.Drawing.Size(246, 36);
+            this.PurchaseYear_btn.TabIndex = 2;
+            this.PurchaseYear_btn.TabStop = false;
+            this.PurchaseYear_btn.Text = "Last 1 Year";
+            this.PurchaseYear_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.PurchaseYear_btn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.PurchaseYear_btn.UseVisualStyleBackColor = false;
+            this.PurchaseYear_btn.Click += new System.EventHandler(this.PurchaseYear_btn_Click);
+            // 
+            // PurchaseMonth_btn
+            // 
+            this.PurchaseMonth_btn.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.PurchaseMonth_btn.Dock = System.Windows.Forms.DockStyle.Top;
+            this.PurchaseMonth_btn.FlatAppearance.BorderSize = 0;
+            this.PurchaseMonth_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.PurchaseMonth_btn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.PurchaseMonth_btn.ForeColor = System.Drawing.Color.White;
+            this.PurchaseMonth_btn.IconChar = FontAwesome.Sharp.IconChar.CalendarDay;
+            this.PurchaseMonth_btn.IconColor = System.Drawing.Color.White;
+            this.PurchaseMonth_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
+            this.PurchaseMonth_btn.IconSize = 20;
+            this.PurchaseMonth_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.PurchaseMonth_btn.Location = new System.Drawing.Point(0, 36);
+            this.PurchaseMonth_btn.Name = "PurchaseMonth_btn";
+            this.PurchaseMonth_btn.Padding = new System.Windows.Forms.Padding(50, 5, 10, 0);
+            this.PurchaseMonth_btn.Size = new System.Drawing.Size(246, 36);
+            this.PurchaseMonth_btn.TabIndex = 1;
+            this.PurchaseMonth_btn.TabStop = false;
+            this.PurchaseMonth_btn.Text = "Last 1 Month";
+            this.PurchaseMonth_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.PurchaseMonth_btn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.PurchaseMonth_btn.UseVisualStyleBackColor = false;
+            this.PurchaseMonth_btn.Click += new System.EventHandler(this.PurchaseMonth_btn_Click);
+            // 
+            // Purchasedays_btn
+            // 
+            this.Purchasedays_btn.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Purchasedays_btn.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Purchasedays_btn.FlatAppearance.BorderSize = 0;
+            this.Purchasedays_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.Purchasedays_btn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.Purchasedays_btn.ForeColor = System.Drawing.Color.White;
+            this.Purchasedays_btn.IconChar = FontAwesome.Sharp.IconChar.CalendarWeek;
+            this.Purchasedays_btn.IconColor = System.Drawing.Color.White;
+            this.Purchasedays_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
+            this.Purchasedays_btn.IconSize = 20;
+            this.Purchasedays_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Purchasedays_btn.Location = new System.Drawing.Point(0, 0);
+            this.Purchasedays_btn.Name = "Purchasedays_btn";
+            this.Purchasedays_btn.Padding = new System.Windows.Forms.Padding(50, 5, 10, 0);
+            this.Purchasedays_btn.Size = new System.Drawing.Size(246, 36);
+            this.Purchasedays_btn.TabIndex = 0;
+            this.Purchasedays_btn.TabStop = false;
+            this.Purchasedays_btn.Text = "Last 7 Days";
+            this.Purchasedays_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Purchasedays_btn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.Purchasedays_btn.UseVisualStyleBackColor = false;
+            this.Purchasedays_btn.Click += new System.EventHandler(this.Purchasedays_btn_Click);
+            // 
+            // PurchaseGraph_btn
+            // 
+            this.PurchaseGraph_btn.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.PurchaseGraph_btn.Dock = System.Windows.Forms.DockStyle.Top;
+            this.PurchaseGraph_btn.FlatAppearance.BorderSize = 0;
+            this.PurchaseGraph_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.PurchaseGraph_btn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.PurchaseGraph_btn.ForeColor = System.Drawing.Color.White;
+            this.PurchaseGraph_btn.IconChar = FontAwesome.Sharp.IconChar.CartShopping;
+            this.PurchaseGraph_btn.IconColor = System.Drawing.Color.White;
+            this.PurchaseGraph_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
+            this.PurchaseGraph_btn.IconSize = 20;
+            this.PurchaseGraph_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.PurchaseGraph_btn.Location = new System.Drawing.Point(0, 167);
+            this.PurchaseGraph_btn.Name = "PurchaseGraph_btn";
+            this.PurchaseGraph_btn.Padding = new System.Windows.Forms.Padding(30, 5, 10, 0);
+            this.PurchaseGraph_btn.Size = new System.Drawing.Size(246, 36);
+            this.PurchaseGraph_btn.TabIndex = 8;
+            this.PurchaseGraph_btn.TabStop = false;
+            this.PurchaseGraph_btn.Text = "Purchase";
+            this.PurchaseGraph_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.PurchaseGraph_btn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.PurchaseGraph_btn.UseVisualStyleBackColor = false;
+            this.PurchaseGraph_btn.Click += new System.EventHandler(this.PurchaseGraph_btn_Click);
+            // 
+            // SubGraphSalesMenu
+            // 
+            this.SubGraphSalesMenu.BackColor = System.Drawing.Color.Transparent;
+            this.SubGraphSalesMenu.Controls.Add(this.SalesYear_btn);
+            this.SubGraphSalesMenu.Controls.Add(this.Salesonemonth_btn);
+            this.SubGraphSalesMenu.Controls.Add(this.Sales7Days_btn);
+            this.SubGraphSalesMenu.Dock = System.Windows.Forms.DockStyle.Top;
+            this.SubGraphSalesMenu.FillColor = System.Drawing.Color.Transparent;
+            this.SubGraphSalesMenu.FillColor2 = System.Drawing.Color.Transparent;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+            this.InitializeComponentPart9();
+        }
+    }
 }
