@@ -120,7 +120,7 @@ namespace SelleBex
                     name nvarchar(255)
                 )");
 
-            // Bill header; inserted with a column list (UserForm.4.cs:492).
+            // Bill header; inserted with a column list (UserForm.ButtonHandlers.cs:501).
             Run(@"IF OBJECT_ID('BillPrintSetting_tbl') IS NULL
                 CREATE TABLE BillPrintSetting_tbl (
                     printtype nvarchar(255),
@@ -277,8 +277,9 @@ namespace SelleBex
                     state nvarchar(255)
                 )");
 
-            // Positional insert of 10 values, never read. Slot 6 is the rating ('Worst' at AdminMainForm.2.cs:727, the chosen
-            // rating at AdminMainForm.3.cs:455 and UserMainForm.5.cs:257), slot 7 the written text (@feedback there, ' ' here).
+            // Positional insert of 10 values, never read. Slot 6 is the rating ('Worst' at AdminMainForm.DashboardAndClosing.cs:738,
+            // the chosen rating at AdminMainForm.ReportMenuAndFeedback.cs:466 and UserMainForm.LedgerProfitMenusAndFeedback.cs:268),
+            // slot 7 the written text (@feedback there, ' ' here).
             Run(@"IF OBJECT_ID('Customerfeedback_tbl') IS NULL
                 CREATE TABLE Customerfeedback_tbl (
                     trailid nvarchar(255),
@@ -301,7 +302,7 @@ namespace SelleBex
                     status nvarchar(255)
                 )");
 
-            // Read only (AdminMainForm.2.cs:569).
+            // Read only (AdminMainForm.DashboardAndClosing.cs:572).
             Run(@"IF OBJECT_ID('DataBasePath_tbl') IS NULL
                 CREATE TABLE DataBasePath_tbl (
                     storepath nvarchar(255)
@@ -428,7 +429,7 @@ namespace SelleBex
                 )");
 
             // Positional insert of 5 values (27 places); logtime gets DateTime.Now.ToString() as well as yyyy-MM-dd text,
-            // date is compared with yyyy-MM-dd (AdminMainForm.2.cs:81).
+            // date is compared with yyyy-MM-dd (AdminMainForm.DashboardAndClosing.cs:81).
             Run(@"IF OBJECT_ID('LogReport_tbl') IS NULL
                 CREATE TABLE LogReport_tbl (
                     id int IDENTITY(1,1) PRIMARY KEY,
@@ -543,7 +544,7 @@ namespace SelleBex
                     message nvarchar(max)
                 )");
 
-            // Positional insert of the report date (AdminMainForm.2.cs:426); order by id desc.
+            // Positional insert of the report date (AdminMainForm.DashboardAndClosing.cs:429); order by id desc.
             Run(@"IF OBJECT_ID('OnedayReportdate_tbl') IS NULL
                 CREATE TABLE OnedayReportdate_tbl (
                     id int IDENTITY(1,1) PRIMARY KEY,
@@ -645,7 +646,7 @@ namespace SelleBex
                     contentleftcenter nvarchar(255)
                 )");
 
-            // Read only (AdminMainForm.2.cs:26).
+            // Read only (AdminMainForm.DashboardAndClosing.cs:26).
             Run(@"IF OBJECT_ID('PrinterSetting_tbl') IS NULL
                 CREATE TABLE PrinterSetting_tbl (
                     serverpcname nvarchar(255)
@@ -1060,13 +1061,13 @@ namespace SelleBex
                 )");
 
             // Sales bill number of a machine without a pcname: "Sales" + pcname + "Serial_tbl" (LoginFrm.cs:682/686,
-            // UserForm.2.cs:646/649), reset to values(0). See SalesSerialTable for the other machines.
+            // UserForm.Dashboard.cs:645/648), reset to values(0). See SalesSerialTable for the other machines.
             Run(@"IF OBJECT_ID('SalesSerial_tbl') IS NULL
                 CREATE TABLE SalesSerial_tbl (
                     serialno int
                 )");
 
-            // Inserted with a column list (UserForm.4.cs:481), updated without where (UserForm.4.cs:449).
+            // Inserted with a column list (UserForm.ButtonHandlers.cs:490), updated without where (UserForm.ButtonHandlers.cs:458).
             Run(@"IF OBJECT_ID('ShopInfo_tbl') IS NULL
                 CREATE TABLE ShopInfo_tbl (
                     shopname nvarchar(255),
@@ -1077,7 +1078,7 @@ namespace SelleBex
                     dlno nvarchar(255)
                 )");
 
-            // One row, read and updated without a where clause (AdminMainForm.2.cs:278).
+            // One row, read and updated without a where clause (AdminMainForm.DashboardAndClosing.cs:281).
             Run(@"IF OBJECT_ID('SoftwareVersion_tbl') IS NULL
                 CREATE TABLE SoftwareVersion_tbl (
                     version nvarchar(255),
@@ -1308,7 +1309,7 @@ namespace SelleBex
                     qty decimal(18,3)
                 )");
 
-            // Read only (AdminMainForm.2.cs:144).
+            // Read only (AdminMainForm.DashboardAndClosing.cs:144).
             Run(@"IF OBJECT_ID('WhatsappConnection_tbl') IS NULL
                 CREATE TABLE WhatsappConnection_tbl (
                     status nvarchar(255)
@@ -1325,7 +1326,7 @@ namespace SelleBex
                     url nvarchar(255)
                 )");
 
-            // Read only (AdminMainForm.2.cs:129).
+            // Read only (AdminMainForm.DashboardAndClosing.cs:129).
             Run(@"IF OBJECT_ID('WhatsappTokenStore_tbl') IS NULL
                 CREATE TABLE WhatsappTokenStore_tbl (
                     phoneno nvarchar(255),
@@ -1366,7 +1367,7 @@ namespace SelleBex
                 Execute("insert into Year_tbl(year) values(@p0)", DateTime.Today.AddMonths(-3).ToString("yy"));
             }
             // Each number is the highest stored one + 1 and none is issued from an empty table, so the count starts at 0
-            // (as the bill number reset does: LoginFrm.cs:686, UserForm.2.cs:649).
+            // (as the bill number reset does: LoginFrm.cs:686, UserForm.Dashboard.cs:648).
             foreach (string table in new[] { "AgentSno_tbl", "CreditNoteSno_tbl", "NewPurchasereturnSerial_tbl", "OrderSerial_tbl",
                 "PurchaseSerial_tbl", "QuotationSno_tbl", "SalesPayNo_tbl", "SalesSerial_tbl", "TempPurchaseSerial_tbl" })
             {
@@ -1401,8 +1402,8 @@ namespace SelleBex
                     Execute("insert into GstSetting_tbl(type,method,status,gstprint) values(@p0,@p1,@p2,@p3)", type, "ExcludeGst", "Gst", "False");
                 }
             }
-            // The version is "0" where the code finds no row (AdminMainForm.2.cs:718); the update after an upgrade
-            // (AdminMainForm.2.cs:278) overwrites it.
+            // The version is "0" where the code finds no row (AdminMainForm.DashboardAndClosing.cs:729); the update after an
+            // upgrade (AdminMainForm.DashboardAndClosing.cs:281) overwrites it.
             if (Empty("SoftwareVersion_tbl"))
             {
                 Execute("insert into SoftwareVersion_tbl(version,versionname) values(@p0,@p1)", "0", "");
