@@ -30,57 +30,57 @@ namespace SelleBex.Sales
 			// The background form image is drawn first at its own pixel size, so everything after
 			// prints over it.
 			e.Graphics.DrawImage(image, new Rectangle(0, 0, image.Width, image.Height));
-			int num2 = 1;
-			string text = "";
+			int rowNo = 1;
+			string paymentModeText = "";
 			// Only "Credit" and "Cash" are mapped; any other mode leaves the text empty.
 			if (this.PayType_combo.Text == "Credit")
 			{
-				text = "CREDIT";
+				paymentModeText = "CREDIT";
 			}
 			else if (this.PayType_combo.Text == "Cash")
 			{
-				text = "CASH";
+				paymentModeText = "CASH";
 			}
 			this.ShopInfo();
-			int num3 = 0;
-			string text2 = "";
-			string text3 = "";
-			string text4 = "";
-			int num4 = 50;
-			string text5 = "select * from SalesPrintLogo_tbl ";
-			SqlCommand sqlCommand = new SqlCommand(text5, DataBase.con);
+			int top = 0;
+			string shopNameWithLogo = "";
+			string imageWidth = "";
+			string imageHeight = "";
+			int logoOffset = 50;
+			string logoQuery = "select * from SalesPrintLogo_tbl ";
+			SqlCommand sqlCommand = new SqlCommand(logoQuery, DataBase.con);
 			SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 			// Only the first logo row is read. With no row, the width and height fall back to "0"
 			// and the flag to "No".
 			if (sqlDataReader.Read())
 			{
-				byte[] array = (byte[])sqlDataReader["Logo"];
-				text2 = sqlDataReader["Shopnamewithlogo"].ToString();
-				text3 = sqlDataReader["ImgWidth"].ToString();
-				text4 = sqlDataReader["ImgHeight"].ToString();
-				num4 += Convert.ToInt32(text3);
-				using (MemoryStream memoryStream = new MemoryStream(array))
+				byte[] logoBytes = (byte[])sqlDataReader["Logo"];
+				shopNameWithLogo = sqlDataReader["Shopnamewithlogo"].ToString();
+				imageWidth = sqlDataReader["ImgWidth"].ToString();
+				imageHeight = sqlDataReader["ImgHeight"].ToString();
+				logoOffset += Convert.ToInt32(imageWidth);
+				using (MemoryStream memoryStream = new MemoryStream(logoBytes))
 				{
 					this.logoimg = Image.FromStream(memoryStream);
 				}
-				float num5 = float.Parse(text4);
-				float num6 = (120f - num5) / 2f;
-				int num7 = Convert.ToInt16(num6);
-				Image image2 = this.logoimg;
+				float logoHeight = float.Parse(imageHeight);
+				float logoTop = (120f - logoHeight) / 2f;
+				int logoY = Convert.ToInt16(logoTop);
+				Image logo = this.logoimg;
 			}
 			else
 			{
-				text3 = "0";
-				text4 = "0";
-				text2 = "No";
+				imageWidth = "0";
+				imageHeight = "0";
+				shopNameWithLogo = "No";
 			}
 			sqlDataReader.Close();
 			// The shop block on the left runs down from y = 10: the name first, then the address
 			// at +28, then each later line at +17. A line whose value is empty takes no space.
 			if (this.shopname != "")
 			{
-				int num8 = 10;
-				e.Graphics.DrawString(this.shopname, new Font("Cambria", 15f, FontStyle.Bold), Brushes.Black, new Point(num8, num3 += 10));
+				int left = 10;
+				e.Graphics.DrawString(this.shopname, new Font("Cambria", 15f, FontStyle.Bold), Brushes.Black, new Point(left, top += 10));
 			}
 			// The width measured here is worked out for centring, but every line is drawn at the
 			// left margin, x = 10.
@@ -88,94 +88,94 @@ namespace SelleBex.Sales
 			{
 				Font font = new Font("Cambria", 7f, FontStyle.Bold);
 				float width = e.Graphics.MeasureString(this.doorno + ", " + this.address, font).Width;
-				float num9 = ((float)e.PageBounds.Width - width) / 2f;
-				int num10 = 10;
-				e.Graphics.DrawString(this.doorno + ", " + this.address, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(num10, num3 += 28));
+				float centredX = ((float)e.PageBounds.Width - width) / 2f;
+				int left = 10;
+				e.Graphics.DrawString(this.doorno + ", " + this.address, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(left, top += 28));
 			}
 			else if (this.doorno != "" && this.address == "")
 			{
 				Font font2 = new Font("Cambria", 7f, FontStyle.Bold);
 				float width2 = e.Graphics.MeasureString(this.doorno, font2).Width;
-				float num11 = ((float)e.PageBounds.Width - width2) / 2f;
-				int num12 = 10;
-				e.Graphics.DrawString(this.doorno, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(num12, num3 += 28));
+				float centredX = ((float)e.PageBounds.Width - width2) / 2f;
+				int left = 10;
+				e.Graphics.DrawString(this.doorno, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(left, top += 28));
 			}
 			else if (this.doorno == "" && this.address != "")
 			{
 				Font font3 = new Font("Cambria", 7f, FontStyle.Bold);
 				float width3 = e.Graphics.MeasureString(this.address, font3).Width;
-				float num13 = ((float)e.PageBounds.Width - width3) / 2f;
-				int num14 = 10;
-				e.Graphics.DrawString(this.address, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(num14, num3 += 28));
+				float centredX = ((float)e.PageBounds.Width - width3) / 2f;
+				int left = 10;
+				e.Graphics.DrawString(this.address, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(left, top += 28));
 			}
 			if (this.area2 != "")
 			{
 				Font font4 = new Font("Cambria", 7f, FontStyle.Bold);
 				float width4 = e.Graphics.MeasureString(this.area2, font4).Width;
-				float num15 = ((float)e.PageBounds.Width - width4) / 2f;
-				int num16 = 10;
-				e.Graphics.DrawString(this.area2, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(num16, num3 += 17));
+				float centredX = ((float)e.PageBounds.Width - width4) / 2f;
+				int left = 10;
+				e.Graphics.DrawString(this.area2, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(left, top += 17));
 			}
 			if (this.place != "")
 			{
 				Font font5 = new Font("Cambria", 7f, FontStyle.Bold);
 				float width5 = e.Graphics.MeasureString(this.place, font5).Width;
-				float num17 = ((float)e.PageBounds.Width - width5) / 2f;
-				int num18 = 10;
-				e.Graphics.DrawString(this.place, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(num18, num3 += 17));
+				float centredX = ((float)e.PageBounds.Width - width5) / 2f;
+				int left = 10;
+				e.Graphics.DrawString(this.place, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(left, top += 17));
 			}
 			if (this.shopcontact != "")
 			{
 				Font font6 = new Font("Cambria", 7f, FontStyle.Bold);
 				float width6 = e.Graphics.MeasureString("Contact :" + this.shopcontact, font6).Width;
-				float num19 = ((float)e.PageBounds.Width - width6) / 2f;
-				int num20 = 10;
-				e.Graphics.DrawString("Contact :" + this.shopcontact, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(num20, num3 += 17));
+				float centredX = ((float)e.PageBounds.Width - width6) / 2f;
+				int left = 10;
+				e.Graphics.DrawString("Contact :" + this.shopcontact, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(left, top += 17));
 			}
 			// GSTIN and licence are left off when they are empty or "0".
 			if (!(this.gstno == "") && !(this.gstno == "0"))
 			{
 				Font font7 = new Font("Cambria", 7f, FontStyle.Bold);
 				float width7 = e.Graphics.MeasureString("GSTIN : " + this.gstno, font7).Width;
-				float num21 = ((float)e.PageBounds.Width - width7) / 2f;
-				int num22 = 10;
-				e.Graphics.DrawString("GSTIN : " + this.gstno, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(num22, num3 += 17));
+				float centredX = ((float)e.PageBounds.Width - width7) / 2f;
+				int left = 10;
+				e.Graphics.DrawString("GSTIN : " + this.gstno, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(left, top += 17));
 			}
 			if (!(this.licenseno == "") && !(this.licenseno == "0"))
 			{
 				Font font8 = new Font("Cambria", 7f, FontStyle.Bold);
 				float width8 = e.Graphics.MeasureString(this.licenseno, font8).Width;
-				float num23 = ((float)e.PageBounds.Width - width8) / 2f;
-				int num24 = 10;
-				e.Graphics.DrawString(this.licenseno, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(num24, num3 += 17));
+				float centredX = ((float)e.PageBounds.Width - width8) / 2f;
+				int left = 10;
+				e.Graphics.DrawString(this.licenseno, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(left, top += 17));
 			}
 			e.Graphics.DrawString("Party Details:", new Font("tahoma", 8f, FontStyle.Bold), Brushes.Black, new Point(375, 8));
 			e.Graphics.DrawString(this.CustomerName1_txt.Text, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(375, 25));
-			string text6 = "";
-			string text7 = "";
-			string text8 = "";
-			string text9 = "";
+			string partyLine1 = "";
+			string partyLine2 = "";
+			string partyLine3 = "";
+			string partyLine4 = "";
 			// The customer row is matched on name alone, and the first match is used. If none
 			// matches, the four detail lines print as empty strings. Columns are read by position,
 			// 3, 4, 9 and 10, so the table's column order must not change.
-			string text10 = "select * from CustomerCard_tbl where name=@name";
-			SqlCommand sqlCommand2 = new SqlCommand(text10, DataBase.con);
+			string customerQuery = "select * from CustomerCard_tbl where name=@name";
+			SqlCommand sqlCommand2 = new SqlCommand(customerQuery, DataBase.con);
 			sqlCommand2.Parameters.AddWithValue("@name", this.CustomerName1_txt.Text);
 			SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader();
 			if (sqlDataReader2.Read())
 			{
-				text6 = sqlDataReader2[3].ToString();
-				text7 = sqlDataReader2[4].ToString();
-				text8 = sqlDataReader2[9].ToString();
-				text9 = sqlDataReader2[10].ToString();
+				partyLine1 = sqlDataReader2[3].ToString();
+				partyLine2 = sqlDataReader2[4].ToString();
+				partyLine3 = sqlDataReader2[9].ToString();
+				partyLine4 = sqlDataReader2[10].ToString();
 			}
 			sqlDataReader2.Close();
 			// The address wraps within a width of 255 from (375, 45), so a long address can run
 			// into the line at y = 70 below it.
-			e.Graphics.DrawString(text6, new Font(new FontFamily("Cambria"), 9f, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(375f, 45f), e.Graphics.MeasureString(text6, new Font(new FontFamily("Cambria"), 9f, FontStyle.Regular), 255)), StringFormat.GenericTypographic);
-			e.Graphics.DrawString(text9, new Font("Cambria", 8f, FontStyle.Regular), Brushes.Black, new Point(375, 70));
-			e.Graphics.DrawString(text7, new Font("Cambria", 8f, FontStyle.Regular), Brushes.Black, new Point(375, 85));
-			e.Graphics.DrawString(text8, new Font("Cambria", 8f, FontStyle.Regular), Brushes.Black, new Point(375, 103));
+			e.Graphics.DrawString(partyLine1, new Font(new FontFamily("Cambria"), 9f, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(375f, 45f), e.Graphics.MeasureString(partyLine1, new Font(new FontFamily("Cambria"), 9f, FontStyle.Regular), 255)), StringFormat.GenericTypographic);
+			e.Graphics.DrawString(partyLine4, new Font("Cambria", 8f, FontStyle.Regular), Brushes.Black, new Point(375, 70));
+			e.Graphics.DrawString(partyLine2, new Font("Cambria", 8f, FontStyle.Regular), Brushes.Black, new Point(375, 85));
+			e.Graphics.DrawString(partyLine3, new Font("Cambria", 8f, FontStyle.Regular), Brushes.Black, new Point(375, 103));
 			string text11 = "";
 			string text12 = "";
 			string text13 = "";
@@ -194,61 +194,61 @@ namespace SelleBex.Sales
 			}
 			// The date is parsed back from the picker's text with the current culture, then
 			// printed as dd/MM/yyyy.
-			string text17 = Convert.ToDateTime(this.dateTimePicker1.Text).ToString("dd/MM/yyyy");
-			e.Graphics.DrawString("Inv. Date  : " + text17, new Font("tahoma", 8f, FontStyle.Bold), Brushes.Black, new Point(630, 50));
+			string invoiceDateText = Convert.ToDateTime(this.dateTimePicker1.Text).ToString("dd/MM/yyyy");
+			e.Graphics.DrawString("Inv. Date  : " + invoiceDateText, new Font("tahoma", 8f, FontStyle.Bold), Brushes.Black, new Point(630, 50));
 			// The time printed is the time of printing, not of the note, so a reprint shows a
 			// different time.
 			e.Graphics.DrawString("Inv. Time  : " + DateTime.Now.ToString("h:mm tt"), new Font("tahoma", 8f, FontStyle.Bold), Brushes.Black, new Point(630, 70));
 			e.Graphics.DrawString("Mode  : " + this.PayType_combo.Text, new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(630, 90));
-			string text18 = this.SaleBill1_Grid.RowCount.ToString();
-			decimal num25 = 0m;
+			string rowCountText = this.SaleBill1_Grid.RowCount.ToString();
+			decimal amountTotal = 0m;
 			// The amount column is summed twice, here and in the next loop, and both feed the
 			// Gross Amount figure only through d2.
 			for (int i = 0; i < this.SaleBill1_Grid.Rows.Count; i++)
 			{
-				num25 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[i].Cells["amount"].Value);
+				amountTotal += Convert.ToDecimal(this.SaleBill1_Grid.Rows[i].Cells["amount"].Value);
 			}
-			string text19 = num25.ToString();
-			decimal d = Convert.ToDecimal(text19);
-			decimal num26 = Convert.ToDecimal(this.NetAmount1_txt.Text);
-			decimal num27 = 0m;
+			string amountTotalText = amountTotal.ToString();
+			decimal d = Convert.ToDecimal(amountTotalText);
+			decimal netAmount = Convert.ToDecimal(this.NetAmount1_txt.Text);
+			decimal amountTotal2 = 0m;
 			for (int j = 0; j < this.SaleBill1_Grid.Rows.Count; j++)
 			{
-				num27 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[j].Cells["amount"].Value);
+				amountTotal2 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[j].Cells["amount"].Value);
 			}
-			string text20 = num27.ToString();
-			decimal d2 = Convert.ToDecimal(text20);
-			decimal num28 = 0m;
+			string amountTotal2Text = amountTotal2.ToString();
+			decimal d2 = Convert.ToDecimal(amountTotal2Text);
+			decimal taxableTotal = 0m;
 			for (int k = 0; k < this.SaleBill1_Grid.Rows.Count; k++)
 			{
-				num28 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[k].Cells["taxable"].Value);
+				taxableTotal += Convert.ToDecimal(this.SaleBill1_Grid.Rows[k].Cells["taxable"].Value);
 			}
-			string text21 = num28.ToString();
-			decimal d3 = Convert.ToDecimal(text21);
-			decimal num29 = 0m;
+			string taxableTotalText = taxableTotal.ToString();
+			decimal d3 = Convert.ToDecimal(taxableTotalText);
+			decimal taxTotal = 0m;
 			for (int l = 0; l < this.SaleBill1_Grid.Rows.Count; l++)
 			{
 				// The tax sum adds the SGST and CGST amounts of each row; any empty cell converts
 				// to 0.
-				num29 = num29 + Convert.ToDecimal(this.SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value) + Convert.ToDecimal(this.SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
+				taxTotal = taxTotal + Convert.ToDecimal(this.SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value) + Convert.ToDecimal(this.SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
 			}
-			string text22 = num29.ToString();
-			decimal d4 = Convert.ToDecimal(text22);
-			decimal num30 = 0m;
+			string taxTotalText = taxTotal.ToString();
+			decimal d4 = Convert.ToDecimal(taxTotalText);
+			decimal discountTotal = 0m;
 			for (int m = 0; m < this.SaleBill1_Grid.Rows.Count; m++)
 			{
-				num30 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[m].Cells["discountamt"].Value);
+				discountTotal += Convert.ToDecimal(this.SaleBill1_Grid.Rows[m].Cells["discountamt"].Value);
 			}
-			string text23 = num30.ToString();
-			decimal d5 = Convert.ToDecimal(text23);
+			string discountTotalText = discountTotal.ToString();
+			decimal d5 = Convert.ToDecimal(discountTotalText);
 			// The totals block starts at a fixed y of 368. Each optional line (discount, product
 			// discount, round off) moves the lines below it down by 17. Grand total is pinned at
 			// 466 whatever comes above it.
-			num3 = 368;
-			e.Graphics.DrawString(this.NoOfItem1_lbl.Text, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(10, num3));
-			e.Graphics.DrawString(this.TotQty_txt.Text, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(485, num3), this.format);
-			e.Graphics.DrawString(": Gross Amount ", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, num3), this.format);
-			e.Graphics.DrawString(d2.ToString("0.00"), new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(800, num3), this.format);
+			top = 368;
+			e.Graphics.DrawString(this.NoOfItem1_lbl.Text, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(10, top));
+			e.Graphics.DrawString(this.TotQty_txt.Text, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(485, top), this.format);
+			e.Graphics.DrawString(": Gross Amount ", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, top), this.format);
+			e.Graphics.DrawString(d2.ToString("0.00"), new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(800, top), this.format);
 			// An empty discount box is written back as "0" on the form itself, so the conversions
 			// below do not throw. The change stays after printing.
 			if (this.Discount1_txt.Text == "")
@@ -258,29 +258,29 @@ namespace SelleBex.Sales
 			Convert.ToDecimal(this.Discount1_txt.Text);
 			if (Convert.ToDecimal(this.Discount1_txt.Text) != 0m)
 			{
-				e.Graphics.DrawString(": (-)Discount", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, num3 += 17), this.format);
-				e.Graphics.DrawString(this.Discount1_txt.Text, new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(800, num3), this.format);
+				e.Graphics.DrawString(": (-)Discount", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, top += 17), this.format);
+				e.Graphics.DrawString(this.Discount1_txt.Text, new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(800, top), this.format);
 			}
 			if (d5 != 0m)
 			{
-				e.Graphics.DrawString(": (-)Prod Discount", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, num3 += 17), this.format);
-				e.Graphics.DrawString(d5.ToString("0.00"), new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(800, num3), this.format);
+				e.Graphics.DrawString(": (-)Prod Discount", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, top += 17), this.format);
+				e.Graphics.DrawString(d5.ToString("0.00"), new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(800, top), this.format);
 			}
-			e.Graphics.DrawString(": Taxable", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, num3 += 17), this.format);
-			e.Graphics.DrawString(this.FinalTaxable_txt.Text, new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, (float)(800), (float)num3, this.format);
-			e.Graphics.DrawString(": Tax Value", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, num3 += 17), this.format);
+			e.Graphics.DrawString(": Taxable", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, top += 17), this.format);
+			e.Graphics.DrawString(this.FinalTaxable_txt.Text, new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, (float)(800), (float)top, this.format);
+			e.Graphics.DrawString(": Tax Value", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, top += 17), this.format);
 			// Tax Value is the IGST total on an IGST note, else the CGST total times two, on the
 			// same rule that SGST equals CGST, and not the sum of both columns.
 			decimal d6 = this.IGST_Check.Checked ? Convert.ToDecimal(this.TotIgst_txt.Text) : Convert.ToDecimal(this.CGSTTot_txt.Text) * 2m;
-			e.Graphics.DrawString(d6.ToString("0.00"), new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, (float)(800), (float)num3, this.format);
-			decimal num31 = Convert.ToDecimal(this.RoundOff1_txt.Text);
-			if (num31 != 0m)
+			e.Graphics.DrawString(d6.ToString("0.00"), new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, (float)(800), (float)top, this.format);
+			decimal roundOff = Convert.ToDecimal(this.RoundOff1_txt.Text);
+			if (roundOff != 0m)
 			{
-				e.Graphics.DrawString(": Round Off", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, num3 += 17), this.format);
-				e.Graphics.DrawString(this.RoundOff1_txt.Text, new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, (float)(800), (float)num3, this.format);
+				e.Graphics.DrawString(": Round Off", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, top += 17), this.format);
+				e.Graphics.DrawString(this.RoundOff1_txt.Text, new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, (float)(800), (float)top, this.format);
 			}
 			e.Graphics.DrawString("GRAND TOTAL ", new Font("tahoma", 9f, FontStyle.Bold), Brushes.Black, new Point(680, 466), this.format);
-			e.Graphics.DrawString(num26.ToString("0.00"), new Font("tahoma", 9f, FontStyle.Bold), Brushes.Black, new Point(800, 466), this.format);
+			e.Graphics.DrawString(netAmount.ToString("0.00"), new Font("tahoma", 9f, FontStyle.Bold), Brushes.Black, new Point(800, 466), this.format);
 			e.Graphics.DrawString("Our Bank Details ", new Font("cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(232, 485));
 			e.Graphics.DrawString("BANK", new Font("cambria", 7f, FontStyle.Regular), Brushes.Black, new Point(232, 498));
 			e.Graphics.DrawString("Ac/N", new Font("cambria", 7f, FontStyle.Regular), Brushes.Black, new Point(232, 508));
@@ -297,41 +297,41 @@ namespace SelleBex.Sales
 			decimal d9 = 0m;
 			decimal d10 = 0m;
 			decimal d11 = 0m;
-			decimal num32 = 0m;
-			decimal num33 = 0m;
-			decimal num34 = 0m;
-			decimal num35 = 0m;
-			decimal num36 = 0m;
+			decimal taxableAt0 = 0m;
+			decimal taxableAt5 = 0m;
+			decimal taxableAt12 = 0m;
+			decimal taxableAt18 = 0m;
+			decimal taxableAt28 = 0m;
 			for (int n = 0; n < this.SaleBill1_Grid.Rows.Count; n++)
 			{
 				// The rate is matched as exact text, so only "0", "2.5", "6", "9" and "14" count.
 				// A cell holding "2.50" or "9.0" fails the match, so its row is left out of the
 				// breakdown and a message box comes up. This loop and the CGST loop each show one,
 				// on every page printed.
-				string text24 = this.SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value.ToString();
-				if (text24 == "0")
+				string sgstRate = this.SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value.ToString();
+				if (sgstRate == "0")
 				{
 					d7 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
-					num32 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
+					taxableAt0 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
 				}
-				else if (text24 == "2.5")
+				else if (sgstRate == "2.5")
 				{
 					d8 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
-					num33 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
+					taxableAt5 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
 				}
-				else if (text24 == "6")
+				else if (sgstRate == "6")
 				{
 					d9 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
-					num34 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
+					taxableAt12 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
 				}
-				else if (text24 == "9")
+				else if (sgstRate == "9")
 				{
 					d10 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
-					num35 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
+					taxableAt18 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
 				}
 				else
 				{
-					if (!(text24 == "14"))
+					if (!(sgstRate == "14"))
 					{
 						MessageBox.Show("Invalid Vat Percentage..");
 						// continue skips the bad row, so the breakdown can add up to less than the
@@ -339,7 +339,7 @@ namespace SelleBex.Sales
 						continue;
 					}
 					d11 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
-					num36 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
+					taxableAt28 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
 				}
 			}
 			decimal d12 = 0m;
@@ -347,43 +347,43 @@ namespace SelleBex.Sales
 			decimal d14 = 0m;
 			decimal d15 = 0m;
 			decimal d16 = 0m;
-			decimal num37 = 0m;
-			decimal num38 = 0m;
-			decimal num39 = 0m;
-			decimal num40 = 0m;
-			decimal num41 = 0m;
-			for (int num42 = 0; num42 < this.SaleBill1_Grid.Rows.Count; num42++)
+			decimal cgstTaxableAt0 = 0m;
+			decimal cgstTaxableAt5 = 0m;
+			decimal cgstTaxableAt12 = 0m;
+			decimal cgstTaxableAt18 = 0m;
+			decimal cgstTaxableAt28 = 0m;
+			for (int row = 0; row < this.SaleBill1_Grid.Rows.Count; row++)
 			{
-				string text25 = this.SaleBill1_Grid.Rows[num42].Cells["cgstperc"].Value.ToString();
-				if (text25 == "0")
+				string cgstRate = this.SaleBill1_Grid.Rows[row].Cells["cgstperc"].Value.ToString();
+				if (cgstRate == "0")
 				{
-					d12 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[num42].Cells["cgstamount"].Value);
-					num37 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[num42].Cells["taxable"].Value);
+					d12 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+					cgstTaxableAt0 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 				}
-				else if (text25 == "2.5")
+				else if (cgstRate == "2.5")
 				{
-					d13 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[num42].Cells["cgstamount"].Value);
-					num38 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[num42].Cells["taxable"].Value);
+					d13 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+					cgstTaxableAt5 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 				}
-				else if (text25 == "6")
+				else if (cgstRate == "6")
 				{
-					d14 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[num42].Cells["cgstamount"].Value);
-					num39 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[num42].Cells["taxable"].Value);
+					d14 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+					cgstTaxableAt12 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 				}
-				else if (text25 == "9")
+				else if (cgstRate == "9")
 				{
-					d15 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[num42].Cells["cgstamount"].Value);
-					num40 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[num42].Cells["taxable"].Value);
+					d15 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+					cgstTaxableAt18 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 				}
 				else
 				{
-					if (!(text25 == "14"))
+					if (!(cgstRate == "14"))
 					{
 						MessageBox.Show("Invalid Vat Percentage..");
 						continue;
 					}
-					d16 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[num42].Cells["cgstamount"].Value);
-					num41 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[num42].Cells["taxable"].Value);
+					d16 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+					cgstTaxableAt28 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 				}
 			}
 			// A rate band is printed only when its CGST amount is not zero. The 0 % band therefore
@@ -391,7 +391,7 @@ namespace SelleBex.Sales
 			// never shift.
 			if (d12 != 0m)
 			{
-				decimal d17 = Convert.ToDecimal(num37);
+				decimal d17 = Convert.ToDecimal(cgstTaxableAt0);
 				// Columns are taxable at x 10, CGST at 173 and SGST at 300. The label shows the
 				// full rate (5, 12, 18, 28) and the halves next to it.
 				e.Graphics.DrawString("0 %  Taxable: Rs . " + d17.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(415));
@@ -400,28 +400,28 @@ namespace SelleBex.Sales
 			}
 			if (d13 != 0m)
 			{
-				decimal d18 = Convert.ToDecimal(num38);
+				decimal d18 = Convert.ToDecimal(cgstTaxableAt5);
 				e.Graphics.DrawString("5 %  Taxable : Rs . " + d18.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(428));
 				e.Graphics.DrawString("2.5% : Rs ." + d13.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(173), (float)(428));
 				e.Graphics.DrawString("2.5% : Rs ." + d8.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(300), (float)(428));
 			}
 			if (d14 != 0m)
 			{
-				decimal d19 = Convert.ToDecimal(num39);
+				decimal d19 = Convert.ToDecimal(cgstTaxableAt12);
 				e.Graphics.DrawString("12 %  Taxable : Rs . " + d19.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(442));
 				e.Graphics.DrawString("6.0% : Rs ." + d14.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(173), (float)(442));
 				e.Graphics.DrawString("6.0% : Rs ." + d9.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(300), (float)(442));
 			}
 			if (d15 != 0m)
 			{
-				decimal d20 = Convert.ToDecimal(num40);
+				decimal d20 = Convert.ToDecimal(cgstTaxableAt18);
 				e.Graphics.DrawString("18 %  Taxable : Rs . " + d20.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(457));
 				e.Graphics.DrawString("9.0% : Rs ." + d15.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(173), (float)(457));
 				e.Graphics.DrawString("9.0% : Rs ." + d10.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(300), (float)(457));
 			}
 			if (d16 != 0m)
 			{
-				decimal d21 = Convert.ToDecimal(num41);
+				decimal d21 = Convert.ToDecimal(cgstTaxableAt28);
 				e.Graphics.DrawString("28 % Taxable : Rs . " + d21.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(472));
 				e.Graphics.DrawString("14.0% : Rs ." + d16.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(173), (float)(472));
 				e.Graphics.DrawString("14.0% : Rs ." + d11.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(300), (float)(472));
@@ -461,11 +461,11 @@ namespace SelleBex.Sales
 			decimal d23 = Convert.ToDecimal(this.NetAmount1_txt.Text);
 			// Convert.ToInt32 on a decimal rounds half to even, so 100.50 gives "one hundred" and
 			// 101.50 gives "one hundred two". The paise never appear in words.
-			string text26 = this.ConvertNumbertoWords(Convert.ToInt32(d23));
+			string amountInWords = this.ConvertNumbertoWords(Convert.ToInt32(d23));
 			e.Graphics.DrawString("Amount in words ", new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(10, 490));
-			e.Graphics.DrawString(text26, new Font(new FontFamily("Calibri"), 7f, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(10f, 505f), e.Graphics.MeasureString(text26, new Font(new FontFamily("Calibri"), 7f, FontStyle.Regular), 220)), StringFormat.GenericTypographic);
-			num2 = 1;
-			int num43 = 155;
+			e.Graphics.DrawString(amountInWords, new Font(new FontFamily("Calibri"), 7f, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(10f, 505f), e.Graphics.MeasureString(amountInWords, new Font(new FontFamily("Calibri"), 7f, FontStyle.Regular), 220)), StringFormat.GenericTypographic);
+			rowNo = 1;
+			int rowY = 155;
 			string text27 = "";
 			// The row index i is a field, not a local, so a page that stops early picks up on the
 			// next call at the first row not yet drawn.
@@ -474,68 +474,68 @@ namespace SelleBex.Sales
 				// The bound is checked before a row is drawn, so a row may start at y = 330 or
 				// less but never lower. With short names rows go at 155, 175, … 315, which gives
 				// nine rows a page; the next would start at 335.
-				if (num43 > 330)
+				if (rowY > 330)
 				{
 					// Setting HasMorePages and returning makes the print system call this method
 					// again for the next page. The rows left are not drawn here.
 					e.HasMorePages = true;
-					num43 = 155;
+					rowY = 155;
 					// pageno goes up only when a page breaks. The second page therefore shows the
 					// note number with "/1" after it, and a one-page note shows no suffix.
 					this.pageno++;
 					return;
 				}
 				string formattedValue = this.SaleBill1_Grid.Rows[this.i].Cells[0].FormattedValue.ToString();
-				e.Graphics.DrawString(this.o.ToString(), new Font("Calibri", 7f, FontStyle.Bold), Brushes.Black, new Point(10, num43));
+				e.Graphics.DrawString(this.o.ToString(), new Font("Calibri", 7f, FontStyle.Bold), Brushes.Black, new Point(10, rowY));
 				string formattedValue2 = this.SaleBill1_Grid.Rows[this.i].Cells["ProductName"].FormattedValue.ToString();
 				int length = formattedValue2.Length;
-				e.Graphics.DrawString(formattedValue2, new Font(new FontFamily("Calibri"), 7f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(57f, (float)num43), e.Graphics.MeasureString(formattedValue2, new Font(new FontFamily("Calibri"), 7f, FontStyle.Bold), 210)), StringFormat.GenericTypographic);
-				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["hsn"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(265, num43));
-				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["mrprate"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(420, num43), this.format);
-				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["Qty"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(485, num43), this.format);
-				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["Price"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(555, num43), this.format);
-				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["discountamt"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(615, num43), this.format);
+				e.Graphics.DrawString(formattedValue2, new Font(new FontFamily("Calibri"), 7f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(57f, (float)rowY), e.Graphics.MeasureString(formattedValue2, new Font(new FontFamily("Calibri"), 7f, FontStyle.Bold), 210)), StringFormat.GenericTypographic);
+				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["hsn"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(265, rowY));
+				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["mrprate"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(420, rowY), this.format);
+				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["Qty"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(485, rowY), this.format);
+				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["Price"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(555, rowY), this.format);
+				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["discountamt"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(615, rowY), this.format);
 				// The combined rate printed on the line is twice the CGST rate, since SGST and
 				// CGST are taken to be equal. A 9 CGST row shows 18.00.
-				decimal num45 = Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["cgstperc"].FormattedValue) + Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["cgstperc"].FormattedValue);
-				e.Graphics.DrawString(num45.ToString("0.00"), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(675, num43), this.format);
-				decimal num46 = 0m;
+				decimal gstRate = Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["cgstperc"].FormattedValue) + Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["cgstperc"].FormattedValue);
+				e.Graphics.DrawString(gstRate.ToString("0.00"), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(675, rowY), this.format);
+				decimal shownRate = 0m;
 				if (!(this.gstmethod == "IncludeGst"))
 				{
 					// When prices exclude tax, the shown rate adds the combined tax to the unit
 					// price: 100 at 18 % shows 118.00. When prices include tax, the price is shown
 					// as it is.
-					decimal d24 = Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["price"].Value) * num45 / 100m;
-					num46 = Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["price"].Value) + d24;
+					decimal d24 = Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["price"].Value) * gstRate / 100m;
+					shownRate = Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["price"].Value) + d24;
 				}
 				else
 				{
-					num46 = Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["price"].Value);
+					shownRate = Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["price"].Value);
 				}
-				e.Graphics.DrawString(num46.ToString("0.00"), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(735, num43), this.format);
-				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["Amount"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(805, num43), this.format);
+				e.Graphics.DrawString(shownRate.ToString("0.00"), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(735, rowY), this.format);
+				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["Amount"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(805, rowY), this.format);
 				// Long product names wrap inside the 210-wide box, so the row gets taller. Names
 				// over 50 characters add 10 and names over 130 add 20, on top of the base step of
 				// 20.
 				if (length > 130)
 				{
-					num43 += 20;
+					rowY += 20;
 				}
 				else if (length > 50)
 				{
-					num43 += 10;
+					rowY += 10;
 				}
-				num43 += 20;
-				num2++;
+				rowY += 20;
+				rowNo++;
 				this.i++;
 				this.o++;
 			}
 			// Reset once every row is printed, so the next print or preview of this form starts at
 			// row 0 and serial 1 and the first page has no number suffix.
-			num2 = 1;
+			rowNo = 1;
 			this.i = 0;
 			this.pageno = 0;
-			num43 = 208;
+			rowY = 208;
 			this.o = 1;
 		}
 	}
