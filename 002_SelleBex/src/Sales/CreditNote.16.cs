@@ -14,11 +14,11 @@ namespace SelleBex.Sales
     {
         private void Print4InchMrpEnglish_PrintPage(object sender, PrintPageEventArgs e)
         {
-            int num = 1;
+            int rowNo = 1;
             ShopInfo();
-            int num2 = 0;
-            string text = "";
-            string text2 = "";
+            int top = 0;
+            string shopNameWithLogo = "";
+            string imageWidth = "";
             string height = "";
             string imgadjustno = "0";
             int x;
@@ -32,8 +32,8 @@ namespace SelleBex.Sales
                 // The Logo column is cast straight to byte[], so a NULL logo in an existing row
                 // throws here instead of falling back to the no-logo branch.
                 byte[] buffer = (byte[])sqlDataReader["Logo"];
-                text = sqlDataReader["Shopnamewithlogo"].ToString();
-                text2 = sqlDataReader["ImgWidth"].ToString();
+                shopNameWithLogo = sqlDataReader["Shopnamewithlogo"].ToString();
+                imageWidth = sqlDataReader["ImgWidth"].ToString();
                 height = sqlDataReader["ImgHeight"].ToString();
                 imgadjustno = sqlDataReader["Printheightlogoadjustno"].ToString();
                 // The image is decoded from an in-memory copy of the stored bytes. The decoded
@@ -45,33 +45,33 @@ namespace SelleBex.Sales
                 }
                 // ImgWidth and ImgHeight are stored as text, so they must parse as numbers or the
                 // whole page fails.
-                float num3 = float.Parse(text2);
+                float logoWidth = float.Parse(imageWidth);
                 // The logo is centred on the printable width. With a printable width of 400 and an
                 // ImgWidth of 200, it is drawn at x = (400 - 200) / 2 = 100.
-                float x2 = (e.PageSettings.PrintableArea.Width - num3) / 2f;
+                float centredX = (e.PageSettings.PrintableArea.Width - logoWidth) / 2f;
                 // Convert.ToInt16 rounds to the nearest whole number and throws if the value is
                 // outside the short range.
-                x = Convert.ToInt16(x2);
+                x = Convert.ToInt16(centredX);
                 Image image = logoimg;
                 e.Graphics.DrawImage(image, x, 10);
                 // Text below the logo starts at the logo's configured height plus the 10-point top
                 // margin. An ImgHeight of 80 gives y = 90.
-                num2 = 10 + Convert.ToInt16(height);
+                top = 10 + Convert.ToInt16(height);
             }
             else
             {
-                text2 = "0";
+                imageWidth = "0";
                 height = "0";
-                text = "No";
-                num2 = 10;
+                shopNameWithLogo = "No";
+                top = 10;
             }
             sqlDataReader.Close();
             // When the stored logo already contains the shop name ("Yes"), the text name is
             // skipped. The cursor is pulled back up by Printheightlogoadjustno to close the gap
             // under the image. A value of 15 with a height of 80 moves y from 90 to 75.
-            if (text == "Yes")
+            if (shopNameWithLogo == "Yes")
             {
-                num2 -= Convert.ToInt16(imgadjustno);
+                top -= Convert.ToInt16(imgadjustno);
             }
             else if (shopnameE != "")
             {
@@ -80,36 +80,36 @@ namespace SelleBex.Sales
                 // width) / 2. The font used for measuring must match the font used for drawing, or
                 // the centring drifts.
                 float width = e.Graphics.MeasureString(shopnameE, font7).Width;
-                float num4 = (e.PageSettings.PrintableArea.Width - width) / 2f;
-                x = Convert.ToInt16(num4);
-                e.Graphics.DrawString(shopnameE, new Font("Cambria", 15f, FontStyle.Bold), Brushes.Black, new Point(x, num2));
+                float centredX = (e.PageSettings.PrintableArea.Width - width) / 2f;
+                x = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(shopnameE, new Font("Cambria", 15f, FontStyle.Bold), Brushes.Black, new Point(x, top));
             }
             if (addressE != "")
             {
                 Font font8 = new Font("Calibri", 11f, FontStyle.Bold);
                 float width2 = e.Graphics.MeasureString(addressE, font8).Width;
-                float x3 = (e.PageSettings.PrintableArea.Width - width2) / 2f;
-                x = Convert.ToInt16(x3);
+                float centredX = (e.PageSettings.PrintableArea.Width - width2) / 2f;
+                x = Convert.ToInt16(centredX);
                 // Each header line advances the cursor by its own step before drawing: 20 after
                 // the name, then 16 for each later line. Empty fields are skipped and take no
                 // vertical space.
-                e.Graphics.DrawString(addressE, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, num2 += 20));
+                e.Graphics.DrawString(addressE, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, top += 20));
             }
             if (area2E != "")
             {
                 Font font9 = new Font("Calibri", 11f, FontStyle.Bold);
                 float width3 = e.Graphics.MeasureString(area2E, font9).Width;
-                float x4 = (e.PageSettings.PrintableArea.Width - width3) / 2f;
-                x = Convert.ToInt16(x4);
-                e.Graphics.DrawString(area2E, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, num2 += 16));
+                float centredX = (e.PageSettings.PrintableArea.Width - width3) / 2f;
+                x = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(area2E, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, top += 16));
             }
             if (placeE != "")
             {
                 Font font10 = new Font("Calibri", 11f, FontStyle.Bold);
                 float width4 = e.Graphics.MeasureString(placeE, font10).Width;
-                float x5 = (e.PageSettings.PrintableArea.Width - width4) / 2f;
-                x = Convert.ToInt16(x5);
-                e.Graphics.DrawString(placeE, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, num2 += 16));
+                float centredX = (e.PageSettings.PrintableArea.Width - width4) / 2f;
+                x = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(placeE, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, top += 16));
             }
             if (shopcontactE != "")
             {
@@ -117,70 +117,70 @@ namespace SelleBex.Sales
                 // The label is part of the measured string so that the whole "Contact : ..." text
                 // is centred, not just the number.
                 float width5 = e.Graphics.MeasureString("Contact : " + shopcontactE, font11).Width;
-                float x6 = (e.PageSettings.PrintableArea.Width - width5) / 2f;
-                x = Convert.ToInt16(x6);
-                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, num2 += 16));
+                float centredX = (e.PageSettings.PrintableArea.Width - width5) / 2f;
+                x = Convert.ToInt16(centredX);
+                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, top += 16));
             }
             // A GST number of "0" is treated the same as blank and prints nothing.
             if (gstnoE != "" && gstnoE != "0")
             {
                 Font font12 = new Font("Calibri", 11f, FontStyle.Bold);
                 float width6 = e.Graphics.MeasureString("GSTIN : " + gstnoE, font12).Width;
-                float x7 = (e.PageSettings.PrintableArea.Width - width6) / 2f;
-                x = Convert.ToInt16(x7);
-                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, num2 += 16));
+                float centredX = (e.PageSettings.PrintableArea.Width - width6) / 2f;
+                x = Convert.ToInt16(centredX);
+                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, top += 16));
             }
             if (licenseno != "" && licenseno != "0")
             {
                 Font font13 = new Font("Calibri", 11f, FontStyle.Bold);
                 float width7 = e.Graphics.MeasureString(licenseno, font13).Width;
-                float x8 = (e.PageSettings.PrintableArea.Width - width7) / 2f;
-                x = Convert.ToInt16(x8);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, num2 += 16));
+                float centredX = (e.PageSettings.PrintableArea.Width - width7) / 2f;
+                x = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, top += 16));
             }
             // Separator lines are fixed strings of dashes starting at x = 0. Their printed length
             // depends on the font, not on the paper width.
-            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, num2 += 10));
-            e.Graphics.DrawString("BillNo : " + serialno, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, new Point(10, num2 += 13));
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, top += 10));
+            e.Graphics.DrawString("BillNo : " + serialno, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, new Point(10, top += 13));
             // The bill date comes from the date picker's text and is reprinted as dd-MM-yyyy. The
             // text must parse as a date under the current culture.
-            e.Graphics.DrawString("Date    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, new Point(10, num2 += 18));
+            e.Graphics.DrawString("Date    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, new Point(10, top += 18));
             DateTime now = DateTime.Now;
             string toLongTimeString = now.ToLongTimeString();
-            string text3 = "";
-            text3 = (Customer_check.Checked ? CustomerName1_txt.Text : CustomerName1_txt.Text);
+            string customerName = "";
+            customerName = (Customer_check.Checked ? CustomerName1_txt.Text : CustomerName1_txt.Text);
             // The customer block and its separator print only when a name is present. The contact
             // line below has its own check and can print without a name.
-            if (text3 != "")
+            if (customerName != "")
             {
-                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, num2 += 13));
-                e.Graphics.DrawString("Name : " + text3, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, new Point(10, num2 += 18));
+                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, top += 13));
+                e.Graphics.DrawString("Name : " + customerName, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, new Point(10, top += 18));
             }
             if (ContactNoComboBox1.Text != "")
             {
-                e.Graphics.DrawString("Contact : " + ContactNoComboBox1.Text, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, new Point(10, num2 += 18));
+                e.Graphics.DrawString("Contact : " + ContactNoComboBox1.Text, new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, new Point(10, top += 18));
             }
-            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, num2 += 13));
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, top += 13));
             // The column header x positions (150, 194, 235, 293) are chosen to sit above the
             // right-aligned values drawn per row at 172, 210, 270 and 330 with the shared format.
-            e.Graphics.DrawString("Item", new Font("Tahoma", 7f, FontStyle.Bold), Brushes.Black, new Point(10, num2 += 15));
-            e.Graphics.DrawString("MRP", new Font("Tahoma", 7f, FontStyle.Bold), Brushes.Black, new Point(150, num2));
-            e.Graphics.DrawString("Qty", new Font("Tahoma", 7f, FontStyle.Bold), Brushes.Black, new Point(194, num2));
-            e.Graphics.DrawString("Rate", new Font("Tahoma", 7f, FontStyle.Bold), Brushes.Black, new Point(235, num2));
-            e.Graphics.DrawString("Amount", new Font("Tahoma", 7f, FontStyle.Bold), Brushes.Black, new Point(293, num2));
-            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, num2 += 13));
+            e.Graphics.DrawString("Item", new Font("Tahoma", 7f, FontStyle.Bold), Brushes.Black, new Point(10, top += 15));
+            e.Graphics.DrawString("MRP", new Font("Tahoma", 7f, FontStyle.Bold), Brushes.Black, new Point(150, top));
+            e.Graphics.DrawString("Qty", new Font("Tahoma", 7f, FontStyle.Bold), Brushes.Black, new Point(194, top));
+            e.Graphics.DrawString("Rate", new Font("Tahoma", 7f, FontStyle.Bold), Brushes.Black, new Point(235, top));
+            e.Graphics.DrawString("Amount", new Font("Tahoma", 7f, FontStyle.Bold), Brushes.Black, new Point(293, top));
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, top += 13));
             // From here on, gridY is the running vertical cursor for the item lines and everything
             // below them.
-            int gridY = num2 += 15;
+            int gridY = top += 15;
             // The row index i is a field, not a local. It is set to 0 here so every print starts
             // from the first row. HasMorePages is never set, so all rows go on a single page
             // regardless of length.
-            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, num++)
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, rowNo++)
             {
-                string text4 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string cmdText2 = "select hsn from item_tbl where name=@name";
                 SqlCommand sqlCommand2 = new SqlCommand(cmdText2, DataBase.con);
-                sqlCommand2.Parameters.AddWithValue("@name", text4);
+                sqlCommand2.Parameters.AddWithValue("@name", productName);
                 SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader();
                 if (sqlDataReader2.Read())
                 {
@@ -190,28 +190,28 @@ namespace SelleBex.Sales
                 // The cells are read through FormattedValue and parsed back to numbers, so the
                 // displayed format must stay parseable under the current culture.
                 decimal d = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                string s = d.ToString("0.00");
-                e.Graphics.DrawString(s, new Font("Calibri (Body)", 7f, FontStyle.Regular), Brushes.Black, 270f, gridY, format);
+                string priceText = d.ToString("0.00");
+                e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 7f, FontStyle.Regular), Brushes.Black, 270f, gridY, format);
                 decimal d2 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
-                string s2 = d2.ToString("0.00");
-                e.Graphics.DrawString(s2, new Font("Calibri (Body)", 7f, FontStyle.Regular), Brushes.Black, 172f, gridY, format);
+                string mrpText = d2.ToString("0.00");
+                e.Graphics.DrawString(mrpText, new Font("Calibri (Body)", 7f, FontStyle.Regular), Brushes.Black, 172f, gridY, format);
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7f, FontStyle.Regular), Brushes.Black, 210f, gridY, format);
-                string s3 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                double num3 = Convert.ToDouble(s3);
-                string value = num3.ToString("0.00");
+                string amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
+                double amount = Convert.ToDouble(amountText);
+                string value = amount.ToString("0.00");
                 // The Amount column shows Qty × Price, recomputed here rather than taken from the
                 // grid's Amount cell. For example, 3 × 45.50 prints 136.50.
                 decimal d3 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * d;
                 e.Graphics.DrawString(d3.ToString("0.00"), new Font("Calibri (Body)", 7f, FontStyle.Regular), Brushes.Black, 330f, gridY, format);
-                int num4 = 0;
-                string text5 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                int nameLength = 0;
+                string wrappedName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 Graphics graphics = e.Graphics;
                 // The item name wraps inside a 122-point-wide box at Calibri 9 bold. The drawing
                 // rectangle is the measured size, so the text is never clipped.
-                SizeF size = graphics.MeasureString(text5, new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), 122);
-                graphics.DrawString(text5, new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10f, gridY), size), StringFormat.GenericTypographic);
-                num4 = text5.Length;
-                decimal d4 = Convert.ToDecimal(num4);
+                SizeF size = graphics.MeasureString(wrappedName, new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), 122);
+                graphics.DrawString(wrappedName, new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10f, gridY), size), StringFormat.GenericTypographic);
+                nameLength = wrappedName.Length;
+                decimal d4 = Convert.ToDecimal(nameLength);
                 // Row height is estimated from the character count, not from the measured wrapped
                 // height: 30 or more characters advance 50, 20 to 29 advance 30, and shorter names
                 // advance 18. A name that wraps to more lines than this allows will overlap the
@@ -228,9 +228,9 @@ namespace SelleBex.Sales
                 {
                     gridY += 18;
                 }
-                string s4 = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
+                string discountText = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
                 string value2 = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
-                decimal d5 = Convert.ToDecimal(s4);
+                decimal d5 = Convert.ToDecimal(discountText);
                 // A discount sub-line prints only for rows with a positive discount amount. It
                 // shows the percentage on the left and the amount with a trailing "-" under the
                 // Amount column, then adds 12 to the cursor.
@@ -252,10 +252,10 @@ namespace SelleBex.Sales
                 // The sum of column 7 over all rows is printed as T.Qty.
                 value4 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value);
             }
-            string s5 = value4.ToString();
+            string totalQtyText = value4.ToString();
             // The round trip through a string keeps the same decimal value. It is only a re-parse.
-            decimal num5 = Convert.ToDecimal(s5);
-            e.Graphics.DrawString("T.Qty -: " + num5.ToString(), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(200, gridY + 15));
+            decimal totalQty = Convert.ToDecimal(totalQtyText);
+            e.Graphics.DrawString("T.Qty -: " + totalQty.ToString(), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(200, gridY + 15));
             decimal value5 = 0m;
             for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
             {
@@ -272,15 +272,15 @@ namespace SelleBex.Sales
             }
             string s7 = value6.ToString();
             decimal d7 = Convert.ToDecimal(s7);
-            string text6 = "";
+            string gstPrint = "";
             string cmdText3 = "select * from GstSetting_tbl where type = 'Sales'";
             SqlCommand sqlCommand3 = new SqlCommand(cmdText3, DataBase.con);
             SqlDataReader sqlDataReader3 = sqlCommand3.ExecuteReader();
             // Only the first GstSetting_tbl row of type 'Sales' is read. A missing row leaves
-            // text6 empty, so no tax table is printed.
+            // gstPrint empty, so no tax table is printed.
             if (sqlDataReader3.Read())
             {
-                text6 = sqlDataReader3["gstprint"].ToString();
+                gstPrint = sqlDataReader3["gstprint"].ToString();
             }
             sqlDataReader3.Close();
             // The figure on the count line is the column 2 × column 7 total, printed unformatted,
@@ -288,7 +288,7 @@ namespace SelleBex.Sales
             e.Graphics.DrawString(d7.ToString(), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 330f, gridY + 15, format);
             // The tax breakdown prints only when the gstprint setting is exactly "True", including
             // case.
-            if (text6 == "True")
+            if (gstPrint == "True")
             {
                 e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, gridY += 28));
                 // The IGST layout has two columns (taxable, IGST). The intra-state layout has
@@ -341,25 +341,25 @@ namespace SelleBex.Sales
                         // Cell 20 holds the IGST rate and cell 21 the IGST amount. Only the 0%
                         // bucket also collects a taxable total (d33). The other rates print
                         // taxable values from the taxable5/12/18/28 fields.
-                        string text7 = SaleBill1_Grid.Rows[l].Cells[20].Value.ToString();
-                        if (text7 == "0")
+                        string igstRate = SaleBill1_Grid.Rows[l].Cells[20].Value.ToString();
+                        if (igstRate == "0")
                         {
                             d28 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
                             d33 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
-                        else if (text7 == "5")
+                        else if (igstRate == "5")
                         {
                             d29 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
                         }
-                        else if (text7 == "12")
+                        else if (igstRate == "12")
                         {
                             d30 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
                         }
-                        else if (text7 == "18")
+                        else if (igstRate == "18")
                         {
                             d31 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
                         }
-                        else if (text7 == "28")
+                        else if (igstRate == "28")
                         {
                             d32 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
                         }
@@ -375,28 +375,28 @@ namespace SelleBex.Sales
                     {
                         // SGST and CGST are bucketed separately by their own half-rates: 0, 2.5,
                         // 6, 9 and 14 correspond to the 0, 5, 12, 18 and 28 percent slabs.
-                        string text8 = SaleBill1_Grid.Rows[l].Cells["sgstperc"].Value.ToString();
-                        if (text8 == "0")
+                        string sgstRate = SaleBill1_Grid.Rows[l].Cells["sgstperc"].Value.ToString();
+                        if (sgstRate == "0")
                         {
                             d8 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
                             d13 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
-                        else if (text8 == "2.5")
+                        else if (sgstRate == "2.5")
                         {
                             d9 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
                             d14 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
-                        else if (text8 == "6")
+                        else if (sgstRate == "6")
                         {
                             d10 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
                             d15 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
-                        else if (text8 == "9")
+                        else if (sgstRate == "9")
                         {
                             d11 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
                             d16 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
-                        else if (text8 == "14")
+                        else if (sgstRate == "14")
                         {
                             d12 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
                             d17 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
@@ -408,28 +408,28 @@ namespace SelleBex.Sales
                     }
                     for (int l = 0; l < SaleBill1_Grid.Rows.Count; l++)
                     {
-                        string text9 = SaleBill1_Grid.Rows[l].Cells["cgstperc"].Value.ToString();
-                        if (text9 == "0")
+                        string cgstRate = SaleBill1_Grid.Rows[l].Cells["cgstperc"].Value.ToString();
+                        if (cgstRate == "0")
                         {
                             d18 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
                             d23 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
-                        else if (text9 == "2.5")
+                        else if (cgstRate == "2.5")
                         {
                             d19 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
                             d24 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
-                        else if (text9 == "6")
+                        else if (cgstRate == "6")
                         {
                             d20 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
                             d25 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
-                        else if (text9 == "9")
+                        else if (cgstRate == "9")
                         {
                             d21 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
                             d26 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
-                        else if (text9 == "14")
+                        else if (cgstRate == "14")
                         {
                             d22 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
                             d27 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
@@ -576,23 +576,23 @@ namespace SelleBex.Sales
             // 50 and 45 give 100 − 90 = 10.00.
             decimal d39 = Convert.ToDecimal(s6) - Convert.ToDecimal(s7);
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, gridY += 10));
-            decimal num11 = 0m;
+            decimal itemDiscountTotal = 0m;
             for (int m = 0; m < SaleBill1_Grid.Rows.Count; m++)
             {
                 // The item discount is summed from the raw cell values, not the formatted text. An
                 // empty cell converts to 0.
-                num11 += Convert.ToDecimal(SaleBill1_Grid.Rows[m].Cells["discountamt"].Value);
+                itemDiscountTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[m].Cells["discountamt"].Value);
             }
-            if (num11 > 0m)
+            if (itemDiscountTotal > 0m)
             {
-                e.Graphics.DrawString("ItemDiscount  -: " + num11.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 20));
+                e.Graphics.DrawString("ItemDiscount  -: " + itemDiscountTotal.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 20));
             }
             // "0" and "0.00" both count as no overall discount. Other zero spellings such as "0.0"
             // still print a zero line.
             if (Discount1_txt.Text != "" && Discount1_txt.Text != "0" && Discount1_txt.Text != "0.00")
             {
-                decimal num12 = Convert.ToDecimal(Discount1_txt.Text);
-                e.Graphics.DrawString("Discount      -: " + num12.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 20));
+                decimal billDiscount = Convert.ToDecimal(Discount1_txt.Text);
+                e.Graphics.DrawString("Discount      -: " + billDiscount.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 20));
             }
             string cmdText4;
             SqlCommand sqlCommand4;
@@ -612,12 +612,12 @@ namespace SelleBex.Sales
             }
             // The grand total comes from the final amount label. It is centred at Tahoma 14 bold
             // using the same width formula as the header.
-            decimal num13 = Convert.ToDecimal(FinalAmount1_lbl.Text);
+            decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
             Font font5 = new Font("Tahoma", 14f, FontStyle.Bold);
-            float width8 = e.Graphics.MeasureString("Total ₹: " + num13.ToString("0.00"), font5).Width;
-            float num14 = (e.PageSettings.PrintableArea.Width - width8) / 2f;
-            x = Convert.ToInt16(num14);
-            e.Graphics.DrawString("Total ₹: " + num13.ToString("0.00"), new Font("Tahoma", 14f, FontStyle.Bold), Brushes.Black, new Point(x, gridY += 33));
+            float width8 = e.Graphics.MeasureString("Total ₹: " + finalAmount.ToString("0.00"), font5).Width;
+            float totalX = (e.PageSettings.PrintableArea.Width - width8) / 2f;
+            x = Convert.ToInt16(totalX);
+            e.Graphics.DrawString("Total ₹: " + finalAmount.ToString("0.00"), new Font("Tahoma", 14f, FontStyle.Bold), Brushes.Black, new Point(x, gridY += 33));
             cmdText4 = "select * from CustomizeSetting_tbl where name ='Print PaidBalance' and status = 'True' ";
             sqlCommand4 = new SqlCommand(cmdText4, DataBase.con);
             sqlDataReader4 = sqlCommand4.ExecuteReader();
@@ -625,10 +625,10 @@ namespace SelleBex.Sales
             // text boxes must then hold parseable numbers.
             if (sqlDataReader4.Read())
             {
-                decimal num15 = Convert.ToDecimal(Paid1_txt.Text);
-                decimal num16 = Convert.ToDecimal(Remaining1_txt.Text);
-                e.Graphics.DrawString("Paid Amount -: " + num15.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 35));
-                e.Graphics.DrawString("Remaining Amount -: " + num16.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 20));
+                decimal paidAmount = Convert.ToDecimal(Paid1_txt.Text);
+                decimal remainingAmount = Convert.ToDecimal(Remaining1_txt.Text);
+                e.Graphics.DrawString("Paid Amount -: " + paidAmount.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 35));
+                e.Graphics.DrawString("Remaining Amount -: " + remainingAmount.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 20));
             }
             sqlDataReader4.Close();
             // The terms block appears if either description is set. Each bullet advances 28
@@ -661,11 +661,11 @@ namespace SelleBex.Sales
                 // below assume an image of roughly that height, so a longer UPI string that
                 // produces a larger code can overlap the footer.
                 Bitmap graphic = qRCode.GetGraphic(2);
-                float x9 = e.PageSettings.PrintableArea.Width;
+                float pageWidth = e.PageSettings.PrintableArea.Width;
                 float width9 = graphic.Width;
                 // The QR code is centred like the text: (printable width - bitmap width) / 2.
-                float x10 = (x9 - width9) / 2f;
-                e.Graphics.DrawImage(graphic, x10, gridY += 20);
+                float qrX = (pageWidth - width9) / 2f;
+                e.Graphics.DrawImage(graphic, qrX, gridY += 20);
                 gridY += 77;
                 e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10f, FontStyle.Bold), Brushes.Black, new Point(0, gridY += 12));
             }
@@ -677,10 +677,10 @@ namespace SelleBex.Sales
                 // value.
                 QRCoder.QRCode qRCode2 = new QRCoder.QRCode(new QRCoder.QRCodeGenerator().CreateQrCode("upi://pay?pa=" + upi + "&pn=" + MerchantName + "&am=" + value7.ToString() + "&cu=INR", QRCoder.QRCodeGenerator.ECCLevel.Q));
                 Bitmap graphic2 = qRCode2.GetGraphic(2);
-                float x11 = e.PageSettings.PrintableArea.Width;
+                float pageWidth = e.PageSettings.PrintableArea.Width;
                 float width10 = graphic2.Width;
-                float x12 = (x11 - width10) / 2f;
-                e.Graphics.DrawImage(graphic2, x12, gridY += 25);
+                float qrX = (pageWidth - width10) / 2f;
+                e.Graphics.DrawImage(graphic2, qrX, gridY += 25);
                 gridY += 80;
                 e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10f, FontStyle.Bold), Brushes.Black, new Point(0, gridY += 12));
             }
@@ -690,19 +690,19 @@ namespace SelleBex.Sales
             }
             Font font6 = new Font("Calibri", 8f, FontStyle.Bold);
             float width11 = e.Graphics.MeasureString("*** Thank You Visit Again ***", font6).Width;
-            float num17 = (e.PageSettings.PrintableArea.Width - width11) / 2f;
-            int x13 = Convert.ToInt16(num17);
+            float footerX = (e.PageSettings.PrintableArea.Width - width11) / 2f;
+            int thanksX = Convert.ToInt16(footerX);
             // The footer lines are centred using the same width formula as the header.
-            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8f, FontStyle.Bold), Brushes.Black, new Point(x13, gridY += 15));
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8f, FontStyle.Bold), Brushes.Black, new Point(thanksX, gridY += 15));
             font6 = new Font("Calibri", 7f, FontStyle.Bold);
             width11 = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", font6).Width;
-            num17 = (e.PageSettings.PrintableArea.Width - width11) / 2f;
-            x = Convert.ToInt16(num17);
+            footerX = (e.PageSettings.PrintableArea.Width - width11) / 2f;
+            x = Convert.ToInt16(footerX);
             e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7f, FontStyle.Bold), Brushes.Black, new Point(x, gridY += 20));
             // Resetting the row index here makes the next print start again from the first grid
             // row.
             i = 0;
-            num = 1;
+            rowNo = 1;
             gridY = 260;
         }
     }
