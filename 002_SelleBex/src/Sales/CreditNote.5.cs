@@ -211,26 +211,26 @@ namespace SelleBex.Sales
                     // divisor is 100.
                     if (gstmethod == "IncludeGst")
                     {
-                        string num3 = (Convert.ToDecimal(sgst2) - cash2).ToString();
-                        fsix = Convert.ToDecimal(num3) * Convert.ToDecimal(rate25);
+                        string slabAmount = (Convert.ToDecimal(sgst2) - cash2).ToString();
+                        fsix = Convert.ToDecimal(slabAmount) * Convert.ToDecimal(rate25);
                         fifty = fsix / 105;
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
-                        string num3 = (Convert.ToDecimal(sgst2) - cash2).ToString();
-                        fsix = Convert.ToDecimal(num3) * Convert.ToDecimal(rate25);
+                        string slabAmount = (Convert.ToDecimal(sgst2) - cash2).ToString();
+                        fsix = Convert.ToDecimal(slabAmount) * Convert.ToDecimal(rate25);
                         fifty = fsix / 100;
                     }
                     if (gstmethod == "IncludeGst")
                     {
-                        string num4 = (Convert.ToDecimal(sgst6) - cash6).ToString();
-                        fseven = Convert.ToDecimal(num4) * Convert.ToDecimal(rate6);
+                        string slabAmount = (Convert.ToDecimal(sgst6) - cash6).ToString();
+                        fseven = Convert.ToDecimal(slabAmount) * Convert.ToDecimal(rate6);
                         fsix = fseven / 112;
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
-                        string num4 = (Convert.ToDecimal(sgst6) - cash6).ToString();
-                        fseven = Convert.ToDecimal(num4) * Convert.ToDecimal(rate6);
+                        string slabAmount = (Convert.ToDecimal(sgst6) - cash6).ToString();
+                        fseven = Convert.ToDecimal(slabAmount) * Convert.ToDecimal(rate6);
                         fsix = fseven / 100;
                     }
 
@@ -238,31 +238,31 @@ namespace SelleBex.Sales
                     if (gstmethod == "IncludeGst")
                     {
 
-                        string num5 = (Convert.ToDecimal(sgst9) - cash9).ToString();
-                        fseventynine = Convert.ToDecimal(num5) * Convert.ToDecimal(rate9);
+                        string slabAmount = (Convert.ToDecimal(sgst9) - cash9).ToString();
+                        fseventynine = Convert.ToDecimal(slabAmount) * Convert.ToDecimal(rate9);
                         fseven = fseventynine / 118;
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
 
-                        string num5 = (Convert.ToDecimal(sgst9) - cash9).ToString();
-                        fseventynine = Convert.ToDecimal(num5) * Convert.ToDecimal(rate9);
+                        string slabAmount = (Convert.ToDecimal(sgst9) - cash9).ToString();
+                        fseventynine = Convert.ToDecimal(slabAmount) * Convert.ToDecimal(rate9);
                         fseven = fseventynine / 100;
                     }
 
                     if (gstmethod == "IncludeGst")
                     {
 
-                        string num6 = (Convert.ToDecimal(sgst14) - cash14).ToString();
-                        fivetyp = Convert.ToDecimal(num6) * Convert.ToDecimal(rate14);
+                        string slabAmount = (Convert.ToDecimal(sgst14) - cash14).ToString();
+                        fivetyp = Convert.ToDecimal(slabAmount) * Convert.ToDecimal(rate14);
                         seventynine1 = fivetyp / 128;
 
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
 
-                        string num6 = (Convert.ToDecimal(sgst14) - cash14).ToString();
-                        fivetyp = Convert.ToDecimal(num6) * Convert.ToDecimal(rate14);
+                        string slabAmount = (Convert.ToDecimal(sgst14) - cash14).ToString();
+                        fivetyp = Convert.ToDecimal(slabAmount) * Convert.ToDecimal(rate14);
                         seventynine1 = fivetyp / 100;
                     }
 
@@ -294,17 +294,17 @@ namespace SelleBex.Sales
 
                         // With GST included, the taxable value is what is left after both tax
                         // totals are taken from the net amount.
-                        decimal num2 = Convert.ToDecimal(a) - Convert.ToDecimal(SGSTTot_txt.Text) - Convert.ToDecimal(CGSTTot_txt.Text);
-                        FinalTaxable_txt.Text = num2.ToString("0.00");
-                        decimal num = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(Discount1_txt.Text);
+                        decimal taxable = Convert.ToDecimal(a) - Convert.ToDecimal(SGSTTot_txt.Text) - Convert.ToDecimal(CGSTTot_txt.Text);
+                        FinalTaxable_txt.Text = taxable.ToString("0.00");
+                        decimal taxableAfterDiscount = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(Discount1_txt.Text);
                     }
                     else
                     {
 
                         // With GST excluded, the net amount is rebuilt as taxable plus both taxes
                         // and rounded to a whole number.
-                        decimal num2 = Convert.ToDecimal(FinalTaxable_txt.Text) + Convert.ToDecimal(SGSTTot_txt.Text) + Convert.ToDecimal(CGSTTot_txt.Text);
-                        NetAmount1_txt.Text = num2.ToString("0");
+                        decimal netAmount = Convert.ToDecimal(FinalTaxable_txt.Text) + Convert.ToDecimal(SGSTTot_txt.Text) + Convert.ToDecimal(CGSTTot_txt.Text);
+                        NetAmount1_txt.Text = netAmount.ToString("0");
                         // The round-off is measured from the rounded net text, so it is the gap
                         // between the whole-number bill and the sub-total.
                         decimal ghijk = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(SubTotal1_txt.Text);
@@ -314,15 +314,15 @@ namespace SelleBex.Sales
                         if (PayType_combo.Text == "Credit")
                         {
                             Paid1_txt.Text = "0";
-                            Remaining1_txt.Text = num2.ToString("0.00");
+                            Remaining1_txt.Text = netAmount.ToString("0.00");
                         }
                         else
                         {
-                            Paid1_txt.Text = num2.ToString("0");
+                            Paid1_txt.Text = netAmount.ToString("0");
                             Remaining1_txt.Text = "0";
                         }
 
-                        FinalAmount1_lbl.Text = num2.ToString("0");
+                        FinalAmount1_lbl.Text = netAmount.ToString("0");
                     }
                     // Focus moves to the paid box so the cashier can confirm the payment next.
                     Paid1_txt.Focus();
