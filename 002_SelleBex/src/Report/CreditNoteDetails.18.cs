@@ -23,14 +23,14 @@ namespace SelleBex.Report
             SqlCommand cmd2 = new SqlCommand(sql2, DataBase.con);
             SqlDataReader dr = cmd2.ExecuteReader();
 
-            string x = ""; string y = ""; string z = ""; string w = "0";
+            string shopNameWithLogo = ""; string imageWidth = ""; string imageHeight = ""; string imgadjustno = "0";
             if (dr.Read())
             {
                 byte[] imageData = (byte[])dr["Logo"];
-                x = dr["Shopnamewithlogo"].ToString();
-                y = dr["ImgWidth"].ToString();
-                z = dr["ImgHeight"].ToString();
-                w = dr["Printheightlogoadjustno"].ToString();
+                shopNameWithLogo = dr["Shopnamewithlogo"].ToString();
+                imageWidth = dr["ImgWidth"].ToString();
+                imageHeight = dr["ImgHeight"].ToString();
+                imgadjustno = dr["Printheightlogoadjustno"].ToString();
 
 
                 MemoryStream mstream = new MemoryStream(imageData);
@@ -40,38 +40,38 @@ namespace SelleBex.Report
                 // The logo is centred using the ImgWidth stored with it, not the decoded image's
                 // own width, so a wrong stored width shifts the logo off centre. ImgWidth must
                 // parse as a float or printing stops with an exception.
-                float x_float = float.Parse(y);
-                float x1 = (e.PageSettings.PrintableArea.Width - x_float) / 2;
-                int x_Axis = Convert.ToInt16(x1);
+                float x_float = float.Parse(imageWidth);
+                float centredX = (e.PageSettings.PrintableArea.Width - x_float) / 2;
+                int x_Axis = Convert.ToInt16(centredX);
 
                 var img1 = logoimg;
                 e.Graphics.DrawImage(img1, x_Axis, 10);
 
                 // The header text starts below the logo: 10 for the top margin plus the stored
                 // ImgHeight. ImgHeight must fit in a 16 bit integer for Convert.ToInt16.
-                j = 10 + Convert.ToInt16(z);
+                j = 10 + Convert.ToInt16(imageHeight);
             }
             else
             {
-                y = "0";
-                z = "0";
-                x = "No";
+                imageWidth = "0";
+                imageHeight = "0";
+                shopNameWithLogo = "No";
                 j = 10;
             }
             // When the logo already contains the shop name, the typed name is skipped and the
-            // following lines are pulled up by the stored adjustment w. With no logo row, x is
+            // following lines are pulled up by the stored adjustment imgadjustno. With no logo row, shopNameWithLogo is
             // "No", so the typed shop name is always used.
-            if (x == "Yes")
-            { j = j - Convert.ToInt16(w); }
+            if (shopNameWithLogo == "Yes")
+            { j = j - Convert.ToInt16(imgadjustno); }
             else
             {
                 if (shopname != "")
                 {
                     Font font = new Font("Cambria", 10, FontStyle.Bold);
                     float stringWidth1 = e.Graphics.MeasureString(shopname, font).Width;
-                    float x1 = (e.PageBounds.Width - stringWidth1) / 2;
-                    int x2 = Convert.ToInt16(x1);
-                    e.Graphics.DrawString(shopname, new System.Drawing.Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(x2, j - 3));
+                    float centredX = (e.PageBounds.Width - stringWidth1) / 2;
+                    int x = Convert.ToInt16(centredX);
+                    e.Graphics.DrawString(shopname, new System.Drawing.Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(x, j - 3));
                 }
 
             }
@@ -79,15 +79,15 @@ namespace SelleBex.Report
 
             // Each header line that prints moves j down by its own step; empty values print
             // nothing and take no space, so the header shrinks when fields are blank.
-            if (address != "") { Font font = new Font("Calibri", 9, FontStyle.Bold); float stringWidth1 = e.Graphics.MeasureString(address, font).Width; float x1 = (e.PageBounds.Width - stringWidth1) / 2; int x2 = Convert.ToInt16(x1); e.Graphics.DrawString(address, new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(x2, j = j + 15)); }
-            if (area2 != "") { Font font = new Font("Calibri", 9, FontStyle.Bold); float stringWidth1 = e.Graphics.MeasureString(area2, font).Width; float x1 = (e.PageBounds.Width - stringWidth1) / 2; int x2 = Convert.ToInt16(x1); e.Graphics.DrawString(area2, new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(x2, j = j + 16)); }
-            if (place != "") { Font font = new Font("Calibri", 9, FontStyle.Bold); float stringWidth1 = e.Graphics.MeasureString(place, font).Width; float x1 = (e.PageBounds.Width - stringWidth1) / 2; int x2 = Convert.ToInt16(x1); e.Graphics.DrawString(place, new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(x2, j = j + 16)); }
-            if (shopcontact != "") { Font font = new Font("Calibri", 9, FontStyle.Bold); float stringWidth1 = e.Graphics.MeasureString("Contact : " + shopcontact, font).Width; float x1 = (e.PageBounds.Width - stringWidth1) / 2; int x2 = Convert.ToInt16(x1); e.Graphics.DrawString("Contact : " + shopcontact, new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(x2, j = j + 16)); }
+            if (address != "") { Font font = new Font("Calibri", 9, FontStyle.Bold); float stringWidth1 = e.Graphics.MeasureString(address, font).Width; float centredX = (e.PageBounds.Width - stringWidth1) / 2; int x = Convert.ToInt16(centredX); e.Graphics.DrawString(address, new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(x, j = j + 15)); }
+            if (area2 != "") { Font font = new Font("Calibri", 9, FontStyle.Bold); float stringWidth1 = e.Graphics.MeasureString(area2, font).Width; float centredX = (e.PageBounds.Width - stringWidth1) / 2; int x = Convert.ToInt16(centredX); e.Graphics.DrawString(area2, new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(x, j = j + 16)); }
+            if (place != "") { Font font = new Font("Calibri", 9, FontStyle.Bold); float stringWidth1 = e.Graphics.MeasureString(place, font).Width; float centredX = (e.PageBounds.Width - stringWidth1) / 2; int x = Convert.ToInt16(centredX); e.Graphics.DrawString(place, new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(x, j = j + 16)); }
+            if (shopcontact != "") { Font font = new Font("Calibri", 9, FontStyle.Bold); float stringWidth1 = e.Graphics.MeasureString("Contact : " + shopcontact, font).Width; float centredX = (e.PageBounds.Width - stringWidth1) / 2; int x = Convert.ToInt16(centredX); e.Graphics.DrawString("Contact : " + shopcontact, new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(x, j = j + 16)); }
             // Both an empty string and "0" mean no GSTIN is set, and the line is left out.
             if (gstno == "" || gstno == "0") { }
-            else { Font font = new Font("Calibri", 9, FontStyle.Bold); float stringWidth1 = e.Graphics.MeasureString("GSTIN : " + gstno, font).Width; float x1 = (e.PageBounds.Width - stringWidth1) / 2; int x2 = Convert.ToInt16(x1); e.Graphics.DrawString("GSTIN : " + gstno, new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(x2, j = j + 16)); }
+            else { Font font = new Font("Calibri", 9, FontStyle.Bold); float stringWidth1 = e.Graphics.MeasureString("GSTIN : " + gstno, font).Width; float centredX = (e.PageBounds.Width - stringWidth1) / 2; int x = Convert.ToInt16(centredX); e.Graphics.DrawString("GSTIN : " + gstno, new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(x, j = j + 16)); }
             if (licenseno == "" || licenseno == "0") { }
-            else { Font font = new Font("Calibri", 9, FontStyle.Bold); float stringWidth1 = e.Graphics.MeasureString(licenseno, font).Width; float x1 = (e.PageBounds.Width - stringWidth1) / 2; int x2 = Convert.ToInt16(x1); e.Graphics.DrawString(licenseno, new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(x2, j = j + 16)); }
+            else { Font font = new Font("Calibri", 9, FontStyle.Bold); float stringWidth1 = e.Graphics.MeasureString(licenseno, font).Width; float centredX = (e.PageBounds.Width - stringWidth1) / 2; int x = Convert.ToInt16(centredX); e.Graphics.DrawString(licenseno, new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(x, j = j + 16)); }
 
 
 
@@ -107,9 +107,9 @@ namespace SelleBex.Report
                 {
                     Font font = new Font("Calibri", 11, FontStyle.Bold);
                     float stringWidth1 = e.Graphics.MeasureString(content, font).Width;
-                    float x1 = (e.PageSettings.PrintableArea.Width - stringWidth1) / 2;
-                    int x2 = Convert.ToInt16(x1);
-                    e.Graphics.DrawString(content, new System.Drawing.Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x2, j = j + 17));
+                    float centredX = (e.PageSettings.PrintableArea.Width - stringWidth1) / 2;
+                    int x = Convert.ToInt16(centredX);
+                    e.Graphics.DrawString(content, new System.Drawing.Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, j = j + 17));
                 }
 
             }
@@ -121,10 +121,10 @@ namespace SelleBex.Report
             e.Graphics.DrawString("ர.எண் :", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(5, j = j + 13));
             e.Graphics.DrawString(BillNo_txt.Text, new System.Drawing.Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(5, j = j + 13));
             DateTime dt = DateTime.Now;
-            String s = dt.ToLongTimeString();
+            String timeText = dt.ToLongTimeString();
             // The time is drawn 12 above the bill number line, beside the label on the line before
             // it, and it uses the current clock time, while the date below comes from dat.
-            e.Graphics.DrawString("நேரம் :" + s, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(170, j - 12));
+            e.Graphics.DrawString("நேரம் :" + timeText, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(170, j - 12));
             // dat must convert to a DateTime, or the whole page fails before any item is drawn.
             DateTime ddate = Convert.ToDateTime(dat);
             e.Graphics.DrawString("தேதி :" + ddate.ToString("dd/MM/yyyy"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(170, j = j + 3));
@@ -234,10 +234,10 @@ namespace SelleBex.Report
                             }
                             else
                             {
-                                string item = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
+                                string itemName = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
 
-                                Graphics g = e.Graphics; SizeF size = g.MeasureString(item, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 100); g.DrawString(item, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, m), size), StringFormat.GenericTypographic);
-                                tamilleng = item.Length;
+                                Graphics g = e.Graphics; SizeF size = g.MeasureString(itemName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 100); g.DrawString(itemName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, m), size), StringFormat.GenericTypographic);
+                                tamilleng = itemName.Length;
 
                             }
 
@@ -332,10 +332,10 @@ namespace SelleBex.Report
                             }
                             else
                             {
-                                string item = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
+                                string itemName = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
 
-                                Graphics g = e.Graphics; SizeF size = g.MeasureString(item, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 114); g.DrawString(item, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, m), size), StringFormat.GenericTypographic);
-                                tamilleng = item.Length;
+                                Graphics g = e.Graphics; SizeF size = g.MeasureString(itemName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 114); g.DrawString(itemName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, m), size), StringFormat.GenericTypographic);
+                                tamilleng = itemName.Length;
                             }
                             decimal attrlenth1 = Convert.ToDecimal(tamilleng);
 
@@ -650,15 +650,15 @@ namespace SelleBex.Report
             }
             // The final total comes from the label text and must parse as a decimal, or the print
             // stops here.
-            decimal text5 = Convert.ToDecimal(FinalAmount1_lbl.Text);
+            decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
 
             Font totalfont = new Font("Tahoma", 14, FontStyle.Bold);
-            float totalWidth = e.Graphics.MeasureString("மொத்தம் ₹: " + text5.ToString("0.00"), totalfont).Width;
+            float totalWidth = e.Graphics.MeasureString("மொத்தம் ₹: " + finalAmount.ToString("0.00"), totalfont).Width;
             float totalx = (e.PageBounds.Width - totalWidth) / 2;
             // Convert.ToInt16 rounds the centred position to the nearest whole number, so the text
             // can sit half a unit off centre.
             int totalx2 = Convert.ToInt16(totalx);
-            e.Graphics.DrawString("மொத்தம் ₹: " + text5.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalx2, m = m + 33));
+            e.Graphics.DrawString("மொத்தம் ₹: " + finalAmount.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalx2, m = m + 33));
             string paidamountprint3 = "select * from CustomizeSetting_tbl where name ='Print PaidBalance' and status = 'True' ";
             SqlCommand paidamountprint3cmd = new SqlCommand(paidamountprint3, DataBase.con);
             SqlDataReader paidamountprint3cmdr = paidamountprint3cmd.ExecuteReader();
@@ -667,10 +667,10 @@ namespace SelleBex.Report
             {
                 // Paid and balance print only when this setting is on, and both text boxes must
                 // then hold numbers.
-                decimal text6 = Convert.ToDecimal(Paid1_txt.Text);
-                decimal text7 = Convert.ToDecimal(Remaining1_txt.Text);
-                e.Graphics.DrawString("செலுத்தியது -: " + text6.ToString("0.00"), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new System.Drawing.Point(5, m = m + 35));
-                e.Graphics.DrawString("மீதம் -: " + text7.ToString("0.00"), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new System.Drawing.Point(5, m = m + 20));
+                decimal paidAmount = Convert.ToDecimal(Paid1_txt.Text);
+                decimal remainingAmount = Convert.ToDecimal(Remaining1_txt.Text);
+                e.Graphics.DrawString("செலுத்தியது -: " + paidAmount.ToString("0.00"), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new System.Drawing.Point(5, m = m + 35));
+                e.Graphics.DrawString("மீதம் -: " + remainingAmount.ToString("0.00"), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new System.Drawing.Point(5, m = m + 20));
             }
 
             if (Description1 != "" || Description2 != "" )
@@ -725,8 +725,8 @@ namespace SelleBex.Report
                         Font font = new Font("Calibri", 11, FontStyle.Bold);
                         float stringWidth = e.Graphics.MeasureString(content, font).Width;
                         float xpos = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
-                        int x1 = Convert.ToInt16(xpos);
-                        e.Graphics.DrawString(content, new System.Drawing.Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x1, m = m + 22));
+                        int x = Convert.ToInt16(xpos);
+                        e.Graphics.DrawString(content, new System.Drawing.Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, m = m + 22));
                     }
                     m = m + 20;
                 }
@@ -757,8 +757,8 @@ namespace SelleBex.Report
                         Font font = new Font("Calibri", 11, FontStyle.Bold);
                         float stringWidth = e.Graphics.MeasureString(content, font).Width;
                         float xpos = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
-                        int x1 = Convert.ToInt16(xpos);
-                        e.Graphics.DrawString(content, new System.Drawing.Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x1, m = m + 22));
+                        int x = Convert.ToInt16(xpos);
+                        e.Graphics.DrawString(content, new System.Drawing.Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, m = m + 22));
                     }
                     m = m + 20;
                 }
@@ -777,8 +777,8 @@ namespace SelleBex.Report
                         Font font = new Font("Calibri", 11, FontStyle.Bold);
                         float stringWidth = e.Graphics.MeasureString(content, font).Width;
                         float xpos = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
-                        int x1 = Convert.ToInt16(xpos);
-                        e.Graphics.DrawString(content, new System.Drawing.Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x1, m = m + 22));
+                        int x = Convert.ToInt16(xpos);
+                        e.Graphics.DrawString(content, new System.Drawing.Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, m = m + 22));
                     }
                     m = m + 15;
                 }
@@ -786,14 +786,14 @@ namespace SelleBex.Report
             }
             Font font1 = new Font("Calibri", 8, FontStyle.Bold);
             float stringWidth2 = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", font1).Width;
-            float x3 = (e.PageBounds.Width - stringWidth2) / 2;
-            int x4 = Convert.ToInt16(x3);
-            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(x4, m = m + 15));
+            float thanksCentredX = (e.PageBounds.Width - stringWidth2) / 2;
+            int thanksX = Convert.ToInt16(thanksCentredX);
+            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksX, m = m + 15));
             Font font2 = new Font("Calibri", 7, FontStyle.Bold);
             float stringWidth3 = e.Graphics.MeasureString("Technology Partner Contoso - 1800 000 0000", font2).Width;
-            float x5 = (e.PageBounds.Width - stringWidth3) / 2;
-            int x6 = Convert.ToInt16(x5);
-            e.Graphics.DrawString("Technology Partner Contoso - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(x6, m = m + 20));
+            float partnerCentredX = (e.PageBounds.Width - stringWidth3) / 2;
+            int partnerX = Convert.ToInt16(partnerCentredX);
+            e.Graphics.DrawString("Technology Partner Contoso - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerX, m = m + 20));
 
             // Resets i after the last row; the item loops also set it to 0 before they start.
             i = 0;
