@@ -277,21 +277,21 @@ namespace SelleBex.Sales
                     SqlDataReader lstrd1 = lstcmd1.ExecuteReader();
                     if (lstrd1.Read())
                     {
-                        string text11 = lstrd1[0].ToString();
+                        string printedName = lstrd1[0].ToString();
                         Graphics graphic = e.Graphics;
                         // Names wrap inside a 100-unit box in this layout, so long names take more
                         // than one line.
-                        SizeF layoutSizec = graphic.MeasureString(text11, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 100);
-                        graphic.DrawString(text11, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, j), layoutSizec), StringFormat.GenericTypographic);
-                        pname5name = Convert.ToInt32(text11.Length);
+                        SizeF layoutSizec = graphic.MeasureString(printedName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 100);
+                        graphic.DrawString(printedName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, j), layoutSizec), StringFormat.GenericTypographic);
+                        pname5name = Convert.ToInt32(printedName.Length);
                     }
                     else
                     {
-                        string text11 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                        string printedName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                         Graphics graphic = e.Graphics;
-                        SizeF layoutSizec = graphic.MeasureString(text11, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 100);
-                        graphic.DrawString(text11, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, j), layoutSizec), StringFormat.GenericTypographic);
-                        pname5name = Convert.ToInt32(text11.Length);
+                        SizeF layoutSizec = graphic.MeasureString(printedName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 100);
+                        graphic.DrawString(printedName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, j), layoutSizec), StringFormat.GenericTypographic);
+                        pname5name = Convert.ToInt32(printedName.Length);
                     }
                     lstrd1.Close();
                     // Row height is chosen from the character count of the printed name, not from
@@ -363,21 +363,21 @@ namespace SelleBex.Sales
                     SqlDataReader lstrd = lstcmd.ExecuteReader();
                     if (lstrd.Read())
                     {
-                        string text11 = lstrd[0].ToString();
+                        string printedName = lstrd[0].ToString();
                         Graphics graphic = e.Graphics;
                         // Names wrap inside a 114-unit box here, wider than the 100 units used in
                         // the MRP layout.
-                        SizeF layoutSizec = graphic.MeasureString(text11, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 114);
-                        graphic.DrawString(text11, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, j), layoutSizec), StringFormat.GenericTypographic);
-                        pname4name = Convert.ToInt32(text11.Length);
+                        SizeF layoutSizec = graphic.MeasureString(printedName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 114);
+                        graphic.DrawString(printedName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, j), layoutSizec), StringFormat.GenericTypographic);
+                        pname4name = Convert.ToInt32(printedName.Length);
                     }
                     else
                     {
-                        string text11 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                        string printedName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                         Graphics graphic = e.Graphics;
-                        SizeF layoutSizec = graphic.MeasureString(text11, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 114);
-                        graphic.DrawString(text11, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, j), layoutSizec), StringFormat.GenericTypographic);
-                        pname4name = Convert.ToInt32(text11.Length);
+                        SizeF layoutSizec = graphic.MeasureString(printedName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 114);
+                        graphic.DrawString(printedName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, j), layoutSizec), StringFormat.GenericTypographic);
+                        pname4name = Convert.ToInt32(printedName.Length);
                     }
                     lstrd.Close();
                     // Uses the same character-count thresholds as the MRP layout: 25 or more

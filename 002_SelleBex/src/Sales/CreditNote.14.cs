@@ -324,8 +324,8 @@ namespace SelleBex.Sales
             var vat = "";
             // Only the first 'Sales' row of GstSetting_tbl is read. The GST block is printed only
             // when its gstprint column renders as the exact string "True".
-            string s1 = "select * from GstSetting_tbl where type = 'Sales'";
-            SqlCommand cc1 = new SqlCommand(s1, DataBase.con);
+            string gstSettingQuery = "select * from GstSetting_tbl where type = 'Sales'";
+            SqlCommand cc1 = new SqlCommand(gstSettingQuery, DataBase.con);
             SqlDataReader cc = cc1.ExecuteReader();
             if (cc.Read())
             {

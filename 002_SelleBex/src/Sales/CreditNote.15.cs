@@ -64,10 +64,10 @@ namespace SelleBex.Sales
                 float a2 = float.Parse(imgwidth);
                 // Centres the logo across the printable width. For example, a width of 400 with a
                 // 200-wide logo gives x = 100.
-                float x2 = ((e.PageSettings.PrintableArea.Width - a2) / 2);
+                float centredX = ((e.PageSettings.PrintableArea.Width - a2) / 2);
                 // Convert.ToInt16 limits the x position to the short range (up to 32767). A
                 // fractional result rounds to the nearest whole number.
-                int logosettingwith = System.Convert.ToInt16(x2);
+                int logosettingwith = System.Convert.ToInt16(centredX);
 
                 Image LogoBit1 = logoimg;
                 e.Graphics.DrawImage(LogoBit1, logosettingwith, 10);
@@ -257,7 +257,7 @@ namespace SelleBex.Sales
                 // alignment anchor, so its alignment setting decides where the figures land.
                 e.Graphics.DrawString(sin, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 245, ypos11, format);
                 decimal sp = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
-                string s = sp.ToString("0.00");
+                string mrpText = sp.ToString("0.00");
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 170, ypos11, format);
                 string amta22 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();//for amountpr double value
                 double amta = System.Convert.ToDouble(amta22);
