@@ -706,8 +706,8 @@ namespace SelleBex.Sales
             // The closing lines are centred with the same (width - text) / 2 rule, measured in the
             // same font that draws them.
             float textwidth = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", fonts).Width;
-            float x1 = ((e.PageSettings.PrintableArea.Width) - textwidth) / 2;
-            int xcenter1 = Convert.ToInt16(x1);
+            float centredX = ((e.PageSettings.PrintableArea.Width) - textwidth) / 2;
+            int xcenter1 = Convert.ToInt16(centredX);
             e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(xcenter1, height1 = height1 + 15));
             Font fonts12 = new Font("Calibri", 7, FontStyle.Bold);
             float textwidth12 = e.Graphics.MeasureString("Technology Partner Example Tech - 1800 000 0000", fonts12).Width;

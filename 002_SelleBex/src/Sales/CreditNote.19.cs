@@ -92,8 +92,8 @@ namespace SelleBex.Sales
                     if (dr.Read())
                     {
                         guna2DataGridView1.Visible = true;
-                        string s = "select name as CUSNAME,contact as CONTACT,addres as ADDRESS,cardno as CardNo,city as City from CustomerCard_tbl where name like @name + '%'";
-                        SqlDataAdapter sda = new SqlDataAdapter(s, DataBase.con);
+                        string searchQuery = "select name as CUSNAME,contact as CONTACT,addres as ADDRESS,cardno as CardNo,city as City from CustomerCard_tbl where name like @name + '%'";
+                        SqlDataAdapter sda = new SqlDataAdapter(searchQuery, DataBase.con);
                         sda.SelectCommand.Parameters.AddWithValue("@name", CustomerName1_txt.Text);
                         DataTable data = new DataTable();
                         sda.Fill(data);
@@ -225,8 +225,8 @@ namespace SelleBex.Sales
                 if (dr.Read())
                 {
                     guna2DataGridView1.Visible = true;
-                    string s = "select name as CUSNAME,contact as CONTACT,addres as ADDRESS,cardno as CardNo,city as City from CustomerCard_tbl where contact like @contact + '%'";
-                    SqlDataAdapter sda = new SqlDataAdapter(s, DataBase.con);
+                    string searchQuery = "select name as CUSNAME,contact as CONTACT,addres as ADDRESS,cardno as CardNo,city as City from CustomerCard_tbl where contact like @contact + '%'";
+                    SqlDataAdapter sda = new SqlDataAdapter(searchQuery, DataBase.con);
                     sda.SelectCommand.Parameters.AddWithValue("@contact", ContactNoComboBox1.Text);
                     DataTable data = new DataTable();
                     sda.Fill(data);

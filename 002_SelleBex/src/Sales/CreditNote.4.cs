@@ -114,8 +114,8 @@ namespace SelleBex.Sales
 
                         // Ordering by curstock descending makes the first row read the batch with
                         // the most stock.
-                        String s = "select * from PurchaseStock_tbl where name=@name   order by curstock desc ";
-                        SqlCommand q = new SqlCommand(s, DataBase.con);
+                        String stockQuery = "select * from PurchaseStock_tbl where name=@name   order by curstock desc ";
+                        SqlCommand q = new SqlCommand(stockQuery, DataBase.con);
                         q.Parameters.AddWithValue("@name", itemname);
                         SqlDataReader d = q.ExecuteReader();
                         if (d.Read())
@@ -176,13 +176,13 @@ namespace SelleBex.Sales
 
             try
             {
-                foreach (DataGridViewRow item in SaleBill1_Grid.SelectedRows)
+                foreach (DataGridViewRow selectedRow in SaleBill1_Grid.SelectedRows)
                 {
                     DialogResult result = MessageBox.Show("Are you sure.. Do you wish to delete the selected details..??", "Warning..!!", MessageBoxButtons.YesNo);
 
                     if (result == DialogResult.Yes)
                     {
-                        int index = item.Index;
+                        int index = selectedRow.Index;
                         string str = SaleBill1_Grid.Rows[index].Cells[0].Value.ToString();
 
                         // This running subtraction is later overwritten by the full re-sum of
@@ -196,7 +196,7 @@ namespace SelleBex.Sales
 
                         // Rows are removed while the loop walks SelectedRows. Each removal changes
                         // the indexes of the rows after it.
-                        SaleBill1_Grid.Rows.RemoveAt(item.Index);
+                        SaleBill1_Grid.Rows.RemoveAt(selectedRow.Index);
 
                         int rowcount = SaleBill1_Grid.Rows.Count;
                         NoOfItem1_lbl.Text = rowcount.ToString();

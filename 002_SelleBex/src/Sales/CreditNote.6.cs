@@ -23,14 +23,14 @@ namespace SelleBex.Sales
                 TrailID = dr["trailid"].ToString();
             }
             dr.Close();
-            string x1 = "Sales";
-            string folderPath = @"C:\Velnomex\Software\PdfFiles\" + x1 + @"\";
+            string folderName = "Sales";
+            string folderPath = @"C:\Velnomex\Software\PdfFiles\" + folderName + @"\";
             if (!Directory.Exists(folderPath))
                 Directory.CreateDirectory(folderPath);
             // The file name joins TrailID, the "Sales" folder label and serialno. For example,
             // TrailID "T7" and serialno 12 give "T7_Sales_BillNo_12.pdf". The same bill number
             // gives the same path, so the file is overwritten.
-            string uniqueFilename = TrailID + "_" + x1 + "_BillNo_" + serialno + ".pdf";
+            string uniqueFilename = TrailID + "_" + folderName + "_BillNo_" + serialno + ".pdf";
             string fullPath = Path.Combine(folderPath, uniqueFilename);
 
             // The built-in PDF printer is used when it is installed under exactly this name,

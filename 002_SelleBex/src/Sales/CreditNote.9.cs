@@ -20,10 +20,10 @@ namespace SelleBex.Sales
         {
             int top = 37;
             Bitmap myBitmap = (Bitmap)Properties.Resources.SalesNongstA5;
-            Image aa = myBitmap;
+            Image backgroundImage = myBitmap;
             // The A5 background image supplies the printed frame. Every fixed coordinate below is
             // placed to match it.
-            e.Graphics.DrawImage(aa, 0, 10, aa.Width, aa.Height);
+            e.Graphics.DrawImage(backgroundImage, 0, 10, backgroundImage.Width, backgroundImage.Height);
             // An empty field is skipped without moving top down, so the following header lines
             // close up rather than leaving a gap.
             if (shopnameE != "")
@@ -162,15 +162,15 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("Time : " + DateTime.Now.ToString("hh:mm:ss tt"), new System.Drawing.Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(405, 185));
 
             e.Graphics.DrawString("No.Of.Items : " + NoOfItem1_lbl.Text, new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(20, 676));
-            decimal x1 = new decimal();
+            decimal totalQty = new decimal();
             // This sums the Qty of every grid row, not just the rows on this page, so every page
             // shows the same note total.
             for (int i1 = 0; i1 < SaleBill1_Grid.Rows.Count; i1++)
             {
-                x1 = x1 + Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["Qty"].Value);
+                totalQty = totalQty + Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["Qty"].Value);
 
             }
-            string pppp = x1.ToString();
+            string pppp = totalQty.ToString();
             decimal ppp = Convert.ToDecimal(pppp);
             // The total quantity is always printed with two decimals. For example, 3 items of 1.5
             // print as 4.50.

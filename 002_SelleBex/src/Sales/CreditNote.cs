@@ -333,8 +333,8 @@ namespace SelleBex.Sales
         public CreditNote(string username)
         {
             InitializeComponent();
-            DataBase s = new DataBase();
-            s.db();
+            DataBase db = new DataBase();
+            db.db();
 
             this.username = username;
             // These loaders run before the paymenttype and dynamicselectproduct checks below,
