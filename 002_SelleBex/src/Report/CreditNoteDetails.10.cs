@@ -222,11 +222,11 @@ namespace SelleBex.Report
                 }
                 else
                 {
-                    string item = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
+                    string itemName = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
                     Graphics g = e.Graphics;
-                    var size = g.MeasureString(item, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 115);
-                    g.DrawString(item, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, i2), size), StringFormat.GenericTypographic);
-                    content = item.Length;
+                    var size = g.MeasureString(itemName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 115);
+                    g.DrawString(itemName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, i2), size), StringFormat.GenericTypographic);
+                    content = itemName.Length;
                 }
                 decimal content1 = System.Convert.ToDecimal(content);
 
@@ -278,7 +278,7 @@ namespace SelleBex.Report
                 a1 = a1 + (System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrp"].Value) * System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value));
             }
             string a = a1.ToString();
-            decimal s = System.Convert.ToDecimal(a);
+            decimal mrpTotal = System.Convert.ToDecimal(a);
             string gsts = "";
             string gstsa = "select * from GstSetting_tbl where type = 'Sales'";
             SqlCommand cmdddsq = new SqlCommand(gstsa, DataBase.con);
@@ -328,32 +328,32 @@ namespace SelleBex.Report
                 decimal taxable14 = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    string s1 = SaleBill1_Grid.Rows[i].Cells["sgstperc"].Value.ToString();
+                    string sgstRate = SaleBill1_Grid.Rows[i].Cells["sgstperc"].Value.ToString();
 
                     // Rates are matched as exact strings, so "2.50" or "9.0" would fall to the
                     // else branch. A message box then opens for each such row, in each of the
                     // three loops.
-                    if (s1 == "0")
+                    if (sgstRate == "0")
                     {
                         sgst0T = sgst0T + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
                         taxable0 = taxable0 + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                     }
-                    else if (s1 == "2.5")
+                    else if (sgstRate == "2.5")
                     {
                         sgst2T = sgst2T + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
                         taxable2 = taxable2 + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                     }
-                    else if (s1 == "6")
+                    else if (sgstRate == "6")
                     {
                         sgst6T = sgst6T + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
                         taxable6 = taxable6 + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                     }
-                    else if (s1 == "9")
+                    else if (sgstRate == "9")
                     {
                         sgst9T = sgst9T + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
                         taxable9 = taxable9 + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                     }
-                    else if (s1 == "14")
+                    else if (sgstRate == "14")
                     {
                         sgst14T = sgst14T + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
                         taxable14 = taxable14 + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);

@@ -269,12 +269,12 @@ namespace SelleBex.Report
 
                 int len9 = 0;
                 {
-                    string item = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
+                    string itemName = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
                     // This looks up the Tamil name by the grid's item name. If no row matches, the
                     // else branch prints the grid text as it stands, so the line is never blank.
                     string select2 = "select tamil from item_tbl where name=@name";
                     SqlCommand com2 = new SqlCommand(select2, DataBase.con);
-                    com2.Parameters.AddWithValue("@name", item);
+                    com2.Parameters.AddWithValue("@name", itemName);
                     SqlDataReader dr2 = com2.ExecuteReader();
                     if (dr2.Read())
                     {
@@ -392,8 +392,8 @@ namespace SelleBex.Report
                 // labels can overprint each other.
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i = i + 1)
                 {
-                    string item = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
-                    if (item != "0")
+                    string igstRate = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
+                    if (igstRate != "0")
                     {
                         e.Graphics.DrawString("IGST", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 250, n, format);
 
@@ -408,13 +408,13 @@ namespace SelleBex.Report
                 decimal gst10 = default(decimal), gst12 = default(decimal), gst18 = default(decimal), gst28 = default(decimal), gst0 = default(decimal), sgst0taxableamt = default(decimal), sgst10taxableamt = default(decimal), sgst12taxableamt = default(decimal), sgst18taxableamt = default(decimal), sgst28taxableamt = default(decimal);
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    string item = SaleBill1_Grid.Rows[i].Cells["sgstperc"].Value.ToString();
+                    string sgstRate = SaleBill1_Grid.Rows[i].Cells["sgstperc"].Value.ToString();
 
                     // SGST percentages are matched as exact strings, and "2.5", "6", "9" and "14"
                     // are the halves of the 5, 12, 18 and 28 slabs. A value stored as "2.50" or
                     // "9.0" matches none of them and shows the message box. That message box
                     // appears once for each such row, while the page is being printed.
-                    if (item == "0")
+                    if (sgstRate == "0")
                     {
                         gst0 = gst0 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
 
@@ -422,25 +422,25 @@ namespace SelleBex.Report
                         sgst0taxableamt = sgst0taxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                     }
-                    else if (item == "2.5")
+                    else if (sgstRate == "2.5")
                     {
                         gst10 = gst10 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
                         sgst10taxableamt = sgst10taxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                     }
-                    else if (item == "6")
+                    else if (sgstRate == "6")
                     {
                         gst12 = gst12 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
                         sgst12taxableamt = sgst12taxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                     }
-                    else if (item == "9")
+                    else if (sgstRate == "9")
                     {
                         gst18 = gst18 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
                         sgst18taxableamt = sgst18taxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                     }
-                    else if (item == "14")
+                    else if (sgstRate == "14")
                     {
                         gst28 = gst28 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
                         sgst28taxableamt = sgst28taxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
@@ -463,31 +463,31 @@ namespace SelleBex.Report
 
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    string item = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
+                    string igstRate = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
                     // IGST rows are matched on the full slab rate (0, 5, 12, 18 or 28), not on the
                     // half rate. Each rate gets its own tax total and taxable total.
-                    if (item == "0")
+                    if (igstRate == "0")
                     {
                         igst0 = igst0 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
 
                         igst0taxableamt = igst0taxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                     }
-                    else if (item == "5")
+                    else if (igstRate == "5")
                     {
                         igst10i = igst10i + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
 
                         igst10itaxableamt = igst10itaxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                     }
-                    else if (item == "12")
+                    else if (igstRate == "12")
                     {
                         igst12i = igst12i + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
 
                         igst12itaxableamt = igst12itaxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                     }
-                    else if (item == "18")
+                    else if (igstRate == "18")
                     {
                         igst18i = igst18i + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
 
@@ -495,7 +495,7 @@ namespace SelleBex.Report
 
 
                     }
-                    else if (item == "28")
+                    else if (igstRate == "28")
                     {
                         igst28i = igst28i + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
 
@@ -524,22 +524,22 @@ namespace SelleBex.Report
                     // The slab totals below are driven by the CGST sums collected here. A slab
                     // line prints only when its CGST amount is non-zero, except the 0% line, which
                     // prints when its taxable amount is non-zero.
-                    string item = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
+                    string cgstRate = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
 
-                    if (item == "0")
+                    if (cgstRate == "0")
                     {
                         gst10ii = gst10ii + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
                         cgst0taxableamt = cgst0taxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                     }
-                    else if (item == "2.5")
+                    else if (cgstRate == "2.5")
                     {
                         gst10aii = gst10aii + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
 
                         cgst10itaxableamt = cgst10itaxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                     }
-                    else if (item == "6")
+                    else if (cgstRate == "6")
                     {
                         gst12ii = gst12ii + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
 
@@ -547,7 +547,7 @@ namespace SelleBex.Report
 
 
                     }
-                    else if (item == "9")
+                    else if (cgstRate == "9")
                     {
                         gst18ii = gst18ii + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
 
@@ -555,7 +555,7 @@ namespace SelleBex.Report
 
 
                     }
-                    else if (item == "14")
+                    else if (cgstRate == "14")
                     {
                         gst28ii = gst28ii + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
 
@@ -713,8 +713,8 @@ namespace SelleBex.Report
             Font f1 = new Font("Tahoma", 14, FontStyle.Bold);
             float w = e.Graphics.MeasureString("மொத்தம் ₹: " + t10.ToString("0.00"), f1).Width;
             float ans1 = (e.PageBounds.Width - w) / 2;
-            int x1 = Convert.ToInt16(ans1);
-            e.Graphics.DrawString("மொத்தம் ₹: " + t10.ToString("0.00"), new System.Drawing.Font("Tahoma", 14, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(x1, n = n + 33));
+            int totalX = Convert.ToInt16(ans1);
+            e.Graphics.DrawString("மொத்தம் ₹: " + t10.ToString("0.00"), new System.Drawing.Font("Tahoma", 14, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(totalX, n = n + 33));
 
 
             // The paid and balance lines depend on a single settings row named "Print PaidBalance"
@@ -819,15 +819,15 @@ namespace SelleBex.Report
             Font f2 = new Font("Calibri", 8, FontStyle.Bold);
             float w1 = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", f2).Width;
             float ans2 = (e.PageBounds.Width - w1) / 2;
-            int x2 = Convert.ToInt16(ans2);
-            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(x2, n = n + 15));
+            int thanksX = Convert.ToInt16(ans2);
+            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(thanksX, n = n + 15));
 
 
             Font f3 = new Font("Calibri", 7, FontStyle.Bold);
             float w2 = e.Graphics.MeasureString("Technology Partner Northwind - 1800 555 0100", f3).Width;
             float ans3 = (e.PageBounds.Width - w2) / 2;
-            int x3 = Convert.ToInt16(ans3);
-            e.Graphics.DrawString("Technology Partner Northwind - 1800 555 0100", new System.Drawing.Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(x3, n = n + 20));
+            int partnerX = Convert.ToInt16(ans3);
+            e.Graphics.DrawString("Technology Partner Northwind - 1800 555 0100", new System.Drawing.Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(partnerX, n = n + 20));
 
             // Resets the row index after the last row; the item loop also sets it to 0 before it
             // starts.

@@ -272,7 +272,7 @@ namespace SelleBex.Report
 
                 int texlenth = 0;
 
-                string text = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
+                string itemName = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
                 string drawing = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
 
                 Graphics g = e.Graphics;

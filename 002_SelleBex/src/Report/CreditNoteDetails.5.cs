@@ -87,69 +87,69 @@ namespace SelleBex.Report
 
                 Font fnt = new Font("Cambria", 7, FontStyle.Bold);
                 float width1 = e.Graphics.MeasureString(doorno + ", " + address, fnt).Width;
-                float x1 = (e.PageBounds.Width - width1) / 2;
-                int y1 = 10 + 0;
-                e.Graphics.DrawString(doorno + ", " + address, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(y1, imgy += 28));
+                float centredX = (e.PageBounds.Width - width1) / 2;
+                int left = 10 + 0;
+                e.Graphics.DrawString(doorno + ", " + address, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(left, imgy += 28));
 
             }
             else if (doorno != "" && address == "")
             {
                 Font fnt1 = new Font("Cambria", 7, FontStyle.Bold);
                 float width2 = e.Graphics.MeasureString(doorno, fnt1).Width;
-                float x2 = (e.PageBounds.Width - width2) / 2;
-                int y2 = 10 + 0;
-                e.Graphics.DrawString(doorno, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(y2, imgy += 28));
+                float centredX = (e.PageBounds.Width - width2) / 2;
+                int left = 10 + 0;
+                e.Graphics.DrawString(doorno, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(left, imgy += 28));
             }
             else if (doorno == "" && address != "")
             {
                 Font fnt1 = new Font("Cambria", 7, FontStyle.Bold);
                 float width3 = e.Graphics.MeasureString(address, fnt1).Width;
-                float x3 = (e.PageBounds.Width - width3) / 2;
-                int y3 = 10 + 0;
-                e.Graphics.DrawString(address, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(y3, imgy += 28));
+                float centredX = (e.PageBounds.Width - width3) / 2;
+                int left = 10 + 0;
+                e.Graphics.DrawString(address, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(left, imgy += 28));
             }
 
             if (area2 != "")
             {
                 Font fnt5 = new Font("Cambria", 7, FontStyle.Bold);
                 float width5 = e.Graphics.MeasureString(area2, fnt5).Width;
-                float x5 = (e.PageBounds.Width - width5) / 2;
-                int y5 = 10 + 0;
-                e.Graphics.DrawString(area2, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(y5, imgy += 17));
+                float centredX = (e.PageBounds.Width - width5) / 2;
+                int left = 10 + 0;
+                e.Graphics.DrawString(area2, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(left, imgy += 17));
             }
             if(place!="")
             {
                 Font fnt6 = new Font("Cambria", 7, FontStyle.Bold);
                 float width6 = e.Graphics.MeasureString(place, fnt6).Width;
-                float x6 = (e.PageBounds.Width - width6) / 2;
-                int y6 = 10 + 0;
-                e.Graphics.DrawString(place, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(y6, imgy += 17));
+                float centredX = (e.PageBounds.Width - width6) / 2;
+                int left = 10 + 0;
+                e.Graphics.DrawString(place, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(left, imgy += 17));
             }
             if (shopcontact != "")
             {
                 Font fnt7 = new Font("Cambria", 7, FontStyle.Bold);
                 float width7 = e.Graphics.MeasureString("Contact :" + shopcontact, fnt7).Width;
-                float x7 = (e.PageBounds.Width - width7) / 2;
-                int y7 = 10 + 0;
-                e.Graphics.DrawString("Contact :" + shopcontact, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(y7, imgy += 17));
+                float centredX = (e.PageBounds.Width - width7) / 2;
+                int left = 10 + 0;
+                e.Graphics.DrawString("Contact :" + shopcontact, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(left, imgy += 17));
             }
             // A GSTIN or licence stored as "0" is treated the same as missing.
             if (gstno != "" && gstno != "0")
             {
                 Font fnt8 = new Font("Cambria", 7, FontStyle.Bold);
                 float width8 = e.Graphics.MeasureString("GSTIN : " + gstno, fnt8).Width;
-                float x8 = (e.PageBounds.Width - width8) / 2;
-                int y8 = 10 + 0;
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(y8, imgy += 17));
+                float centredX = (e.PageBounds.Width - width8) / 2;
+                int left = 10 + 0;
+                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(left, imgy += 17));
 
             }
             if (licenseno != "" && licenseno != "0")
             {
                 Font fnt9 = new Font("Cambria", 7, FontStyle.Bold);
                 float width9 = e.Graphics.MeasureString(licenseno, fnt9).Width;
-                float x9 = (e.PageBounds.Width - width9) / 2;
-                int y9 = 10 + 0;
-                e.Graphics.DrawString(licenseno, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(y9, imgy += 17));
+                float centredX = (e.PageBounds.Width - width9) / 2;
+                int left = 10 + 0;
+                e.Graphics.DrawString(licenseno, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(left, imgy += 17));
                 
             }
 

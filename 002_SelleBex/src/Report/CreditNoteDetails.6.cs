@@ -172,10 +172,10 @@ namespace SelleBex.Report
                 e.Graphics.DrawString("Amount In Words ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(20, 707));
                 // Convert.ToInt32 rounds to the nearest even integer, so 100.50 becomes "100" in
                 // words and 101.50 becomes "102". Paise are never spelled out.
-                string s = ConvertNumbertoWords(Convert.ToInt32(y));
+                string amountInWords = ConvertNumbertoWords(Convert.ToInt32(y));
                 Graphics gp = e.Graphics;
-                SizeF sp = gp.MeasureString(s + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), 277);
-                gp.DrawString(s + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), Brushes.Black,
+                SizeF sp = gp.MeasureString(amountInWords + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), 277);
+                gp.DrawString(amountInWords + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), Brushes.Black,
                 new RectangleF(new PointF(22, 730), sp), System.Drawing.StringFormat.GenericTypographic);
             }
             else
@@ -255,10 +255,10 @@ namespace SelleBex.Report
 
                 decimal y = Convert.ToDecimal(FinalAmount1_lbl.Text);
                 e.Graphics.DrawString("Amount In Words ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(20, 707));
-                string s = ConvertNumbertoWords(Convert.ToInt32(y));
+                string amountInWords = ConvertNumbertoWords(Convert.ToInt32(y));
                 Graphics gp = e.Graphics;
-                SizeF sp = gp.MeasureString(s + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), 277);
-                gp.DrawString(s + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), Brushes.Black,
+                SizeF sp = gp.MeasureString(amountInWords + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), 277);
+                gp.DrawString(amountInWords + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), Brushes.Black,
                 new RectangleF(new PointF(22, 730), sp), System.Drawing.StringFormat.GenericTypographic);
             }
 

@@ -386,7 +386,7 @@ namespace SelleBex.Report
                     string Item4 = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
 
                     e.Graphics.DrawString(Item.ToString(), new Font("Calibri", (float)9, FontStyle.Regular), Brushes.Black, new Point(10, height));
-                    int val = Descp.Length;
+                    int descriptionLength = Descp.Length;
                     // The description is wrapped into a 220-wide box so that it does not overlap
                     // the HSN column at x = 245.
                     e.Graphics.DrawString(Descp, new Font(new FontFamily("Calibri"), (float)9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(40, height), e.Graphics.MeasureString(Descp, new Font(new FontFamily("Calibri"), (float)9, FontStyle.Bold), 220)), StringFormat.GenericTypographic);
@@ -400,11 +400,11 @@ namespace SelleBex.Report
                     // Extra height is added for long descriptions that wrap. A 60-character name
                     // adds 20 + 25 = 45, and a 140-character one adds 30 + 25 = 55. Names of 50
                     // characters or fewer take only the base 25.
-                    if (val > 130)
+                    if (descriptionLength > 130)
                     {
                         height += 30;
                     }
-                    else if (val > 50)
+                    else if (descriptionLength > 50)
                     {
                         height += 20;
                     }
