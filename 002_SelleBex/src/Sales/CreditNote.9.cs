@@ -19,7 +19,7 @@ namespace SelleBex.Sales
         private void A5NonGstPrint_PrintPage(object sender, PrintPageEventArgs e)
         {
             int top = 37;
-            Bitmap myBitmap = (Bitmap)Properties.Resources.SalesNongstA5;
+            Bitmap myBitmap = Properties.Resources.SalesNongstA5;
             Image backgroundImage = myBitmap;
             // The A5 background image supplies the printed frame. Every fixed coordinate below is
             // placed to match it.
