@@ -203,7 +203,7 @@ namespace SelleBex.Sales
 			string rowCountText = this.SaleBill1_Grid.RowCount.ToString();
 			decimal amountTotal = 0m;
 			// The amount column is summed twice, here and in the next loop, and both feed the
-			// Gross Amount figure only through d2.
+			// Gross Amount figure only through grossAmount.
 			for (int i = 0; i < this.SaleBill1_Grid.Rows.Count; i++)
 			{
 				amountTotal += Convert.ToDecimal(this.SaleBill1_Grid.Rows[i].Cells["amount"].Value);
@@ -217,14 +217,14 @@ namespace SelleBex.Sales
 				amountTotal2 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[j].Cells["amount"].Value);
 			}
 			string amountTotal2Text = amountTotal2.ToString();
-			decimal d2 = Convert.ToDecimal(amountTotal2Text);
+			decimal grossAmount = Convert.ToDecimal(amountTotal2Text);
 			decimal taxableTotal = 0m;
 			for (int k = 0; k < this.SaleBill1_Grid.Rows.Count; k++)
 			{
 				taxableTotal += Convert.ToDecimal(this.SaleBill1_Grid.Rows[k].Cells["taxable"].Value);
 			}
 			string taxableTotalText = taxableTotal.ToString();
-			decimal d3 = Convert.ToDecimal(taxableTotalText);
+			decimal taxableTotalValue = Convert.ToDecimal(taxableTotalText);
 			decimal taxTotal = 0m;
 			for (int l = 0; l < this.SaleBill1_Grid.Rows.Count; l++)
 			{
@@ -233,14 +233,14 @@ namespace SelleBex.Sales
 				taxTotal = taxTotal + Convert.ToDecimal(this.SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value) + Convert.ToDecimal(this.SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
 			}
 			string taxTotalText = taxTotal.ToString();
-			decimal d4 = Convert.ToDecimal(taxTotalText);
+			decimal taxTotalValue = Convert.ToDecimal(taxTotalText);
 			decimal discountTotal = 0m;
 			for (int m = 0; m < this.SaleBill1_Grid.Rows.Count; m++)
 			{
 				discountTotal += Convert.ToDecimal(this.SaleBill1_Grid.Rows[m].Cells["discountamt"].Value);
 			}
 			string discountTotalText = discountTotal.ToString();
-			decimal d5 = Convert.ToDecimal(discountTotalText);
+			decimal productDiscount = Convert.ToDecimal(discountTotalText);
 			// The totals block starts at a fixed y of 368. Each optional line (discount, product
 			// discount, round off) moves the lines below it down by 17. Grand total is pinned at
 			// 466 whatever comes above it.
@@ -248,7 +248,7 @@ namespace SelleBex.Sales
 			e.Graphics.DrawString(this.NoOfItem1_lbl.Text, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(10, top));
 			e.Graphics.DrawString(this.TotQty_txt.Text, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(485, top), this.format);
 			e.Graphics.DrawString(": Gross Amount ", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, top), this.format);
-			e.Graphics.DrawString(d2.ToString("0.00"), new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(800, top), this.format);
+			e.Graphics.DrawString(grossAmount.ToString("0.00"), new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(800, top), this.format);
 			// An empty discount box is written back as "0" on the form itself, so the conversions
 			// below do not throw. The change stays after printing.
 			if (this.Discount1_txt.Text == "")
@@ -261,18 +261,18 @@ namespace SelleBex.Sales
 				e.Graphics.DrawString(": (-)Discount", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, top += 17), this.format);
 				e.Graphics.DrawString(this.Discount1_txt.Text, new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(800, top), this.format);
 			}
-			if (d5 != 0m)
+			if (productDiscount != 0m)
 			{
 				e.Graphics.DrawString(": (-)Prod Discount", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, top += 17), this.format);
-				e.Graphics.DrawString(d5.ToString("0.00"), new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(800, top), this.format);
+				e.Graphics.DrawString(productDiscount.ToString("0.00"), new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(800, top), this.format);
 			}
 			e.Graphics.DrawString(": Taxable", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, top += 17), this.format);
 			e.Graphics.DrawString(this.FinalTaxable_txt.Text, new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, (float)(800), (float)top, this.format);
 			e.Graphics.DrawString(": Tax Value", new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, new Point(680, top += 17), this.format);
 			// Tax Value is the IGST total on an IGST note, else the CGST total times two, on the
 			// same rule that SGST equals CGST, and not the sum of both columns.
-			decimal d6 = this.IGST_Check.Checked ? Convert.ToDecimal(this.TotIgst_txt.Text) : Convert.ToDecimal(this.CGSTTot_txt.Text) * 2m;
-			e.Graphics.DrawString(d6.ToString("0.00"), new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, (float)(800), (float)top, this.format);
+			decimal taxValue = this.IGST_Check.Checked ? Convert.ToDecimal(this.TotIgst_txt.Text) : Convert.ToDecimal(this.CGSTTot_txt.Text) * 2m;
+			e.Graphics.DrawString(taxValue.ToString("0.00"), new Font("tahoma", 8f, FontStyle.Regular), Brushes.Black, (float)(800), (float)top, this.format);
 			decimal roundOff = Convert.ToDecimal(this.RoundOff1_txt.Text);
 			if (roundOff != 0m)
 			{
@@ -292,11 +292,11 @@ namespace SelleBex.Sales
 			e.Graphics.DrawString(this.AccountNo, new Font("Cambria", 7f, FontStyle.Regular), Brushes.Black, new Point(290, 520));
 			e.Graphics.DrawString(this.IfscCode, new Font("Cambria", 7f, FontStyle.Regular), Brushes.Black, new Point(290, 532));
 			e.Graphics.DrawString(this.upi, new Font("Cambria", 7f, FontStyle.Regular), Brushes.Black, new Point(290, 544));
-			decimal d7 = 0m;
-			decimal d8 = 0m;
-			decimal d9 = 0m;
-			decimal d10 = 0m;
-			decimal d11 = 0m;
+			decimal sgstAt0 = 0m;
+			decimal sgstAt5 = 0m;
+			decimal sgstAt12 = 0m;
+			decimal sgstAt18 = 0m;
+			decimal sgstAt28 = 0m;
 			decimal taxableAt0 = 0m;
 			decimal taxableAt5 = 0m;
 			decimal taxableAt12 = 0m;
@@ -311,22 +311,22 @@ namespace SelleBex.Sales
 				string sgstRate = this.SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value.ToString();
 				if (sgstRate == "0")
 				{
-					d7 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
+					sgstAt0 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
 					taxableAt0 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
 				}
 				else if (sgstRate == "2.5")
 				{
-					d8 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
+					sgstAt5 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
 					taxableAt5 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
 				}
 				else if (sgstRate == "6")
 				{
-					d9 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
+					sgstAt12 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
 					taxableAt12 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
 				}
 				else if (sgstRate == "9")
 				{
-					d10 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
+					sgstAt18 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
 					taxableAt18 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
 				}
 				else
@@ -338,15 +338,15 @@ namespace SelleBex.Sales
 						// taxable total.
 						continue;
 					}
-					d11 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
+					sgstAt28 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value);
 					taxableAt28 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[n].Cells["taxable"].Value);
 				}
 			}
-			decimal d12 = 0m;
-			decimal d13 = 0m;
-			decimal d14 = 0m;
-			decimal d15 = 0m;
-			decimal d16 = 0m;
+			decimal cgstAt0 = 0m;
+			decimal cgstAt5 = 0m;
+			decimal cgstAt12 = 0m;
+			decimal cgstAt18 = 0m;
+			decimal cgstAt28 = 0m;
 			decimal cgstTaxableAt0 = 0m;
 			decimal cgstTaxableAt5 = 0m;
 			decimal cgstTaxableAt12 = 0m;
@@ -357,22 +357,22 @@ namespace SelleBex.Sales
 				string cgstRate = this.SaleBill1_Grid.Rows[row].Cells["cgstperc"].Value.ToString();
 				if (cgstRate == "0")
 				{
-					d12 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+					cgstAt0 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
 					cgstTaxableAt0 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 				}
 				else if (cgstRate == "2.5")
 				{
-					d13 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+					cgstAt5 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
 					cgstTaxableAt5 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 				}
 				else if (cgstRate == "6")
 				{
-					d14 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+					cgstAt12 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
 					cgstTaxableAt12 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 				}
 				else if (cgstRate == "9")
 				{
-					d15 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+					cgstAt18 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
 					cgstTaxableAt18 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 				}
 				else
@@ -382,49 +382,49 @@ namespace SelleBex.Sales
 						MessageBox.Show("Invalid Vat Percentage..");
 						continue;
 					}
-					d16 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+					cgstAt28 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
 					cgstTaxableAt28 += Convert.ToDecimal(this.SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 				}
 			}
 			// A rate band is printed only when its CGST amount is not zero. The 0 % band therefore
 			// never prints, because its tax is always zero. Each band has a fixed y, so the bands
 			// never shift.
-			if (d12 != 0m)
+			if (cgstAt0 != 0m)
 			{
-				decimal d17 = Convert.ToDecimal(cgstTaxableAt0);
+				decimal bandTaxable = Convert.ToDecimal(cgstTaxableAt0);
 				// Columns are taxable at x 10, CGST at 173 and SGST at 300. The label shows the
 				// full rate (5, 12, 18, 28) and the halves next to it.
-				e.Graphics.DrawString("0 %  Taxable: Rs . " + d17.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(415));
-				e.Graphics.DrawString("0% : Rs ." + d12.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(173), (float)(415));
-				e.Graphics.DrawString("0% : Rs ." + d7.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(300), (float)(415));
+				e.Graphics.DrawString("0 %  Taxable: Rs . " + bandTaxable.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(415));
+				e.Graphics.DrawString("0% : Rs ." + cgstAt0.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(173), (float)(415));
+				e.Graphics.DrawString("0% : Rs ." + sgstAt0.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(300), (float)(415));
 			}
-			if (d13 != 0m)
+			if (cgstAt5 != 0m)
 			{
-				decimal d18 = Convert.ToDecimal(cgstTaxableAt5);
-				e.Graphics.DrawString("5 %  Taxable : Rs . " + d18.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(428));
-				e.Graphics.DrawString("2.5% : Rs ." + d13.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(173), (float)(428));
-				e.Graphics.DrawString("2.5% : Rs ." + d8.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(300), (float)(428));
+				decimal bandTaxable = Convert.ToDecimal(cgstTaxableAt5);
+				e.Graphics.DrawString("5 %  Taxable : Rs . " + bandTaxable.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(428));
+				e.Graphics.DrawString("2.5% : Rs ." + cgstAt5.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(173), (float)(428));
+				e.Graphics.DrawString("2.5% : Rs ." + sgstAt5.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(300), (float)(428));
 			}
-			if (d14 != 0m)
+			if (cgstAt12 != 0m)
 			{
-				decimal d19 = Convert.ToDecimal(cgstTaxableAt12);
-				e.Graphics.DrawString("12 %  Taxable : Rs . " + d19.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(442));
-				e.Graphics.DrawString("6.0% : Rs ." + d14.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(173), (float)(442));
-				e.Graphics.DrawString("6.0% : Rs ." + d9.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(300), (float)(442));
+				decimal bandTaxable = Convert.ToDecimal(cgstTaxableAt12);
+				e.Graphics.DrawString("12 %  Taxable : Rs . " + bandTaxable.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(442));
+				e.Graphics.DrawString("6.0% : Rs ." + cgstAt12.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(173), (float)(442));
+				e.Graphics.DrawString("6.0% : Rs ." + sgstAt12.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(300), (float)(442));
 			}
-			if (d15 != 0m)
+			if (cgstAt18 != 0m)
 			{
-				decimal d20 = Convert.ToDecimal(cgstTaxableAt18);
-				e.Graphics.DrawString("18 %  Taxable : Rs . " + d20.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(457));
-				e.Graphics.DrawString("9.0% : Rs ." + d15.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(173), (float)(457));
-				e.Graphics.DrawString("9.0% : Rs ." + d10.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(300), (float)(457));
+				decimal bandTaxable = Convert.ToDecimal(cgstTaxableAt18);
+				e.Graphics.DrawString("18 %  Taxable : Rs . " + bandTaxable.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(457));
+				e.Graphics.DrawString("9.0% : Rs ." + cgstAt18.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(173), (float)(457));
+				e.Graphics.DrawString("9.0% : Rs ." + sgstAt18.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(300), (float)(457));
 			}
-			if (d16 != 0m)
+			if (cgstAt28 != 0m)
 			{
-				decimal d21 = Convert.ToDecimal(cgstTaxableAt28);
-				e.Graphics.DrawString("28 % Taxable : Rs . " + d21.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(472));
-				e.Graphics.DrawString("14.0% : Rs ." + d16.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(173), (float)(472));
-				e.Graphics.DrawString("14.0% : Rs ." + d11.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(300), (float)(472));
+				decimal bandTaxable = Convert.ToDecimal(cgstTaxableAt28);
+				e.Graphics.DrawString("28 % Taxable : Rs . " + bandTaxable.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)10, (float)(472));
+				e.Graphics.DrawString("14.0% : Rs ." + cgstAt28.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(173), (float)(472));
+				e.Graphics.DrawString("14.0% : Rs ." + sgstAt28.ToString("0.00"), new Font("tahoma", 7f, FontStyle.Regular), Brushes.Black, (float)(300), (float)(472));
 			}
 			// The plain UPI link, with payee and name only, wins over the link with an amount when
 			// both flags are "True". If neither is set, no code is drawn, but the "(Scan To Pay)"
@@ -441,7 +441,7 @@ namespace SelleBex.Sales
 			{
 				// The amount in the QR code comes from FinalAmount1_lbl, while the grand total and
 				// the amount in words come from NetAmount1_txt.
-				decimal d22 = Convert.ToDecimal(this.FinalAmount1_lbl.Text);
+				decimal qrAmount = Convert.ToDecimal(this.FinalAmount1_lbl.Text);
 				QRCodeGenerator qrcodeGenerator2 = new QRCodeGenerator();
 				QRCodeData qrcodeData2 = qrcodeGenerator2.CreateQrCode(string.Concat(new string[]
 				{
@@ -450,7 +450,7 @@ namespace SelleBex.Sales
 					"&pn=",
 					this.MerchantName,
 					"&am=",
-					d22.ToString(),
+					qrAmount.ToString(),
 					"&cu=INR"
 				}), QRCodeGenerator.ECCLevel.Q);
 				QRCode qrcode2 = new QRCode(qrcodeData2);
@@ -458,10 +458,10 @@ namespace SelleBex.Sales
 				e.Graphics.DrawImage(graphic2, 450, 390);
 			}
 			e.Graphics.DrawString("(Scan To Pay)", new Font("tahoma", 5f, FontStyle.Bold), Brushes.Black, (float)(460), (float)(475));
-			decimal d23 = Convert.ToDecimal(this.NetAmount1_txt.Text);
+			decimal netAmountForWords = Convert.ToDecimal(this.NetAmount1_txt.Text);
 			// Convert.ToInt32 on a decimal rounds half to even, so 100.50 gives "one hundred" and
 			// 101.50 gives "one hundred two". The paise never appear in words.
-			string amountInWords = this.ConvertNumbertoWords(Convert.ToInt32(d23));
+			string amountInWords = this.ConvertNumbertoWords(Convert.ToInt32(netAmountForWords));
 			e.Graphics.DrawString("Amount in words ", new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(10, 490));
 			e.Graphics.DrawString(amountInWords, new Font(new FontFamily("Calibri"), 7f, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(10f, 505f), e.Graphics.MeasureString(amountInWords, new Font(new FontFamily("Calibri"), 7f, FontStyle.Regular), 220)), StringFormat.GenericTypographic);
 			rowNo = 1;
@@ -505,8 +505,8 @@ namespace SelleBex.Sales
 					// When prices exclude tax, the shown rate adds the combined tax to the unit
 					// price: 100 at 18 % shows 118.00. When prices include tax, the price is shown
 					// as it is.
-					decimal d24 = Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["price"].Value) * gstRate / 100m;
-					shownRate = Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["price"].Value) + d24;
+					decimal rowTax = Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["price"].Value) * gstRate / 100m;
+					shownRate = Convert.ToDecimal(this.SaleBill1_Grid.Rows[this.i].Cells["price"].Value) + rowTax;
 				}
 				else
 				{
