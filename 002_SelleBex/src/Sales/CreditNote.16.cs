@@ -189,11 +189,11 @@ namespace SelleBex.Sales
                 sqlDataReader2.Close();
                 // The cells are read through FormattedValue and parsed back to numbers, so the
                 // displayed format must stay parseable under the current culture.
-                decimal d = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                string priceText = d.ToString("0.00");
+                decimal price = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
+                string priceText = price.ToString("0.00");
                 e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 7f, FontStyle.Regular), Brushes.Black, 270f, gridY, format);
-                decimal d2 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
-                string mrpText = d2.ToString("0.00");
+                decimal mrp = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
+                string mrpText = mrp.ToString("0.00");
                 e.Graphics.DrawString(mrpText, new Font("Calibri (Body)", 7f, FontStyle.Regular), Brushes.Black, 172f, gridY, format);
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7f, FontStyle.Regular), Brushes.Black, 210f, gridY, format);
                 string amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
@@ -201,8 +201,8 @@ namespace SelleBex.Sales
                 string value = amount.ToString("0.00");
                 // The Amount column shows Qty × Price, recomputed here rather than taken from the
                 // grid's Amount cell. For example, 3 × 45.50 prints 136.50.
-                decimal d3 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * d;
-                e.Graphics.DrawString(d3.ToString("0.00"), new Font("Calibri (Body)", 7f, FontStyle.Regular), Brushes.Black, 330f, gridY, format);
+                decimal rowAmount = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * price;
+                e.Graphics.DrawString(rowAmount.ToString("0.00"), new Font("Calibri (Body)", 7f, FontStyle.Regular), Brushes.Black, 330f, gridY, format);
                 int nameLength = 0;
                 string wrappedName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 Graphics graphics = e.Graphics;
@@ -230,14 +230,14 @@ namespace SelleBex.Sales
                 }
                 string discountText = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
                 string value2 = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
-                decimal d5 = Convert.ToDecimal(discountText);
+                decimal rowDiscount = Convert.ToDecimal(discountText);
                 // A discount sub-line prints only for rows with a positive discount amount. It
                 // shows the percentage on the left and the amount with a trailing "-" under the
                 // Amount column, then adds 12 to the cursor.
-                if (d5 > 0m)
+                if (rowDiscount > 0m)
                 {
                     e.Graphics.DrawString("Dis% :" + value2, new Font("Calibri (Body)", 6f, FontStyle.Regular), Brushes.Black, 10f, gridY);
-                    string value3 = d5.ToString("0.00");
+                    string value3 = rowDiscount.ToString("0.00");
                     e.Graphics.DrawString(value3 + "-", new Font("Calibri (Body)", 6f, FontStyle.Regular), Brushes.Black, 330f, gridY, format);
                     gridY += 12;
                 }
@@ -305,32 +305,32 @@ namespace SelleBex.Sales
                     e.Graphics.DrawString("CGST", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 230f, gridY, format);
                     e.Graphics.DrawString("SGST", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 330f, gridY, format);
                 }
-                decimal d8 = 0m;
-                decimal d9 = 0m;
-                decimal d10 = 0m;
-                decimal d11 = 0m;
-                decimal d12 = 0m;
-                decimal d13 = 0m;
-                decimal d14 = 0m;
-                decimal d15 = 0m;
-                decimal d16 = 0m;
-                decimal d17 = 0m;
-                decimal d18 = 0m;
-                decimal d19 = 0m;
-                decimal d20 = 0m;
-                decimal d21 = 0m;
-                decimal d22 = 0m;
-                decimal d23 = 0m;
-                decimal d24 = 0m;
-                decimal d25 = 0m;
-                decimal d26 = 0m;
-                decimal d27 = 0m;
-                decimal d28 = 0m;
-                decimal d29 = 0m;
-                decimal d30 = 0m;
-                decimal d31 = 0m;
-                decimal d32 = 0m;
-                decimal d33 = 0m;
+                decimal sgstAt0 = 0m;
+                decimal sgstAt5 = 0m;
+                decimal sgstAt12 = 0m;
+                decimal sgstAt18 = 0m;
+                decimal sgstAt28 = 0m;
+                decimal sgstTaxableAt0 = 0m;
+                decimal sgstTaxableAt5 = 0m;
+                decimal sgstTaxableAt12 = 0m;
+                decimal sgstTaxableAt18 = 0m;
+                decimal sgstTaxableAt28 = 0m;
+                decimal cgstAt0 = 0m;
+                decimal cgstAt5 = 0m;
+                decimal cgstAt12 = 0m;
+                decimal cgstAt18 = 0m;
+                decimal cgstAt28 = 0m;
+                decimal cgstTaxableAt0 = 0m;
+                decimal cgstTaxableAt5 = 0m;
+                decimal cgstTaxableAt12 = 0m;
+                decimal cgstTaxableAt18 = 0m;
+                decimal cgstTaxableAt28 = 0m;
+                decimal igstAt0 = 0m;
+                decimal igstAt5 = 0m;
+                decimal igstAt12 = 0m;
+                decimal igstAt18 = 0m;
+                decimal igstAt28 = 0m;
+                decimal igstTaxableAt0 = 0m;
                 // Rows are grouped by rate using exact string comparison. A rate stored as "5.00"
                 // or " 5" does not match and falls into the message branch. That message box
                 // appears once per such row, during printing.
@@ -339,29 +339,29 @@ namespace SelleBex.Sales
                     for (int l = 0; l < SaleBill1_Grid.Rows.Count; l++)
                     {
                         // Cell 20 holds the IGST rate and cell 21 the IGST amount. Only the 0%
-                        // bucket also collects a taxable total (d33). The other rates print
+                        // bucket also collects a taxable total (igstTaxableAt0). The other rates print
                         // taxable values from the taxable5/12/18/28 fields.
                         string igstRate = SaleBill1_Grid.Rows[l].Cells[20].Value.ToString();
                         if (igstRate == "0")
                         {
-                            d28 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
-                            d33 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
+                            igstAt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
+                            igstTaxableAt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
                         else if (igstRate == "5")
                         {
-                            d29 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
+                            igstAt5 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
                         }
                         else if (igstRate == "12")
                         {
-                            d30 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
+                            igstAt12 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
                         }
                         else if (igstRate == "18")
                         {
-                            d31 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
+                            igstAt18 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
                         }
                         else if (igstRate == "28")
                         {
-                            d32 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
+                            igstAt28 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
                         }
                         else
                         {
@@ -378,28 +378,28 @@ namespace SelleBex.Sales
                         string sgstRate = SaleBill1_Grid.Rows[l].Cells["sgstperc"].Value.ToString();
                         if (sgstRate == "0")
                         {
-                            d8 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
-                            d13 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
+                            sgstAt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
+                            sgstTaxableAt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
                         else if (sgstRate == "2.5")
                         {
-                            d9 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
-                            d14 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
+                            sgstAt5 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
+                            sgstTaxableAt5 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
                         else if (sgstRate == "6")
                         {
-                            d10 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
-                            d15 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
+                            sgstAt12 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
+                            sgstTaxableAt12 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
                         else if (sgstRate == "9")
                         {
-                            d11 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
-                            d16 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
+                            sgstAt18 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
+                            sgstTaxableAt18 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
                         else if (sgstRate == "14")
                         {
-                            d12 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
-                            d17 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
+                            sgstAt28 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["sgstamount"].Value);
+                            sgstTaxableAt28 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
                         else
                         {
@@ -411,28 +411,28 @@ namespace SelleBex.Sales
                         string cgstRate = SaleBill1_Grid.Rows[l].Cells["cgstperc"].Value.ToString();
                         if (cgstRate == "0")
                         {
-                            d18 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
-                            d23 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
+                            cgstAt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
+                            cgstTaxableAt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
                         else if (cgstRate == "2.5")
                         {
-                            d19 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
-                            d24 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
+                            cgstAt5 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
+                            cgstTaxableAt5 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
                         else if (cgstRate == "6")
                         {
-                            d20 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
-                            d25 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
+                            cgstAt12 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
+                            cgstTaxableAt12 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
                         else if (cgstRate == "9")
                         {
-                            d21 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
-                            d26 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
+                            cgstAt18 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
+                            cgstTaxableAt18 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
                         else if (cgstRate == "14")
                         {
-                            d22 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
-                            d27 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
+                            cgstAt28 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["cgstamount"].Value);
+                            cgstTaxableAt28 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
                         else
                         {
@@ -442,100 +442,100 @@ namespace SelleBex.Sales
                 }
                 // For each slab, an IGST line takes precedence through else-if. An intra-state
                 // line for the same slab prints only when that slab's IGST total is zero.
-                if (d33 != 0m)
+                if (igstTaxableAt0 != 0m)
                 {
-                    decimal d34 = Convert.ToDecimal(d33);
+                    decimal igstAmount = Convert.ToDecimal(igstTaxableAt0);
                     // Only a positive IGST total prints a line. A negative total passes the outer
                     // check but prints nothing.
-                    if (d34 > 0m)
+                    if (igstAmount > 0m)
                     {
                         e.Graphics.DrawString("IGST 0%", new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, new Point(10, gridY += 20));
-                        e.Graphics.DrawString(d28.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 280f, gridY, format);
-                        e.Graphics.DrawString(d33.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 180f, gridY, format);
+                        e.Graphics.DrawString(igstAt0.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 280f, gridY, format);
+                        e.Graphics.DrawString(igstTaxableAt0.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 180f, gridY, format);
                     }
                 }
-                else if (d23 != 0m)
+                else if (cgstTaxableAt0 != 0m)
                 {
                     // The 0% intra-state line takes its taxable value from the gst0taxableamt
-                    // field, not from the d23 total just collected.
+                    // field, not from the cgstTaxableAt0 total just collected.
                     e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new Point(10, gridY += 25));
-                    decimal num7 = Convert.ToDecimal(d23);
+                    decimal bandTaxable = Convert.ToDecimal(cgstTaxableAt0);
                     e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 140f, gridY, format);
-                    e.Graphics.DrawString(d18.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 230f, gridY, format);
-                    e.Graphics.DrawString(d8.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 330f, gridY, format);
+                    e.Graphics.DrawString(cgstAt0.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 230f, gridY, format);
+                    e.Graphics.DrawString(sgstAt0.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 330f, gridY, format);
                 }
-                if (d29 != 0m)
+                if (igstAt5 != 0m)
                 {
-                    decimal d35 = Convert.ToDecimal(d29);
-                    if (d35 > 0m)
+                    decimal igstAmount = Convert.ToDecimal(igstAt5);
+                    if (igstAmount > 0m)
                     {
                         e.Graphics.DrawString("IGST 5%", new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, new Point(10, gridY += 20));
-                        e.Graphics.DrawString(d35.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 280f, gridY, format);
+                        e.Graphics.DrawString(igstAmount.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 280f, gridY, format);
                         e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 180f, gridY, format);
                     }
                 }
-                else if (d19 != 0m)
+                else if (cgstAt5 != 0m)
                 {
                     e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new Point(10, gridY += 25));
-                    decimal num4 = Convert.ToDecimal(d24);
+                    decimal bandTaxable = Convert.ToDecimal(cgstTaxableAt5);
                     e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 140f, gridY, format);
                     // For the intra-state slabs, the same per-half text box value is printed in
                     // both the CGST and SGST columns, so each half is shown as equal.
                     e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 230f, gridY, format);
                     e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 330f, gridY, format);
                 }
-                if (d30 != 0m)
+                if (igstAt12 != 0m)
                 {
-                    decimal d36 = Convert.ToDecimal(d30);
-                    if (d36 > 0m)
+                    decimal igstAmount = Convert.ToDecimal(igstAt12);
+                    if (igstAmount > 0m)
                     {
                         e.Graphics.DrawString("IGST 12% ", new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, new Point(10, gridY += 20));
                         e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 180f, gridY, format);
-                        e.Graphics.DrawString(d30.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 280f, gridY, format);
+                        e.Graphics.DrawString(igstAt12.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 280f, gridY, format);
                     }
                 }
-                else if (d20 != 0m)
+                else if (cgstAt12 != 0m)
                 {
                     e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new Point(10, gridY += 25));
-                    decimal num6 = Convert.ToDecimal(d25);
+                    decimal bandTaxable = Convert.ToDecimal(cgstTaxableAt12);
                     e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 140f, gridY, format);
                     e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 230f, gridY, format);
                     e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 330f, gridY, format);
                 }
-                if (d31 != 0m)
+                if (igstAt18 != 0m)
                 {
-                    decimal d37 = Convert.ToDecimal(d31);
-                    if (d37 > 0m)
+                    decimal igstAmount = Convert.ToDecimal(igstAt18);
+                    if (igstAmount > 0m)
                     {
                         e.Graphics.DrawString("IGST 18% ", new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, new Point(10, gridY += 20));
                         e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 180f, gridY, format);
-                        e.Graphics.DrawString(d31.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 280f, gridY, format);
+                        e.Graphics.DrawString(igstAt18.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 280f, gridY, format);
                     }
                 }
-                else if (d21 != 0m)
+                else if (cgstAt18 != 0m)
                 {
                     e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new Point(10, gridY += 25));
-                    decimal num8 = Convert.ToDecimal(d26);
+                    decimal bandTaxable = Convert.ToDecimal(cgstTaxableAt18);
                     e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 140f, gridY, format);
                     e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 230f, gridY, format);
                     e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 330f, gridY, format);
                 }
-                if (d32 != 0m)
+                if (igstAt28 != 0m)
                 {
-                    decimal d38 = Convert.ToDecimal(d32);
-                    if (d38 > 0m)
+                    decimal igstAmount = Convert.ToDecimal(igstAt28);
+                    if (igstAmount > 0m)
                     {
                         // This IGST 28% line is indented to 20 and steps 25, unlike the 10 and 20
                         // used for the other slabs.
                         e.Graphics.DrawString("IGST 28% ", new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, new Point(20, gridY += 25));
                         e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 180f, gridY, format);
-                        e.Graphics.DrawString(d32.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 280f, gridY, format);
+                        e.Graphics.DrawString(igstAt28.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 280f, gridY, format);
                     }
                 }
-                else if (d22 != 0m)
+                else if (cgstAt28 != 0m)
                 {
                     e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new Point(10, gridY += 25));
-                    decimal num10 = Convert.ToDecimal(d27);
+                    decimal bandTaxable = Convert.ToDecimal(cgstTaxableAt28);
                     e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 140f, gridY, format);
                     e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 230f, gridY, format);
                     e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 330f, gridY, format);
@@ -574,7 +574,7 @@ namespace SelleBex.Sales
             }
             // Savings = Σ(column 1 × qty) − Σ(column 2 × qty). For example, 2 units with values of
             // 50 and 45 give 100 − 90 = 10.00.
-            decimal d39 = Convert.ToDecimal(s6) - Convert.ToDecimal(s7);
+            decimal todaySavings = Convert.ToDecimal(s6) - Convert.ToDecimal(s7);
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, gridY += 10));
             decimal itemDiscountTotal = 0m;
             for (int m = 0; m < SaleBill1_Grid.Rows.Count; m++)
@@ -599,14 +599,14 @@ namespace SelleBex.Sales
             SqlDataReader sqlDataReader4;
             // The savings line needs both a positive difference and an active 'Print TodaySavings'
             // row in CustomizeSetting_tbl.
-            if (d39 > 0m)
+            if (todaySavings > 0m)
             {
                 cmdText4 = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
                 sqlCommand4 = new SqlCommand(cmdText4, DataBase.con);
                 sqlDataReader4 = sqlCommand4.ExecuteReader();
                 if (sqlDataReader4.Read())
                 {
-                    e.Graphics.DrawString("TodaySavings ₹: " + d39.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, gridY += 20));
+                    e.Graphics.DrawString("TodaySavings ₹: " + todaySavings.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, gridY += 20));
                 }
                 sqlDataReader4.Close();
             }
