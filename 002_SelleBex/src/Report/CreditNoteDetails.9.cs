@@ -201,22 +201,22 @@ namespace SelleBex.Report
 			e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, gridY));
 			e.Graphics.DrawString(finamnt, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 330f, gridY + 15, format);
 			e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(10, gridY + 15));
-			decimal value = 0m;
+			decimal qtySum = 0m;
 			// This sums the raw Qty cell values. A null cell adds 0, but text that is not a number
 			// stops printing with an exception.
 			for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
 			{
-				value += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Qty"].Value);
+				qtySum += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Qty"].Value);
 			}
-			string totalQtyText = value.ToString();
+			string totalQtyText = qtySum.ToString();
 			decimal totalQty = Convert.ToDecimal(totalQtyText);
 			e.Graphics.DrawString("T.Qty -: " + totalQty.ToString(), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(130, gridY + 15));
-			decimal value2 = 0m;
+			decimal mrpTotal = 0m;
 			for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
 			{
-				value2 += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells["mrp"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells["Qty"].Value);
+				mrpTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells["mrp"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells["Qty"].Value);
 			}
-			string mrpTotalText = value2.ToString();
+			string mrpTotalText = mrpTotal.ToString();
 			Convert.ToDecimal(mrpTotalText);
 			string gstPrint = "";
 			string cmdString = "select * from GstSetting_tbl where type = 'Sales'";
@@ -436,12 +436,12 @@ namespace SelleBex.Report
 				e.Graphics.DrawString("----------", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, 140f, gridY += 25, format);
 				e.Graphics.DrawString("----------", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, 240f, gridY, format);
 				e.Graphics.DrawString("----------", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, 330f, gridY, format);
-				// value3, sgstTotal and taxableTotal hold the bill-wide CGST, SGST and taxable totals across
+				// cgstTotal, sgstTotal and taxableTotal hold the bill-wide CGST, SGST and taxable totals across
 				// all rows, whatever their rate.
-				decimal value3 = default(decimal);
+				decimal cgstTotal = default(decimal);
 				for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
 				{
-					value3 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["CGSTAmt"].Value);
+					cgstTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["CGSTAmt"].Value);
 				}
 				decimal sgstTotal = default(decimal);
 				for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
@@ -468,25 +468,25 @@ namespace SelleBex.Report
 				DisCount_txt.Text = "0";
 			}
 			e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, gridY += 25));
-			decimal value4 = default(decimal);
+			decimal itemDiscountTotal = default(decimal);
 			// The item discount is read from column index 3 by position. Reordering the grid
 			// columns changes what is summed here.
 			for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
 			{
-				value4 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells[3].Value);
+				itemDiscountTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells[3].Value);
 			}
 			// Item discount and bill discount lines appear only when they are above zero. A zero
 			// or negative value adds no line and no space.
-			if (value4 > decimal.Zero)
+			if (itemDiscountTotal > decimal.Zero)
 			{
-				e.Graphics.DrawString("ItemDiscount  -: " + value4.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 25));
+				e.Graphics.DrawString("ItemDiscount  -: " + itemDiscountTotal.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 25));
 			}
 			// The discount, final amount, paid and remaining texts must all parse as decimals. An
 			// empty or non-numeric value stops printing with an exception.
-			decimal value5 = Convert.ToDecimal(DisCount_txt.Text);
-			if (value5 > decimal.Zero)
+			decimal billDiscount = Convert.ToDecimal(DisCount_txt.Text);
+			if (billDiscount > decimal.Zero)
 			{
-				e.Graphics.DrawString("Discount  -: " + value5.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 25));
+				e.Graphics.DrawString("Discount  -: " + billDiscount.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 25));
 			}
 			decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
 			Font font8 = new Font("Tahoma", 14f, FontStyle.Bold);
@@ -496,9 +496,9 @@ namespace SelleBex.Report
 			float totalCentredX = (e.PageBounds.Width - width8) / 2f;
 			int totalX = Convert.ToInt16(totalCentredX);
 			e.Graphics.DrawString("Total ₹: " + finalAmount.ToString("0.00"), new Font("Tahoma", 14f, FontStyle.Bold), Brushes.Black, new Point(totalX, gridY += 33));
-			decimal value6 = Convert.ToDecimal(Paid1_txt.Text);
+			decimal paidAmount = Convert.ToDecimal(Paid1_txt.Text);
 			decimal remainingAmount = Convert.ToDecimal(Remaining1_txt.Text);
-			e.Graphics.DrawString("Paid Amount -: " + value6.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 25));
+			e.Graphics.DrawString("Paid Amount -: " + paidAmount.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 25));
 			e.Graphics.DrawString("Remaining Amount -: " + remainingAmount.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 20));
 			// The terms block is printed when at least one description is set. Each set
 			// description adds a bullet line.

@@ -487,9 +487,9 @@ namespace SelleBex.Sales
 				}
 				string formattedValue = this.SaleBill1_Grid.Rows[this.i].Cells[0].FormattedValue.ToString();
 				e.Graphics.DrawString(this.o.ToString(), new Font("Calibri", 7f, FontStyle.Bold), Brushes.Black, new Point(10, rowY));
-				string formattedValue2 = this.SaleBill1_Grid.Rows[this.i].Cells["ProductName"].FormattedValue.ToString();
-				int length = formattedValue2.Length;
-				e.Graphics.DrawString(formattedValue2, new Font(new FontFamily("Calibri"), 7f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(57f, (float)rowY), e.Graphics.MeasureString(formattedValue2, new Font(new FontFamily("Calibri"), 7f, FontStyle.Bold), 210)), StringFormat.GenericTypographic);
+				string productName = this.SaleBill1_Grid.Rows[this.i].Cells["ProductName"].FormattedValue.ToString();
+				int length = productName.Length;
+				e.Graphics.DrawString(productName, new Font(new FontFamily("Calibri"), 7f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(57f, (float)rowY), e.Graphics.MeasureString(productName, new Font(new FontFamily("Calibri"), 7f, FontStyle.Bold), 210)), StringFormat.GenericTypographic);
 				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["hsn"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(265, rowY));
 				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["mrprate"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(420, rowY), this.format);
 				e.Graphics.DrawString(this.SaleBill1_Grid.Rows[this.i].Cells["Qty"].FormattedValue.ToString(), new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(485, rowY), this.format);
