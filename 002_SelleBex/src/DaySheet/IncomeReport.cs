@@ -20,8 +20,8 @@ namespace SelleBex.DaySheet
 
         private void Show_btn_Click(object sender, EventArgs e)
         {
-            string str = "select convert(varchar,dt,105) as Date,cat as Category,des as Description,amount as Amount from Income_tbl where dt between @from and @to order by dt,id";
-            SqlDataAdapter adapter = new SqlDataAdapter(str, DataBase.con);
+            string query = "select convert(varchar,dt,105) as Date,cat as Category,des as Description,amount as Amount from Income_tbl where dt between @from and @to order by dt,id";
+            SqlDataAdapter adapter = new SqlDataAdapter(query, DataBase.con);
             adapter.SelectCommand.Parameters.AddWithValue("@from", dateTimePicker1.Value.ToString("yyyy-MM-dd"));
             adapter.SelectCommand.Parameters.AddWithValue("@to", dateTimePicker2.Value.ToString("yyyy-MM-dd"));
             DataTable dataTable = new DataTable();

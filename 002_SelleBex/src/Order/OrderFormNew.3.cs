@@ -160,25 +160,25 @@ namespace SelleBex.Order
                 SqlDataReader red3 = cmd3.ExecuteReader();
                 if (red3.Read())
                 {
-                    string text = red3[0].ToString();
+                    string tamilName = red3[0].ToString();
                     Graphics grap = e.Graphics;
                     // The width is capped at 115 so a long Tamil name wraps inside the description
                     // column instead of running into the weight column at x=110 onward. This
                     // wrapping is why longer names get a taller row step below.
-                    SizeF sizef = grap.MeasureString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 115);
-                    grap.DrawString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 
+                    SizeF sizef = grap.MeasureString(tamilName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 115);
+                    grap.DrawString(tamilName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 
                         Brushes.Black, new RectangleF(new PointF(10, Detailsy), sizef), StringFormat.GenericTypographic);
-                    k = text.Length;
+                    k = tamilName.Length;
 
                 }
                 else
                 {
-                    string str = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
-                    e.Graphics.DrawString(str.Substring(0, Math.Min(12, str.Length)), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, Detailsy));
+                    string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                    e.Graphics.DrawString(productName.Substring(0, Math.Min(12, productName.Length)), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, Detailsy));
 
                     // k takes the full name length even though only the first 12 characters are
                     // drawn. This means a long English name still gets the taller row spacing.
-                    k = str.Length;
+                    k = productName.Length;
                 }
 
                 red3.Close();
@@ -212,30 +212,30 @@ namespace SelleBex.Order
             e.Graphics.DrawString("எண் -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, Detailsy + 15));
 
             decimal t = 0;
-            for (int s = 0; s < SaleBill1_Grid.Rows.Count; s++)
+            for (int rowNo = 0; rowNo < SaleBill1_Grid.Rows.Count; rowNo++)
             {
                 // Column 7 holds the weight. The sum is printed as the total weight, using decimal
                 // so nothing is lost to rounding.
-                t = t + Convert.ToDecimal(SaleBill1_Grid.Rows[s].Cells[7].Value);
+                t = t + Convert.ToDecimal(SaleBill1_Grid.Rows[rowNo].Cells[7].Value);
             }
             var a = t.ToString();
             decimal at = Convert.ToDecimal(a);
             e.Graphics.DrawString("எடை -: " + at.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(100, Detailsy + 15));
 
             decimal q = 0;
-            for (int s = 0; s < SaleBill1_Grid.Rows.Count; s++)
+            for (int rowNo = 0; rowNo < SaleBill1_Grid.Rows.Count; rowNo++)
             {
-                q = q + (Convert.ToDecimal(SaleBill1_Grid.Rows[s].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[s].Cells[7].Value));
+                q = q + (Convert.ToDecimal(SaleBill1_Grid.Rows[rowNo].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[rowNo].Cells[7].Value));
             }
             var b = q.ToString();
             decimal br = Convert.ToDecimal(b);
 
             decimal r = 0;
-            for (int s = 0; s < SaleBill1_Grid.Rows.Count; s++)
+            for (int rowNo = 0; rowNo < SaleBill1_Grid.Rows.Count; rowNo++)
             {
                 // Column 6 is summed as the line amount total and drawn right-aligned at x=270,
                 // under the amount column.
-                r = r + Convert.ToDecimal(SaleBill1_Grid.Rows[s].Cells[6].Value);
+                r = r + Convert.ToDecimal(SaleBill1_Grid.Rows[rowNo].Cells[6].Value);
             }
             var c = r.ToString();
             decimal ct = Convert.ToDecimal(c);

@@ -651,8 +651,8 @@ namespace SelleBex.Order
                         finalqty = Convert.ToDecimal(ShachetQty_txt.Text);
                         // The amount here has no discount; the discount is only applied by the
                         // push button.
-                        decimal val = finalqty * Convert.ToDecimal(UnitPrice1_txt.Text);
-                        Amount1_txt.Text = val.ToString("0.00");
+                        decimal grossAmount = finalqty * Convert.ToDecimal(UnitPrice1_txt.Text);
+                        Amount1_txt.Text = grossAmount.ToString("0.00");
                         Add1_btn.Focus();
                     }
                 }
@@ -706,10 +706,10 @@ namespace SelleBex.Order
                     }
                     else
                     {
-                        decimal val = finalqty * Convert.ToDecimal(UnitPrice1_txt.Text);
-                        decimal val2 = val * Convert.ToDecimal(CurDis_txt.Text);
-                        decimal val3 = val2 / 100;
-                        decimal fina = val - val3;
+                        decimal grossAmount = finalqty * Convert.ToDecimal(UnitPrice1_txt.Text);
+                        decimal grossTimesDiscount = grossAmount * Convert.ToDecimal(CurDis_txt.Text);
+                        decimal discountAmount = grossTimesDiscount / 100;
+                        decimal fina = grossAmount - discountAmount;
                         Amount1_txt.Text = fina.ToString("0.00");
                         Add1_btn.Focus();
                     }

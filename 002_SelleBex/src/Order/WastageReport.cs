@@ -21,8 +21,8 @@ namespace SelleBex.Order
 
         private void Show_btn_Click(object sender, EventArgs e)
         {
-            string str = "select serialno as WastageNo,convert(varchar,dt,105) as Date,productname as Product,batchno as BatchNo,qty as Qty,rate as Rate,qty*rate as Amount,username as UserName,time as Time from StockTransactionDetails_tbl where transtype='Wastage' and dt between @from and @to order by dt";
-            SqlDataAdapter adapter = new SqlDataAdapter(str, DataBase.con);
+            string query = "select serialno as WastageNo,convert(varchar,dt,105) as Date,productname as Product,batchno as BatchNo,qty as Qty,rate as Rate,qty*rate as Amount,username as UserName,time as Time from StockTransactionDetails_tbl where transtype='Wastage' and dt between @from and @to order by dt";
+            SqlDataAdapter adapter = new SqlDataAdapter(query, DataBase.con);
             adapter.SelectCommand.Parameters.AddWithValue("@from", dateTimePicker1.Value.ToString("yyyy-MM-dd"));
             adapter.SelectCommand.Parameters.AddWithValue("@to", dateTimePicker2.Value.ToString("yyyy-MM-dd"));
             DataTable dataTable = new DataTable();

@@ -131,13 +131,13 @@ namespace SelleBex.Purchase
 
         private void SelectedPrint_btn_Click(object sender, EventArgs e)
         {
-            foreach (DataGridViewRow item in datagridview1.SelectedRows)
+            foreach (DataGridViewRow row in datagridview1.SelectedRows)
             {
                 // Cells[1] is ProductName, by the column order of the select in get(). It is
                 // matched against Item_tbl.name, so reordering that select changes what is looked
                 // up.
-                string getbarcode = item.Cells[1].Value.ToString();
-                string getqty = item.Cells[2].Value.ToString();
+                string getbarcode = row.Cells[1].Value.ToString();
+                string getqty = row.Cells[2].Value.ToString();
 
                 string getdetailssqry = "select * from Item_tbl where name=@name";
                 SqlCommand getdetailsCmd = new SqlCommand(getdetailssqry, DataBase.con);
@@ -196,10 +196,10 @@ namespace SelleBex.Purchase
         {
             // This handler is the same as SelectedPrint_btn_Click, but it runs over every grid row
             // instead of only the selected ones.
-            foreach (DataGridViewRow item in datagridview1.Rows)
+            foreach (DataGridViewRow row in datagridview1.Rows)
             {
-                string getbarcode = item.Cells[1].Value.ToString();
-                string getqty = item.Cells[2].Value.ToString();
+                string getbarcode = row.Cells[1].Value.ToString();
+                string getqty = row.Cells[2].Value.ToString();
 
                 string getdetailssqry = "select * from Item_tbl where name=@name";
                 SqlCommand getdetailsCmd = new SqlCommand(getdetailssqry, DataBase.con);

@@ -50,8 +50,8 @@ namespace SelleBex.Purchase
             }
             try
             {
-                string str = "select serialno as RecordNo,convert(varchar,dt,105) as Date,invoiceno as InvoiceNo,itemscount as Items,finaltaxable as Taxable,amount as Amount,paid as Paid,returnamount as ReturnAmount,balance as Balance from PurchaseRound_tbl where agentname=@agentname and dt between @from and @to order by dt asc";
-                SqlDataAdapter adapter = new SqlDataAdapter(str, DataBase.con);
+                string query = "select serialno as RecordNo,convert(varchar,dt,105) as Date,invoiceno as InvoiceNo,itemscount as Items,finaltaxable as Taxable,amount as Amount,paid as Paid,returnamount as ReturnAmount,balance as Balance from PurchaseRound_tbl where agentname=@agentname and dt between @from and @to order by dt asc";
+                SqlDataAdapter adapter = new SqlDataAdapter(query, DataBase.con);
                 adapter.SelectCommand.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
                 adapter.SelectCommand.Parameters.AddWithValue("@from", dateTimePicker1.Value.ToString("yyyy-MM-dd"));
                 adapter.SelectCommand.Parameters.AddWithValue("@to", dateTimePicker2.Value.ToString("yyyy-MM-dd"));

@@ -233,8 +233,8 @@ namespace SelleBex.Purchase
                         // text.
                         totalqty = totalqty + Convert.ToDecimal(dataGridView1.Rows[i].Cells[3].Value);
                     }
-                    string text = totalqty.ToString();
-                    decimal result = Convert.ToDecimal(text);
+                    string totalQtyText = totalqty.ToString();
+                    decimal result = Convert.ToDecimal(totalQtyText);
                     Quantity_txt.Text = result.ToString("0.00");
                     int rows = dataGridView1.Rows.Count;
                     // The item count is the grid's row count at this point.

@@ -293,8 +293,8 @@ namespace SelleBex.Purchase
                                         if (lendr.Read())
                                         {
                                             string id1 = lendr["id"].ToString();
-                                            int num = Convert.ToInt32(id1);
-                                            int final = num + 1;
+                                            int lastId = Convert.ToInt32(id1);
+                                            int final = lastId + 1;
 
                                             string year1 = (Convert.ToDateTime(System.DateTime.Now)).ToString("yy");
 

@@ -197,8 +197,8 @@ namespace SelleBex.Purchase
                     // hold a convertible value there.
                     sum += Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
                 }
-                string str = sum.ToString();
-                decimal total = Convert.ToDecimal(str);
+                string sumText = sum.ToString();
+                decimal total = Convert.ToDecimal(sumText);
 
                 // FinalDisocunt_txt must already hold a number, which the key handler or record
                 // reset provides.
@@ -472,8 +472,8 @@ namespace SelleBex.Purchase
                         {
                             sum += Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
                         }
-                        string str = sum.ToString();
-                        tot = Convert.ToDecimal(str);
+                        string sumText = sum.ToString();
+                        tot = Convert.ToDecimal(sumText);
                     }
                     else
                     {

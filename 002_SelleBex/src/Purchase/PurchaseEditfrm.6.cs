@@ -57,7 +57,7 @@ namespace SelleBex.Purchase
                     // "1,000". The regex also requires plain digits with an optional fraction, so
                     // signs, separators, exponents and a leading "." are rejected. As a result,
                     // every value in these columns is a non-negative plain decimal.
-                    if (!decimal.TryParse(cellVal, out decimal num) ||
+                    if (!decimal.TryParse(cellVal, out decimal parsedValue) ||
                         !Regex.IsMatch(cellVal, @"^\d+(\.\d+)?$"))
                     {
                         MessageBox.Show("Only numeric values are allowed (example: 10 or 10.50).",

@@ -293,10 +293,10 @@ namespace SelleBex.Purchase
                                 // added when the line was bought. For example, with stock 50, qty
                                 // 10 and free 2, fr is 12 and the new stock is 38.
                                 double fr = Convert.ToDouble(qtytxt) + Convert.ToDouble(frees);
-                                double x1 = Convert.ToDouble(db1) - (Convert.ToDouble(qtytxt) + Convert.ToDouble(frees));
+                                double newStock = Convert.ToDouble(db1) - (Convert.ToDouble(qtytxt) + Convert.ToDouble(frees));
                                 String qry3 = "update Item_tbl set qty=@qty where name=@name ";
                                 SqlCommand cmd3 = new SqlCommand(qry3, DataBase.con);
-                                cmd3.Parameters.AddWithValue("@qty", x1);
+                                cmd3.Parameters.AddWithValue("@qty", newStock);
                                 cmd3.Parameters.AddWithValue("@name", prodname);
                                 cmd3.ExecuteNonQuery();
 

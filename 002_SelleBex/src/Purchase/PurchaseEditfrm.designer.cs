@@ -57,8 +57,8 @@ namespace SelleBex.Purchase
                                     string snores = dr0prt["sno"].ToString();
 
 
-                                    string item = "select * from Item_tbl where name=@name";
-                                    SqlCommand itmcmd = new SqlCommand(item, DataBase.con);
+                                    string itemQuery = "select * from Item_tbl where name=@name";
+                                    SqlCommand itmcmd = new SqlCommand(itemQuery, DataBase.con);
                                     itmcmd.Parameters.AddWithValue("@name", prodes);
                                     SqlDataReader dr8314 = itmcmd.ExecuteReader();
                                     if (dr8314.Read())
@@ -184,9 +184,9 @@ namespace SelleBex.Purchase
                                 CGSTTot_txt.Text = cgstrestives.ToString("0.00");
 
                                 decimal igsvalue = 0;
-                                for (int aa = 0; aa < dataGridView1.Rows.Count; ++aa)
+                                for (int rowIndex = 0; rowIndex < dataGridView1.Rows.Count; ++rowIndex)
                                 {
-                                    igsvalue += Convert.ToDecimal(dataGridView1.Rows[aa].Cells[12].Value);
+                                    igsvalue += Convert.ToDecimal(dataGridView1.Rows[rowIndex].Cells[12].Value);
                                 }
                                 string igstot = igsvalue.ToString();
                                 decimal igsttotres = Convert.ToDecimal(igstot);
@@ -414,18 +414,18 @@ namespace SelleBex.Purchase
             }
             catch (Exception ex)
             {
-                string str = "Exception :";
+                string exceptionLabel = "Exception :";
                 Exception exception = ex;
-                string str2;
+                string exceptionText;
                 if (ex == null)
                 {
-                    str2 = null;
+                    exceptionText = null;
                 }
                 else
                 {
-                    str2 = exception.ToString();
+                    exceptionText = exception.ToString();
                 }
-                MessageBox.Show(str + str2);
+                MessageBox.Show(exceptionLabel + exceptionText);
             }
             if (e.KeyData == Keys.F1)
             {

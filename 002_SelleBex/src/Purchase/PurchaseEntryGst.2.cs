@@ -49,9 +49,9 @@ namespace SelleBex.Purchase
                         if (rcoun.Read())
                         {
                             string sno = rcoun["serialno"].ToString();
-                            int num = Convert.ToInt32(sno);
-                            int num1 = num + 1;
-                            Agent_id = num1.ToString();
+                            int lastAgentNo = Convert.ToInt32(sno);
+                            int nextAgentNo = lastAgentNo + 1;
+                            Agent_id = nextAgentNo.ToString();
                             AgentId_txt.Text = Agent_id;
 
                         }
@@ -207,7 +207,7 @@ namespace SelleBex.Purchase
                                 // example, the year digits followed by 42 when the top id is 41.
                                 if (A19 == "")
                                 {
-                                    string val2 = "";
+                                    string newItemCode = "";
                                     string query31 = "select top 1 id from Item_tbl order by id desc";
                                     SqlCommand cmd31 = new SqlCommand(query31, DataBase.con);
                                     SqlDataReader tblselect1 = cmd31.ExecuteReader();
@@ -217,8 +217,8 @@ namespace SelleBex.Purchase
                                         int autoid = Convert.ToInt32(Id1);
                                         int autoincrement = autoid + 1;
                                         string Order101 = Convert.ToDateTime(DateTime.Now).ToString("yy");
-                                        val2 = Order101 + autoincrement.ToString();
-                                        A19 = val2;
+                                        newItemCode = Order101 + autoincrement.ToString();
+                                        A19 = newItemCode;
                                     }
                                     else
                                     {
@@ -227,8 +227,8 @@ namespace SelleBex.Purchase
                                         int autoincrement = 1;
 
                                         string Order102 = Convert.ToDateTime(DateTime.Now).ToString("yy");
-                                        val2 = Order102 + autoincrement.ToString();
-                                        A19 = val2;
+                                        newItemCode = Order102 + autoincrement.ToString();
+                                        A19 = newItemCode;
                                     }
                                 }
 

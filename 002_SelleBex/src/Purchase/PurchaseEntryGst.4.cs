@@ -366,18 +366,18 @@ namespace SelleBex.Purchase
             IGST18_txt.Text = igstval18.ToString("0.00");
             IGST5_txt.Text = igstval5.ToString("0.00");
 
-            // s is one side (SGST or CGST), so the total intra-state tax is 2 * s. ss below adds
+            // sideGstTotal is one side (SGST or CGST), so the total intra-state tax is 2 * sideGstTotal. taxTotal below adds
             // SGST + CGST + IGST, and at most one of the two kinds is non-zero.
-            decimal s = (gstval25 + gstval6 + gstval9 + gstval14);
-            decimal s1 = (igstval5 + igstval12 + igstval18 + igstval28);
-            SGSTTot_txt.Text = s.ToString("0.00");
-            CGSTTot_txt.Text = s.ToString("0.00");
-            IGSTTot_txt.Text = s1.ToString("0.00");
+            decimal sideGstTotal = (gstval25 + gstval6 + gstval9 + gstval14);
+            decimal igstTotal = (igstval5 + igstval12 + igstval18 + igstval28);
+            SGSTTot_txt.Text = sideGstTotal.ToString("0.00");
+            CGSTTot_txt.Text = sideGstTotal.ToString("0.00");
+            IGSTTot_txt.Text = igstTotal.ToString("0.00");
 
             // The totals are read back from the rounded text, so TaxValue is the sum of the
             // displayed two-decimal figures.
-            decimal ss = (Convert.ToDecimal(SGSTTot_txt.Text)) + (Convert.ToDecimal(CGSTTot_txt.Text)) + (Convert.ToDecimal(IGSTTot_txt.Text));
-            TaxValue_txt.Text = ss.ToString("0.00");
+            decimal taxTotal = (Convert.ToDecimal(SGSTTot_txt.Text)) + (Convert.ToDecimal(CGSTTot_txt.Text)) + (Convert.ToDecimal(IGSTTot_txt.Text));
+            TaxValue_txt.Text = taxTotal.ToString("0.00");
             if (gstmethod == "IncludeGst")
             {
                 // Inclusive: taxable value = the discounted gross minus all displayed tax. For

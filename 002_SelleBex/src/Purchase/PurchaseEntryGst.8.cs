@@ -212,8 +212,8 @@ namespace SelleBex.Purchase
         private void ContactNo_txt_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             char keyChar = e.KeyChar;
-            bool flag = System.Char.IsDigit(keyChar) == false && (int)keyChar != 8 && keyChar != '\r';
-            if (flag)
+            bool rejectedKey = System.Char.IsDigit(keyChar) == false && (int)keyChar != 8 && keyChar != '\r';
+            if (rejectedKey)
             {
                 e.Handled = true;
                 System.Windows.Forms.MessageBox.Show("Kindly Follow Proper Method ", "Warning..!!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
@@ -227,8 +227,8 @@ namespace SelleBex.Purchase
             char keyChar = e.KeyChar;
             // Tax numbers take letters and digits only; char.IsLetterOrDigit also passes non-Latin
             // letters and digits. Spaces and symbols clear the field after the warning.
-            bool flag = !(char.IsLetterOrDigit(keyChar)) && (int)keyChar != 8 && keyChar != '\r';
-            if (flag)
+            bool rejectedKey = !(char.IsLetterOrDigit(keyChar)) && (int)keyChar != 8 && keyChar != '\r';
+            if (rejectedKey)
             {
                 e.Handled = true;
                 System.Windows.Forms.MessageBox.Show("Only letters and numbers are allowed", "Warning..!!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);

@@ -384,10 +384,10 @@ namespace SelleBex.Purchase
                     dataGridView1.Rows[row].Cells["WholeSaleAmount"].Value = drr["wholesaleamount"].ToString();
                     dataGridView1.Rows[row].Cells["MrpRate"].Value = drr["mrprate"].ToString();
                     dataGridView1.Rows[row].Cells["Sno"].Value = drr["sno"].ToString();
-                    string aa = drr["sno"].ToString();
+                    string snoText = drr["sno"].ToString();
                     // pursno ends up holding the sno of the last line read. Convert.ToInt16 throws
                     // if a sno is not numeric or is outside -32768..32767.
-                    pursno = Convert.ToInt16(aa);
+                    pursno = Convert.ToInt16(snoText);
                     dataGridView1.Rows[row].Cells["salesperc"].Value = drr["salesperc"].ToString();
                     dataGridView1.Rows[row].Cells["Wholesalesperc"].Value = drr["wholesaleperc"].ToString();
                     dataGridView1.Rows[row].Cells["groupstatus"].Value = drr["groupstatus"].ToString();

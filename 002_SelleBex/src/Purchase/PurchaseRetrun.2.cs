@@ -18,30 +18,30 @@ namespace SelleBex.Purchase
         /// </summary>
         private void prodclose()
         {
-            decimal val;
+            decimal qtySum;
             string tis;
             decimal value;
-            decimal val1;
+            decimal totalSum;
             string tis1;
-            decimal val2;
+            decimal freeSum;
             string tis2;
             decimal value2;
-            decimal val3;
+            decimal discountSum;
             string tis3;
             decimal value3;
-            decimal val4;
+            decimal taxableSum;
             string tis4;
             decimal value4;
-            decimal val5;
+            decimal sgstSum;
             string tis5;
             decimal value5;
-            decimal val6;
+            decimal cgstSum;
             string tis6;
             decimal value6;
-            decimal val7;
+            decimal igstSum;
             string tis7;
             decimal value7;
-            decimal val8;
+            decimal cessSum;
             string tis8;
             decimal value8;
             decimal value9;
@@ -222,31 +222,31 @@ namespace SelleBex.Purchase
             // Each total is rebuilt from scratch over every row of the return list, so it always
             // matches what the grid currently holds. Convert.ToDecimal turns a null cell into 0,
             // but text that is not a number throws FormatException.
-            val = 0;
+            qtySum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                val = val + Convert.ToDecimal(dataGridView1.Rows[i].Cells[3].Value);
+                qtySum = qtySum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[3].Value);
             }
             // Converting to a string and back does not change the value. Only ToString("0.00")
             // rounds it, and only for display. Example: a summed quantity of 12.5 is shown as
             // "12.50".
-            tis = val.ToString();
+            tis = qtySum.ToString();
             value = Convert.ToDecimal(tis);
             Quantity_txt.Text = value.ToString("0.00");
-            val2 = 0;
+            freeSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                val2 = val2 + Convert.ToDecimal(dataGridView1.Rows[i].Cells["Free"].Value);
+                freeSum = freeSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells["Free"].Value);
             }
-            tis2 = val2.ToString();
+            tis2 = freeSum.ToString();
             value2 = Convert.ToDecimal(tis2);
             TotFree_txt.Text = value2.ToString("0.00");
-            val1 = 0;
+            totalSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                val1 = val1 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
+                totalSum = totalSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
             }
-            tis1 = val1.ToString();
+            tis1 = totalSum.ToString();
             // gettotal1 is a form field, so the grand total stays available after this method
             // returns. The same value is shown in three places: TotalAmount_txt, FinalAmount1_lbl
             // and FinaTot_txt.
@@ -254,55 +254,55 @@ namespace SelleBex.Purchase
             TotalAmount_txt.Text = gettotal1.ToString("0.00");
             FinalAmount1_lbl.Text = gettotal1.ToString("0.00");
             FinaTot_txt.Text = gettotal1.ToString("0.00");
-            val3 = 0;
+            discountSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                val3 = val3 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[5].Value);
+                discountSum = discountSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[5].Value);
             }
-            tis3 = val3.ToString();
+            tis3 = discountSum.ToString();
             value3 = Convert.ToDecimal(tis3);
             ProdDisc_txt.Text = value3.ToString("0.00");
-            val4 = 0;
+            taxableSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                val4 = val4 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
+                taxableSum = taxableSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
             }
-            tis4 = val4.ToString();
+            tis4 = taxableSum.ToString();
             value4 = Convert.ToDecimal(tis4);
             TotTaxable_txt.Text = value4.ToString("0.00");
             // The total taxable value is written to both the running field and the final field, so
             // the two start out equal.
             FinalTaxable_txt.Text = value4.ToString("0.00");
-            val5 = 0;
+            sgstSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                val5 = val5 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
+                sgstSum = sgstSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
             }
-            tis5 = val5.ToString();
+            tis5 = sgstSum.ToString();
             value5 = Convert.ToDecimal(tis5);
             SGSTTot_txt.Text = value5.ToString("0.00");
-            val6 = 0;
+            cgstSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                val6 = val6 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
+                cgstSum = cgstSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
             }
-            tis6 = val6.ToString();
+            tis6 = cgstSum.ToString();
             value6 = Convert.ToDecimal(tis6);
             CGSTTot_txt.Text = value6.ToString("0.00");
-            val7 = 0;
+            igstSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                val7 = val7 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
+                igstSum = igstSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
             }
-            tis7 = val7.ToString();
+            tis7 = igstSum.ToString();
             value7 = Convert.ToDecimal(tis7);
             IGSTTot_txt.Text = value7.ToString("0.00");
-            val8 = 0;
+            cessSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                val8 = val8 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[14].Value);
+                cessSum = cessSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[14].Value);
             }
-            tis8 = val8.ToString();
+            tis8 = cessSum.ToString();
             value8 = Convert.ToDecimal(tis8);
             CessTot_txt.Text = value8.ToString("0.00");
             // Total tax is SGST + CGST + IGST + cess. Example: with 9.00 SGST, 9.00 CGST, 0 IGST
@@ -428,7 +428,7 @@ namespace SelleBex.Purchase
             IGST28_txt.Text = IGST28.ToString("0.00");
             IGST18_txt.Text = IGST18.ToString("0.00");
             IGST5_txt.Text = IGST5.ToString("0.00");
-            // This sums the same cell 14 as val8, so cess1_txt always shows the same figure as
+            // This sums the same cell 14 as cessSum, so cess1_txt always shows the same figure as
             // CessTot_txt.
             for (int d = 0; d < this.dataGridView1.Rows.Count; d++)
             {

@@ -31,13 +31,13 @@ namespace SelleBex.Purchase
 
                     if (gstmethod == "IncludeGst")
                     {
-                        decimal s = 0;
+                        decimal totalSum = 0;
                         for (int i = 0; i < dataGridView1.Rows.Count; i++)
                         {
-                            s = s + Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
+                            totalSum = totalSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
 
                         }
-                        string newta = s.ToString();
+                        string newta = totalSum.ToString();
                         decimal newtaa = Convert.ToDecimal(newta);
 
                         // Inclusive mode expresses the discount as a percentage of the sum of
@@ -217,54 +217,54 @@ namespace SelleBex.Purchase
                         // Inclusive slab tax is net × rate / (100 + full rate), where the full
                         // rate is twice the half rate shown. Example: a 2.5 slab with net 105
                         // gives 105 × 2.5 / 105 = 2.50 for each half.
-                        decimal val1 = Convert.ToDecimal(nnet) * Convert.ToDecimal(cgstperc);
-                        h = val1 / 105;
+                        decimal netTimesRate = Convert.ToDecimal(nnet) * Convert.ToDecimal(cgstperc);
+                        h = netTimesRate / 105;
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
                         // Exclusive slab tax applies the half rate to the net taxable amount.
                         // Example: net 100 at 2.5 gives 2.50 for each half.
-                        decimal val11 = Convert.ToDecimal(nnet) * Convert.ToDecimal(cgstperc);
-                        h = val11 / 100;
+                        decimal netTimesRate = Convert.ToDecimal(nnet) * Convert.ToDecimal(cgstperc);
+                        h = netTimesRate / 100;
                     }
 
                     if (gstmethod == "IncludeGst")
                     {
                         // A 6 half rate means a full rate of 12, hence the divisor 112. Example:
                         // net 112 gives 6.00 for each half.
-                        decimal val2 = Convert.ToDecimal(cnet) * Convert.ToDecimal(cgstperc1);
-                        i1 = val2 / 112;
+                        decimal netTimesRate = Convert.ToDecimal(cnet) * Convert.ToDecimal(cgstperc1);
+                        i1 = netTimesRate / 112;
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
-                        decimal val22 = Convert.ToDecimal(cnet) * Convert.ToDecimal(cgstperc1);
-                        i1 = val22 / 100;
+                        decimal netTimesRate = Convert.ToDecimal(cnet) * Convert.ToDecimal(cgstperc1);
+                        i1 = netTimesRate / 100;
                     }
 
                     if (gstmethod == "IncludeGst")
                     {
                         // A 9 half rate means a full rate of 18, hence the divisor 118. Example:
                         // net 118 gives 9.00 for each half.
-                        decimal val3 = Convert.ToDecimal(dnet) * Convert.ToDecimal(cgstperc2);
-                        j = val3 / 118;
+                        decimal netTimesRate = Convert.ToDecimal(dnet) * Convert.ToDecimal(cgstperc2);
+                        j = netTimesRate / 118;
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
-                        decimal val33 = Convert.ToDecimal(dnet) * Convert.ToDecimal(cgstperc2);
-                        j = val33 / 100;
+                        decimal netTimesRate = Convert.ToDecimal(dnet) * Convert.ToDecimal(cgstperc2);
+                        j = netTimesRate / 100;
                     }
 
                     if (gstmethod == "IncludeGst")
                     {
                         // A 14 half rate means a full rate of 28, hence the divisor 128. Example:
                         // net 128 gives 14.00 for each half.
-                        decimal val4 = Convert.ToDecimal(enet) * Convert.ToDecimal(cgstperc3);
-                        k1 = val4 / 128;
+                        decimal netTimesRate = Convert.ToDecimal(enet) * Convert.ToDecimal(cgstperc3);
+                        k1 = netTimesRate / 128;
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
-                        decimal val44 = Convert.ToDecimal(enet) * Convert.ToDecimal(cgstperc3);
-                        k1 = val44 / 100;
+                        decimal netTimesRate = Convert.ToDecimal(enet) * Convert.ToDecimal(cgstperc3);
+                        k1 = netTimesRate / 100;
                     }
 
                     // Each slab's half amount goes into both the central and the state box, so the
@@ -349,8 +349,8 @@ namespace SelleBex.Purchase
                 }
                 else
                 {
-                    string str = "select * from Item_tbl where barcode=@barcode ";
-                    SqlCommand cmdf = new SqlCommand(str, DataBase.con);
+                    string barcodeQuery = "select * from Item_tbl where barcode=@barcode ";
+                    SqlCommand cmdf = new SqlCommand(barcodeQuery, DataBase.con);
                     cmdf.Parameters.AddWithValue("@barcode", ProdId1_txt.Text);
                     // Both readers stay open on the shared connection. A second ExecuteReader
                     // while a reader is still open needs MARS on that connection, or it throws.
@@ -361,8 +361,8 @@ namespace SelleBex.Purchase
                     }
                     else
                     {
-                        string str1 = "select * from Item_tbl where itemcode=@itemcode";
-                        SqlCommand cmd1 = new SqlCommand(str1, DataBase.con);
+                        string itemCodeQuery = "select * from Item_tbl where itemcode=@itemcode";
+                        SqlCommand cmd1 = new SqlCommand(itemCodeQuery, DataBase.con);
                         cmd1.Parameters.AddWithValue("@itemcode", ProdId1_txt.Text);
                         SqlDataReader dr1 = cmd1.ExecuteReader();
                         if (dr1.Read())
@@ -491,8 +491,8 @@ namespace SelleBex.Purchase
         /// </summary>
         private void AgentName_combo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string str4 = "select agentid as AgentID,agentname as Name,mobile as Contact,gst as GstNo from AgentInfo_tbl where  agentname= @agentname ";
-            SqlDataAdapter dar4 = new SqlDataAdapter(str4, DataBase.con);
+            string agentQuery = "select agentid as AgentID,agentname as Name,mobile as Contact,gst as GstNo from AgentInfo_tbl where  agentname= @agentname ";
+            SqlDataAdapter dar4 = new SqlDataAdapter(agentQuery, DataBase.con);
             dar4.SelectCommand.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
             DataTable dt4 = new DataTable();
             dar4.Fill(dt4);
@@ -582,16 +582,16 @@ namespace SelleBex.Purchase
                 {
                     // The '%' + @name + '%' pattern already covers the prefix and suffix patterns,
                     // so any row containing the typed text matches.
-                    string str = "select * from Item_tbl where name like @name + '%' or name like '%' + @name or name like '%' + @name + '%' order by name asc";
-                    SqlCommand cmd = new SqlCommand(str, DataBase.con);
+                    string nameQuery = "select * from Item_tbl where name like @name + '%' or name like '%' + @name or name like '%' + @name + '%' order by name asc";
+                    SqlCommand cmd = new SqlCommand(nameQuery, DataBase.con);
                     cmd.Parameters.AddWithValue("@name", ProductName_combo.Text);
                     SqlDataReader dr = cmd.ExecuteReader();
                     // The first reader only tests whether any row exists. It is left open while
                     // the adapter runs its own query on the same connection.
                     if (dr.Read())
                     {
-                        string str1 = "select name as ProdName from Item_tbl where name like @name + '%' or name like '%' + @name or name like '%' + @name + '%' order by name asc";
-                        SqlDataAdapter dar = new SqlDataAdapter(str1, DataBase.con);
+                        string nameListQuery = "select name as ProdName from Item_tbl where name like @name + '%' or name like '%' + @name or name like '%' + @name + '%' order by name asc";
+                        SqlDataAdapter dar = new SqlDataAdapter(nameListQuery, DataBase.con);
                         dar.SelectCommand.Parameters.AddWithValue("@name", ProductName_combo.Text);
                         DataTable dt = new DataTable();
                         dar.Fill(dt);
