@@ -35,8 +35,8 @@ namespace SelleBex.Setting
                 // touching the database.
                 if (selectedRow.Cells[3].Value.ToString() != "null")
                 {
-                    string str = "Delete from ComboSetting_tbl where id=@id ";
-                    SqlCommand deleteCommand = new SqlCommand(str, DataBase.con);
+                    string query = "Delete from ComboSetting_tbl where id=@id ";
+                    SqlCommand deleteCommand = new SqlCommand(query, DataBase.con);
                     deleteCommand.Parameters.AddWithValue("@id", selectedRow.Cells[3].Value.ToString());
                     deleteCommand.ExecuteNonQuery();
                 }
@@ -84,20 +84,20 @@ namespace SelleBex.Setting
                     {
                         foreach (DataGridViewRow row in this.guna2DataGridView1.Rows)
                         {
-                            string str1 = row.Cells[0].Value.ToString();
-                            string str2 = row.Cells[1].Value.ToString();
-                            string str3 = row.Cells[2].Value.ToString();
-                            string str4 = row.Cells[3].Value.ToString();
+                            string serialText = row.Cells[0].Value.ToString();
+                            string productName = row.Cells[1].Value.ToString();
+                            string qtyText = row.Cells[2].Value.ToString();
+                            string comboId = row.Cells[3].Value.ToString();
                             // Column 3 holds "null" for rows added in this session and a
                             // ComboSetting_tbl id for stored rows, so only unsaved rows are
                             // inserted and stored rows are not duplicated.
-                            if (str4 == "null")
+                            if (comboId == "null")
                             {
                                 string cmdText = "insert into ComboSetting_tbl values(@comboName,@productName,@qty)";
                                 SqlCommand insertCommand = new SqlCommand(cmdText, DataBase.con);
                                 insertCommand.Parameters.AddWithValue("@comboName", this.ComboName_txt.Text);
-                                insertCommand.Parameters.AddWithValue("@productName", str2);
-                                insertCommand.Parameters.AddWithValue("@qty", Convert.ToDecimal(str3));
+                                insertCommand.Parameters.AddWithValue("@productName", productName);
+                                insertCommand.Parameters.AddWithValue("@qty", Convert.ToDecimal(qtyText));
                                 insertCommand.ExecuteNonQuery();
                             }
                         }
@@ -145,17 +145,17 @@ namespace SelleBex.Setting
                     this.Item_txt.Text = this.ComboName_txt.Text;
                     foreach (DataGridViewRow row in this.guna2DataGridView1.Rows)
                     {
-                        string str1 = row.Cells[0].Value.ToString();
-                        string str2 = row.Cells[1].Value.ToString();
-                        string str3 = row.Cells[2].Value.ToString();
-                        string str4 = row.Cells[3].Value.ToString();
-                        if (str4 == "null")
+                        string serialText = row.Cells[0].Value.ToString();
+                        string productName = row.Cells[1].Value.ToString();
+                        string qtyText = row.Cells[2].Value.ToString();
+                        string comboId = row.Cells[3].Value.ToString();
+                        if (comboId == "null")
                         {
                             string cmdText = "insert into ComboSetting_tbl values(@comboName,@productName,@qty)";
                             SqlCommand insertCommand = new SqlCommand(cmdText, DataBase.con);
                             insertCommand.Parameters.AddWithValue("@comboName", this.ComboName_txt.Text);
-                            insertCommand.Parameters.AddWithValue("@productName", str2);
-                            insertCommand.Parameters.AddWithValue("@qty", Convert.ToDecimal(str3));
+                            insertCommand.Parameters.AddWithValue("@productName", productName);
+                            insertCommand.Parameters.AddWithValue("@qty", Convert.ToDecimal(qtyText));
                             insertCommand.ExecuteNonQuery();
                         }
                     }
@@ -226,33 +226,33 @@ namespace SelleBex.Setting
 
         private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            string str1 = "";
+            string qtyUpdateStatus = "";
             // Edits are saved only when this setting's status reads exactly "True"; with no such
             // row, or any other value, grid edits never reach the database.
             string cmdText1 = "SELECT * FROM CustomizeSetting_tbl WHERE name = 'Opening Qty Update' ";
             SqlDataReader sqlDataReader = new SqlCommand(cmdText1, DataBase.con).ExecuteReader();
             if (sqlDataReader.Read())
-                str1 = sqlDataReader["status"].ToString();
+                qtyUpdateStatus = sqlDataReader["status"].ToString();
             sqlDataReader.Close();
-            if (str1 == "True")
+            if (qtyUpdateStatus == "True")
             {
                 foreach (DataGridViewRow selectedRow in this.dataGridView1.SelectedRows)
                 {
-                    string str2 = selectedRow.Cells[this.dataGridView1.Columns[1].Index].Value.ToString();
+                    string productName = selectedRow.Cells[this.dataGridView1.Columns[1].Index].Value.ToString();
                     // Column 14 holds the opening quantity; column 1 is the item name used as the
                     // key for both tables.
-                    string str3 = selectedRow.Cells[this.dataGridView1.Columns[14].Index].Value.ToString();
-                    string str4 = selectedRow.Cells[this.dataGridView1.Columns[9].Index].Value.ToString();
-                    string str5 = selectedRow.Cells[this.dataGridView1.Columns[12].Index].Value.ToString();
-                    string str6 = selectedRow.Cells[this.dataGridView1.Columns[4].Index].Value.ToString();
-                    string str7 = selectedRow.Cells[this.dataGridView1.Columns[13].Index].Value.ToString();
-                    string str8 = selectedRow.Cells[this.dataGridView1.Columns[8].Index].Value.ToString();
+                    string openingQtyText = selectedRow.Cells[this.dataGridView1.Columns[14].Index].Value.ToString();
+                    string col9Text = selectedRow.Cells[this.dataGridView1.Columns[9].Index].Value.ToString();
+                    string col12Text = selectedRow.Cells[this.dataGridView1.Columns[12].Index].Value.ToString();
+                    string col4Text = selectedRow.Cells[this.dataGridView1.Columns[4].Index].Value.ToString();
+                    string col13Text = selectedRow.Cells[this.dataGridView1.Columns[13].Index].Value.ToString();
+                    string col8Text = selectedRow.Cells[this.dataGridView1.Columns[8].Index].Value.ToString();
                     // 'Openning' must match, letter for letter, the supplier value written by the
                     // insert below, or existing opening records are never found and a second one
                     // is inserted.
                     string cmdText2 = "SELECT * FROM PurchaseStock_tbl WHERE supplier = 'Openning' and name = @name ";
                     SqlCommand selectCommand = new SqlCommand(cmdText2, DataBase.con);
-                    selectCommand.Parameters.AddWithValue("@name", str2);
+                    selectCommand.Parameters.AddWithValue("@name", productName);
                     // With an opening record present, both it and item_tbl take the edited
                     // quantity, zero included.
                     SqlDataReader openingReader = selectCommand.ExecuteReader();
@@ -262,36 +262,36 @@ namespace SelleBex.Setting
                     {
                         string cmdText3 = "update PurchaseStock_tbl set curstock=@qty WHERE supplier = 'Openning' and name = @name";
                         SqlCommand stockCommand = new SqlCommand(cmdText3, DataBase.con);
-                        stockCommand.Parameters.AddWithValue("@qty", Convert.ToDecimal(str3));
-                        stockCommand.Parameters.AddWithValue("@name", str2);
+                        stockCommand.Parameters.AddWithValue("@qty", Convert.ToDecimal(openingQtyText));
+                        stockCommand.Parameters.AddWithValue("@name", productName);
                         stockCommand.ExecuteNonQuery();
                         string cmdText4 = "update item_tbl set qty=@qty where name=@name ";
                         SqlCommand itemCommand = new SqlCommand(cmdText4, DataBase.con);
-                        itemCommand.Parameters.AddWithValue("@qty", Convert.ToDecimal(str3));
-                        itemCommand.Parameters.AddWithValue("@name", str2);
+                        itemCommand.Parameters.AddWithValue("@qty", Convert.ToDecimal(openingQtyText));
+                        itemCommand.Parameters.AddWithValue("@name", productName);
                         itemCommand.ExecuteNonQuery();
                     }
-                    else if (Convert.ToDecimal(str3) != 0M)
+                    else if (Convert.ToDecimal(openingQtyText) != 0M)
                     {
                         string cmdText3 = "update item_tbl set qty=@qty where name=@name ";
                         SqlCommand itemCommand = new SqlCommand(cmdText3, DataBase.con);
-                        itemCommand.Parameters.AddWithValue("@qty", Convert.ToDecimal(str3));
-                        itemCommand.Parameters.AddWithValue("@name", str2);
+                        itemCommand.Parameters.AddWithValue("@qty", Convert.ToDecimal(openingQtyText));
+                        itemCommand.Parameters.AddWithValue("@name", productName);
                         itemCommand.ExecuteNonQuery();
                         // The values list is positional and must follow the column order of
                         // PurchaseStock_tbl; @qty fills two columns and @col12 three, and the
                         // @colN names match the grid column indexes read above.
                         string cmdText4 = "insert into PurchaseStock_tbl values('0',N'Openning',@name,'0',@qty,@qty,@col9,@col12,@col12,@date,@col12,@col4,'00/00',@col13,@col8,'0','Normal','0','0',0)";
                         SqlCommand insertCommand = new SqlCommand(cmdText4, DataBase.con);
-                        insertCommand.Parameters.AddWithValue("@name", str2);
-                        insertCommand.Parameters.AddWithValue("@qty", Convert.ToDecimal(str3));
-                        insertCommand.Parameters.AddWithValue("@col9", Convert.ToDecimal(str4));
-                        insertCommand.Parameters.AddWithValue("@col12", Convert.ToDecimal(str5));
+                        insertCommand.Parameters.AddWithValue("@name", productName);
+                        insertCommand.Parameters.AddWithValue("@qty", Convert.ToDecimal(openingQtyText));
+                        insertCommand.Parameters.AddWithValue("@col9", Convert.ToDecimal(col9Text));
+                        insertCommand.Parameters.AddWithValue("@col12", Convert.ToDecimal(col12Text));
                         // The date is stored as a yyyy-MM-dd string, not a DateTime parameter.
                         insertCommand.Parameters.AddWithValue("@date", Convert.ToDateTime(DateTime.Now).ToString("yyyy-MM-dd"));
-                        insertCommand.Parameters.AddWithValue("@col4", str6);
-                        insertCommand.Parameters.AddWithValue("@col13", Convert.ToDecimal(str7));
-                        insertCommand.Parameters.AddWithValue("@col8", Convert.ToDecimal(str8));
+                        insertCommand.Parameters.AddWithValue("@col4", col4Text);
+                        insertCommand.Parameters.AddWithValue("@col13", Convert.ToDecimal(col13Text));
+                        insertCommand.Parameters.AddWithValue("@col8", Convert.ToDecimal(col8Text));
                         insertCommand.ExecuteNonQuery();
                     }
                 }
@@ -307,10 +307,10 @@ namespace SelleBex.Setting
                     // The markup is a percentage of the purchase amount, and the result is rounded
                     // to a whole number before formatting. Example: purchase 75 at 10% gives 7.5,
                     // so 82.5, shown as "83.00"; banker's rounding would give 82.
-                    decimal num1 = Convert.ToDecimal(PurchseAmount_txt.Text) * Convert.ToDecimal(SalesPerc_txt.Text);
-                    decimal num2 = num1 / 100M;
+                    decimal amountTimesPerc = Convert.ToDecimal(PurchseAmount_txt.Text) * Convert.ToDecimal(SalesPerc_txt.Text);
+                    decimal markup = amountTimesPerc / 100M;
                     // AwayFromZero makes .5 always round up for positive prices.
-                    SalesAmount_txt.Text = Math.Round(Convert.ToDecimal(PurchseAmount_txt.Text) + num2, MidpointRounding.AwayFromZero).ToString("0.00");
+                    SalesAmount_txt.Text = Math.Round(Convert.ToDecimal(PurchseAmount_txt.Text) + markup, MidpointRounding.AwayFromZero).ToString("0.00");
                 }
 
                 // Focus moves on with Enter even when no percentage was typed, leaving the sales
@@ -325,10 +325,10 @@ namespace SelleBex.Setting
                 if (WholeSalesPerc_txt.Text != "")
                 {
                     // Same rule as the retail price: purchase 75 at 10% gives "83.00".
-                    decimal num1 = Convert.ToDecimal(PurchseAmount_txt.Text) *
+                    decimal amountTimesPerc = Convert.ToDecimal(PurchseAmount_txt.Text) *
                                    Convert.ToDecimal(WholeSalesPerc_txt.Text);
-                    decimal num2 = num1 / 100M;
-                    WholeSales_txt.Text = Math.Round(Convert.ToDecimal(PurchseAmount_txt.Text) + num2, MidpointRounding.AwayFromZero)
+                    decimal markup = amountTimesPerc / 100M;
+                    WholeSales_txt.Text = Math.Round(Convert.ToDecimal(PurchseAmount_txt.Text) + markup, MidpointRounding.AwayFromZero)
                         .ToString("0.00");
                 }
 

@@ -49,10 +49,10 @@ namespace SelleBex.Setting
                     currentPage = totalPages;
                 }
 
-                string str = "select id as Id,name as ProductName,Tamil as RegionalName,itemcode as ProductCode,barcode as Barcode,cat as CategoryName" +
+                string query = "select id as Id,name as ProductName,Tamil as RegionalName,itemcode as ProductCode,barcode as Barcode,cat as CategoryName" +
                     ",hsn as HSN,measure as Measurement,mrp as MRP,puramount as PurPrice,sgstperc as SGST,cgstperc as CGST,rtsaleamount as RetailPrice" +
                     ",wholesaleamount as WholeSalePrice,qty as Qty,comboStatus as Status from Item_tbl where status='GST' order by name asc";
-                SqlDataAdapter da = new SqlDataAdapter(str, DataBase.con);
+                SqlDataAdapter da = new SqlDataAdapter(query, DataBase.con);
                 DataTable dt = new DataTable();
                 da.Fill((currentPage - 1) * pageSize, pageSize, dt);
                 dataGridView1.DataSource = dt;

@@ -25,11 +25,11 @@ namespace SelleBex.Setting
                 {
                     // This is a prefix search on the product name, limited to rows with status
                     // 'GST'. Quotes are doubled so names such as O'Brien stay inside the literal.
-                    string str = "select id as Id,name as ProductName,Tamil as RegionalName,itemcode as ProductCode,cat as CategoryName,barcode as Barcode,hsn as HSN" +
+                    string query = "select id as Id,name as ProductName,Tamil as RegionalName,itemcode as ProductCode,cat as CategoryName,barcode as Barcode,hsn as HSN" +
                        ",mrp as MRP,puramount as PurPrice,rtsaleamount as RetailPrice,wholesaleamount as WholeSalePrice" +
                        ",qty as Qty,measure as Measurement,comboStatus as Status from Item_tbl where status='GST'" +
                        "  and name like N'" + Item_txt.Text.Replace("'", "''") + "%' order by name asc  ";
-                    SqlDataAdapter da = new SqlDataAdapter(str, DataBase.con);
+                    SqlDataAdapter da = new SqlDataAdapter(query, DataBase.con);
                     DataTable dt = new DataTable();
                     da.Fill(dt);
                     dataGridView1.DataSource = dt;
@@ -140,9 +140,9 @@ namespace SelleBex.Setting
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                string s = "Insert into LogReport_tbl values(' admin','" + System.DateTime.Now.ToString() + "','ProductSetting','Product Name:"
+                string logQuery = "Insert into LogReport_tbl values(' admin','" + System.DateTime.Now.ToString() + "','ProductSetting','Product Name:"
                          + Item_txt.Text.Replace("'", "''") + "_Delete','" + System.DateTime.Now.ToString("yyyy-MM-dd") + "')";
-                SqlCommand cmd = new SqlCommand(s, DataBase.con);
+                SqlCommand cmd = new SqlCommand(logQuery, DataBase.con);
                 cmd.ExecuteNonQuery();
 
                 // A grid row must be selected and its id, name and category known. The category is
@@ -184,8 +184,8 @@ namespace SelleBex.Setting
                     if (dialogResult == DialogResult.Yes)
                     {
 
-                        string str = "select * from Item_tbl where id=@id ";
-                        SqlCommand cmd11 = new SqlCommand(str, DataBase.con);
+                        string selectQuery = "select * from Item_tbl where id=@id ";
+                        SqlCommand cmd11 = new SqlCommand(selectQuery, DataBase.con);
                         cmd11.Parameters.AddWithValue("@id", getid);
                         SqlDataReader dr11 = cmd11.ExecuteReader();
                         // The stock entry has to be written before the Item_tbl row is deleted,
@@ -210,8 +210,8 @@ namespace SelleBex.Setting
                             cmd32.ExecuteNonQuery();
                         }
 
-                        string str1 = "delete from Item_tbl where id=@id";
-                        SqlCommand cmd12 = new SqlCommand(str1, DataBase.con);
+                        string deleteQuery = "delete from Item_tbl where id=@id";
+                        SqlCommand cmd12 = new SqlCommand(deleteQuery, DataBase.con);
                         cmd12.Parameters.AddWithValue("@id", getid);
                         cmd12.ExecuteNonQuery();
 

@@ -64,8 +64,8 @@ namespace SelleBex.Setting
                 }
                 print_read.Close();
                // There is no WHERE clause, so only the first row returned is shown.
-               string str = "select name,mrp from BatchSetting_tbl";
-                SqlCommand com = new SqlCommand(str, DataBase.con);
+               string query = "select name,mrp from BatchSetting_tbl";
+                SqlCommand com = new SqlCommand(query, DataBase.con);
                 SqlDataReader read = com.ExecuteReader();
                 if (read.Read()) 
                 {
@@ -184,8 +184,8 @@ namespace SelleBex.Setting
                     MrpComboBox1.Visible= false;
                 }
                 print_read.Close();
-                string str = "select name,mrp from BatchSetting_tbl";
-                SqlCommand com = new SqlCommand(str, DataBase.con);
+                string query = "select name,mrp from BatchSetting_tbl";
+                SqlCommand com = new SqlCommand(query, DataBase.con);
                 SqlDataReader read = com.ExecuteReader();
                 if (read.Read())
                 {

@@ -173,8 +173,8 @@ namespace SelleBex.Setting
         void grid()
         {
 
-            string s = "select * from PrintColumnSettings_tbl  ";
-            SqlDataAdapter dr = new SqlDataAdapter(s, DataBase.con);
+            string query = "select * from PrintColumnSettings_tbl  ";
+            SqlDataAdapter dr = new SqlDataAdapter(query, DataBase.con);
             DataTable nm = new DataTable();
             dr.Fill(nm);
             guna2DataGridView1.DataSource = nm; 
@@ -327,8 +327,8 @@ namespace SelleBex.Setting
                             // columns; grid() reads them back as fields 1 to 6. Doubling single
                             // quotes keeps the text inside the literal. The N'' literals keep
                             // non-ASCII characters in the name and the sticker name.
-                            string str = "insert into BarcodeGen_tbl values('" + Type_combo.Text.Replace("'", "''") + "',N'" + Name_txt.Text.Replace("'", "''") + "','" + Defaultprinter_txt.Text.Replace("'", "''") + "','" + PrintSize_combo.Text.Replace("'", "''") + "',N'" + Barcodesticname_txt.Text.Replace("'", "''") + "','" + Batch_Combo.Text.Replace("'", "''") + "')";
-                            SqlCommand cmd = new SqlCommand(str, DataBase.con);
+                            string query = "insert into BarcodeGen_tbl values('" + Type_combo.Text.Replace("'", "''") + "',N'" + Name_txt.Text.Replace("'", "''") + "','" + Defaultprinter_txt.Text.Replace("'", "''") + "','" + PrintSize_combo.Text.Replace("'", "''") + "',N'" + Barcodesticname_txt.Text.Replace("'", "''") + "','" + Batch_Combo.Text.Replace("'", "''") + "')";
+                            SqlCommand cmd = new SqlCommand(query, DataBase.con);
                             cmd.ExecuteNonQuery();
                         }
                     }
@@ -348,9 +348,9 @@ namespace SelleBex.Setting
 
                             // These positional values come back in grid() as fields 1 to 8, with
                             // count fourth and size fifth.
-                            string str = "insert into KitchenPrinter_tbl values('" + Type_combo.Text.Replace("'", "''") + "','" + Name_txt.Text.Replace("'", "''") + "','" + Defaultprinter_txt.Text.Replace("'", "''") + "','" + PrintCount_txt.Text.Replace("'", "''") +
+                            string query = "insert into KitchenPrinter_tbl values('" + Type_combo.Text.Replace("'", "''") + "','" + Name_txt.Text.Replace("'", "''") + "','" + Defaultprinter_txt.Text.Replace("'", "''") + "','" + PrintCount_txt.Text.Replace("'", "''") +
                                 "' , '" + PrintSize_combo.Text.Replace("'", "''") + "','" + Printtype_combo.Text.Replace("'", "''") + "','" + mrp_combo.Text.Replace("'", "''") + "','" + Batch_Combo.Text.Replace("'", "''") + "')";
-                            SqlCommand cmd = new SqlCommand(str, DataBase.con);
+                            SqlCommand cmd = new SqlCommand(query, DataBase.con);
                             cmd.ExecuteNonQuery();                           
 
                             MessageBox.Show("Successfully saved your printer details..", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -411,8 +411,8 @@ namespace SelleBex.Setting
                         }
                         else
                         {
-                            string str = "delete from KitchenPrinter_tbl where id=@id and type='" + printype.Replace("'", "''") + "'";
-                            SqlCommand cmd = new SqlCommand(str, DataBase.con);
+                            string query = "delete from KitchenPrinter_tbl where id=@id and type='" + printype.Replace("'", "''") + "'";
+                            SqlCommand cmd = new SqlCommand(query, DataBase.con);
                             cmd.Parameters.AddWithValue("@id", getid);
                             cmd.ExecuteNonQuery();
                         }
@@ -466,17 +466,17 @@ namespace SelleBex.Setting
                     {
                         // The barcode table stores size as codeprint and the batch combo value as
                         // pricestatus. Count, print type and MRP are not part of this table.
-                        string str = "update BarcodeGen_tbl set name=N'" + EditPrintName_txt.Text.Replace("'", "''") + "',printername='" + EditDefaultPrint_txt.Text.Replace("'", "''") + "',codeprint='" + EditPrintSize_combo.Text.Replace("'", "''") + "',BarcodeStickerName=N'" + EditBarstickname_txt.Text.Replace("'", "''") + "',pricestatus = '" + EditBatch_combo.Text.Replace("'", "''") + "'  where id=@id and type='" + printype.Replace("'", "''") + "'";
-                        SqlCommand cmd = new SqlCommand(str, DataBase.con);
+                        string query = "update BarcodeGen_tbl set name=N'" + EditPrintName_txt.Text.Replace("'", "''") + "',printername='" + EditDefaultPrint_txt.Text.Replace("'", "''") + "',codeprint='" + EditPrintSize_combo.Text.Replace("'", "''") + "',BarcodeStickerName=N'" + EditBarstickname_txt.Text.Replace("'", "''") + "',pricestatus = '" + EditBatch_combo.Text.Replace("'", "''") + "'  where id=@id and type='" + printype.Replace("'", "''") + "'";
+                        SqlCommand cmd = new SqlCommand(query, DataBase.con);
                         cmd.Parameters.AddWithValue("@id", getid);
                         cmd.ExecuteNonQuery();
                         
                     }
                     else
                     {
-                        string str = "update KitchenPrinter_tbl set name='" + EditPrintName_txt.Text.Replace("'", "''") + "',printer='" + EditDefaultPrint_txt.Text.Replace("'", "''") + "',count=@count,size='" + EditPrintSize_combo.Text.Replace("'", "''") +
+                        string query = "update KitchenPrinter_tbl set name='" + EditPrintName_txt.Text.Replace("'", "''") + "',printer='" + EditDefaultPrint_txt.Text.Replace("'", "''") + "',count=@count,size='" + EditPrintSize_combo.Text.Replace("'", "''") +
                             "',printtype = '" + PrinttypeEdit_combo.Text.Replace("'", "''") + "',mrp = '" + EditMrp_combo.Text.Replace("'", "''") + "',batch='" + EditBatch_combo.Text.Replace("'", "''") + "'  where id=@id and type='" + printype.Replace("'", "''") + "'";
-                        SqlCommand cmd = new SqlCommand(str, DataBase.con);
+                        SqlCommand cmd = new SqlCommand(query, DataBase.con);
                         // Count is passed as a parameter rather than spliced into the text, so a
                         // non-numeric entry fails at the database. The catch below shows that
                         // failure.
