@@ -282,32 +282,32 @@ namespace SelleBex.Purchase
             }
 
             // The discount percentage is applied to each rate bucket before tax is taken out; e.g.
-            // 1000 at 10% gives r1 = 100 and f1 = 900.
-            decimal a1 = Convert.ToDecimal(gtot);
-            decimal r1 = (a1 * iva) / 100;
-            decimal f1 = (a1 - r1);
-            decimal a2 = Convert.ToDecimal(itot);
-            decimal r2 = (a2 * iva) / 100;
-            decimal f2 = (a2 - r2);
-            decimal a3 = Convert.ToDecimal(civa);
-            decimal r3 = (a3 * iva) / 100;
-            decimal f3 = (a3 - r3);
-            decimal a4 = Convert.ToDecimal(siva);
-            decimal r4 = (a4 * iva) / 100;
-            decimal f4 = (a4 - r4);
-            string i1 = "";
-            string i2 = "";
-            string i3 = "";
-            string i4 = "";
-            // i1..i4 must line up with the percentages matched in the loops above: half-rates for
+            // 1000 at 10% gives slab1Discount = 100 and slab1Net = 900.
+            decimal slab1Gross = Convert.ToDecimal(gtot);
+            decimal slab1Discount = (slab1Gross * iva) / 100;
+            decimal slab1Net = (slab1Gross - slab1Discount);
+            decimal slab2Gross = Convert.ToDecimal(itot);
+            decimal slab2Discount = (slab2Gross * iva) / 100;
+            decimal slab2Net = (slab2Gross - slab2Discount);
+            decimal slab3Gross = Convert.ToDecimal(civa);
+            decimal slab3Discount = (slab3Gross * iva) / 100;
+            decimal slab3Net = (slab3Gross - slab3Discount);
+            decimal slab4Gross = Convert.ToDecimal(siva);
+            decimal slab4Discount = (slab4Gross * iva) / 100;
+            decimal slab4Net = (slab4Gross - slab4Discount);
+            string slab1Rate = "";
+            string slab2Rate = "";
+            string slab3Rate = "";
+            string slab4Rate = "";
+            // slab1Rate..slab4Rate must line up with the percentages matched in the loops above: half-rates for
             // the central/state split, full rates when checkBox1 selects inter-state.
             if (checkBox1.Checked == false)
             {
-                i1 = "2.5"; i2 = "6"; i3 = "9"; i4 = "14";
+                slab1Rate = "2.5"; slab2Rate = "6"; slab3Rate = "9"; slab4Rate = "14";
             }
             else
             {
-                i1 = "5"; i2 = "12"; i3 = "18"; i4 = "28";
+                slab1Rate = "5"; slab2Rate = "12"; slab3Rate = "18"; slab4Rate = "28";
             }
             if (checkBox1.Checked == false)
             {
@@ -316,48 +316,48 @@ namespace SelleBex.Purchase
                     // Under inclusive pricing the tax inside a gross amount is amount × half-rate
                     // ÷ (100 + full rate); e.g. 1050 × 2.5 ÷ 105 = 25 central, with an equal state
                     // share shown beside it.
-                    decimal c1 = (Convert.ToDecimal(f1) * Convert.ToDecimal(i1));
+                    decimal netTimesRate = (Convert.ToDecimal(slab1Net) * Convert.ToDecimal(slab1Rate));
                     // The divisor 105 pairs with the 2.5 half-rate (5% total); changing the rate
                     // list means changing each divisor to 100 plus the combined rate.
-                    cgst = c1 / 105;
+                    cgst = netTimesRate / 105;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal c1 = (Convert.ToDecimal(f1) * Convert.ToDecimal(i1));
-                    cgst = c1 / 100;
+                    decimal netTimesRate = (Convert.ToDecimal(slab1Net) * Convert.ToDecimal(slab1Rate));
+                    cgst = netTimesRate / 100;
                 }
 
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal c2 = (Convert.ToDecimal(f2) * Convert.ToDecimal(i2));
-                    sgst = c2 / 112;
+                    decimal netTimesRate = (Convert.ToDecimal(slab2Net) * Convert.ToDecimal(slab2Rate));
+                    sgst = netTimesRate / 112;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal c2 = (Convert.ToDecimal(f2) * Convert.ToDecimal(i2));
-                    sgst = c2 / 100;
+                    decimal netTimesRate = (Convert.ToDecimal(slab2Net) * Convert.ToDecimal(slab2Rate));
+                    sgst = netTimesRate / 100;
                 }
 
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal c3 = (Convert.ToDecimal(f3) * Convert.ToDecimal(i3));
-                    cgst9 = c3 / 118;
+                    decimal netTimesRate = (Convert.ToDecimal(slab3Net) * Convert.ToDecimal(slab3Rate));
+                    cgst9 = netTimesRate / 118;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal c3 = (Convert.ToDecimal(f3) * Convert.ToDecimal(i3));
-                    cgst9 = c3 / 100;
+                    decimal netTimesRate = (Convert.ToDecimal(slab3Net) * Convert.ToDecimal(slab3Rate));
+                    cgst9 = netTimesRate / 100;
                 }
 
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal c4 = (Convert.ToDecimal(f4) * Convert.ToDecimal(i4));
-                    cgst14 = c4 / 128;
+                    decimal netTimesRate = (Convert.ToDecimal(slab4Net) * Convert.ToDecimal(slab4Rate));
+                    cgst14 = netTimesRate / 128;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal c4 = (Convert.ToDecimal(f4) * Convert.ToDecimal(i4));
-                    cgst14 = c4 / 100;
+                    decimal netTimesRate = (Convert.ToDecimal(slab4Net) * Convert.ToDecimal(slab4Rate));
+                    cgst14 = netTimesRate / 100;
                 }
             }
             else
@@ -366,46 +366,46 @@ namespace SelleBex.Purchase
                 {
                     // Here the multiplier is the full inter-state rate, so 1050 × 5 ÷ 105 = 50,
                     // the whole tax in one amount.
-                    decimal c1 = (Convert.ToDecimal(f1) * Convert.ToDecimal(i1));
-                    igst = c1 / 105;
+                    decimal netTimesRate = (Convert.ToDecimal(slab1Net) * Convert.ToDecimal(slab1Rate));
+                    igst = netTimesRate / 105;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal c1 = (Convert.ToDecimal(f1) * Convert.ToDecimal(i1));
-                    igst = c1 / 100;
+                    decimal netTimesRate = (Convert.ToDecimal(slab1Net) * Convert.ToDecimal(slab1Rate));
+                    igst = netTimesRate / 100;
                 }
 
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal c2 = (Convert.ToDecimal(f2) * Convert.ToDecimal(i2));
-                    igst5 = c2 / 112;
+                    decimal netTimesRate = (Convert.ToDecimal(slab2Net) * Convert.ToDecimal(slab2Rate));
+                    igst5 = netTimesRate / 112;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal c2 = (Convert.ToDecimal(f2) * Convert.ToDecimal(i2));
-                    igst5 = c2 / 100;
+                    decimal netTimesRate = (Convert.ToDecimal(slab2Net) * Convert.ToDecimal(slab2Rate));
+                    igst5 = netTimesRate / 100;
                 }
 
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal c3 = (Convert.ToDecimal(f3) * Convert.ToDecimal(i3));
-                    igst12 = c3 / 118;
+                    decimal netTimesRate = (Convert.ToDecimal(slab3Net) * Convert.ToDecimal(slab3Rate));
+                    igst12 = netTimesRate / 118;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal c3 = (Convert.ToDecimal(f3) * Convert.ToDecimal(i3));
-                    igst12 = c3 / 100;
+                    decimal netTimesRate = (Convert.ToDecimal(slab3Net) * Convert.ToDecimal(slab3Rate));
+                    igst12 = netTimesRate / 100;
                 }
 
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal c4 = (Convert.ToDecimal(f4) * Convert.ToDecimal(i4));
-                    igst18 = c4 / 128;
+                    decimal netTimesRate = (Convert.ToDecimal(slab4Net) * Convert.ToDecimal(slab4Rate));
+                    igst18 = netTimesRate / 128;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal c4 = (Convert.ToDecimal(f4) * Convert.ToDecimal(i4));
-                    igst18 = c4 / 100;
+                    decimal netTimesRate = (Convert.ToDecimal(slab4Net) * Convert.ToDecimal(slab4Rate));
+                    igst18 = netTimesRate / 100;
                 }
             }
             // Central and state boxes receive the same amounts because each holds half of the
