@@ -37,8 +37,8 @@ namespace SelleBex.Purchase
             IGST0_txt.Text = ""; IGST5_txt.Text = ""; IGST12_txt.Text = ""; IGST18_txt.Text = ""; IGST28_txt.Text = "";
             cess1_txt.Text = ""; CGSTTot_txt.Text = "0"; SGSTTot_txt.Text = "0"; IGSTTot_txt.Text = "0";
             AgentName_combo.Focus();
-            String gh = "select * from PurchaseRound_tbl where serialno=@serialno";
-            SqlCommand cm = new SqlCommand(gh, DataBase.con);
+            String roundQuery = "select * from PurchaseRound_tbl where serialno=@serialno";
+            SqlCommand cm = new SqlCommand(roundQuery, DataBase.con);
             // The record number is passed as the raw typed text. Whitespace or other non-numeric
             // input reaches the query unchanged.
             cm.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
@@ -148,13 +148,13 @@ namespace SelleBex.Purchase
                 status = dr["gstmethod"].ToString();
                 // The round-off is taken back out of the stored amount to get the pre-rounding
                 // total. For example, an amount of 1000.00 with a round-off of 0.40 shows 999.60.
-                decimal fa = Convert.ToDecimal(TotalAmount_txt.Text) - Convert.ToDecimal(RoundOff_txt.Text);
-                FinaTot_txt.Text = fa.ToString("0.00");
+                decimal finalTotal = Convert.ToDecimal(TotalAmount_txt.Text) - Convert.ToDecimal(RoundOff_txt.Text);
+                FinaTot_txt.Text = finalTotal.ToString("0.00");
                 guna2DataGridView1.Visible = false;
                 string sno = "";
                 // Ordering by id keeps the grid rows in the same order as the stored detail rows.
-                string ht = "select * from PurchaseDetails_tbl where serialno=@serialno order by id asc";
-                SqlCommand cm1 = new SqlCommand(ht, DataBase.con);
+                string detailsQuery = "select * from PurchaseDetails_tbl where serialno=@serialno order by id asc";
+                SqlCommand cm1 = new SqlCommand(detailsQuery, DataBase.con);
                 cm1.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
                 SqlDataReader dr1 = cm1.ExecuteReader();
                 // There is one grid row per detail record. A bill with no detail rows leaves the
@@ -162,67 +162,67 @@ namespace SelleBex.Purchase
                 // the reset.
                 while (dr1.Read())
                 {
-                    int ab = dataGridView1.Rows.Add();
+                    int newRow = dataGridView1.Rows.Add();
                     // These column widths and alignments are reapplied on every row. They take
                     // effect only once any row exists.
                     dataGridView1.Columns[0].Width = 250;
-                    dataGridView1.Rows[ab].Cells[0].Value = dr1["productname"].ToString();
-                    dataGridView1.Rows[ab].Cells[1].Value = dr1["hsn"].ToString();
+                    dataGridView1.Rows[newRow].Cells[0].Value = dr1["productname"].ToString();
+                    dataGridView1.Rows[newRow].Cells[1].Value = dr1["hsn"].ToString();
                     dataGridView1.Columns[1].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    dataGridView1.Rows[ab].Cells[2].Value = dr1["mrp"].ToString();
+                    dataGridView1.Rows[newRow].Cells[2].Value = dr1["mrp"].ToString();
                     dataGridView1.Columns[2].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    dataGridView1.Rows[ab].Cells[3].Value = dr1["qty"].ToString();
+                    dataGridView1.Rows[newRow].Cells[3].Value = dr1["qty"].ToString();
                     dataGridView1.Columns[3].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    dataGridView1.Rows[ab].Cells[4].Value = dr1["disperc"].ToString();
+                    dataGridView1.Rows[newRow].Cells[4].Value = dr1["disperc"].ToString();
                     dataGridView1.Columns[4].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    dataGridView1.Rows[ab].Cells[5].Value = dr1["disamount"].ToString();
+                    dataGridView1.Rows[newRow].Cells[5].Value = dr1["disamount"].ToString();
                     dataGridView1.Columns[5].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    dataGridView1.Rows[ab].Cells[6].Value = dr1["taxable"].ToString();
+                    dataGridView1.Rows[newRow].Cells[6].Value = dr1["taxable"].ToString();
                     dataGridView1.Columns[6].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    dataGridView1.Rows[ab].Cells[7].Value = dr1["sgstperc"].ToString();
+                    dataGridView1.Rows[newRow].Cells[7].Value = dr1["sgstperc"].ToString();
                     dataGridView1.Columns[7].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    dataGridView1.Rows[ab].Cells[8].Value = dr1["sgstamount"].ToString();
+                    dataGridView1.Rows[newRow].Cells[8].Value = dr1["sgstamount"].ToString();
                     dataGridView1.Columns[8].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    dataGridView1.Rows[ab].Cells[9].Value = dr1["cgstperc"].ToString();
+                    dataGridView1.Rows[newRow].Cells[9].Value = dr1["cgstperc"].ToString();
                     dataGridView1.Columns[9].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    dataGridView1.Rows[ab].Cells[10].Value = dr1["cgstamount"].ToString();
+                    dataGridView1.Rows[newRow].Cells[10].Value = dr1["cgstamount"].ToString();
                     dataGridView1.Columns[10].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                     // The cess cells (13, 14) are filled before the IGST cells (11, 12). The
                     // index, not the order, decides the column.
-                    dataGridView1.Rows[ab].Cells[13].Value = dr1["cessperc"].ToString();
+                    dataGridView1.Rows[newRow].Cells[13].Value = dr1["cessperc"].ToString();
                     dataGridView1.Columns[13].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    dataGridView1.Rows[ab].Cells[14].Value = dr1["cessamount"].ToString();
+                    dataGridView1.Rows[newRow].Cells[14].Value = dr1["cessamount"].ToString();
                     dataGridView1.Columns[14].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    dataGridView1.Rows[ab].Cells[11].Value = dr1["igstperc"].ToString();
+                    dataGridView1.Rows[newRow].Cells[11].Value = dr1["igstperc"].ToString();
                     dataGridView1.Columns[11].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    dataGridView1.Rows[ab].Cells[12].Value = dr1["igstamount"].ToString();
+                    dataGridView1.Rows[newRow].Cells[12].Value = dr1["igstamount"].ToString();
                     dataGridView1.Columns[12].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    dataGridView1.Rows[ab].Cells[15].Value = dr1["amount"].ToString();
+                    dataGridView1.Rows[newRow].Cells[15].Value = dr1["amount"].ToString();
                     dataGridView1.Columns[15].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                     // Column 16 carries the detail row's id, which ties each grid row back to its
                     // PurchaseDetails_tbl record.
-                    dataGridView1.Rows[ab].Cells[16].Value = dr1["id"].ToString();
+                    dataGridView1.Rows[newRow].Cells[16].Value = dr1["id"].ToString();
                     dataGridView1.Columns[16].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    dataGridView1.Rows[ab].Cells[17].Value = dr1["batchno"].ToString();
-                    dataGridView1.Rows[ab].Cells["SalesAmnt"].Value = dr1["salesamount"].ToString();
-                    dataGridView1.Rows[ab].Cells["barcode"].Value = dr1["barcode"].ToString();
-                    dataGridView1.Rows[ab].Cells[20].Value = dr1["expdt"].ToString();
-                    dataGridView1.Rows[ab].Cells[21].Value = dr1["wholesaleamount"].ToString();
-                    dataGridView1.Rows[ab].Cells[22].Value = dr1["mrprate"].ToString();
-                    dataGridView1.Rows[ab].Cells[23].Value = dr1["sno"].ToString();
+                    dataGridView1.Rows[newRow].Cells[17].Value = dr1["batchno"].ToString();
+                    dataGridView1.Rows[newRow].Cells["SalesAmnt"].Value = dr1["salesamount"].ToString();
+                    dataGridView1.Rows[newRow].Cells["barcode"].Value = dr1["barcode"].ToString();
+                    dataGridView1.Rows[newRow].Cells[20].Value = dr1["expdt"].ToString();
+                    dataGridView1.Rows[newRow].Cells[21].Value = dr1["wholesaleamount"].ToString();
+                    dataGridView1.Rows[newRow].Cells[22].Value = dr1["mrprate"].ToString();
+                    dataGridView1.Rows[newRow].Cells[23].Value = dr1["sno"].ToString();
                     sno = dr1["sno"].ToString();
                     // psno ends up holding the sno of the last row read, because each row
                     // overwrites it. An empty or non-numeric sno throws here.
                     psno = Convert.ToDecimal(sno);
-                    dataGridView1.Rows[ab].Cells[24].Value = dr1["salesperc"].ToString();
-                    dataGridView1.Rows[ab].Cells[25].Value = dr1["wholesaleperc"].ToString();
-                    dataGridView1.Rows[ab].Cells[26].Value = dr1["groupstatus"].ToString();
-                    dataGridView1.Rows[ab].Cells[27].Value = dr1["category"].ToString();
-                    dataGridView1.Rows[ab].Cells[28].Value = dr1["measurement"].ToString();
-                    dataGridView1.Rows[ab].Cells[29].Value = dr1["cases"].ToString();
-                    dataGridView1.Rows[ab].Cells[30].Value = dr1["caseqty"].ToString();
-                    dataGridView1.Rows[ab].Cells[31].Value = dr1["extrapcs"].ToString();
-                    dataGridView1.Rows[ab].Cells[32].Value = dr1["free"].ToString();
+                    dataGridView1.Rows[newRow].Cells[24].Value = dr1["salesperc"].ToString();
+                    dataGridView1.Rows[newRow].Cells[25].Value = dr1["wholesaleperc"].ToString();
+                    dataGridView1.Rows[newRow].Cells[26].Value = dr1["groupstatus"].ToString();
+                    dataGridView1.Rows[newRow].Cells[27].Value = dr1["category"].ToString();
+                    dataGridView1.Rows[newRow].Cells[28].Value = dr1["measurement"].ToString();
+                    dataGridView1.Rows[newRow].Cells[29].Value = dr1["cases"].ToString();
+                    dataGridView1.Rows[newRow].Cells[30].Value = dr1["caseqty"].ToString();
+                    dataGridView1.Rows[newRow].Cells[31].Value = dr1["extrapcs"].ToString();
+                    dataGridView1.Rows[newRow].Cells[32].Value = dr1["free"].ToString();
                     // The total quantity is recomputed over all grid rows after each row is added.
                     // Once the loop finishes it covers the whole bill. For example, quantities 2,
                     // 5 and 1.5 give 8.50.

@@ -42,8 +42,8 @@ namespace SelleBex.Purchase
                 }
                 else
                 {
-                    string dd = "select * from PurchaseRound_tbl where serialno = @serialno";
-                    SqlCommand cmdd = new SqlCommand(dd, DataBase.con);
+                    string roundQuery = "select * from PurchaseRound_tbl where serialno = @serialno";
+                    SqlCommand cmdd = new SqlCommand(roundQuery, DataBase.con);
                     cmdd.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
                     // Readers are opened on the shared connection and most are never closed.
                     // Running several at once relies on the connection allowing multiple active
@@ -126,8 +126,8 @@ namespace SelleBex.Purchase
                                 decimal cur = 0;
 
                                 // Update item quantity in stock if the product exists
-                                string chq = "select * from Item_tbl where name=@name";
-                                SqlCommand cmddd = new SqlCommand(chq, DataBase.con);
+                                string itemQuery = "select * from Item_tbl where name=@name";
+                                SqlCommand cmddd = new SqlCommand(itemQuery, DataBase.con);
                                 cmddd.Parameters.AddWithValue("@name", prodname);
                                 SqlDataReader dr = cmddd.ExecuteReader();
 
@@ -138,11 +138,11 @@ namespace SelleBex.Purchase
                                     // the units saved before, so only the change is applied.
                                     // Example: stock 50, old qty 10 free 2, new qty 12 free 1
                                     // gives 50 + 13 - 12 = 51.
-                                    decimal qtt = Convert.ToDecimal(qqtt) + Convert.ToDecimal(qty) + Convert.ToDecimal(Free) - (Convert.ToDecimal(perqtyss) + Convert.ToDecimal(freess));
-                                    cur = Convert.ToDecimal(qtt);
-                                    string asd = "update Item_tbl set qty=@qty where name=@name";
-                                    SqlCommand cmdd1111 = new SqlCommand(asd, DataBase.con);
-                                    cmdd1111.Parameters.AddWithValue("@qty", qtt.ToString());
+                                    decimal newStock = Convert.ToDecimal(qqtt) + Convert.ToDecimal(qty) + Convert.ToDecimal(Free) - (Convert.ToDecimal(perqtyss) + Convert.ToDecimal(freess));
+                                    cur = Convert.ToDecimal(newStock);
+                                    string stockUpdateQuery = "update Item_tbl set qty=@qty where name=@name";
+                                    SqlCommand cmdd1111 = new SqlCommand(stockUpdateQuery, DataBase.con);
+                                    cmdd1111.Parameters.AddWithValue("@qty", newStock.ToString());
                                     cmdd1111.Parameters.AddWithValue("@name", prodname);
                                     cmdd1111.ExecuteNonQuery();
                                 }
@@ -212,9 +212,9 @@ namespace SelleBex.Purchase
                                 // Update purchase details
                                 if (id != "null")
                                 {
-                                    string yy = "update PurchaseDetails_tbl set dt=@dt ,invoiceno=@invoiceno,agentname=@agentname ,productname=@productname , hsn=@hsn,mrp=@mrp , qty=@qty, disperc=@disperc, disamount=@disamount, taxable=@taxable,sgstperc=@sgstperc, sgstamount=@sgstamount, cgstperc=@cgstperc , cgstamount =@cgstamount,amount=@amount, cessperc =@cessperc, cessamount=@cessamount ,igstperc=@igstperc,igstamount=@igstamount,batchno = @batchno, salesamount = @salesamount,barcode = @barcode, expdt = @expdt,wholesaleamount=@wholesaleamount,mrprate=@mrprate ,salesperc = @salesperc,wholesaleperc = @wholesaleperc,category=@category,measurement=@measurement,cases=@cases,caseqty=@caseqty,extrapcs=@extrapcs,free=@free,gstmethod = @gstmethod where id=@id ";
+                                    string detailsUpdateQuery = "update PurchaseDetails_tbl set dt=@dt ,invoiceno=@invoiceno,agentname=@agentname ,productname=@productname , hsn=@hsn,mrp=@mrp , qty=@qty, disperc=@disperc, disamount=@disamount, taxable=@taxable,sgstperc=@sgstperc, sgstamount=@sgstamount, cgstperc=@cgstperc , cgstamount =@cgstamount,amount=@amount, cessperc =@cessperc, cessamount=@cessamount ,igstperc=@igstperc,igstamount=@igstamount,batchno = @batchno, salesamount = @salesamount,barcode = @barcode, expdt = @expdt,wholesaleamount=@wholesaleamount,mrprate=@mrprate ,salesperc = @salesperc,wholesaleperc = @wholesaleperc,category=@category,measurement=@measurement,cases=@cases,caseqty=@caseqty,extrapcs=@extrapcs,free=@free,gstmethod = @gstmethod where id=@id ";
 
-                                    SqlCommand cmdda11 = new SqlCommand(yy, DataBase.con);
+                                    SqlCommand cmdda11 = new SqlCommand(detailsUpdateQuery, DataBase.con);
                                     cmdda11.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                                     cmdda11.Parameters.AddWithValue("@invoiceno", InvoiceNo_txt.Text);
                                     cmdda11.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
@@ -256,8 +256,8 @@ namespace SelleBex.Purchase
                             else
                             {
                                 // Update item quantity in stock if the product exists
-                                string chq = "select * from Item_tbl where name=@name";
-                                SqlCommand cmddd = new SqlCommand(chq, DataBase.con);
+                                string itemQuery = "select * from Item_tbl where name=@name";
+                                SqlCommand cmddd = new SqlCommand(itemQuery, DataBase.con);
                                 cmddd.Parameters.AddWithValue("@name", prodname);
                                 SqlDataReader dr = cmddd.ExecuteReader();
 
@@ -267,11 +267,11 @@ namespace SelleBex.Purchase
                                     // A new line for an existing item adds all of qty plus free to
                                     // item stock, because nothing of it was counted before. This
                                     // branch uses double, while the edit branch uses decimal.
-                                    double qtt = Convert.ToDouble(qqtt) + Convert.ToDouble(qty) + Convert.ToDouble(Free);
+                                    double newStock = Convert.ToDouble(qqtt) + Convert.ToDouble(qty) + Convert.ToDouble(Free);
 
-                                    string asd = "update Item_tbl set qty=@qty where name=@name ";
-                                    SqlCommand cmdd1111 = new SqlCommand(asd, DataBase.con);
-                                    cmdd1111.Parameters.AddWithValue("@qty", qtt.ToString());
+                                    string stockUpdateQuery = "update Item_tbl set qty=@qty where name=@name ";
+                                    SqlCommand cmdd1111 = new SqlCommand(stockUpdateQuery, DataBase.con);
+                                    cmdd1111.Parameters.AddWithValue("@qty", newStock.ToString());
                                     cmdd1111.Parameters.AddWithValue("@name", prodname);
                                     cmdd1111.ExecuteNonQuery();
                                     dr.Close();
@@ -318,13 +318,13 @@ namespace SelleBex.Purchase
 
                                     // A new item starts with stock equal to this line's qty plus
                                     // free.
-                                    double qtt = Convert.ToDouble(qty) + Convert.ToDouble(Free);
+                                    double newStock = Convert.ToDouble(qty) + Convert.ToDouble(Free);
 
                                     // The column order in this insert must match Item_tbl's column
                                     // order exactly, because no column list is given. The same
                                     // applies to the other value-only inserts.
-                                    string m = "insert into Item_tbl values(@name,@barcode,@name,'0',@mrprate,@mrp,@salesperc,@wholesaleperc,@sgstperc,@cgstperc,@cessperc,@salesamount,'0',@qty,N'Openning',@name,'GST',@category,@wholesaleamount,'0',@measurement,'1','Manual','Normal','True')";
-                                    SqlCommand cmdn = new SqlCommand(m, DataBase.con);
+                                    string itemInsertQuery = "insert into Item_tbl values(@name,@barcode,@name,'0',@mrprate,@mrp,@salesperc,@wholesaleperc,@sgstperc,@cgstperc,@cessperc,@salesamount,'0',@qty,N'Openning',@name,'GST',@category,@wholesaleamount,'0',@measurement,'1','Manual','Normal','True')";
+                                    SqlCommand cmdn = new SqlCommand(itemInsertQuery, DataBase.con);
                                     cmdn.Parameters.AddWithValue("@name", prodname);
                                     cmdn.Parameters.AddWithValue("@barcode", barcode);
                                     cmdn.Parameters.AddWithValue("@mrprate", mrprate);
@@ -335,7 +335,7 @@ namespace SelleBex.Purchase
                                     cmdn.Parameters.AddWithValue("@cgstperc", cgstperc);
                                     cmdn.Parameters.AddWithValue("@cessperc", cessperc);
                                     cmdn.Parameters.AddWithValue("@salesamount", salesamount);
-                                    cmdn.Parameters.AddWithValue("@qty", qtt.ToString());
+                                    cmdn.Parameters.AddWithValue("@qty", newStock.ToString());
                                     cmdn.Parameters.AddWithValue("@category", Category);
                                     cmdn.Parameters.AddWithValue("@wholesaleamount", whole);
                                     cmdn.Parameters.AddWithValue("@measurement", Measurements);
@@ -345,9 +345,9 @@ namespace SelleBex.Purchase
                                 // Insert new purchase detail
                                 double finaqty = Convert.ToDouble(qty) + Convert.ToDouble(Free);
 
-                                string kk = "insert into PurchaseDetails_tbl values(@serialno,@invoiceno,@agentname,@dt,@productname,@hsn,@mrp,@qty,@disperc,@disamount,@taxable,@sgstperc,@sgstamount,@cgstperc,@cgstamount,@amount,@cessperc,@cessamount,@igstperc,@igstamount,@batchno,@salesamount,@barcode,@expdt,@wholesaleamount,@mrprate,@sno,'NotPrint',@salesperc,@wholesaleperc,@additional,@category,@measurement,@cases,@caseqty,@extrapcs,@free,@gstmethod)";
+                                string detailsInsertQuery = "insert into PurchaseDetails_tbl values(@serialno,@invoiceno,@agentname,@dt,@productname,@hsn,@mrp,@qty,@disperc,@disamount,@taxable,@sgstperc,@sgstamount,@cgstperc,@cgstamount,@amount,@cessperc,@cessamount,@igstperc,@igstamount,@batchno,@salesamount,@barcode,@expdt,@wholesaleamount,@mrprate,@sno,'NotPrint',@salesperc,@wholesaleperc,@additional,@category,@measurement,@cases,@caseqty,@extrapcs,@free,@gstmethod)";
                                
-                                SqlCommand cmd1 = new SqlCommand(kk, DataBase.con);
+                                SqlCommand cmd1 = new SqlCommand(detailsInsertQuery, DataBase.con);
                                 cmd1.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
                                 cmd1.Parameters.AddWithValue("@invoiceno", InvoiceNo_txt.Text);
                                 cmd1.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
@@ -388,8 +388,8 @@ namespace SelleBex.Purchase
                                 cmd1.ExecuteNonQuery();
 
                                 // Insert new stock detail
-                                string k = "insert into PurchaseStock_tbl values(@serialno,@agentname,@productname,@batchno,@purstock,@curstock,@unitprice,@taxable,@amount,@date,@salesamount,@barcode,@expdt,@wholesaleamount,@mrp,@sno,'Normal',@salesperc,@wholesaleperc,@free)";
-                                SqlCommand cmd11 = new SqlCommand(k, DataBase.con);
+                                string stockInsertQuery = "insert into PurchaseStock_tbl values(@serialno,@agentname,@productname,@batchno,@purstock,@curstock,@unitprice,@taxable,@amount,@date,@salesamount,@barcode,@expdt,@wholesaleamount,@mrp,@sno,'Normal',@salesperc,@wholesaleperc,@free)";
+                                SqlCommand cmd11 = new SqlCommand(stockInsertQuery, DataBase.con);
                                 cmd11.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
                                 cmd11.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
                                 cmd11.Parameters.AddWithValue("@productname", prodname);
@@ -433,8 +433,8 @@ namespace SelleBex.Purchase
                         }
 
                         // Update purchase round
-                        string xx = "update PurchaseRound_tbl set dt=@dt ,invoiceno=@invoiceno,agentname=@agentname, itemscount=@itemscount, amount=@amount, finlaldis=@finlaldis, round=@round,cgst0=@cgst0,cgst25=@cgst25,cgst6=@cgst6,cgst9=@cgst9,cgst14=@cgst14,sgst0=@sgst0,sgst25=@sgst25,sgst6=@sgst6,sgst9=@sgst9,sgst14=@sgst14,igst0=@igst0,igst5=@igst5,igst12=@igst12,igst18=@igst18,igst28=@igst28,cess=@cess,totcgst=@totcgst,totsgst=@totsgst, totigst=@totigst,totcess=@totcess,proddis=@proddis ,taxable=@taxable,gstmethod=@gstmethod,disperc=@disperc,agentid= @agentid,contact = @contact,gstno = @gstno,finaltaxable = @finaltaxable where serialno=@serialno ";
-                        SqlCommand cmda11 = new SqlCommand(xx, DataBase.con);
+                        string roundUpdateQuery = "update PurchaseRound_tbl set dt=@dt ,invoiceno=@invoiceno,agentname=@agentname, itemscount=@itemscount, amount=@amount, finlaldis=@finlaldis, round=@round,cgst0=@cgst0,cgst25=@cgst25,cgst6=@cgst6,cgst9=@cgst9,cgst14=@cgst14,sgst0=@sgst0,sgst25=@sgst25,sgst6=@sgst6,sgst9=@sgst9,sgst14=@sgst14,igst0=@igst0,igst5=@igst5,igst12=@igst12,igst18=@igst18,igst28=@igst28,cess=@cess,totcgst=@totcgst,totsgst=@totsgst, totigst=@totigst,totcess=@totcess,proddis=@proddis ,taxable=@taxable,gstmethod=@gstmethod,disperc=@disperc,agentid= @agentid,contact = @contact,gstno = @gstno,finaltaxable = @finaltaxable where serialno=@serialno ";
+                        SqlCommand cmda11 = new SqlCommand(roundUpdateQuery, DataBase.con);
                         cmda11.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                         cmda11.Parameters.AddWithValue("@invoiceno", InvoiceNo_txt.Text);
                         cmda11.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
@@ -475,8 +475,8 @@ namespace SelleBex.Purchase
 
 
                         // Update purchase round payment table
-                        string dsf = " UPDATE PurchasePaymentRound_tbl set billamount =@billamount where  serialno = @serialno ";
-                        SqlCommand cmd = new SqlCommand(dsf, DataBase.con);
+                        string paymentUpdateQuery = " UPDATE PurchasePaymentRound_tbl set billamount =@billamount where  serialno = @serialno ";
+                        SqlCommand cmd = new SqlCommand(paymentUpdateQuery, DataBase.con);
                         // Payment bill amount follows the new bill total. The paid amount and
                         // balance are recomputed from it below.
                         cmd.Parameters.AddWithValue("@billamount", TotalAmount_txt.Text);
