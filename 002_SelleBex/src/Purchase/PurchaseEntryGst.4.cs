@@ -222,42 +222,42 @@ namespace SelleBex.Purchase
             }
             // Each slab is reduced by the discount percent before its tax is computed. For
             // example, 1000 at 10% gives 1000 - 100 = 900.
-            decimal w = Convert.ToDecimal(gstval5);
-            decimal x = (w * Convert.ToDecimal(AmtPerc)) / 100;
-            decimal y = w - x;
+            decimal slab1Gross = Convert.ToDecimal(gstval5);
+            decimal slab1Discount = (slab1Gross * Convert.ToDecimal(AmtPerc)) / 100;
+            decimal slab1Net = slab1Gross - slab1Discount;
 
-            decimal a = Convert.ToDecimal(gstval12);
-            decimal b = (a * Convert.ToDecimal(AmtPerc)) / 100;
-            decimal c = a - b;
+            decimal slab2Gross = Convert.ToDecimal(gstval12);
+            decimal slab2Discount = (slab2Gross * Convert.ToDecimal(AmtPerc)) / 100;
+            decimal slab2Net = slab2Gross - slab2Discount;
 
-            decimal d = Convert.ToDecimal(gstval18);
-            decimal e = (d * Convert.ToDecimal(AmtPerc)) / 100;
-            decimal f = d - e;
+            decimal slab3Gross = Convert.ToDecimal(gstval18);
+            decimal slab3Discount = (slab3Gross * Convert.ToDecimal(AmtPerc)) / 100;
+            decimal slab3Net = slab3Gross - slab3Discount;
 
-            decimal g = Convert.ToDecimal(gstval28);
-            decimal h = (g * Convert.ToDecimal(AmtPerc)) / 100;
-            decimal k = g - h;
+            decimal slab4Gross = Convert.ToDecimal(gstval28);
+            decimal slab4Discount = (slab4Gross * Convert.ToDecimal(AmtPerc)) / 100;
+            decimal slab4Net = slab4Gross - slab4Discount;
 
             // These are the rates applied to each slab. Intra-state uses the half-rate, because
             // the same amount is shown once as CGST and once as SGST. Inter-state uses the full
             // rate once as IGST.
-            string ab = "";
-            string ac = "";
-            string ad = "";
-            string ae = "";
+            string slab1Rate = "";
+            string slab2Rate = "";
+            string slab3Rate = "";
+            string slab4Rate = "";
             if (checkBox1.Checked == false)
             {
-                ab = "2.5";
-                ac = "6";
-                ad = "9";
-                ae = "14";
+                slab1Rate = "2.5";
+                slab2Rate = "6";
+                slab3Rate = "9";
+                slab4Rate = "14";
             }
             else
             {
-                ab = "5";
-                ac = "12";
-                ad = "18";
-                ae = "28";
+                slab1Rate = "5";
+                slab2Rate = "12";
+                slab3Rate = "18";
+                slab4Rate = "28";
             }
             if (checkBox1.Checked == false)
             { 
@@ -266,38 +266,38 @@ namespace SelleBex.Purchase
                 // The inclusive divisors (105, 112, 118, 128) are 100 plus the combined rate. For
                 // intra-state, 1050 in the 5% slab gives 1050 * 2.5 / 105 = 25 per side, which is
                 // 50 in total. For exclusive, 1000 * 2.5 / 100 = 25 per side.
-                gstval25 = (Convert.ToDecimal(y) * Convert.ToDecimal(ab)) / 105;
+                gstval25 = (Convert.ToDecimal(slab1Net) * Convert.ToDecimal(slab1Rate)) / 105;
             }
             else if (gstmethod == "ExcludeGst")
             {
-                gstval25 = (Convert.ToDecimal(y) * Convert.ToDecimal(ab)) / 100;
+                gstval25 = (Convert.ToDecimal(slab1Net) * Convert.ToDecimal(slab1Rate)) / 100;
             }
 
             if (gstmethod == "IncludeGst")
             {
-                gstval6 = (Convert.ToDecimal(c) * Convert.ToDecimal(ac)) / 112;
+                gstval6 = (Convert.ToDecimal(slab2Net) * Convert.ToDecimal(slab2Rate)) / 112;
             }
             else if (gstmethod == "ExcludeGst")
             {
-                gstval6 = (Convert.ToDecimal(c) * Convert.ToDecimal(ac)) / 100;
+                gstval6 = (Convert.ToDecimal(slab2Net) * Convert.ToDecimal(slab2Rate)) / 100;
             }
 
             if (gstmethod == "IncludeGst")
             {
-                gstval9 = (Convert.ToDecimal(f) * Convert.ToDecimal(ad)) / 118;
+                gstval9 = (Convert.ToDecimal(slab3Net) * Convert.ToDecimal(slab3Rate)) / 118;
             }
             else if (gstmethod == "ExcludeGst")
             {
-                gstval9 = (Convert.ToDecimal(f) * Convert.ToDecimal(ad)) / 100;
+                gstval9 = (Convert.ToDecimal(slab3Net) * Convert.ToDecimal(slab3Rate)) / 100;
             }
 
             if (gstmethod == "IncludeGst")
             {
-                gstval14 = (Convert.ToDecimal(k) * Convert.ToDecimal(ae)) / 128;
+                gstval14 = (Convert.ToDecimal(slab4Net) * Convert.ToDecimal(slab4Rate)) / 128;
             }
             else if (gstmethod == "ExcludeGst")
             {
-                gstval14 = (Convert.ToDecimal(k) * Convert.ToDecimal(ae)) / 100;
+                gstval14 = (Convert.ToDecimal(slab4Net) * Convert.ToDecimal(slab4Rate)) / 100;
             }
             }
             else
@@ -307,38 +307,38 @@ namespace SelleBex.Purchase
                 {
                     // Inter-state uses the full rate with the same divisor. For example, 1050 * 5
                     // / 105 = 50 of IGST, which matches the CGST + SGST sum for intra-state.
-                    igstval5 = (Convert.ToDecimal(y) * Convert.ToDecimal(ab)) / 105;
+                    igstval5 = (Convert.ToDecimal(slab1Net) * Convert.ToDecimal(slab1Rate)) / 105;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    igstval5 = (Convert.ToDecimal(y) * Convert.ToDecimal(ab)) / 100;
+                    igstval5 = (Convert.ToDecimal(slab1Net) * Convert.ToDecimal(slab1Rate)) / 100;
                 }
 
                 if (gstmethod == "IncludeGst")
                 {
-                    igstval12 = (Convert.ToDecimal(c) * Convert.ToDecimal(ac)) / 112;
+                    igstval12 = (Convert.ToDecimal(slab2Net) * Convert.ToDecimal(slab2Rate)) / 112;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    igstval12 = (Convert.ToDecimal(c) * Convert.ToDecimal(ac)) / 100;
+                    igstval12 = (Convert.ToDecimal(slab2Net) * Convert.ToDecimal(slab2Rate)) / 100;
                 }
 
                 if (gstmethod == "IncludeGst")
                 {
-                    igstval18 = (Convert.ToDecimal(f) * Convert.ToDecimal(ad)) / 118;
+                    igstval18 = (Convert.ToDecimal(slab3Net) * Convert.ToDecimal(slab3Rate)) / 118;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    igstval18 = (Convert.ToDecimal(f) * Convert.ToDecimal(ad)) / 100;
+                    igstval18 = (Convert.ToDecimal(slab3Net) * Convert.ToDecimal(slab3Rate)) / 100;
                 }
 
                 if (gstmethod == "IncludeGst")
                 {
-                    igstval28 = (Convert.ToDecimal(k) * Convert.ToDecimal(ae)) / 128;
+                    igstval28 = (Convert.ToDecimal(slab4Net) * Convert.ToDecimal(slab4Rate)) / 128;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    igstval28 = (Convert.ToDecimal(k) * Convert.ToDecimal(ae)) / 100;
+                    igstval28 = (Convert.ToDecimal(slab4Net) * Convert.ToDecimal(slab4Rate)) / 100;
                 }
 
             }
