@@ -200,7 +200,7 @@ namespace SelleBex.Setting
                     decimal purchase = number(row, "PurchaseRate");
                     decimal salesperc = purchase == 0 ? 0 : Math.Floor((number(row, "SalesRate") - purchase) * 100 / purchase);
                     decimal wholesaleperc = purchase == 0 ? 0 : Math.Floor((number(row, "WholesaleRate") - purchase) * 100 / purchase);
-                    // Same layout as the new product of purchase entry (Purchase/PurchaseEntryGst.2.cs, PurchaseEditfrm.3.cs).
+                    // Same layout as the new product of purchase entry (Purchase/PurchaseEntryGst.Save.cs, PurchaseEditfrm.Save.cs).
                     string query = "insert into Item_tbl values(@name,@barcode,@name,@hsn,@mrp,@puramount,@rtsaleperc,@rtamount,@sgstperc,@cgstperc,'0',@salesamount,'0',@qty,N'Openning',@name,'GST',@category,@wholesaleamount,'0',@measurement,'1','Manual','Normal','True')";
                     SqlCommand cmd1 = new SqlCommand(query, DataBase.con);
                     cmd1.Parameters.AddWithValue("@name", name);
@@ -220,7 +220,7 @@ namespace SelleBex.Setting
                     cmd1.ExecuteNonQuery();
                     if (qty > 0)
                     {
-                        // As Add Product stores an opening stock (Setting/AddProductNew.4.cs, Add_btn_Click): taxable = qty x purchase
+                        // As Add Product stores an opening stock (Setting/AddProductNew.GridAndAdd.cs, Add_btn_Click): taxable = qty x purchase
                         // rate, plus CGST and SGST unless CGST is 0, and a stock transaction.
                         decimal taxable = qty * number(row, "PurchaseRate");
                         decimal amount = number(row, "Cgst") != 0 ? taxable * (number(row, "Cgst") + number(row, "Sgst")) / 100 + taxable : taxable;
