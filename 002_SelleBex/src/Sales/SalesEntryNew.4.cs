@@ -174,40 +174,40 @@ namespace SelleBex.Sales
                 // Price, Amount and mrprate are parsed from formatted cell text. A blank or
                 // non-numeric cell throws and stops the whole print.
                 decimal dec1 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                string s2 = dec1.ToString("0.00");
+                string priceText = dec1.ToString("0.00");
                 // With the TopRight format the x value is the right edge, so Rate, Qty, Amount and
                 // MRP end at 235, 200, 280 and 170, and the numbers line up on the right.
-                gfx.DrawString(s2, new PdfSharp.Drawing.XFont("Calibri (Body)", 8), PdfSharp.Drawing.XBrushes.Black, 235, yrow, x);
+                gfx.DrawString(priceText, new PdfSharp.Drawing.XFont("Calibri (Body)", 8), PdfSharp.Drawing.XBrushes.Black, 235, yrow, x);
 
                 gfx.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 200, yrow, x);
 
-                string s3 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                double d2 = Convert.ToDouble(s3);
-                string s4 = d2.ToString("0.00");
-                gfx.DrawString(s4, new PdfSharp.Drawing.XFont("Calibri (Body)", 8), PdfSharp.Drawing.XBrushes.Black, 280, yrow, x);
-                string s7 = "";
+                string amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
+                double d2 = Convert.ToDouble(amountText);
+                string amountFormatted = d2.ToString("0.00");
+                gfx.DrawString(amountFormatted, new PdfSharp.Drawing.XFont("Calibri (Body)", 8), PdfSharp.Drawing.XBrushes.Black, 280, yrow, x);
+                string itemName = "";
                 int itemlen = 0;
                 int xval = 0;
                 string fonttype = "";
-                string x5 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 // The name is looked up by exact product name text. Duplicate names in item_tbl
                 // return whichever row the reader yields first.
                 string q2 = "select tamil from item_tbl where name=@name";
                 SqlCommand cm1 = new SqlCommand(q2, DataBase.con);
-                cm1.Parameters.AddWithValue("@name", x5);
+                cm1.Parameters.AddWithValue("@name", productName);
                 SqlDataReader dr2 = cm1.ExecuteReader();
                 // The product's tamil name is printed when it has one; otherwise the grid's product
                 // name is.
                 if (dr2.Read() && dr2[0].ToString() != "")
                 {
-                    s7 = dr2[0].ToString();
-                    itemlen = s7.Length;
+                    itemName = dr2[0].ToString();
+                    itemlen = itemName.Length;
                     fonttype = "Reginoal";
 
                 }
                 else
                 {
-                    s7 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                    itemName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                     fonttype = "English";
                 }
                 dr2.Close();
@@ -249,9 +249,9 @@ namespace SelleBex.Sales
                 // Wraps the name inside a box starting at x=5, xval wide and 500 tall. The box
                 // height is only a limit. The next row's position comes from the length rule
                 // below, not from this box.
-                txtDraw.DrawString(s7, txtFont, PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XRect(txtBound, new PdfSharp.Drawing.XSize(txtWrap, 500)), PdfSharp.Drawing.XStringFormats.TopLeft);
+                txtDraw.DrawString(itemName, txtFont, PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XRect(txtBound, new PdfSharp.Drawing.XSize(txtWrap, 500)), PdfSharp.Drawing.XStringFormats.TopLeft);
 
-                itemlen = s7.Length;
+                itemlen = itemName.Length;
                 decimal decvalue = Convert.ToDecimal(itemlen);
                 smslinecount = smslinecount + 1;
 
@@ -278,36 +278,36 @@ namespace SelleBex.Sales
             // Cells[7] is read by index as the quantity for T.Qty and as the multiplier below.
             // Reordering grid columns changes these totals without any error. Convert.ToDecimal on
             // a null cell value gives 0.
-            decimal d5 = new decimal();
+            decimal totalQty = new decimal();
             for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
             {
-                d5 += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
+                totalQty += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
             }
-            string s10 = d5.ToString();
-            decimal s14 = Convert.ToDecimal(s10);
-            gfx.DrawString("T.Qty -: " + s14.ToString(), new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black,
+            string totalQtyText = totalQty.ToString();
+            decimal totalQtyValue = Convert.ToDecimal(totalQtyText);
+            gfx.DrawString("T.Qty -: " + totalQtyValue.ToString(), new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black,
             new PdfSharp.Drawing.XPoint(160, yrow + 15));
 
-            decimal d6 = new decimal();
+            decimal mrpTotal = new decimal();
             for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
             {
-                // d6 sums MRP (Cells[3])×qty and d7 sums price (Cells[4])×qty. Their difference becomes the
+                // mrpTotal sums MRP (Cells[3])×qty and rateTotal sums price (Cells[4])×qty. Their difference becomes the
                 // savings line further down. Example: MRP 50, price 45, qty 2 gives 100 −
                 // 90 = 10.00.
-                d6 += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[3].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
+                mrpTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[3].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
             }
 
-            string s8 = d6.ToString();
-            decimal s12 = Convert.ToDecimal(s8);
+            string mrpTotalText = mrpTotal.ToString();
+            decimal mrpTotalValue = Convert.ToDecimal(mrpTotalText);
 
-            decimal d7 = new decimal();
+            decimal rateTotal = new decimal();
             for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
             {
-                d7 += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[4].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
+                rateTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[4].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
             }
 
-            string s13 = d7.ToString();
-            decimal s15 = Convert.ToDecimal(s13);
+            string rateTotalText = rateTotal.ToString();
+            decimal rateTotalValue = Convert.ToDecimal(rateTotalText);
 
             string q1455 = "select * from GstSetting_tbl where type = 'Sales'";
             SqlCommand cm42 = new SqlCommand(q1455, DataBase.con);
@@ -323,13 +323,13 @@ namespace SelleBex.Sales
             // row, skips the whole GST block and only adds 12 points of space.
             if (gstprint == "True")
             {
-                gfx.DrawString(s15.ToString(), new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black,
+                gfx.DrawString(rateTotalValue.ToString(), new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black,
    280, yrow + 15, x);
 
                 // The jump of 45 leaves room between the quantity total line and the GST header
                 // row.
                 gfx.DrawString("TaxbleAmt", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 115, yrow = yrow + 45, x);
-                for (int s1 = 0; s1 < SaleBill1_Grid.Rows.Count; s1++)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                 {
                     gfx.DrawString("CGST", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 198, yrow, x);
                     gfx.DrawString("SGST", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 280, yrow, x);
@@ -342,7 +342,7 @@ namespace SelleBex.Sales
                 // Despite the "per" suffix, these hold summed taxable amounts, not percentages.
                 decimal tsgst0per = 0, tsgst25per = 0, tsgst6per = 0, tsgst9per = 0, tsgst14per = 0;
                 decimal tcgst0per = 0, tcgst25per = 0, tcgst6per = 0, tcgst9per = 0, tcgst14per = 0;
-                for (int s2 = 0; s2 < SaleBill1_Grid.Rows.Count; s2++)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                 {
 
 
@@ -350,31 +350,31 @@ namespace SelleBex.Sales
                     // a message box shows for every such row and that row is left out of the
                     // breakdown, though it still counts in the column totals below. A null cell
                     // value throws here.
-                    string T5 = SaleBill1_Grid.Rows[s2].Cells["sgstperc"].Value.ToString();
+                    string T5 = SaleBill1_Grid.Rows[row].Cells["sgstperc"].Value.ToString();
                     if (T5 == "0")
                     {
-                        tsgst0 += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["sgstamount"].Value);
-                        tsgst0per += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["taxable"].Value);
+                        tsgst0 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        tsgst0per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (T5 == "2.5")
                     {
-                        tsgst25 += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["sgstamount"].Value);
-                        tsgst25per += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["taxable"].Value);
+                        tsgst25 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        tsgst25per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (T5 == "6")
                     {
-                        tsgst6 += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["sgstamount"].Value);
-                        tsgst6per += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["taxable"].Value);
+                        tsgst6 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        tsgst6per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (T5 == "9")
                     {
-                        tsgst9 += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["sgstamount"].Value);
-                        tsgst9per += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["taxable"].Value);
+                        tsgst9 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        tsgst9per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (T5 == "14")
                     {
-                        tsgst14 += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["sgstamount"].Value);
-                        tsgst14per += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["taxable"].Value);
+                        tsgst14 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        tsgst14per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else
                     {
@@ -382,37 +382,37 @@ namespace SelleBex.Sales
                     }
                 }
 
-                for (int s2 = 0; s2 < SaleBill1_Grid.Rows.Count; s2++)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                 {
 
 
                     // CGST is bucketed on its own rate cell, so a row whose CGST and SGST rates
                     // differ lands in different buckets for each tax.
-                    string T5 = SaleBill1_Grid.Rows[s2].Cells["cgstperc"].Value.ToString();
+                    string T5 = SaleBill1_Grid.Rows[row].Cells["cgstperc"].Value.ToString();
                     if (T5 == "0")
                     {
-                        tcgst0 += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["cgstamount"].Value);
-                        tcgst0per += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["taxable"].Value);
+                        tcgst0 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        tcgst0per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (T5 == "2.5")
                     {
-                        tcgst25 += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["cgstamount"].Value);
-                        tcgst25per += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["taxable"].Value);
+                        tcgst25 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        tcgst25per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (T5 == "6")
                     {
-                        tcgst6 += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["cgstamount"].Value);
-                        tcgst6per += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["taxable"].Value);
+                        tcgst6 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        tcgst6per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (T5 == "9")
                     {
-                        tcgst9 += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["cgstamount"].Value);
-                        tcgst9per += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["taxable"].Value);
+                        tcgst9 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        tcgst9per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (T5 == "14")
                     {
-                        tcgst14 += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["cgstamount"].Value);
-                        tcgst14per += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["taxable"].Value);
+                        tcgst14 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        tcgst14per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else
                     {
@@ -497,19 +497,19 @@ namespace SelleBex.Sales
                 // These totals sum every row regardless of rate, so they can differ from the sum
                 // of the printed rate lines when a row fell outside the known rates.
                 decimal tcg1 = 0;
-                for (int s2 = 0; s2 < SaleBill1_Grid.Rows.Count; s2++)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                 {
-                    tcg1 += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["cgstamount"].Value);
+                    tcg1 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
                 }
                 decimal tsg1 = 0;
-                for (int s2 = 0; s2 < SaleBill1_Grid.Rows.Count; s2++)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                 {
-                    tsg1 += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["sgstamount"].Value);
+                    tsg1 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
                 }
                 decimal teg = 0;
-                for (int s2 = 0; s2 < SaleBill1_Grid.Rows.Count; s2++)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                 {
-                    teg += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["taxable"].Value);
+                    teg += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                 }
                 gfx.DrawString(teg.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 120, yrow = yrow + 15, x);
 
@@ -529,16 +529,16 @@ namespace SelleBex.Sales
             }
             // Positive savings only print when the TodaySavings setting is on. Zero or negative
             // savings never print.
-            decimal ginditem = Convert.ToDecimal(d6)- Convert.ToDecimal(d7);
+            decimal ginditem = Convert.ToDecimal(mrpTotal)- Convert.ToDecimal(rateTotal);
 
             gfx.DrawString("----------------------------------------------------------------------------------------------",
             new PdfSharp.Drawing.XFont("Calibri", 10, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black,
             new PdfSharp.Drawing.XPoint(5, yrow = yrow + 25));
 
             decimal itemdiscount = 0;
-            for (int s2 = 0; s2 < SaleBill1_Grid.Rows.Count; s2++)
+            for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
             {
-                itemdiscount += Convert.ToDecimal(SaleBill1_Grid.Rows[s2].Cells["discountamt"].Value);
+                itemdiscount += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["discountamt"].Value);
             }
             // Item discounts come from each row's discountamt cell and print only when their sum
             // is above zero.
