@@ -77,22 +77,22 @@ namespace SelleBex.Sales
                 if (shopname != "")
                 {
                     Font nfont = new Font("Cambria", 15, FontStyle.Bold);
-                    float stringWidth5 = e.Graphics.MeasureString(shopname, nfont).Width;
-                    float x5 = (e.PageSettings.PrintableArea.Width - stringWidth5) / 2;
+                    float headerWidth = e.Graphics.MeasureString(shopname, nfont).Width;
+                    float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
                     // Convert.ToInt16 rounds to the nearest whole pixel. If the text is wider than
                     // the printable area, x comes out negative and the text starts to the left of
                     // the page edge.
-                    int i5 = Convert.ToInt16(x5);
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(i5, y - 3));
+                    int headerX = Convert.ToInt16(headerLeft);
+                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(headerX, y - 3));
                 }
             }
             if (address != "")
             {
                 Font nfont = new Font("Calibri", 9, FontStyle.Bold);
-                float stringWidth5 = e.Graphics.MeasureString(address, nfont).Width;
-                float x5 = (e.PageSettings.PrintableArea.Width - stringWidth5) / 2;
+                float headerWidth = e.Graphics.MeasureString(address, nfont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
 
-                int i5 = Convert.ToInt16(x5);
+                int headerX = Convert.ToInt16(headerLeft);
 
                 // DYNAMIC HEIGHT CALCULATION
                 float printableWidth = e.PageSettings.PrintableArea.Width;
@@ -120,30 +120,30 @@ namespace SelleBex.Sales
             if (area2 != "")
             {
                 Font nfont = new Font("Calibri", 9, FontStyle.Bold);
-                float stringWidth5 = e.Graphics.MeasureString(area2, nfont).Width;
-                float x5 = (e.PageSettings.PrintableArea.Width - stringWidth5) / 2;
-                int i5 = Convert.ToInt16(x5);
+                float headerWidth = e.Graphics.MeasureString(area2, nfont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
+                int headerX = Convert.ToInt16(headerLeft);
                 // The increment inside the Point argument runs first, so each header line lands 16
                 // below the one before.
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(i5, y += 16));
+                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(headerX, y += 16));
             }
             if (place != "")
             {
                 Font nfont = new Font("Calibri", 9, FontStyle.Bold);
-                float stringWidth5 = e.Graphics.MeasureString(place, nfont).Width;
-                float x5 = (e.PageSettings.PrintableArea.Width - stringWidth5) / 2;
+                float headerWidth = e.Graphics.MeasureString(place, nfont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
 
-                int i5 = Convert.ToInt16(x5);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(i5, y += 16));
+                int headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(headerX, y += 16));
             }
             if (shopcontact != "")
             {
                 Font nfont = new Font("Calibri", 9, FontStyle.Bold);
-                float stringWidth5 = e.Graphics.MeasureString("Contact : " + shopcontact, nfont).Width;
-                float x5 = (e.PageSettings.PrintableArea.Width - stringWidth5) / 2;
+                float headerWidth = e.Graphics.MeasureString("Contact : " + shopcontact, nfont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
 
-                int i5 = Convert.ToInt16(x5);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(i5, y += 16));
+                int headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(headerX, y += 16));
 
             }
 
@@ -154,11 +154,11 @@ namespace SelleBex.Sales
             else
             {
                 Font nfont = new Font("Calibri", 9, FontStyle.Bold);
-                float stringWidth5 = e.Graphics.MeasureString("GSTIN : " + gstno, nfont).Width;
-                float x5 = (e.PageSettings.PrintableArea.Width - stringWidth5) / 2;
+                float headerWidth = e.Graphics.MeasureString("GSTIN : " + gstno, nfont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
 
-                int i5 = Convert.ToInt16(x5);
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(i5, y += 16));
+                int headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(headerX, y += 16));
             }
             // A licence number of "0" counts as absent, the same as blank.
             if (licenseno == "" || licenseno == "0")
@@ -167,11 +167,11 @@ namespace SelleBex.Sales
             else
             {
                 Font nfont = new Font("Calibri", 9, FontStyle.Bold);
-                float stringWidth5 = e.Graphics.MeasureString(licenseno, nfont).Width;
-                float x5 = (e.PageSettings.PrintableArea.Width - stringWidth5) / 2;
+                float headerWidth = e.Graphics.MeasureString(licenseno, nfont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
 
-                int i5 = Convert.ToInt16(x5);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(i5, y += 16));
+                int headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(headerX, y += 16));
 
             }
 
@@ -263,14 +263,14 @@ namespace SelleBex.Sales
 
                 if (columnPositions.ContainsKey("Item"))
                 {
-                    string datee = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
-                    string text = datee;
+                    string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                    string itemName = productName;
                     Graphics g = e.Graphics;
                     // The product name wraps within the gap between the Item and Mrp columns, or
                     // 120 when there is no Mrp column. The measured height lets a long name push
                     // the next row down by as many lines as it wraps.
-                    SizeF size = g.MeasureString(text, new Font(new FontFamily("Calibri"), 7, FontStyle.Regular), columnPositions.ContainsKey("Mrp") ? columnPositions["Mrp"] - columnPositions["Item"] : 120); // 120 is the maximum width of the text block
-                    g.DrawString(text, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(columnPositions["Item"], a2), size), StringFormat.GenericTypographic);
+                    SizeF size = g.MeasureString(itemName, new Font(new FontFamily("Calibri"), 7, FontStyle.Regular), columnPositions.ContainsKey("Mrp") ? columnPositions["Mrp"] - columnPositions["Item"] : 120); // 120 is the maximum width of the text block
+                    g.DrawString(itemName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(columnPositions["Item"], a2), size), StringFormat.GenericTypographic);
                     int textHeight = (int)Math.Ceiling(size.Height);
                     // The row advances by the wrapped name height plus 3 so consecutive items do
                     // not touch.
@@ -659,18 +659,18 @@ namespace SelleBex.Sales
 
             // Measured with the same font it is drawn in, so the centring matches the printed
             // width.
-            float stringWidth1 = e.Graphics.MeasureString("*** Thank You Visit Again ***", boldFont).Width;
-            float x1 = (e.PageSettings.PrintableArea.Width - stringWidth1) / 2;
+            float thanksWidth = e.Graphics.MeasureString("*** Thank You Visit Again ***", boldFont).Width;
+            float thanksLeft = (e.PageSettings.PrintableArea.Width - thanksWidth) / 2;
 
-            int i1x1 = Convert.ToInt16(x1);
-            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(i1x1, a2 = a2 + 15));
+            int thanksX = Convert.ToInt16(thanksLeft);
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksX, a2 = a2 + 15));
 
             Font boldFont4 = new Font("Calibri", 7, FontStyle.Bold);
 
-            float stringWidth4 = e.Graphics.MeasureString("Technology Partner Contoso - 1800 000 0000", boldFont4).Width;
-            float x4 = (e.PageSettings.PrintableArea.Width - stringWidth4) / 2;
-            int i4 = Convert.ToInt16(x4);
-            e.Graphics.DrawString("Technology Partner Contoso - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(i4, a2 = a2 + 20));
+            float partnerWidth = e.Graphics.MeasureString("Technology Partner Contoso - 1800 000 0000", boldFont4).Width;
+            float partnerLeft = (e.PageSettings.PrintableArea.Width - partnerWidth) / 2;
+            int partnerX = Convert.ToInt16(partnerLeft);
+            e.Graphics.DrawString("Technology Partner Contoso - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerX, a2 = a2 + 20));
 
             // The row cursor i is a form field, not a local. It is set back to 0 here so the next
             // print run starts from the first grid row.
