@@ -89,26 +89,26 @@ namespace SelleBex.Sales
             {
                 System.Drawing.Font sqlFont11= new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
                 float width1 = e.Graphics.MeasureString(doorno + ", " + address, sqlFont11).Width;
-                float x2 = (e.PageBounds.Width - width1) / 2;
-                int x3 = Convert.ToInt16(x2);
-                e.Graphics.DrawString(doorno + ", " + address, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(x3, yoriginal = yoriginal + 22));
+                float addressLeft = (e.PageBounds.Width - width1) / 2;
+                int addressX = Convert.ToInt16(addressLeft);
+                e.Graphics.DrawString(doorno + ", " + address, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(addressX, yoriginal = yoriginal + 22));
 
             }
             else if (doorno != "" && address == "")
             {
                 System.Drawing.Font sqlFont1 = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
                 float width2 = e.Graphics.MeasureString(doorno, sqlFont1).Width;
-                float x4 = (e.PageBounds.Width - width2) / 2;
-                int x5 = Convert.ToInt16(x4);
-                e.Graphics.DrawString(doorno, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(x5, yoriginal = yoriginal + 22));
+                float addressLeft = (e.PageBounds.Width - width2) / 2;
+                int addressX = Convert.ToInt16(addressLeft);
+                e.Graphics.DrawString(doorno, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(addressX, yoriginal = yoriginal + 22));
             }
             else if (doorno == "" && address != "")
             {
                 System.Drawing.Font sqlFont2 = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
                 float width3 = e.Graphics.MeasureString(address, sqlFont2).Width;
-                float x6 = (e.PageBounds.Width - width3) / 2;
-                int x7 = Convert.ToInt16(x6);
-                e.Graphics.DrawString(address, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(x7, yoriginal = yoriginal + 22));
+                float addressLeft = (e.PageBounds.Width - width3) / 2;
+                int addressX = Convert.ToInt16(addressLeft);
+                e.Graphics.DrawString(address, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(addressX, yoriginal = yoriginal + 22));
 
             }
             if (area2 != "")

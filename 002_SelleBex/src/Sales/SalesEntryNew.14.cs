@@ -32,29 +32,29 @@ namespace SelleBex.Sales
             }
             if (addressE != "")
             {
-                Font myFont1 = new Font("Calibri", 10, FontStyle.Bold); SizeF x2 = e.Graphics.MeasureString(addressE, myFont1);
-                float leftMargin2 = (e.PageSettings.PrintableArea.Width - x2.Width) / 2;
+                Font myFont1 = new Font("Calibri", 10, FontStyle.Bold); SizeF headerSize = e.Graphics.MeasureString(addressE, myFont1);
+                float leftMargin2 = (e.PageSettings.PrintableArea.Width - headerSize.Width) / 2;
                 int stars2 = Convert.ToInt16(leftMargin2);
                 e.Graphics.DrawString(addressE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(stars2, ((top += 20))));
             }
             if (area2E != "")
             {
-                Font drawFonta = new Font("Calibri", 10, FontStyle.Bold); SizeF x3 = e.Graphics.MeasureString(area2E, drawFonta);
-                float leftMargin = (e.PageSettings.PrintableArea.Width - x3.Width) / 2;
+                Font drawFonta = new Font("Calibri", 10, FontStyle.Bold); SizeF headerSize = e.Graphics.MeasureString(area2E, drawFonta);
+                float leftMargin = (e.PageSettings.PrintableArea.Width - headerSize.Width) / 2;
                 int star = Convert.ToInt16(leftMargin);
                 e.Graphics.DrawString(area2E, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(star, ((top += 16))));
             }
             if (placeE != "")
             {
-                Font drawFontav = new Font("Calibri", 10, FontStyle.Bold); SizeF x3 = e.Graphics.MeasureString(placeE, drawFontav);
-                float leftMargin = (e.PageSettings.PrintableArea.Width - x3.Width) / 2;
+                Font drawFontav = new Font("Calibri", 10, FontStyle.Bold); SizeF headerSize = e.Graphics.MeasureString(placeE, drawFontav);
+                float leftMargin = (e.PageSettings.PrintableArea.Width - headerSize.Width) / 2;
                 int star = Convert.ToInt16(leftMargin);
                 e.Graphics.DrawString(placeE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(star, ((top += 16))));
             }
             if (shopcontactE != "")
             {
-                Font myFont = new Font("Calibri", 10, FontStyle.Bold); SizeF x2 = e.Graphics.MeasureString("Contact : " + shopcontactE, myFont);
-                float leftMargin2 = (e.PageSettings.PrintableArea.Width - x2.Width) / 2;
+                Font myFont = new Font("Calibri", 10, FontStyle.Bold); SizeF headerSize = e.Graphics.MeasureString("Contact : " + shopcontactE, myFont);
+                float leftMargin2 = (e.PageSettings.PrintableArea.Width - headerSize.Width) / 2;
                 int stars2 = Convert.ToInt16(leftMargin2);
                 e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(stars2, ((top += 16))));
             }
@@ -62,8 +62,8 @@ namespace SelleBex.Sales
             { }
             else
             {
-                Font myFont1 = new Font("Calibri", 10, FontStyle.Bold); SizeF x2 = e.Graphics.MeasureString("GSTIN : " + gstnoE, myFont1);
-                float leftMargin2 = (e.PageSettings.PrintableArea.Width - x2.Width) / 2;
+                Font myFont1 = new Font("Calibri", 10, FontStyle.Bold); SizeF headerSize = e.Graphics.MeasureString("GSTIN : " + gstnoE, myFont1);
+                float leftMargin2 = (e.PageSettings.PrintableArea.Width - headerSize.Width) / 2;
                 int stars2 = Convert.ToInt16(leftMargin2);
                 e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(stars2, ((top += 16))));
             }
@@ -183,8 +183,8 @@ namespace SelleBex.Sales
                 string ssq = "select sum(finalamount) from SalesRound_tbl where cusname=@cusname and cashtype='Credit' ";
                 SqlCommand c7 = new SqlCommand(ssq, DataBase.con);
                 c7.Parameters.AddWithValue("@cusname", CustomerName1_txt.Text);
-                SqlDataReader s7 = c7.ExecuteReader();
-                if (s7.Read()) { sales = s7[0].ToString(); } s7.Close();
+                SqlDataReader salesReader = c7.ExecuteReader();
+                if (salesReader.Read()) { sales = salesReader[0].ToString(); } salesReader.Close();
                 if (sales == "") { sales = "0"; }
 
                 string sper = "";
@@ -382,8 +382,8 @@ namespace SelleBex.Sales
         {
 
             string soll1 = "";
-            string str1 = "select sum(finalamount) from SalesRound_tbl where customerno=@customerno ";
-            SqlCommand cmm1 = new SqlCommand(str1, DataBase.con);
+            string salesQuery = "select sum(finalamount) from SalesRound_tbl where customerno=@customerno ";
+            SqlCommand cmm1 = new SqlCommand(salesQuery, DataBase.con);
             cmm1.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
             SqlDataReader ssd1 = cmm1.ExecuteReader();
             if (ssd1.Read())
@@ -393,8 +393,8 @@ namespace SelleBex.Sales
             ssd1.Close();
 
             string pper = "";
-            string str2 = "select sum(amount) from SalesPayment_tbl where customerno=@customerno ";
-            SqlCommand cmm2 = new SqlCommand(str2, DataBase.con);
+            string paymentQuery = "select sum(amount) from SalesPayment_tbl where customerno=@customerno ";
+            SqlCommand cmm2 = new SqlCommand(paymentQuery, DataBase.con);
             cmm2.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
             SqlDataReader ssd2 = cmm2.ExecuteReader();
             if (ssd2.Read())
@@ -405,8 +405,8 @@ namespace SelleBex.Sales
 
              
             string sreturn = "";
-            string str3 = "select sum(paid) from CreditNoteRound_tbl where customerno=@customerno ";
-            SqlCommand cmm3 = new SqlCommand(str3, DataBase.con);
+            string creditNoteQuery = "select sum(paid) from CreditNoteRound_tbl where customerno=@customerno ";
+            SqlCommand cmm3 = new SqlCommand(creditNoteQuery, DataBase.con);
             cmm3.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
             SqlDataReader ssd3 = cmm3.ExecuteReader();
             if (ssd3.Read())

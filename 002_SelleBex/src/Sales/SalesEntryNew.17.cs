@@ -309,9 +309,9 @@ namespace SelleBex.Sales
 
                 // The Amount cell is parsed here, but the Amount column prints Qty × Price
                 // instead. For example, Qty 2.5 at Price 40 prints 100.00.
-                string s2 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                double x2 = Convert.ToDouble(s2);
-                string xf2 = x2.ToString("0.00");
+                string amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
+                double amountValue = Convert.ToDouble(amountText);
+                string amountFormatted = amountValue.ToString("0.00");
                 decimal ff = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * dhfj;
 
                 if (unwantedColumn.ContainsKey("Amount"))

@@ -45,8 +45,8 @@ namespace SelleBex.Sales
                     decimal s = Convert.ToDecimal(mrp);
                     decimal amount = s * Convert.ToDecimal(qty);
 
-                    decimal s1 = Convert.ToDecimal(pur);
-                    decimal amount1 = s1 * Convert.ToDecimal(qty);
+                    decimal purchasePrice = Convert.ToDecimal(pur);
+                    decimal amount1 = purchasePrice * Convert.ToDecimal(qty);
 
                     profit += amount - amount1;
 
@@ -245,27 +245,27 @@ namespace SelleBex.Sales
                         Discount1_txt.Text = "0";
 
                         decimal sum2 = 0;
-                        for (int x2 = 0; x2 < SaleBill1_Grid.Rows.Count; x2++)
+                        for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                         {
-                            sum2 += Convert.ToDecimal(SaleBill1_Grid.Rows[x2].Cells["sgstamount"].Value);
+                            sum2 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
                         }
                         string value3 = sum2.ToString();
                         decimal val4 = Convert.ToDecimal(value3);
                         SGSTTot_txt.Text = val4.ToString("0.00");
 
                         decimal sum3 = 0;
-                        for (int x3 = 0; x3 < SaleBill1_Grid.Rows.Count; x3++)
+                        for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                         {
-                            sum3 += Convert.ToDecimal(SaleBill1_Grid.Rows[x3].Cells["cgstamount"].Value);
+                            sum3 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
                         }
                         string value4 = sum3.ToString();
                         decimal val5 = Convert.ToDecimal(value4);
                         CGSTTot_txt.Text = val5.ToString("0.00");
 
                         decimal sum4 = 0;
-                        for (int x4 = 0; x4 < SaleBill1_Grid.Rows.Count; x4++)
+                        for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                         {
-                            sum4 += Convert.ToDecimal(SaleBill1_Grid.Rows[x4].Cells["igstamount"].Value);
+                            sum4 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["igstamount"].Value);
                         }
                         string value5 = sum4.ToString();
                         decimal val6 = Convert.ToDecimal(value5);
@@ -276,9 +276,9 @@ namespace SelleBex.Sales
                             SubTotal1_txt.Text = "0";
                         }
                         decimal sum5 = 0;
-                        for (int x5 = 0; x5 < SaleBill1_Grid.Rows.Count; x5++)
+                        for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                         {
-                            sum5 += Convert.ToDecimal(SaleBill1_Grid.Rows[x5].Cells["Amount"].Value);
+                            sum5 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Amount"].Value);
                         }
                         string value6 = sum5.ToString();
                         decimal val7 = Convert.ToDecimal(value6);

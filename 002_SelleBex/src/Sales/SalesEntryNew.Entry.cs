@@ -689,8 +689,8 @@ namespace SelleBex.Sales
                 return;
             }
             DataGridViewRow row = PrevBill1_Grid.Rows[e.RowIndex];
-            Report.OldBillDetails obj = new Report.OldBillDetails(row.Cells["Billno"].Value.ToString(), row.Cells["dt"].Value.ToString(), row.Cells["cusname"].Value.ToString(), row.Cells["itemcount"].Value.ToString(), row.Cells["Amount"].Value.ToString(), row.Cells["Time"].Value.ToString());
-            obj.Show();
+            Report.OldBillDetails oldBill = new Report.OldBillDetails(row.Cells["Billno"].Value.ToString(), row.Cells["dt"].Value.ToString(), row.Cells["cusname"].Value.ToString(), row.Cells["itemcount"].Value.ToString(), row.Cells["Amount"].Value.ToString(), row.Cells["Time"].Value.ToString());
+            oldBill.Show();
         }
         #endregion
 
