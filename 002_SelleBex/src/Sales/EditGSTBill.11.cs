@@ -254,15 +254,15 @@ namespace SelleBex.Sales
                     if (dr2s.Read())
                     {
                         productname1 = dr2s["Tamil"].ToString();
-                        string text = productname1;
+                        string itemName = productname1;
                         // The wrap width is the gap between the Item and Mrp columns, or 120 when
                         // Mrp is hidden. A name wider than that wraps onto more lines, and the row
                         // grows by the measured height.
-                        SizeF itemTextSize = e.Graphics.MeasureString(text,
+                        SizeF itemTextSize = e.Graphics.MeasureString(itemName,
                             new Font(new FontFamily("Calibri"), 7, FontStyle.Regular),
                             columnPositions.ContainsKey("Mrp") ? columnPositions["Mrp"] - columnPositions["Item"] : 120);
 
-                        e.Graphics.DrawString(text,
+                        e.Graphics.DrawString(itemName,
                             new Font(new FontFamily("Calibri"), 7, FontStyle.Bold),
                             Brushes.Black,
                             new RectangleF(new PointF(columnPositions["Item"], y),

@@ -18,8 +18,8 @@ namespace SelleBex.Sales
             {
                 ShopInfo();
                 Bitmap image = SelleBex.Properties.Resources.SalesGstA5;
-                Image obj = image;
-                e.Graphics.DrawImage(obj, 0, 0, obj.Width, obj.Height);
+                Image formImage = image;
+                e.Graphics.DrawImage(formImage, 0, 0, formImage.Width, formImage.Height);
 
                 int y = 0;
                 string logo = "";
