@@ -656,16 +656,16 @@ namespace SelleBex.Sales
             int y = 10;
             string line = "--------------------------------------------------------------------------------------------------";
 
-            foreach (string text in new string[] { shopnameE, addressE, area2E, placeE, shopcontactE == "" ? "" : "Contact : " + shopcontactE, (gstnoE == "" || gstnoE == "0") ? "" : "GSTIN : " + gstnoE })
+            foreach (string headerLine in new string[] { shopnameE, addressE, area2E, placeE, shopcontactE == "" ? "" : "Contact : " + shopcontactE, (gstnoE == "" || gstnoE == "0") ? "" : "GSTIN : " + gstnoE })
             {
-                if (text == "")
+                if (headerLine == "")
                 {
                     continue;
                 }
-                Font f = text == shopnameE ? head : new Font("Calibri", 11f, FontStyle.Bold);
-                float w = g.MeasureString(text, f).Width;
-                g.DrawString(text, f, Brushes.Black, Math.Max(0, (width - w) / 2f), y);
-                y += text == shopnameE ? 26 : 16;
+                Font f = headerLine == shopnameE ? head : new Font("Calibri", 11f, FontStyle.Bold);
+                float w = g.MeasureString(headerLine, f).Width;
+                g.DrawString(headerLine, f, Brushes.Black, Math.Max(0, (width - w) / 2f), y);
+                y += headerLine == shopnameE ? 26 : 16;
             }
             g.DrawString(line, bold, Brushes.Black, 0, y += 4);
             g.DrawString("ர.எண் : " + Billno_txt.Text, bold, Brushes.Black, 5, y += 14);
