@@ -1,444 +1,990 @@
-using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.SqlClient;
-using System.IO;
-using SelleBex.Properties;
-using SelleBex.Sales;
-using System.Drawing.Printing;
+using Guna.UI2.WinForms;
 
-namespace SelleBex.Sales
+namespace SelleBex.Sales;
+
+public partial class EditGSTBill : Form
 {
-	public partial class EditGSTBill : Form
-	{
-        private void A5Print_PrintPage(object sender, PrintPageEventArgs e)
-        {
-            int i = 1;
-            try
-            {
-                ShopInfo();
-                Bitmap image = SelleBex.Properties.Resources.SalesGstA5;
-                Image formImage = image;
-                e.Graphics.DrawImage(formImage, 0, 0, formImage.Width, formImage.Height);
-
-                int y = 0;
-                string logo = "";
-                string ImgWidth = "";
-                string ImgHeight = "";
-                int X = 50;
-
-                string logoQury = "select * from SalesPrintLogo_tbl ";
-                SqlCommand logoCmd = new SqlCommand(logoQury, DataBase.con);
-                SqlDataReader logoDtr = logoCmd.ExecuteReader();
-                if (logoDtr.Read())
-                {
-
-                    byte[] img = (byte[])logoDtr["Logo"];
-                    logo = logoDtr["Shopnamewithlogo"].ToString();
-                    ImgWidth = logoDtr["ImgWidth"].ToString();
-                    ImgHeight = logoDtr["ImgHeight"].ToString();
-                    X = X + Convert.ToInt32(ImgWidth);
-                    using (MemoryStream mem = new MemoryStream(img))
-                    {
-                        using (Image tmp = Image.FromStream(mem)) logoimg = new Bitmap(tmp);
-                    }
-                    float b5 = float.Parse(ImgHeight);
-                    var h = (120 - b5) / 2;
-                    Int16 H = Convert.ToInt16(h);
-                    Image newogoimg = logoimg;
-                    e.Graphics.DrawImage(newogoimg, 10, H);
-                }
-                else
-                {
-                    ImgWidth = "0";
-                    ImgHeight = "0";
-                    logo = "No";
-                }
-                logoDtr.Close();
-                if (logo == "Yes")
-                {
-                }
-                else
-                {
-                }
-                if (shopname != "")
-                {
-                    Font shopnamef = new Font("Cambria", 14, FontStyle.Bold);
-                    float shopnamefw = e.Graphics.MeasureString(shopname, shopnamef).Width;
-                    var shopnamelocationx = (e.PageBounds.Width - shopnamefw) / 2;
-                    Int16 shopnamex = Convert.ToInt16(shopnamelocationx);
-
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 14, FontStyle.Bold),
-                    Brushes.Black, new Point(shopnamex,y += 23));
-                }
-                if (doorno != "" && address != "")
-                {
-                    Font doornoaddressf = new Font("Cambria", 7, FontStyle.Bold);
-                    float doorwidth = e.Graphics.MeasureString(doorno + ", " + address, doornoaddressf).Width;
-                    var doorlocation = (e.PageBounds.Width - doorwidth) / 2;
-                    Int16 doorno1 = Convert.ToInt16(doorlocation);
-
-                    e.Graphics.DrawString(doorno + ", " + address, new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(doorno1,y += 22));
-                }
-                else if (doorno != "" && address == "")
-                {
-                    Font donof = new Font("Cambria", 7, FontStyle.Bold);
-                    float dnowidth = e.Graphics.MeasureString(doorno, donof).Width;
-                    var dnolocation = (e.PageBounds.Width - dnowidth) / 2;
-                    Int16 dno1 = Convert.ToInt16(dnolocation);
-                    e.Graphics.DrawString(doorno, new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(dno1,y += 22));
-                }
-                else if (doorno == "" && address != "")
-                {
-                    Font addressf = new Font("Cambria", 7, FontStyle.Bold);
-                    float addwidth = e.Graphics.MeasureString(address, addressf).Width;
-                    var addlocation = (e.PageBounds.Width - addwidth) / 2;
-                    Int16 add1 = Convert.ToInt16(addlocation);
-                    e.Graphics.DrawString(address, new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(add1,y += 22));
-                }
-                if (area2 != "")
-                {
-                    Font Areaf = new Font("Cambria", 7, FontStyle.Bold);
-                    float Areawidth = e.Graphics.MeasureString(area2, Areaf).Width;
-                    var area2location = (e.PageBounds.Width - Areawidth) / 2;
-                    Int16 area22 = Convert.ToInt16(area2location);
-                    e.Graphics.DrawString(area2, new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(area22,y += 11));
-                }
-                if (place != "")
-                {
-                    Font Placef = new Font("Cambria", 7, FontStyle.Bold);
-                    float Placewidth = e.Graphics.MeasureString(place, Placef).Width;
-                    var Placelocation = (e.PageBounds.Width - Placewidth) / 2;
-
-                    Int16 place1 = Convert.ToInt16(Placelocation);
-                    e.Graphics.DrawString(place, new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(place1,y += 11));
-                }
-                if (shopcontact != "")
-                {
-                    Font shopcontactf = new Font("Cambria", 7, FontStyle.Bold);
-                    float shopcontactwidth = e.Graphics.MeasureString("Contact :" + shopcontact, shopcontactf).Width;
-                    var shoplocation = (e.PageBounds.Width - shopcontactwidth) / 2;
-
-                    Int16 shopcontactxx = Convert.ToInt16(shoplocation);
-                    e.Graphics.DrawString("Contact :" + shopcontact, new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(shopcontactxx,y += 11));
-                }
-                if (gstno != "" && gstno != "0")
-                {
-                    Font gstnof = new Font("Cambria", 7, FontStyle.Bold);
-                    float gstnowidth = e.Graphics.MeasureString("GSTIN : " + gstno, gstnof).Width;
-                    var gstnolocation = (e.PageBounds.Width - gstnowidth) / 2;
-                    Int16 gstno1 = Convert.ToInt16(gstnolocation);
-
-                    e.Graphics.DrawString("GSTIN : " + gstno, new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(gstno1,y += 11));
-                }
-                if(licenseno != "" && licenseno != "0")
-                {
-                    Font licensenof = new Font("Cambria", 7, FontStyle.Bold);
-                    float licensenowidth = e.Graphics.MeasureString(licenseno, licensenof).Width;
-                    var licensenolocation = (e.PageBounds.Width - licensenowidth) / 2;
-                    Int16 licensenox = Convert.ToInt16(licensenolocation);
-                    e.Graphics.DrawString(licenseno, new Font("Cambria", 7, FontStyle.Bold),
-                      Brushes.Black, new Point(licensenox,y += 11));
-                }
-
-                //Party
-                e.Graphics.DrawString("Party Details:", new Font("Calibri", 10, FontStyle.Bold),
-                Brushes.Black, new Point(15, 120));
-                e.Graphics.DrawString(((CustomerName1_txt).Text), new Font("Cambria", 9, FontStyle.Bold),
-                Brushes.Black, new Point(15,136));
-
-                string cusaddress = "";
-                string mobile = "";
-                string cusdetail = "";
-                string k = CustomerName1_txt.Text;
-                string cusmobile = "select * from CustomerCard_tbl where name=@name";
-                SqlCommand cusmobileCmd = new SqlCommand(cusmobile, DataBase.con);
-                cusmobileCmd.Parameters.AddWithValue("@name", k);
-                SqlDataReader cusmobileDtr = cusmobileCmd.ExecuteReader();
-
-                if (cusmobileDtr.Read())
-                {
-                    cusaddress = cusmobileDtr[3].ToString();
-                    mobile = cusmobileDtr[4].ToString();
-                    cusdetail = cusmobileDtr[9].ToString();
-                }
-                cusmobileDtr.Close();
-
-                Graphics g = e.Graphics;
-                SizeF measureSize = g.MeasureString(cusaddress, new Font(new FontFamily("Cambria"), 8, FontStyle.Regular), 210);
-                g.DrawString(cusaddress, new Font(new FontFamily("Cambria"), 8, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(16, 155), measureSize), StringFormat.GenericTypographic);
-
-                e.Graphics.DrawString(mobile, new Font("Cambria", 8, FontStyle.Regular),
-                Brushes.Black, new Point(15,190));
-                e.Graphics.DrawString(cusdetail, new Font("Cambria", 8, FontStyle.Regular),
-                Brushes.Black, new Point(15,208));
-
-
-                e.Graphics.DrawString("Invoice No  ", new Font("Cambria", 12,FontStyle.Bold), Brushes.Black, new Point(245, 125));
-                e.Graphics.DrawString((BillNo_txt.Text), new Font("Cambria", 14, FontStyle.Bold), Brushes.Black, new Point(245, 150));
-
-            
-                DateTime interdate = Convert.ToDateTime(dateTimePicker1.Text);
-                string modifieddate = interdate.ToString("dd/MM/yyyy");
-                e.Graphics.DrawString("Invoice Date  ", new Font("Cambria", 8, FontStyle.Bold),
-               Brushes.Black, new Point(245,182));
-                e.Graphics.DrawString(modifieddate, new Font("Cambria", 8, FontStyle.Bold),
-               Brushes.Black, new Point(325,182));
-                e.Graphics.DrawString("Time  ", new Font("Cambria", 8, FontStyle.Bold),
-               Brushes.Black, new Point(245,199));
-                e.Graphics.DrawString(DateTime.Now.ToString("hh:mm:ss tt"), new Font("Cambria", 8, FontStyle.Bold),
-               Brushes.Black, new Point(325,199));
-
-                if (qrstatus == "True")
-                {
-                    QRCoder.QRCodeGenerator qrGenerator = new QRCoder.QRCodeGenerator();
-                    QRCoder.QRCodeData qrCodeData = qrGenerator.CreateQrCode("upi://pay?pa=" + upi + "&pn=" + MerchantName + " ", QRCoder.QRCodeGenerator.ECCLevel.Q);
-                    QRCoder.QRCode qrCode = new QRCoder.QRCode(qrCodeData);
-                    Bitmap qrCodegraphic = qrCode.GetGraphic(2);
-                    e.Graphics.DrawImage(qrCodegraphic, 425, 120);
-                }
-                else if(qramtstatus == "True")
-                {
-                    Decimal qrAmt = Convert.ToDecimal(FinalAmount1_lbl.Text);
-                    QRCoder.QRCodeGenerator qrGenerator = new QRCoder.QRCodeGenerator();
-                    QRCoder.QRCodeData qrCodeData = qrGenerator.CreateQrCode(
-                    "upi://pay?pa=" + upi + "&pn=" + MerchantName + "&am=" + qrAmt.ToString() + "&cu=INR", QRCoder.QRCodeGenerator.ECCLevel.Q);
-
-                    QRCoder.QRCode qrCode = new QRCoder.QRCode(qrCodeData);
-                    Bitmap qrCodeGraphichh = qrCode.GetGraphic(2);
-                    e.Graphics.DrawImage(qrCodeGraphichh, 425, 120);
-                }
-
-                Decimal v = Convert.ToDecimal(FinalAmount1_lbl.Text);
-                string amt = v.ToString("00");
-                string q = ConvertNumbertoWords(Convert.ToInt32(amt));
-                e.Graphics.DrawString("Amount In Words : " + q, new Font("cambria", 7, FontStyle.Bold),
-               Brushes.Black, new Point(10,660));
-
-
-                e.Graphics.DrawString("No.Of.Items : " + NoOfItem1_lbl.Text, new Font("Cambria", 8, FontStyle.Bold),
-              Brushes.Black, new Point(10,639));
-                e.Graphics.DrawString("Total Qty : " + TotQty_txt.Text, new Font("Cambria", 8, FontStyle.Bold),
-              Brushes.Black, new Point(200,639));
-
-
-                if (FinalAmount1_lbl.Text == "")
-                {
-                    FinalAmount1_lbl.Text = "0";
-                }
-
-                decimal nett = 0;
-                for (int l = 0; l < SaleBill1_Grid.Rows.Count; l++)
-                {
-                    nett += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["Amount"].Value);
-
-                }
-                string nnn = nett.ToString();
-                decimal ccc = Convert.ToDecimal(nnn);
-                decimal gg = Convert.ToDecimal(FinalAmount1_lbl.Text);
-                e.Graphics.DrawString(ccc.ToString("0.00"), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520, 644, format);
-
-
-
-                e.Graphics.DrawString("Authorized Signature ", new Font("Cambria", 8, FontStyle.Bold),
-                Brushes.Black, new Point(220,685));
-
-                if (gstmethod != "NonGst")
-                {
-                    e.Graphics.DrawString("Taxable", new Font("Cambria", 8, FontStyle.Bold),
-                    Brushes.Black, new Point(348,700));
-                    e.Graphics.DrawString((FinalTaxable_txt.Text), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520,700, format);
-                    e.Graphics.DrawString("Tax Value", new Font("Cambria", 8, FontStyle.Bold),
-                    Brushes.Black, new Point(348,740));
-                    decimal val = IGST_Check.Checked ? Convert.ToDecimal(TotIgst_txt.Text) : Convert.ToDecimal(CGSTTot_txt.Text) * 2;
-                    e.Graphics.DrawString(val.ToString("0.00"), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520,740, format);
-                }
-                e.Graphics.DrawString("SubTotal", new Font("Cambria", 8, FontStyle.Bold),
-                Brushes.Black, new Point(348,680));
-                e.Graphics.DrawString((SubTotal1_txt.Text), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520,680, format);
-
-                e.Graphics.DrawString("(-)Discount", new Font("Cambria", 8, FontStyle.Bold),
-              Brushes.Black, new Point(348,720));
-                e.Graphics.DrawString("Final", new Font("Cambria", 12, FontStyle.Bold),
-               Brushes.Black, new Point(348,760));
-                e.Graphics.DrawString((Discount1_txt.Text), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520,720, format);
-                e.Graphics.DrawString((gg.ToString("0.00")), new Font("Cambria", 12, FontStyle.Bold), Brushes.Black, 520,760, format);
-                if (gstmethod == "NonGst")
-                {
-                    e.Graphics.DrawString("Our Bank Details ", new Font("cambria", 8, FontStyle.Bold),
-               Brushes.Black, new Point(10, 685));
-                    e.Graphics.DrawString("BANK", new Font("cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(10, 700));
-                    e.Graphics.DrawString("Ac/N", new Font("cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(10, 715));
-                    e.Graphics.DrawString("Ac/No", new Font("cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(10, 730));
-                    e.Graphics.DrawString("IFSC", new Font("cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(10, 745));
-                    e.Graphics.DrawString("UPI", new Font("cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(10, 760));
-
-                    e.Graphics.DrawString(BankName, new Font("Cambria",7, FontStyle.Bold),
-                    Brushes.Black, new Point(70, 700));
-                    e.Graphics.DrawString(accholdername, new Font("Cambria", 7,FontStyle.Bold),
-                    Brushes.Black, new Point(70, 715));
-                    e.Graphics.DrawString(AccountNo, new Font("Cambria", 7,FontStyle.Bold),
-                    Brushes.Black, new Point(70, 730));
-                    e.Graphics.DrawString(IfscCode, new Font("Cambria", 7,FontStyle.Bold),
-                   Brushes.Black, new Point(70, 745));
-                    e.Graphics.DrawString(upi, new Font("Cambria", 7, FontStyle.Bold),
-                   Brushes.Black, new Point(70, 760));
-                }
-                else
-                {
-                    e.Graphics.DrawString("CGST", new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(50, 685));
-                    e.Graphics.DrawString("SGST", new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(110, 685));
-                    e.Graphics.DrawString("IGST", new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(170, 685));
-                    e.Graphics.DrawString("0%", new Font("Cambria", 7, FontStyle.Bold),
-                  Brushes.Black, new Point(10, 700));
-
-                    e.Graphics.DrawString(CGST0_txt.Text.ToString(), new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(50, 700));
-                    e.Graphics.DrawString(CGST0_txt.Text.ToString(), new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(110, 700));
-                    e.Graphics.DrawString((IGST0_txt.Text.ToString()), new Font("Cambria", 7, FontStyle.Bold),
-                   Brushes.Black, new Point(170, 700));
-
-                    e.Graphics.DrawString("5%", new Font("Cambria", 7, FontStyle.Bold),
-              Brushes.Black, new Point(10, 715));
-                    e.Graphics.DrawString((CGST25_txt.Text.ToString()), new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(50, 715));
-                    e.Graphics.DrawString((CGST25_txt.Text.ToString()), new Font("Cambria", 7, FontStyle.Bold),
-                   Brushes.Black, new Point(110, 715));
-                    e.Graphics.DrawString((IGST5_txt.Text.ToString()), new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(170, 715));
-                 
-                   
-                    e.Graphics.DrawString("12%", new Font("Cambria", 7, FontStyle.Bold),
-                   Brushes.Black, new Point(10, 730));
-                    e.Graphics.DrawString((CGST6_txt.Text.ToString()), new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(50, 730));
-                    e.Graphics.DrawString((CGST6_txt.Text.ToString()), new Font("Cambria", 7, FontStyle.Bold),
-                   Brushes.Black, new Point(110, 730));
-                    e.Graphics.DrawString((IGST12_txt.Text.ToString()), new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(170, 730));
-
-                    e.Graphics.DrawString("18%", new Font("Cambria", 7, FontStyle.Bold),
-                  Brushes.Black, new Point(10, 745));
-                    e.Graphics.DrawString((CGST9_txt.Text.ToString()), new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(50, 745));
-                    e.Graphics.DrawString((CGST9_txt.Text.ToString()), new Font("Cambria", 7, FontStyle.Bold),
-                   Brushes.Black, new Point(110, 745));
-                    e.Graphics.DrawString((IGST18_txt.Text.ToString()), new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(170, 745));
-
-                    e.Graphics.DrawString("28%", new Font("Cambria", 7, FontStyle.Bold),
-                Brushes.Black, new Point(10, 760));
-                    e.Graphics.DrawString((CGST14_txt.Text.ToString()), new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(50, 760));
-                    e.Graphics.DrawString((CGST14_txt.Text.ToString()), new Font("Cambria", 7, FontStyle.Bold),
-                   Brushes.Black, new Point(110, 760));
-                    e.Graphics.DrawString((IGST28_txt.Text.ToString()), new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(170, 760));
-                   
-                }
-                int r = 255;
-                while (m < SaleBill1_Grid.Rows.Count)
-                {
-
-                    if (r > 640)
-                    {
-
-                        e.HasMorePages = true;
-                        r = 255;
-                        pgno++;
-                        return;
-                    }
-
-                    string pdname = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
-                    string pdname1 = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
-
-                    string hsncode = "";
-                    string hsnn = "select * from Item_tbl where name=@name  ";
-                    SqlCommand hsn = new SqlCommand(hsnn, DataBase.con);
-                    hsn.Parameters.AddWithValue("@name", pdname);
-                    SqlDataReader hs = hsn.ExecuteReader();
-                    if (hs.Read())
-                    {
-                        hsncode = hs["hsn"].ToString();                 
-                    }
-                    hs.Close();
-
-                    string quantity = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
-                    string rate = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
-                    string amount = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
-                    string cgstper = "0";
-                    string discountperc = SaleBill1_Grid.Rows[m].Cells["Discountperc"].FormattedValue.ToString();
-                    string sgstper = "0";
-                    decimal gstpersgitcgst;
-                    gstpersgitcgst = 0;
-                    if (IGST_Check.Checked)
-                    {
-                         gstpersgitcgst = Convert.ToDecimal(SaleBill1_Grid.Rows[m].Cells[20].FormattedValue.ToString());
-                    }
-                    else
-                    {
-                        sgstper = SaleBill1_Grid.Rows[m].Cells["sgstperc"].FormattedValue.ToString();
-                        gstpersgitcgst = Convert.ToDecimal(sgstper) * 2;
-                    }
-                    string totals = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
-
-                    RectangleF sg = new RectangleF(10, 10, 200, 30);
-
-                    e.Graphics.DrawString(i.ToString(), new Font("Calibri", 9, FontStyle.Regular),
-                    Brushes.Black, new Point(10, r));
-                    int length = pdname1.Length;
-
-                    Graphics pg = e.Graphics;
-                    SizeF nameSize = pg.MeasureString(pdname1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 200);
-                    pg.DrawString(pdname1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(40, r), nameSize), StringFormat.GenericTypographic);
-
-                    Graphics k1 = e.Graphics;
-                    SizeF measureSize1 = k1.MeasureString(hsncode, new Font(new FontFamily("Calibri"), 9, FontStyle.Regular), 60);
-                    k1.DrawString(hsncode, new Font(new FontFamily("Calibri"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(245, r), measureSize1), StringFormat.GenericTypographic);
-                    e.Graphics.DrawString(quantity, new Font("Calibri", 9, FontStyle.Regular),Brushes.Black, 340, r, format);
-                    e.Graphics.DrawString(rate, new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 389, r, format);
-                    e.Graphics.DrawString((discountperc), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 430, r, format);
-                    e.Graphics.DrawString((gstpersgitcgst.ToString("0")), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 460, r, format);
-                    e.Graphics.DrawString(totals, new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 525, r, format);
-                    if(length > 130)
-                    {
-                        r += 30;
-                    }
-                    else if(length > 50)
-                    {
-                        r += 20;
-                    }
-                 
-                    r += 25;
-
-                    m++;
-                    i++;
-                }
-                pgno = 1;
-                m = 0;
-                i = 1;
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
-        }
-
+    private void InitializeComponent()
+    {
+        components = new Container();
+        Quantity_txt = new TextBox();
+        label23 = new Label();
+        groupBox2 = new GroupBox();
+        guna2HtmlLabel2 = new Guna2HtmlLabel();
+        PayNetAmount1_txt = new Guna2TextBox();
+        label8 = new Label();
+        panel3 = new Panel();
+        guna2HtmlLabel3 = new Guna2HtmlLabel();
+        guna2CustomGradientPanel3 = new Guna2CustomGradientPanel();
+        Update_btn = new Guna2GradientButton();
+        Print_btn = new Guna2GradientButton();
+        groupBox1 = new GroupBox();
+        label7 = new Label();
+        SGST0_txt = new TextBox();
+        label10 = new Label();
+        SGST14_txt = new TextBox();
+        label12 = new Label();
+        label15 = new Label();
+        SGST25_txt = new TextBox();
+        SGST9_txt = new TextBox();
+        label16 = new Label();
+        SGST6_txt = new TextBox();
+        groupBox3 = new GroupBox();
+        label40 = new Label();
+        IGST0_txt = new TextBox();
+        label41 = new Label();
+        cess1_txt = new TextBox();
+        label53 = new Label();
+        IGST28_txt = new TextBox();
+        label54 = new Label();
+        label55 = new Label();
+        IGST5_txt = new TextBox();
+        IGST18_txt = new TextBox();
+        label56 = new Label();
+        IGST12_txt = new TextBox();
+        groupBox4 = new GroupBox();
+        label57 = new Label();
+        CGST0_txt = new TextBox();
+        label58 = new Label();
+        CGST25_txt = new TextBox();
+        label86 = new Label();
+        CGST6_txt = new TextBox();
+        label87 = new Label();
+        CGST9_txt = new TextBox();
+        label88 = new Label();
+        CGST14_txt = new TextBox();
+        Close_btn = new Guna2GradientButton();
+        Clear_btn = new Guna2GradientButton();
+        PayType_combo = new Guna2ComboBox();
+        guna2HtmlLabel24 = new Guna2HtmlLabel();
+        Remaining1_txt = new Guna2TextBox();
+        guna2HtmlLabel25 = new Guna2HtmlLabel();
+        CusNoTextBox2 = new Guna2TextBox();
+        CusNo_lbl = new Guna2HtmlLabel();
+        Paid1_txt = new Guna2TextBox();
+        guna2HtmlLabel26 = new Guna2HtmlLabel();
+        RoundOff1_txt = new Guna2TextBox();
+        guna2HtmlLabel35 = new Guna2HtmlLabel();
+        SubTotal1_txt = new Guna2TextBox();
+        guna2HtmlLabel4 = new Guna2HtmlLabel();
+        NetAmount1_txt = new Guna2TextBox();
+        guna2HtmlLabel7 = new Guna2HtmlLabel();
+        guna2CustomGradientPanel1 = new Guna2CustomGradientPanel();
+        label1 = new Label();
+        guna2HtmlLabel5 = new Guna2HtmlLabel();
+        guna2HtmlLabel32 = new Guna2HtmlLabel();
+        guna2HtmlLabel42 = new Guna2HtmlLabel();
+        igst_lbl = new Label();
+        TotIgst_txt = new Guna2TextBox();
+        label9 = new Label();
+        FinalTaxable_txt = new Guna2TextBox();
+        SGSTTot_txt = new Guna2TextBox();
+        label22 = new Label();
+        label4 = new Label();
+        label6 = new Label();
+        CGSTTot_txt = new Guna2TextBox();
+        DiscountPerc_txt = new Guna2TextBox();
+        label2 = new Label();
+        TotTaxable_txt = new Guna2TextBox();
+        guna2HtmlLabel33 = new Guna2HtmlLabel();
+        TotQty_txt = new Guna2TextBox();
+        Discount1_txt = new Guna2TextBox();
+        FinalAmount1_lbl = new Guna2HtmlLabel();
+        guna2CustomGradientPanel4 = new Guna2CustomGradientPanel();
+        guna2HtmlLabel13 = new Guna2HtmlLabel();
+        GST_txt = new Guna2TextBox();
+        guna2HtmlLabel12 = new Guna2HtmlLabel();
+        State_txt = new Guna2TextBox();
+        guna2HtmlLabel11 = new Guna2HtmlLabel();
+        StateCode_txt = new Guna2TextBox();
+        guna2HtmlLabel10 = new Guna2HtmlLabel();
+        ModeOfTransport_txt = new Guna2TextBox();
+        guna2HtmlLabel9 = new Guna2HtmlLabel();
+        Address_txt = new Guna2TextBox();
+        guna2CustomGradientPanel5 = new Guna2CustomGradientPanel();
+        Salestype_txt = new System.Windows.Forms.ComboBox();
+        GstMethod_txt = new System.Windows.Forms.ComboBox();
+        guna2HtmlLabel1 = new Guna2HtmlLabel();
+        guna2HtmlLabel23 = new Guna2HtmlLabel();
+        dateTimePicker1 = new DateTimePicker();
+        guna2HtmlLabel21 = new Guna2HtmlLabel();
+        BillNo_txt = new Guna2TextBox();
+        guna2HtmlLabel15 = new Guna2HtmlLabel();
+        Visit_lbl = new Guna2HtmlLabel();
+        Points_lbl = new Guna2HtmlLabel();
+        guna2HtmlLabel36 = new Guna2HtmlLabel();
+        guna2HtmlLabel38 = new Guna2HtmlLabel();
+        PreBalance_txt = new Guna2TextBox();
+        guna2HtmlLabel34 = new Guna2HtmlLabel();
+        ContactNoComboBox1 = new Guna2TextBox();
+        guna2HtmlLabel28 = new Guna2HtmlLabel();
+        Push_btn = new Guna2GradientButton();
+        guna2HtmlLabel22 = new Guna2HtmlLabel();
+        CustomerName1_txt = new Guna2TextBox();
+        checkBox1 = new Guna2CheckBox();
+        IGST_Check = new Guna2CheckBox();
+        English_check = new Guna2CheckBox();
+        ProdCode_Check = new Guna2CheckBox();
+        Add1_btn = new Guna2GradientButton();
+        Delete1_btn = new Guna2GradientButton();
+        guna2CustomGradientPanel6 = new Guna2CustomGradientPanel();
+        ProductRefresh_btn = new Guna2GradientButton();
+        guna2GradientButton4 = new Guna2GradientButton();
+        ProdName1_txt = new System.Windows.Forms.ComboBox();
+        StockVal_lbl = new Guna2HtmlLabel();
+        guna2HtmlLabel31 = new Guna2HtmlLabel();
+        PClear_btn = new Guna2GradientButton();
+        ItemCode1_check = new Guna2CheckBox();
+        guna2HtmlLabel14 = new Guna2HtmlLabel();
+        Amount1_txt = new Guna2TextBox();
+        guna2HtmlLabel16 = new Guna2HtmlLabel();
+        guna2HtmlLabel17 = new Guna2HtmlLabel();
+        guna2HtmlLabel18 = new Guna2HtmlLabel();
+        CurDis_txt = new Guna2TextBox();
+        ShachetQty_txt = new Guna2TextBox();
+        UnitPrice1_txt = new Guna2TextBox();
+        guna2HtmlLabel19 = new Guna2HtmlLabel();
+        guna2HtmlLabel20 = new Guna2HtmlLabel();
+        ProdId1_txt = new Guna2TextBox();
+        guna2HtmlLabel29 = new Guna2HtmlLabel();
+        BatchNo_txt = new Guna2TextBox();
+        System_txt = new Guna2TextBox();
+        guna2HtmlLabel27 = new Guna2HtmlLabel();
+        Item_txt = new Guna2TextBox();
+        dataGridView1 = new Guna2DataGridView();
+        panel12 = new Guna2CustomGradientPanel();
+        guna2HtmlLabel8 = new Guna2HtmlLabel();
+        guna2CustomGradientPanel2 = new Guna2CustomGradientPanel();
+        guna2GradientButton2 = new Guna2GradientButton();
+        dataGridView6 = new Guna2DataGridView();
+        NewDataGridView1 = new Guna2DataGridView();
+        SaleBill1_Grid = new Guna2DataGridView();
+        barcode = new DataGridViewTextBoxColumn();
+        ProductName = new DataGridViewTextBoxColumn();
+        purprice = new DataGridViewTextBoxColumn();
+        mrprate = new DataGridViewTextBoxColumn();
+        Price = new DataGridViewTextBoxColumn();
+        box = new DataGridViewTextBoxColumn();
+        shachet = new DataGridViewTextBoxColumn();
+        Qty = new DataGridViewTextBoxColumn();
+        Total = new DataGridViewTextBoxColumn();
+        curdis = new DataGridViewTextBoxColumn();
+        Discountperc = new DataGridViewTextBoxColumn();
+        discountamt = new DataGridViewTextBoxColumn();
+        taxable = new DataGridViewTextBoxColumn();
+        cgstperc = new DataGridViewTextBoxColumn();
+        cgstamount = new DataGridViewTextBoxColumn();
+        sgstperc = new DataGridViewTextBoxColumn();
+        sgstamount = new DataGridViewTextBoxColumn();
+        Igstperc = new DataGridViewTextBoxColumn();
+        igstamount = new DataGridViewTextBoxColumn();
+        cessperc = new DataGridViewTextBoxColumn();
+        cessamount = new DataGridViewTextBoxColumn();
+        Amount = new DataGridViewTextBoxColumn();
+        hsn = new DataGridViewTextBoxColumn();
+        batchno = new DataGridViewTextBoxColumn();
+        ExpDt = new DataGridViewTextBoxColumn();
+        sno = new DataGridViewTextBoxColumn();
+        id = new DataGridViewTextBoxColumn();
+        BatchID = new DataGridViewTextBoxColumn();
+        salesid = new DataGridViewTextBoxColumn();
+        Name_txt = new Guna2TextBox();
+        printPreviewDialog4 = new PrintPreviewDialog();
+        A5NonGstPrint = new System.Drawing.Printing.PrintDocument();
+        A5Print = new System.Drawing.Printing.PrintDocument();
+        Print4InchMrpTamil = new System.Drawing.Printing.PrintDocument();
+        Print4InchMrpEnglish = new System.Drawing.Printing.PrintDocument();
+        ThermalEnglishMrp3InchPrint = new System.Drawing.Printing.PrintDocument();
+        Print4InchEnglish = new System.Drawing.Printing.PrintDocument();
+        print4InchTamil = new System.Drawing.Printing.PrintDocument();
+        A4Print = new System.Drawing.Printing.PrintDocument();
+        ThermalTamil3inchMrp = new System.Drawing.Printing.PrintDocument();
+        TermalEnglishPrint = new System.Drawing.Printing.PrintDocument();
+        _serialPort = new System.IO.Ports.SerialPort(components);
+        ThermalPrint = new System.Drawing.Printing.PrintDocument();
+        printPreviewDialog1 = new PrintPreviewDialog();
+        DotMatrixPrint = new System.Drawing.Printing.PrintDocument();
+        MRP_Check = new System.Windows.Forms.CheckBox();
+        Panel2 = new Guna2CustomGradientPanel();
+        OtherTotalAmount_txt = new Guna2TextBox();
+        guna2HtmlLabel30 = new Guna2HtmlLabel();
+        guna2DataGridView2 = new Guna2DataGridView();
+        dataGridViewTextBoxColumn1 = new DataGridViewTextBoxColumn();
+        dataGridViewTextBoxColumn2 = new DataGridViewTextBoxColumn();
+        oid = new DataGridViewTextBoxColumn();
+        otherpaymentdelete_btn = new Guna2GradientButton();
+        otherpaymentadd_btn = new Guna2GradientButton();
+        OtherAddAmount_txt = new Guna2TextBox();
+        guna2HtmlLabel37 = new Guna2HtmlLabel();
+        OtherPayType_combo = new Guna2ComboBox();
+        guna2HtmlLabel39 = new Guna2HtmlLabel();
+        BillAmount_txt = new Guna2TextBox();
+        OtherBillno_txt = new Guna2TextBox();
+        guna2HtmlLabel40 = new Guna2HtmlLabel();
+        guna2HtmlLabel41 = new Guna2HtmlLabel();
+        A5Landscape = new System.Drawing.Printing.PrintDocument();
+        Tamil = new System.Drawing.Printing.PrintDocument();
+        English = new System.Drawing.Printing.PrintDocument();
+        guna2CustomGradientPanel7 = new Guna2CustomGradientPanel();
+        guna2GroupBox4 = new Guna2GroupBox();
+        guna2GroupBox2 = new Guna2GroupBox();
+        NoOfItem1_lbl = new Guna2HtmlLabel();
+        groupBox2.SuspendLayout();
+        panel3.SuspendLayout();
+        guna2CustomGradientPanel3.SuspendLayout();
+        groupBox1.SuspendLayout();
+        groupBox3.SuspendLayout();
+        groupBox4.SuspendLayout();
+        guna2CustomGradientPanel1.SuspendLayout();
+        guna2CustomGradientPanel4.SuspendLayout();
+        guna2CustomGradientPanel5.SuspendLayout();
+        guna2CustomGradientPanel6.SuspendLayout();
+        ((ISupportInitialize)dataGridView1).BeginInit();
+        panel12.SuspendLayout();
+        guna2CustomGradientPanel2.SuspendLayout();
+        ((ISupportInitialize)dataGridView6).BeginInit();
+        ((ISupportInitialize)NewDataGridView1).BeginInit();
+        ((ISupportInitialize)SaleBill1_Grid).BeginInit();
+        Panel2.SuspendLayout();
+        ((ISupportInitialize)guna2DataGridView2).BeginInit();
+        guna2CustomGradientPanel7.SuspendLayout();
+        guna2GroupBox4.SuspendLayout();
+        guna2GroupBox2.SuspendLayout();
+        SuspendLayout();
+        // 
+        // Quantity_txt
+        // 
+        Quantity_txt.Font = new Font("Calibri", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+        Quantity_txt.Location = new Point(639, 12);
+        Quantity_txt.Name = "Quantity_txt";
+        Quantity_txt.Size = new Size(64, 26);
+        Quantity_txt.TabIndex = 7;
+        Quantity_txt.Visible = false;
+        Quantity_txt.KeyDown += Quantity_txt_KeyDown;
+        // 
+        // label23
+        // 
+        label23.AutoSize = true;
+        label23.Font = new Font("Calibri", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
+        label23.ForeColor = Color.White;
+        label23.Location = new Point(639, -9);
+        label23.Name = "label23";
+        label23.Size = new Size(33, 19);
+        label23.TabIndex = 6;
+        label23.Text = "Box";
+        label23.Visible = false;
+        // 
+        // groupBox2
+        // 
+        groupBox2.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+        groupBox2.Controls.Add(guna2HtmlLabel2);
+        groupBox2.Controls.Add(PayNetAmount1_txt);
+        groupBox2.ForeColor = Color.White;
+        groupBox2.Location = new Point(1038, 457);
+        groupBox2.Name = "groupBox2";
+        groupBox2.Size = new Size(81, 41);
+        groupBox2.TabIndex = 44;
+        groupBox2.TabStop = false;
+        groupBox2.Text = "Payment";
+        groupBox2.Visible = false;
+        // 
+        // guna2HtmlLabel2
+        // 
+        guna2HtmlLabel2.BackColor = Color.Transparent;
+        guna2HtmlLabel2.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold);
+        guna2HtmlLabel2.ForeColor = Color.DimGray;
+        guna2HtmlLabel2.Location = new Point(63, 17);
+        guna2HtmlLabel2.Name = "guna2HtmlLabel2";
+        guna2HtmlLabel2.Size = new Size(87, 26);
+        guna2HtmlLabel2.TabIndex = 1;
+        guna2HtmlLabel2.Text = "NetAmount";
+        // 
+        // PayNetAmount1_txt
+        // 
+        PayNetAmount1_txt.BackColor = SystemColors.Control;
+        PayNetAmount1_txt.BorderColor = Color.DimGray;
+        PayNetAmount1_txt.BorderRadius = 5;
+        PayNetAmount1_txt.Cursor = Cursors.IBeam;
+        PayNetAmount1_txt.DefaultText = "";
+        PayNetAmount1_txt.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+        PayNetAmount1_txt.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+        PayNetAmount1_txt.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+        PayNetAmount1_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+        PayNetAmount1_txt.FillColor = SystemColors.Control;
+        PayNetAmount1_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+        PayNetAmount1_txt.Font = new Font("Cambria", 11.25f);
+        PayNetAmount1_txt.ForeColor = Color.DimGray;
+        PayNetAmount1_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+        PayNetAmount1_txt.Location = new Point(12, 35);
+        PayNetAmount1_txt.Margin = new Padding(4);
+        PayNetAmount1_txt.Name = "PayNetAmount1_txt";
+        PayNetAmount1_txt.PasswordChar = '\0';
+        PayNetAmount1_txt.PlaceholderText = "";
+        PayNetAmount1_txt.SelectedText = "";
+        PayNetAmount1_txt.Size = new Size(138, 28);
+        PayNetAmount1_txt.TabIndex = 6;
+        // 
+        // label8
+        // 
+        label8.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+        label8.AutoSize = true;
+        label8.Font = new Font("Calibri", 12f);
+        label8.ForeColor = Color.White;
+        label8.Location = new Point(-82, 5);
+        label8.Name = "label8";
+        label8.Size = new Size(70, 19);
+        label8.TabIndex = 37;
+        label8.Text = "RoundOff";
+        label8.Visible = false;
+        // 
+        // panel3
+        // 
+        panel3.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+        panel3.BorderStyle = BorderStyle.FixedSingle;
+        panel3.Controls.Add(label8);
+        panel3.Location = new Point(1143, 457);
+        panel3.Name = "panel3";
+        panel3.Size = new Size(187, 38);
+        panel3.TabIndex = 46;
+        panel3.Visible = false;
+        // 
+        // guna2HtmlLabel3
+        // 
+        guna2HtmlLabel3.BackColor = Color.Transparent;
+        guna2HtmlLabel3.Font = new Font("Sitka Display", 20.25f, FontStyle.Bold);
+        guna2HtmlLabel3.ForeColor = Color.Black;
+        guna2HtmlLabel3.Location = new Point(14, 9);
+        guna2HtmlLabel3.Name = "guna2HtmlLabel3";
+        guna2HtmlLabel3.Size = new Size(114, 41);
+        guna2HtmlLabel3.TabIndex = 49;
+        guna2HtmlLabel3.Text = "Edit Sales";
+        // 
+        // guna2CustomGradientPanel3
+        // 
+        guna2CustomGradientPanel3.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+        guna2CustomGradientPanel3.AutoScroll = true;
+        guna2CustomGradientPanel3.BackColor = Color.Transparent;
+        guna2CustomGradientPanel3.BorderColor = Color.Black;
+        guna2CustomGradientPanel3.BorderThickness = 1;
+        guna2CustomGradientPanel3.Controls.Add(Update_btn);
+        guna2CustomGradientPanel3.Controls.Add(Print_btn);
+        guna2CustomGradientPanel3.Controls.Add(groupBox1);
+        guna2CustomGradientPanel3.Controls.Add(groupBox3);
+        guna2CustomGradientPanel3.Controls.Add(groupBox4);
+        guna2CustomGradientPanel3.Controls.Add(Close_btn);
+        guna2CustomGradientPanel3.Controls.Add(Clear_btn);
+        guna2CustomGradientPanel3.Controls.Add(PayType_combo);
+        guna2CustomGradientPanel3.Controls.Add(guna2HtmlLabel24);
+        guna2CustomGradientPanel3.Controls.Add(Remaining1_txt);
+        guna2CustomGradientPanel3.Controls.Add(guna2HtmlLabel25);
+        guna2CustomGradientPanel3.Controls.Add(CusNoTextBox2);
+        guna2CustomGradientPanel3.Controls.Add(CusNo_lbl);
+        guna2CustomGradientPanel3.Controls.Add(Paid1_txt);
+        guna2CustomGradientPanel3.Controls.Add(guna2HtmlLabel26);
+        guna2CustomGradientPanel3.FillColor = Color.Transparent;
+        guna2CustomGradientPanel3.FillColor2 = Color.Transparent;
+        guna2CustomGradientPanel3.FillColor3 = Color.Transparent;
+        guna2CustomGradientPanel3.FillColor4 = Color.Transparent;
+        guna2CustomGradientPanel3.Location = new Point(14, 604);
+        guna2CustomGradientPanel3.Name = "guna2CustomGradientPanel3";
+        guna2CustomGradientPanel3.Size = new Size(1322, 66);
+        guna2CustomGradientPanel3.TabIndex = 3;
+        // 
+        // Update_btn
+        // 
+        Update_btn.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+        Update_btn.BackColor = Color.Transparent;
+        Update_btn.BorderRadius = 10;
+        Update_btn.DisabledState.BorderColor = Color.DarkGray;
+        Update_btn.DisabledState.CustomBorderColor = Color.DarkGray;
+        Update_btn.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+        Update_btn.DisabledState.FillColor2 = Color.FromArgb(169, 169, 169);
+        Update_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+        Update_btn.FillColor = Color.FromArgb(64, 64, 64);
+        Update_btn.FillColor2 = Color.FromArgb(64, 64, 64);
+        Update_btn.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold);
+        Update_btn.ForeColor = Color.White;
+        Update_btn.Location = new Point(829, 12);
+        Update_btn.Name = "Update_btn";
+        Update_btn.Padding = new Padding(0, 0, 0, 3);
+        Update_btn.Size = new Size(118, 42);
+        Update_btn.TabIndex = 0;
+        Update_btn.Text = "Update - F4";
+        Update_btn.Click += Update_btn_Click;
+        // 
+        // Print_btn
+        // 
+        Print_btn.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+        Print_btn.BackColor = Color.Transparent;
+        Print_btn.BorderRadius = 10;
+        Print_btn.DisabledState.BorderColor = Color.DarkGray;
+        Print_btn.DisabledState.CustomBorderColor = Color.DarkGray;
+        Print_btn.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+        Print_btn.DisabledState.FillColor2 = Color.FromArgb(169, 169, 169);
+        Print_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+        Print_btn.FillColor = Color.FromArgb(0, 151, 220);
+        Print_btn.FillColor2 = Color.FromArgb(0, 151, 220);
+        Print_btn.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold);
+        Print_btn.ForeColor = Color.White;
+        Print_btn.Location = new Point(951, 12);
+        Print_btn.Name = "Print_btn";
+        Print_btn.Padding = new Padding(0, 0, 0, 3);
+        Print_btn.Size = new Size(129, 42);
+        Print_btn.TabIndex = 214;
+        Print_btn.Text = "Preview - F9";
+        Print_btn.Click += Print_btn_Click;
+        // 
+        // groupBox1
+        // 
+        groupBox1.Controls.Add(label7);
+        groupBox1.Controls.Add(SGST0_txt);
+        groupBox1.Controls.Add(label10);
+        groupBox1.Controls.Add(SGST14_txt);
+        groupBox1.Controls.Add(label12);
+        groupBox1.Controls.Add(label15);
+        groupBox1.Controls.Add(SGST25_txt);
+        groupBox1.Controls.Add(SGST9_txt);
+        groupBox1.Controls.Add(label16);
+        groupBox1.Controls.Add(SGST6_txt);
+        groupBox1.ForeColor = Color.White;
+        groupBox1.Location = new Point(681, 27);
+        groupBox1.Name = "groupBox1";
+        groupBox1.Size = new Size(56, 26);
+        groupBox1.TabIndex = 210;
+        groupBox1.TabStop = false;
+        groupBox1.Text = "SGST";
+        groupBox1.Visible = false;
+        // 
+        // label7
+        // 
+        label7.AutoSize = true;
+        label7.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label7.ForeColor = Color.White;
+        label7.Location = new Point(6, 18);
+        label7.Name = "label7";
+        label7.Size = new Size(26, 14);
+        label7.TabIndex = 0;
+        label7.Text = "0%";
+        // 
+        // SGST0_txt
+        // 
+        SGST0_txt.Font = new Font("Cambria", 8.25f);
+        SGST0_txt.Location = new Point(10, 34);
+        SGST0_txt.Name = "SGST0_txt";
+        SGST0_txt.ReadOnly = true;
+        SGST0_txt.Size = new Size(96, 20);
+        SGST0_txt.TabIndex = 1;
+        SGST0_txt.TabStop = false;
+        // 
+        // label10
+        // 
+        label10.AutoSize = true;
+        label10.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label10.ForeColor = Color.White;
+        label10.Location = new Point(108, 57);
+        label10.Name = "label10";
+        label10.Size = new Size(33, 14);
+        label10.TabIndex = 8;
+        label10.Text = "14%";
+        // 
+        // SGST14_txt
+        // 
+        SGST14_txt.Font = new Font("Cambria", 8.25f);
+        SGST14_txt.Location = new Point(113, 73);
+        SGST14_txt.Name = "SGST14_txt";
+        SGST14_txt.ReadOnly = true;
+        SGST14_txt.Size = new Size(92, 20);
+        SGST14_txt.TabIndex = 9;
+        SGST14_txt.TabStop = false;
+        // 
+        // label12
+        // 
+        label12.AutoSize = true;
+        label12.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label12.ForeColor = Color.White;
+        label12.Location = new Point(105, 18);
+        label12.Name = "label12";
+        label12.Size = new Size(36, 14);
+        label12.TabIndex = 2;
+        label12.Text = "2.5%";
+        // 
+        // label15
+        // 
+        label15.AutoSize = true;
+        label15.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label15.ForeColor = Color.White;
+        label15.Location = new Point(6, 57);
+        label15.Name = "label15";
+        label15.Size = new Size(26, 14);
+        label15.TabIndex = 6;
+        label15.Text = "9%";
+        // 
+        // SGST25_txt
+        // 
+        SGST25_txt.Font = new Font("Cambria", 8.25f);
+        SGST25_txt.Location = new Point(110, 34);
+        SGST25_txt.Name = "SGST25_txt";
+        SGST25_txt.ReadOnly = true;
+        SGST25_txt.Size = new Size(94, 20);
+        SGST25_txt.TabIndex = 3;
+        SGST25_txt.TabStop = false;
+        // 
+        // SGST9_txt
+        // 
+        SGST9_txt.Font = new Font("Cambria", 8.25f);
+        SGST9_txt.Location = new Point(11, 73);
+        SGST9_txt.Name = "SGST9_txt";
+        SGST9_txt.ReadOnly = true;
+        SGST9_txt.Size = new Size(95, 20);
+        SGST9_txt.TabIndex = 7;
+        SGST9_txt.TabStop = false;
+        // 
+        // label16
+        // 
+        label16.AutoSize = true;
+        label16.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label16.ForeColor = Color.White;
+        label16.Location = new Point(204, 17);
+        label16.Name = "label16";
+        label16.Size = new Size(26, 14);
+        label16.TabIndex = 4;
+        label16.Text = "6%";
+        // 
+        // SGST6_txt
+        // 
+        SGST6_txt.Font = new Font("Cambria", 8.25f);
+        SGST6_txt.Location = new Point(209, 33);
+        SGST6_txt.Name = "SGST6_txt";
+        SGST6_txt.ReadOnly = true;
+        SGST6_txt.Size = new Size(92, 20);
+        SGST6_txt.TabIndex = 5;
+        SGST6_txt.TabStop = false;
+        // 
+        // groupBox3
+        // 
+        groupBox3.Controls.Add(label40);
+        groupBox3.Controls.Add(IGST0_txt);
+        groupBox3.Controls.Add(label41);
+        groupBox3.Controls.Add(cess1_txt);
+        groupBox3.Controls.Add(label53);
+        groupBox3.Controls.Add(IGST28_txt);
+        groupBox3.Controls.Add(label54);
+        groupBox3.Controls.Add(label55);
+        groupBox3.Controls.Add(IGST5_txt);
+        groupBox3.Controls.Add(IGST18_txt);
+        groupBox3.Controls.Add(label56);
+        groupBox3.Controls.Add(IGST12_txt);
+        groupBox3.ForeColor = Color.White;
+        groupBox3.Location = new Point(686, 21);
+        groupBox3.Name = "groupBox3";
+        groupBox3.Size = new Size(54, 32);
+        groupBox3.TabIndex = 211;
+        groupBox3.TabStop = false;
+        groupBox3.Text = "IGST/CESS";
+        groupBox3.Visible = false;
+        // 
+        // label40
+        // 
+        label40.AutoSize = true;
+        label40.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label40.ForeColor = Color.White;
+        label40.Location = new Point(9, 13);
+        label40.Name = "label40";
+        label40.Size = new Size(26, 14);
+        label40.TabIndex = 0;
+        label40.Text = "0%";
+        // 
+        // IGST0_txt
+        // 
+        IGST0_txt.Font = new Font("Cambria", 8.25f);
+        IGST0_txt.Location = new Point(13, 29);
+        IGST0_txt.Name = "IGST0_txt";
+        IGST0_txt.ReadOnly = true;
+        IGST0_txt.Size = new Size(96, 20);
+        IGST0_txt.TabIndex = 1;
+        IGST0_txt.TabStop = false;
+        // 
+        // label41
+        // 
+        label41.AutoSize = true;
+        label41.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label41.ForeColor = Color.White;
+        label41.Location = new Point(209, 52);
+        label41.Name = "label41";
+        label41.Size = new Size(32, 14);
+        label41.TabIndex = 10;
+        label41.Text = "Cess";
+        // 
+        // cess1_txt
+        // 
+        cess1_txt.Font = new Font("Cambria", 8.25f);
+        cess1_txt.Location = new Point(214, 68);
+        cess1_txt.Name = "cess1_txt";
+        cess1_txt.ReadOnly = true;
+        cess1_txt.Size = new Size(92, 20);
+        cess1_txt.TabIndex = 11;
+        cess1_txt.TabStop = false;
+        // 
+        // label53
+        // 
+        label53.AutoSize = true;
+        label53.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label53.ForeColor = Color.White;
+        label53.Location = new Point(111, 52);
+        label53.Name = "label53";
+        label53.Size = new Size(33, 14);
+        label53.TabIndex = 8;
+        label53.Text = "28%";
+        // 
+        // IGST28_txt
+        // 
+        IGST28_txt.Font = new Font("Cambria", 8.25f);
+        IGST28_txt.Location = new Point(116, 68);
+        IGST28_txt.Name = "IGST28_txt";
+        IGST28_txt.ReadOnly = true;
+        IGST28_txt.Size = new Size(92, 20);
+        IGST28_txt.TabIndex = 9;
+        IGST28_txt.TabStop = false;
+        // 
+        // label54
+        // 
+        label54.AutoSize = true;
+        label54.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label54.ForeColor = Color.White;
+        label54.Location = new Point(108, 13);
+        label54.Name = "label54";
+        label54.Size = new Size(26, 14);
+        label54.TabIndex = 2;
+        label54.Text = "5%";
+        // 
+        // label55
+        // 
+        label55.AutoSize = true;
+        label55.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label55.ForeColor = Color.White;
+        label55.Location = new Point(9, 52);
+        label55.Name = "label55";
+        label55.Size = new Size(33, 14);
+        label55.TabIndex = 6;
+        label55.Text = "18%";
+        // 
+        // IGST5_txt
+        // 
+        IGST5_txt.Font = new Font("Cambria", 8.25f);
+        IGST5_txt.Location = new Point(113, 29);
+        IGST5_txt.Name = "IGST5_txt";
+        IGST5_txt.ReadOnly = true;
+        IGST5_txt.Size = new Size(94, 20);
+        IGST5_txt.TabIndex = 3;
+        IGST5_txt.TabStop = false;
+        // 
+        // IGST18_txt
+        // 
+        IGST18_txt.Font = new Font("Cambria", 8.25f);
+        IGST18_txt.Location = new Point(14, 68);
+        IGST18_txt.Name = "IGST18_txt";
+        IGST18_txt.ReadOnly = true;
+        IGST18_txt.Size = new Size(95, 20);
+        IGST18_txt.TabIndex = 7;
+        IGST18_txt.TabStop = false;
+        // 
+        // label56
+        // 
+        label56.AutoSize = true;
+        label56.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label56.ForeColor = Color.White;
+        label56.Location = new Point(207, 12);
+        label56.Name = "label56";
+        label56.Size = new Size(33, 14);
+        label56.TabIndex = 4;
+        label56.Text = "12%";
+        // 
+        // IGST12_txt
+        // 
+        IGST12_txt.Font = new Font("Cambria", 8.25f);
+        IGST12_txt.Location = new Point(212, 28);
+        IGST12_txt.Name = "IGST12_txt";
+        IGST12_txt.ReadOnly = true;
+        IGST12_txt.Size = new Size(92, 20);
+        IGST12_txt.TabIndex = 5;
+        IGST12_txt.TabStop = false;
+        // 
+        // groupBox4
+        // 
+        groupBox4.Controls.Add(label57);
+        groupBox4.Controls.Add(CGST0_txt);
+        groupBox4.Controls.Add(label58);
+        groupBox4.Controls.Add(CGST25_txt);
+        groupBox4.Controls.Add(label86);
+        groupBox4.Controls.Add(CGST6_txt);
+        groupBox4.Controls.Add(label87);
+        groupBox4.Controls.Add(CGST9_txt);
+        groupBox4.Controls.Add(label88);
+        groupBox4.Controls.Add(CGST14_txt);
+        groupBox4.ForeColor = Color.White;
+        groupBox4.Location = new Point(616, 8);
+        groupBox4.Name = "groupBox4";
+        groupBox4.Size = new Size(53, 28);
+        groupBox4.TabIndex = 209;
+        groupBox4.TabStop = false;
+        groupBox4.Text = "CGST";
+        groupBox4.Visible = false;
+        // 
+        // label57
+        // 
+        label57.AutoSize = true;
+        label57.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label57.ForeColor = Color.White;
+        label57.Location = new Point(12, 18);
+        label57.Name = "label57";
+        label57.Size = new Size(26, 14);
+        label57.TabIndex = 0;
+        label57.Text = "0%";
+        // 
+        // CGST0_txt
+        // 
+        CGST0_txt.Font = new Font("Cambria", 8.25f);
+        CGST0_txt.Location = new Point(10, 34);
+        CGST0_txt.Name = "CGST0_txt";
+        CGST0_txt.ReadOnly = true;
+        CGST0_txt.Size = new Size(96, 20);
+        CGST0_txt.TabIndex = 1;
+        CGST0_txt.TabStop = false;
+        // 
+        // label58
+        // 
+        label58.AutoSize = true;
+        label58.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label58.ForeColor = Color.White;
+        label58.Location = new Point(109, 16);
+        label58.Name = "label58";
+        label58.Size = new Size(36, 14);
+        label58.TabIndex = 2;
+        label58.Text = "2.5%";
+        // 
+        // CGST25_txt
+        // 
+        CGST25_txt.Font = new Font("Cambria", 8.25f);
+        CGST25_txt.Location = new Point(113, 32);
+        CGST25_txt.Name = "CGST25_txt";
+        CGST25_txt.ReadOnly = true;
+        CGST25_txt.Size = new Size(94, 20);
+        CGST25_txt.TabIndex = 3;
+        CGST25_txt.TabStop = false;
+        // 
+        // label86
+        // 
+        label86.AutoSize = true;
+        label86.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label86.ForeColor = Color.White;
+        label86.Location = new Point(207, 16);
+        label86.Name = "label86";
+        label86.Size = new Size(26, 14);
+        label86.TabIndex = 4;
+        label86.Text = "6%";
+        // 
+        // CGST6_txt
+        // 
+        CGST6_txt.Font = new Font("Cambria", 8.25f);
+        CGST6_txt.Location = new Point(212, 32);
+        CGST6_txt.Name = "CGST6_txt";
+        CGST6_txt.ReadOnly = true;
+        CGST6_txt.Size = new Size(92, 20);
+        CGST6_txt.TabIndex = 5;
+        CGST6_txt.TabStop = false;
+        // 
+        // label87
+        // 
+        label87.AutoSize = true;
+        label87.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label87.ForeColor = Color.White;
+        label87.Location = new Point(11, 57);
+        label87.Name = "label87";
+        label87.Size = new Size(26, 14);
+        label87.TabIndex = 6;
+        label87.Text = "9%";
+        // 
+        // CGST9_txt
+        // 
+        CGST9_txt.Font = new Font("Cambria", 8.25f);
+        CGST9_txt.Location = new Point(16, 73);
+        CGST9_txt.Name = "CGST9_txt";
+        CGST9_txt.ReadOnly = true;
+        CGST9_txt.Size = new Size(95, 20);
+        CGST9_txt.TabIndex = 7;
+        CGST9_txt.TabStop = false;
+        // 
+        // label88
+        // 
+        label88.AutoSize = true;
+        label88.Font = new Font("Cambria", 9f, FontStyle.Bold);
+        label88.ForeColor = Color.White;
+        label88.Location = new Point(112, 55);
+        label88.Name = "label88";
+        label88.Size = new Size(33, 14);
+        label88.TabIndex = 8;
+        label88.Text = "14%";
+        // 
+        // CGST14_txt
+        // 
+        CGST14_txt.Font = new Font("Cambria", 8.25f);
+        CGST14_txt.Location = new Point(117, 71);
+        CGST14_txt.Name = "CGST14_txt";
+        CGST14_txt.ReadOnly = true;
+        CGST14_txt.Size = new Size(92, 20);
+        CGST14_txt.TabIndex = 9;
+        CGST14_txt.TabStop = false;
+        // 
+        // Close_btn
+        // 
+        Close_btn.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+        Close_btn.BackColor = Color.Transparent;
+        Close_btn.BorderRadius = 10;
+        Close_btn.DisabledState.BorderColor = Color.DarkGray;
+        Close_btn.DisabledState.CustomBorderColor = Color.DarkGray;
+        Close_btn.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+        Close_btn.DisabledState.FillColor2 = Color.FromArgb(169, 169, 169);
+        Close_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+        Close_btn.FillColor = Color.FromArgb(128, 53, 136);
+        Close_btn.FillColor2 = Color.FromArgb(128, 53, 136);
+        Close_btn.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold);
+        Close_btn.ForeColor = Color.White;
+        Close_btn.Location = new Point(1206, 12);
+        Close_btn.Name = "Close_btn";
+        Close_btn.Padding = new Padding(0, 0, 0, 3);
+        Close_btn.Size = new Size(107, 42);
+        Close_btn.TabIndex = 2;
+        Close_btn.Text = "Close - Esc";
+        Close_btn.Click += Close_btn_Click;
+        // 
+        // Clear_btn
+        // 
+        Clear_btn.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+        Clear_btn.BackColor = Color.Transparent;
+        Clear_btn.BorderRadius = 10;
+        Clear_btn.DisabledState.BorderColor = Color.DarkGray;
+        Clear_btn.DisabledState.CustomBorderColor = Color.DarkGray;
+        Clear_btn.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+        Clear_btn.DisabledState.FillColor2 = Color.FromArgb(169, 169, 169);
+        Clear_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+        Clear_btn.FillColor = Color.DarkOrange;
+        Clear_btn.FillColor2 = Color.DarkOrange;
+        Clear_btn.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold);
+        Clear_btn.ForeColor = Color.White;
+        Clear_btn.Location = new Point(1084, 12);
+        Clear_btn.Name = "Clear_btn";
+        Clear_btn.Padding = new Padding(0, 0, 0, 3);
+        Clear_btn.Size = new Size(118, 42);
+        Clear_btn.TabIndex = 1;
+        Clear_btn.Text = "Refresh - F5";
+        Clear_btn.Click += Clear_btn_Click;
+        // 
+        // PayType_combo
+        // 
+        PayType_combo.BackColor = SystemColors.Control;
+        PayType_combo.BorderColor = Color.DimGray;
+        PayType_combo.BorderRadius = 5;
+        PayType_combo.DrawMode = DrawMode.OwnerDrawFixed;
+        PayType_combo.DropDownStyle = ComboBoxStyle.DropDownList;
+        PayType_combo.Enabled = false;
+        PayType_combo.FillColor = SystemColors.Control;
+        PayType_combo.FocusedColor = Color.FromArgb(94, 148, 255);
+        PayType_combo.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+        PayType_combo.Font = new Font("Cambria", 11.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+        PayType_combo.ForeColor = SystemColors.ActiveCaptionText;
+        PayType_combo.IntegralHeight = false;
+        PayType_combo.ItemHeight = 22;
+        PayType_combo.Location = new Point(9, 30);
+        PayType_combo.Name = "PayType_combo";
+        PayType_combo.Size = new Size(161, 28);
+        PayType_combo.TabIndex = 3;
+        PayType_combo.SelectedIndexChanged += PayType_combo_SelectedIndexChanged;
+        // 
+        // guna2HtmlLabel24
+        // 
+        guna2HtmlLabel24.BackColor = Color.Transparent;
+        guna2HtmlLabel24.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold);
+        guna2HtmlLabel24.ForeColor = Color.Black;
+        guna2HtmlLabel24.Location = new Point(9, 0);
+        guna2HtmlLabel24.Name = "guna2HtmlLabel24";
+        guna2HtmlLabel24.Size = new Size(105, 26);
+        guna2HtmlLabel24.TabIndex = 72;
+        guna2HtmlLabel24.Text = "Payment Type";
+        // 
+        // Remaining1_txt
+        // 
+        Remaining1_txt.BackColor = SystemColors.Control;
+        Remaining1_txt.BorderColor = Color.DimGray;
+        Remaining1_txt.BorderRadius = 5;
+        Remaining1_txt.Cursor = Cursors.IBeam;
+        Remaining1_txt.DefaultText = "";
+        Remaining1_txt.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+        Remaining1_txt.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+        Remaining1_txt.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+        Remaining1_txt.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+        Remaining1_txt.FillColor = SystemColors.Control;
+        Remaining1_txt.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+        Remaining1_txt.Font = new Font("Cambria", 11.25f);
+        Remaining1_txt.ForeColor = Color.Black;
+        Remaining1_txt.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+        Remaining1_txt.Location = new Point(300, 29);
+        Remaining1_txt.Margin = new Padding(4);
+        Remaining1_txt.Name = "Remaining1_txt";
+        Remaining1_txt.PasswordChar = '\0';
+        Remaining1_txt.PlaceholderText = "";
+        Remaining1_txt.SelectedText = "";
+        Remaining1_txt.Size = new Size(125, 28);
+        Remaining1_txt.TabIndex = 4;
+        Remaining1_txt.KeyPress += Remaining1_txt_KeyPress;
+        // 
+        // guna2HtmlLabel25
+        // 
+        guna2HtmlLabel25.BackColor = Color.Transparent;
+        guna2HtmlLabel25.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold);
+        guna2HtmlLabel25.ForeColor = Color.Black;
+        guna2HtmlLabel25.Location = new Point(299, 0);
+        guna2HtmlLabel25.Name = "guna2HtmlLabel25";
+        guna2HtmlLabel25.Size = new Size(83, 26);
+        guna2HtmlLabel25.TabIndex = 17;
+        guna2HtmlLabel25.Text = "Remaining";
+        // 
+        // CusNoTextBox2
+        // 
+        CusNoTextBox2.BackColor = SystemColors.Control;
+        CusNoTextBox2.BorderColor = Color.DimGray;
+        CusNoTextBox2.BorderRadius = 5;
+        CusNoTextBox2.Cursor = Cursors.IBeam;
+        CusNoTextBox2.DefaultText = "";
+        CusNoTextBox2.DisabledState.BorderColor = Color.FromArgb(208, 208, 208);
+        CusNoTextBox2.DisabledState.FillColor = Color.FromArgb(226, 226, 226);
+        CusNoTextBox2.DisabledState.ForeColor = Color.FromArgb(138, 138, 138);
+        CusNoTextBox2.DisabledState.PlaceholderForeColor = Color.FromArgb(138, 138, 138);
+        CusNoTextBox2.FillColor = SystemColors.Control;
+        CusNoTextBox2.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
+        CusNoTextBox2.Font = new Font("Cambria", 11.25f);
+        CusNoTextBox2.ForeColor = SystemColors.ActiveCaptionText;
+        CusNoTextBox2.HoverState.BorderColor = Color.FromArgb(94, 148, 255);
+        CusNoTextBox2.Location = new Point(431, 27);
+        CusNoTextBox2.Margin = new Padding(4);
+        CusNoTextBox2.Name = "CusNoTextBox2";
+        CusNoTextBox2.PasswordChar = '\0';
+        CusNoTextBox2.PlaceholderText = "";
+        CusNoTextBox2.ReadOnly = true;
+        CusNoTextBox2.SelectedText = "";
+        CusNoTextBox2.Size = new Size(69, 28);
+        CusNoTextBox2.TabIndex = 213;
+        CusNoTextBox2.Visible = false;
+        // 
+        // CusNo_lbl
+        // 
+        CusNo_lbl.BackColor = Color.Transparent;
+        CusNo_lbl.Font = new Font("Sitka Display", 12.75f, FontStyle.Bold);
+        InitializeComponentPart2();
+        InitializeComponentPart3();
+        InitializeComponentPart4();
+        InitializeComponentPart5();
     }
 }
