@@ -215,14 +215,14 @@ namespace SelleBex.Sales
                 for (i = 0; i < SaleBill1_Grid.Rows.Count; ++i, a++)
                 {
                     decimal o;
-                    string s1;
+                    string priceText;
                     o = 0;
                     // Every numeric cell is parsed from its formatted text, so the grid's display
                     // format must be something Convert.ToDecimal can read in the current culture.
                     o = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                    s1 = o.ToString();
+                    priceText = o.ToString();
 
-                    e.Graphics.DrawString(s1, new Font("Calibri (Body)", 7, FontStyle.Regular), System.Drawing.Brushes.Black, 223, k, format);
+                    e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 7, FontStyle.Regular), System.Drawing.Brushes.Black, 223, k, format);
                     decimal dd;
                     string textprint3, textprint2, textprint4, textprint51, textprint, textprintjj2, textprintrate;
                     dd = 0;
@@ -292,10 +292,10 @@ namespace SelleBex.Sales
                     string textprint3, textprint2, textprint4, textprint51, textprint, textprintjj2, textprintrate;
                     // Without MRP the hsn code is looked up for each row by product name. A name
                     // with no match in item_tbl simply leaves gg3 unset.
-                    string item = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                    string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                     string gg = "select hsn from item_tbl where name=@name";
                     SqlCommand gg2 = new SqlCommand(gg, DataBase.con);
-                    gg2.Parameters.AddWithValue("@name", item);
+                    gg2.Parameters.AddWithValue("@name", productName);
                     SqlDataReader gg1 = gg2.ExecuteReader();
                     if (gg1.Read())
                     {
@@ -364,17 +364,17 @@ namespace SelleBex.Sales
             mrpamt = 0;
             // The totals are summed from the raw cell values, not the formatted text. An empty
             // cell converts to 0. tamoutm is Σ Price × Qty and mrpamt is Σ mrprate × Qty.
-            for (int item = 0; item < SaleBill1_Grid.Rows.Count; item++)
+            for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
             {
-                tqty = tqty + Convert.ToDecimal(SaleBill1_Grid.Rows[item].Cells["Qty"].Value);
-                tamoutm = tamoutm + (Convert.ToDecimal(SaleBill1_Grid.Rows[item].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[item].Cells["Qty"].Value));
-                mrpamt = mrpamt + (Convert.ToDecimal(SaleBill1_Grid.Rows[item].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[item].Cells["Qty"].Value));
+                tqty = tqty + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Qty"].Value);
+                tamoutm = tamoutm + (Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Qty"].Value));
+                mrpamt = mrpamt + (Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Qty"].Value));
             }
-            string s1S, s2S;
-            s2S = mrpamt.ToString();
-            decimal mrp = Convert.ToDecimal(s2S);
-            s1S = tqty.ToString();
-            decimal reprintqty = Convert.ToDecimal(s1S);
+            string totalQtyText, mrpTotalText;
+            mrpTotalText = mrpamt.ToString();
+            decimal mrp = Convert.ToDecimal(mrpTotalText);
+            totalQtyText = tqty.ToString();
+            decimal reprintqty = Convert.ToDecimal(totalQtyText);
             e.Graphics.DrawString("T.Qty -: " + reprintqty.ToString(), new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(120, k + 15));
             e.Graphics.DrawString(tamoutm.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 270, k + 15, format);
 
@@ -560,9 +560,9 @@ namespace SelleBex.Sales
             itmdis = 0;
             // The item discount shown is the sum of the per-row discountamt values, printed only
             // when that sum is above zero.
-            for (int item = 0; item < SaleBill1_Grid.Rows.Count; item++)
+            for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
             {
-                itmdis = itmdis + Convert.ToDecimal(SaleBill1_Grid.Rows[item].Cells["discountamt"].Value);
+                itmdis = itmdis + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["discountamt"].Value);
             }
             if (itmdis > 0)
             {

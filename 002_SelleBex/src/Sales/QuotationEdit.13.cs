@@ -228,14 +228,14 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString(tot.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, ppn, format);
                 int hsncharCount = 0;
 
-                String s = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                String productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 Graphics g = e.Graphics;
                 // Measuring with a width of 128 gives the wrapped height of the item name, so long
                 // names wrap within the Item column instead of running into Qty at x 148.
-                SizeF textSize = g.MeasureString(s, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 128);
-                g.DrawString(s, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, ppn), textSize), StringFormat.GenericTypographic);
+                SizeF textSize = g.MeasureString(productName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 128);
+                g.DrawString(productName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, ppn), textSize), StringFormat.GenericTypographic);
 
-                hsncharCount = s.Length;
+                hsncharCount = productName.Length;
                 decimal lengthcheck = Convert.ToDecimal(hsncharCount);
                 // The row height is stepped by name length, not by the measured height: 30 or more
                 // characters advance 50, 20 to 29 advance 30, and shorter names advance 18. A name

@@ -642,8 +642,8 @@ namespace SelleBex.Sales
             float width = e.Graphics.MeasureString("Total ₹: " + totalpayableAmt.ToString("0.00"), ff).Width;
             float xPos =
                    (e.PageSettings.PrintableArea.Width - width) / 2;
-            int x1 = Convert.ToInt16(xPos);
-            e.Graphics.DrawString("Total ₹: " + totalpayableAmt.ToString("0.00"), new System.Drawing.Font("Tahoma", 14, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(x1, y = y + 33));
+            int totalLeft = Convert.ToInt16(xPos);
+            e.Graphics.DrawString("Total ₹: " + totalpayableAmt.ToString("0.00"), new System.Drawing.Font("Tahoma", 14, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(totalLeft, y = y + 33));
 
             // The terms block appears if either description is non-empty. Each bullet advances by
             // a fixed 28 pixels whatever length the wrapped text has.

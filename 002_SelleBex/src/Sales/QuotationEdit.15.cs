@@ -39,17 +39,17 @@ namespace SelleBex.Sales
                 }
                 // The stored width and height are kept as text and must parse as numbers. An empty
                 // or non-numeric value throws here and stops the page.
-                float x3 = (float.Parse(imagewidth));
+                float logoWidth = (float.Parse(imagewidth));
                 // An image or text is centred by halving the space left over in the printable
                 // width. For example, a width of 280 and an image of 200 gives a left edge at 40.
                 // If the item is wider than the page, the result is negative and it is drawn
                 // partly off the left edge.
-                float x33 = (e.PageSettings.PrintableArea.Width - x3) / 2;
+                float logoX = (e.PageSettings.PrintableArea.Width - logoWidth) / 2;
                 // Convert.ToInt16 rounds to the nearest whole number and throws OverflowException
                 // outside the range -32768 to 32767.
-                int xss = Convert.ToInt16(x33);
+                int logoLeft = Convert.ToInt16(logoX);
                 Image LoadLogoImage = logoimg;
-                e.Graphics.DrawImage(LoadLogoImage, xss, 10);
+                e.Graphics.DrawImage(LoadLogoImage, logoLeft, 10);
                 // The header text starts just below the logo: 10 units of top margin plus the
                 // stored image height.
                 offset = 10 + Convert.ToInt16(imgheightlenth);

@@ -26,7 +26,7 @@ namespace SelleBex.Sales
         /// </summary>
         void Print4InchMrpTamil_PrintPage(object sender, PrintPageEventArgs e)
         {
-            int s = 1;
+            int serialNo = 1;
             ShopInfo();
             int y = 0;
             // logoHW starts at "0" so that the subtraction below has a number to work with.
@@ -188,7 +188,7 @@ namespace SelleBex.Sales
             // From here on, xxx is the cursor. y is no longer advanced.
             int xxx = y = y + 15;
             // The loop sets the field i to 0, so every print starts from the first grid row.
-            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, s++)
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, serialNo++)
             {
 
                 #region Total Display
@@ -679,7 +679,7 @@ namespace SelleBex.Sales
             e.Graphics.DrawString(head5, new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(point2, xxx = xxx + 20));
             // Resets the row index and the serial counter so the next PrintPage call starts again
             // at the first grid row.
-            i = 0; s = 1;
+            i = 0; serialNo = 1;
         }
 
     }

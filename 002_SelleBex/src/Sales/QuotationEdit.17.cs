@@ -133,33 +133,33 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, Yposition = Yposition + 13));
 
 
-            int x8 = 5;
+            int headerX = 5;
 
-            e.Graphics.DrawString("Sno" , new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x8, Yposition = Yposition + 13));
+            e.Graphics.DrawString("Sno" , new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(headerX, Yposition = Yposition + 13));
             
         
-            e.Graphics.DrawString("Item", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x8 = x8 + 35, Yposition));
+            e.Graphics.DrawString("Item", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(headerX = headerX + 35, Yposition));
 
-            e.Graphics.DrawString("Qty", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x8 =x8+ 243, Yposition));
+            e.Graphics.DrawString("Qty", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(headerX =headerX+ 243, Yposition));
 
-            String s = "";
+            String showMrpColumn = "";
             string g2 = "select * from KitchenPrinter_tbl where mrp='True' and type = 'Quotation' ";
             SqlCommand cmmm1 = new SqlCommand(g2, DataBase.con);
             // This reader and the later ones are never closed. On one connection without multiple
             // active result sets, the next ExecuteReader throws while an earlier reader is still
             // open.
             SqlDataReader rr1 = cmmm1.ExecuteReader();
-            // A matching row in KitchenPrinter_tbl turns the Mrp column on. s carries that choice
+            // A matching row in KitchenPrinter_tbl turns the Mrp column on. showMrpColumn carries that choice
             // into the row loop, so the header and the row cells stay in step. When it is off,
             // Rate and Amount each move 50 units to the left in the header.
             if (rr1.Read())
             {
-                 s = "True";
-                e.Graphics.DrawString("Mrp", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x8 = x8 + 50, Yposition));
+                 showMrpColumn = "True";
+                e.Graphics.DrawString("Mrp", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(headerX = headerX + 50, Yposition));
             }
-            e.Graphics.DrawString("Rate", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x8 = x8 + 50, Yposition));
+            e.Graphics.DrawString("Rate", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(headerX = headerX + 50, Yposition));
 
-            e.Graphics.DrawString("Amount", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(x8 = x8 + 50, Yposition));
+            e.Graphics.DrawString("Amount", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(headerX = headerX + 50, Yposition));
 
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, Yposition = Yposition + 12));
           
@@ -187,7 +187,7 @@ namespace SelleBex.Sales
 
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["qty"].FormattedValue.ToString(), new Font("Times New Roman", 8, FontStyle.Bold), Brushes.Black, new Point(xy = xy + 270, ly), format);
 
-                if (s == "True")
+                if (showMrpColumn == "True")
                 {
                     e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString(), new Font("Times New Roman", 8, FontStyle.Bold), Brushes.Black, new Point(xy = xy + 55, ly), format);
                 }
@@ -242,8 +242,8 @@ namespace SelleBex.Sales
            
             // The string round trip leaves the value unchanged. The sum prints with the decimal's
             // own scale, for example 3.000 if the quantities carry three decimal places.
-            string s3 = d3.ToString();
-            decimal ss3 = Convert.ToDecimal(s3);
+            string totalQtyText = d3.ToString();
+            decimal ss3 = Convert.ToDecimal(totalQtyText);
             e.Graphics.DrawString("T.Qty -: " + ss3, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(160, ly + 15));
             decimal total12 = 0;
             for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
@@ -255,8 +255,8 @@ namespace SelleBex.Sales
 
             }
            
-            string s4 = total12.ToString();
-            decimal ss4 = Convert.ToDecimal(s4);
+            string mrpTotalText = total12.ToString();
+            decimal ss4 = Convert.ToDecimal(mrpTotalText);
 
 
             decimal total1 = 0;
@@ -266,8 +266,8 @@ namespace SelleBex.Sales
 
             }
 
-            string s5 = total1.ToString();
-            decimal ss = Convert.ToDecimal(s5);
+            string priceTotalText = total1.ToString();
+            decimal ss = Convert.ToDecimal(priceTotalText);
 
             string ggg = "";
             string ggg1 = "select * from GstSetting_tbl where type = 'Quotation'";

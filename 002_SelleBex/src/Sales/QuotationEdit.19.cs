@@ -235,8 +235,8 @@ namespace SelleBex.Sales
 
                 int slen = 0;
                 String pname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
-                String str = "select * from Item_tbl where name=@name";
-                SqlCommand cmd4 = new SqlCommand(str, DataBase.con);
+                String query = "select * from Item_tbl where name=@name";
+                SqlCommand cmd4 = new SqlCommand(query, DataBase.con);
                 cmd4.Parameters.AddWithValue("@name", pname);
                 SqlDataReader sdr = cmd4.ExecuteReader();
                 // The product's Tamil name replaces the grid name. Without a matching Item_tbl

@@ -103,7 +103,7 @@ namespace SelleBex.Sales
                             }
                             else
                             {
-                                int n = SaleBill1_Grid.Rows.Add();
+                                int newRowIndex = SaleBill1_Grid.Rows.Add();
                                 if (Quantity_txt.Text == "")
                                 {
                                     Quantity_txt.Text = "0";
@@ -117,54 +117,54 @@ namespace SelleBex.Sales
                                     getcessperc = "0";
                                 }
 
-                                SaleBill1_Grid.Rows[n].Cells["batchno"].Value = getbatch;
-                                SaleBill1_Grid.Rows[n].Cells["id"].Value = "";
-                                SaleBill1_Grid.Rows[n].Cells["salesid"].Value = "0";
-                                SaleBill1_Grid.Rows[n].Cells["barcode"].Value = ProdId1_txt.Text;
-                                SaleBill1_Grid.Rows[n].Cells["BatchID"].Value = getbatchid;
-                                SaleBill1_Grid.Rows[n].Cells["ExpDt"].Value = expdts;
-                                SaleBill1_Grid.Rows[n].Cells["box"].Value = 0;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["batchno"].Value = getbatch;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["id"].Value = "";
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["salesid"].Value = "0";
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["barcode"].Value = ProdId1_txt.Text;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["BatchID"].Value = getbatchid;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["ExpDt"].Value = expdts;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["box"].Value = 0;
                                 SaleBill1_Grid.Columns["box"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                                SaleBill1_Grid.Rows[n].Cells["shachet"].Value = 0;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["shachet"].Value = 0;
                                 SaleBill1_Grid.Columns["shachet"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                                 SaleBill1_Grid.Columns["ProductName"].Width = 300;
-                                SaleBill1_Grid.Rows[n].Cells["ProductName"].Value = getprod;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["ProductName"].Value = getprod;
                                 if (mrp == "") { mrp = "0"; };
                                 decimal qtycheckdec3 = Convert.ToDecimal(mrp);
-                                SaleBill1_Grid.Rows[n].Cells["mrprate"].Value = qtycheckdec3.ToString("0.00");
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["mrprate"].Value = qtycheckdec3.ToString("0.00");
                                 decimal bb = Convert.ToDecimal(UnitPrice1_txt.Text);
-                                SaleBill1_Grid.Rows[n].Cells["price"].Value = bb;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["price"].Value = bb;
                                 SaleBill1_Grid.Columns["price"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                                 // The qty column takes finalqty, not the entered ShachetQty_txt
                                 // value. The NonGst taxable value below multiplies this same
                                 // finalqty by the unit price.
-                                SaleBill1_Grid.Rows[n].Cells["qty"].Value = finalqty;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["qty"].Value = finalqty;
                                 SaleBill1_Grid.Columns["qty"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                                 decimal amt2 = Convert.ToDecimal(Amount1_txt.Text);
-                                SaleBill1_Grid.Rows[n].Cells["amount"].Value = amt2;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["amount"].Value = amt2;
                                 SaleBill1_Grid.Columns["amount"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                                SaleBill1_Grid.Rows[n].Cells["cgstperc"].Value = getcgstperc;
-                                SaleBill1_Grid.Rows[n].Cells["cessperc"].Value = getcessperc;
-                                SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value = getsgstperc;
-                                SaleBill1_Grid.Rows[n].Cells["igstperc"].Value = getigstperc;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["cgstperc"].Value = getcgstperc;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["cessperc"].Value = getcessperc;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["sgstperc"].Value = getsgstperc;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["igstperc"].Value = getigstperc;
                                 // purprice starts as the purchase amount. In the tax-added branch
                                 // it is overwritten with the purchase amount plus the CGST, SGST
                                 // and cess amounts.
-                                SaleBill1_Grid.Rows[n].Cells["purprice"].Value = purchaseamt;
-                                SaleBill1_Grid.Rows[n].Cells["Discountperc"].Value = "0";
-                                SaleBill1_Grid.Rows[n].Cells["discountamt"].Value = "0";
-                                SaleBill1_Grid.Rows[n].Cells["hsn"].Value = getsp;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["purprice"].Value = purchaseamt;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["Discountperc"].Value = "0";
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["discountamt"].Value = "0";
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["hsn"].Value = getsp;
                                 if (gstmethod == "NonGst")
                                 {
-                                    SaleBill1_Grid.Rows[n].Cells["cgstperc"].Value = "0";
-                                    SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = "0";
-                                    SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value = "0";
-                                    SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = "0";
-                                    SaleBill1_Grid.Rows[n].Cells["igstperc"].Value = "0";
-                                    SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = "0";
-                                    SaleBill1_Grid.Rows[n].Cells["cessperc"].Value = "0";
-                                    SaleBill1_Grid.Rows[n].Cells["cessamount"].Value = "0";
-                                    SaleBill1_Grid.Rows[n].Cells["taxable"].Value = bb * finalqty;
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cgstperc"].Value = "0";
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value = "0";
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["sgstperc"].Value = "0";
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value = "0";
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["igstperc"].Value = "0";
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value = "0";
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cessperc"].Value = "0";
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value = "0";
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["taxable"].Value = bb * finalqty;
                                 }
                                 else if (gstmethod == "IncludeGst")
                                 {
@@ -184,24 +184,24 @@ namespace SelleBex.Sales
                                     decimal dd = Convert.ToDecimal(amt2) * Convert.ToDecimal(CurDis_txt.Text);
                                     decimal di = dd / 100;
                                     decimal pp = Convert.ToDecimal(amt2) - di;
-                                    SaleBill1_Grid.Rows[n].Cells["discountamt"].Value = di.ToString("0.00");
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["discountamt"].Value = di.ToString("0.00");
                                     decimal gg = Convert.ToDecimal(getcgstperc) * pp;
                                     decimal cg = gg / (100 + gstfinep);
-                                    SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = cg.ToString("0.000");
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value = cg.ToString("0.000");
                                     decimal ss = Convert.ToDecimal(getsgstperc) * pp;
                                     decimal sg = ss / (100 + gstfinep);
-                                    SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = sg.ToString("0.000");
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value = sg.ToString("0.000");
                                     decimal ii = Convert.ToDecimal(getigstperc) * pp;
                                     decimal ig = ii / (100 + gstfinep);
-                                    SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = ig.ToString("0.000");
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value = ig.ToString("0.000");
                                     decimal fg = Convert.ToDecimal(getcessperc) * pp;
                                     decimal cd = fg / (100 + gstfinep);
-                                    SaleBill1_Grid.Rows[n].Cells["cessamount"].Value = cd.ToString("0.000");
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value = cd.ToString("0.000");
                                     // The taxable value is worked from the tax amounts already
                                     // rounded to three places, so taxable plus taxes adds back to
                                     // pp to within rounding.
-                                    decimal TAXABLEamt = (Convert.ToDecimal(pp) - (Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["cessamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["igstamount"].Value)));
-                                    SaleBill1_Grid.Rows[n].Cells["taxable"].Value = TAXABLEamt.ToString("0.00");
+                                    decimal TAXABLEamt = (Convert.ToDecimal(pp) - (Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value)));
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["taxable"].Value = TAXABLEamt.ToString("0.00");
                                     decimal ff = pp;
                                     // Amount1_txt is overwritten with the discounted amount. The
                                     // grid cell keeps the undiscounted amt2.
@@ -211,15 +211,15 @@ namespace SelleBex.Sales
                                     // checked; otherwise CGST and SGST are used.
                                     if (IGST_Check.Checked == true)
                                     {
-                                        SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = "0";
-                                        SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = "0";
-                                        SaleBill1_Grid.Rows[n].Cells["cgstperc"].Value = "0";
-                                        SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value = "0";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value = "0";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value = "0";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["cgstperc"].Value = "0";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["sgstperc"].Value = "0";
                                     }
                                     else
                                     {
-                                        SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = "0";
-                                        SaleBill1_Grid.Rows[n].Cells["igstperc"].Value = "0";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value = "0";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["igstperc"].Value = "0";
                                     }
                                 }
                                 else
@@ -229,45 +229,45 @@ namespace SelleBex.Sales
                                     // rounded to two places here, while IGST is rounded to three.
                                     decimal a = Convert.ToDecimal(amt2) * Convert.ToDecimal(getcgstperc);
                                     decimal b = a / 100;
-                                    SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = b.ToString("0.00");
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value = b.ToString("0.00");
                                     decimal c = Convert.ToDecimal(amt2) * Convert.ToDecimal(getsgstperc);
                                     decimal d = c / 100;
-                                    SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = d.ToString("0.00");
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value = d.ToString("0.00");
                                     decimal e1 = Convert.ToDecimal(amt2) * Convert.ToDecimal(getigstperc);
                                     decimal f = e1 / 100;
-                                    SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = f.ToString("0.000");
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value = f.ToString("0.000");
                                     decimal h = Convert.ToDecimal(amt2) * Convert.ToDecimal(getcessperc);
                                     decimal j = h / 100;
-                                    SaleBill1_Grid.Rows[n].Cells["cessamount"].Value = j.ToString("0.00");
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value = j.ToString("0.00");
                                     //----------------------------------------
                                     decimal TAXABLEa = Convert.ToDecimal(amt2);
-                                    SaleBill1_Grid.Rows[n].Cells["taxable"].Value = TAXABLEa.ToString("0.00");
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["taxable"].Value = TAXABLEa.ToString("0.00");
                                     // The line amount becomes taxable plus all tax amounts. Those
                                     // amounts are read back from the cells, so the displayed
                                     // rounding carries into the total.
-                                    SaleBill1_Grid.Rows[n].Cells["amount"].Value = (Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["taxable"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["cessamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["igstamount"].Value)).ToString("0.00");
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["amount"].Value = (Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["taxable"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value)).ToString("0.00");
                                     decimal ee = Convert.ToDecimal(purchaseamt) + (Convert.ToDecimal(b) + Convert.ToDecimal(d) + Convert.ToDecimal(j));
-                                    SaleBill1_Grid.Rows[n].Cells["purprice"].Value = ee.ToString("0.00");
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["purprice"].Value = ee.ToString("0.00");
                                     // The kept tax amounts are zeroed only after the amount above
                                     // is totalled. The line amount therefore still includes
                                     // whatever total tax rates the item had.
                                     if (IGST_Check.Checked == true)
                                     {
-                                        SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = "0";
-                                        SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = "0";
-                                        SaleBill1_Grid.Rows[n].Cells["cgstperc"].Value = "0";
-                                        SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value = "0";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value = "0";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value = "0";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["cgstperc"].Value = "0";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["sgstperc"].Value = "0";
                                     }
                                     else
                                     {
-                                        SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = "0";
-                                        SaleBill1_Grid.Rows[n].Cells["igstperc"].Value = "0";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value = "0";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["igstperc"].Value = "0";
                                     }
                                 }
                                 // seno is the form-wide serial number. It only grows, so removing
                                 // lines elsewhere leaves gaps in the numbering.
                                 seno += 1;
-                                SaleBill1_Grid.Rows[n].Cells["Sno"].Value = seno;
+                                SaleBill1_Grid.Rows[newRowIndex].Cells["Sno"].Value = seno;
                             }
                         }
 

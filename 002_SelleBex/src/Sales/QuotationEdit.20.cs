@@ -286,8 +286,8 @@ namespace SelleBex.Sales
                         170, yPosition, this.format);
 
                         string Amount = this.SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                        double n1 = Convert.ToDouble(Amount);
-                        string text1 = n1.ToString("0.00");
+                        double amountValue = Convert.ToDouble(Amount);
+                        string amountText = amountValue.ToString("0.00");
                         // The line amount is calculated as quantity times price, not read from the
                         // Amount cell. For example, a quantity of 2.5 at 40.00 prints 100.00.
                         decimal amt=Convert.ToDecimal(this.SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * price;
@@ -305,13 +305,13 @@ namespace SelleBex.Sales
                         {
                             prtname = itemrd["Tamil"].ToString();
 
-                        string text = prtname;
+                        string localName = prtname;
                         Graphics g = e.Graphics;
                         // The name wraps inside a 100-wide box. The measured height then moves the
                         // next row down by the wrapped height plus 3. For example, a height of
                         // 11.3 moves the row down by 12 + 3 = 15.
-                        SizeF layoutSize = g.MeasureString(text, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 100);
-                        g.DrawString(text, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPosition), layoutSize), StringFormat.GenericTypographic);
+                        SizeF layoutSize = g.MeasureString(localName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 100);
+                        g.DrawString(localName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPosition), layoutSize), StringFormat.GenericTypographic);
 
                         int numLines = (int)Math.Ceiling(layoutSize.Height);
 
@@ -364,8 +364,8 @@ namespace SelleBex.Sales
                     219, yPosition, this.format);
 
                     string Amount = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                    double n1 = Convert.ToDouble(Amount);
-                    string text1 = n1.ToString("0.00");
+                    double amountValue = Convert.ToDouble(Amount);
+                    string amountText = amountValue.ToString("0.00");
                     decimal amt = Convert.ToDecimal(this.SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * price;
                     e.Graphics.DrawString(amt.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Bold), Brushes.Black,
                     271, yPosition, this.format);
@@ -378,12 +378,12 @@ namespace SelleBex.Sales
                     if (itemrd.Read())
                     {
                             prtname = itemrd["Tamil"].ToString();
-                        string text = prtname;
+                        string localName = prtname;
                         Graphics g = e.Graphics;
                         // The non-MRP layout has no rate column, so names get a wider 160 wrap
                         // width than the 100 used in the MRP layout.
-                        SizeF layoutSize = g.MeasureString(text, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 160);
-                        g.DrawString(text, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPosition), layoutSize), StringFormat.GenericTypographic);
+                        SizeF layoutSize = g.MeasureString(localName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 160);
+                        g.DrawString(localName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPosition), layoutSize), StringFormat.GenericTypographic);
                         count = prtname.Length;
                         int numLines = (int)Math.Ceiling(layoutSize.Height);
 
@@ -744,20 +744,20 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black,
                 new System.Drawing.Point(15, yPosition = yPosition + 28));
-                    string text = Description1;
+                    string noteText = Description1;
                     Graphics g = e.Graphics;
                     // Notes wrap inside a 250-wide box starting at x = 45.
-                    SizeF layoutSize = g.MeasureString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250); // 250 is the width of the page
-                    g.DrawString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, yPosition), layoutSize), StringFormat.GenericTypographic);
+                    SizeF layoutSize = g.MeasureString(noteText, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250); // 250 is the width of the page
+                    g.DrawString(noteText, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, yPosition), layoutSize), StringFormat.GenericTypographic);
                 }
                 if (Description2 != "")
                 {
                     e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black,
                  new System.Drawing.Point(15, yPosition = yPosition + 28));
-                    string text = Description2;
+                    string noteText = Description2;
                     Graphics g = e.Graphics;
-                    SizeF layoutSize = g.MeasureString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250); // 250 is the width of the page
-                    g.DrawString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, yPosition), layoutSize), StringFormat.GenericTypographic);
+                    SizeF layoutSize = g.MeasureString(noteText, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250); // 250 is the width of the page
+                    g.DrawString(noteText, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, yPosition), layoutSize), StringFormat.GenericTypographic);
                 }
             }
             else

@@ -186,7 +186,7 @@ namespace SelleBex.Sales
             // text is not a date.
             e.Graphics.DrawString("Date   : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, printLocation += 18));// DATE
             System.DateTime currentTime = System.DateTime.Now;
-            string s = currentTime.ToLongTimeString();
+            string timeText = currentTime.ToLongTimeString();
 
             string customername = "";
             // Both branches take the same textbox, so the checkbox does not change which name is
@@ -605,9 +605,9 @@ namespace SelleBex.Sales
 
             Font font22 = new Font("Tahoma", 14, FontStyle.Bold);
             var fontWidth1 = e.Graphics.MeasureString("Total ₹: " + Total1.ToString("0.00"), font22).Width;
-            var x1 = (e.PageSettings.PrintableArea.Width - fontWidth1) / 2;
-            int X1 = Convert.ToInt16(x1);
-            e.Graphics.DrawString("Total ₹: " + Total1.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(X1, printLocation = printLocation + 33));
+            var totalX = (e.PageSettings.PrintableArea.Width - fontWidth1) / 2;
+            int totalLeft = Convert.ToInt16(totalX);
+            e.Graphics.DrawString("Total ₹: " + Total1.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalLeft, printLocation = printLocation + 33));
 
             string Query1;
             // A QR code is printed only when some bank row has a non-empty Upi. The payee and name
@@ -685,14 +685,14 @@ namespace SelleBex.Sales
 
             Font font = new Font("Calibri", 8, FontStyle.Bold);
             var fontWidth2 = e.Graphics.MeasureString("*** Thank You Visit Again ***", font).Width;
-            var x2 = (e.PageSettings.PrintableArea.Width - fontWidth2) / 2;
-            int X2 = Convert.ToInt16(x2);
-            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(X2, printLocation = printLocation + 15));
+            var thanksX = (e.PageSettings.PrintableArea.Width - fontWidth2) / 2;
+            int thanksLeft = Convert.ToInt16(thanksX);
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksLeft, printLocation = printLocation + 15));
             Font font2 = new Font("Calibri", 7, FontStyle.Bold);
             var fontWidth3 = e.Graphics.MeasureString("Technology Partner Examplesoft - 0000 000 0000", font2).Width;
-            var x3 = (e.PageSettings.PrintableArea.Width - fontWidth3) / 2;
-            int X3 = Convert.ToInt16(x3);
-            e.Graphics.DrawString("Technology Partner Examplesoft - 0000 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(X3, printLocation = printLocation + 20));
+            var partnerX = (e.PageSettings.PrintableArea.Width - fontWidth3) / 2;
+            int partnerLeft = Convert.ToInt16(partnerX);
+            e.Graphics.DrawString("Technology Partner Examplesoft - 0000 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerLeft, printLocation = printLocation + 20));
             // The field i is reset to 0 so the next print starts at the first grid row.
             i = 0;
             a = 1;

@@ -188,11 +188,11 @@ namespace SelleBex.Sales
         /// </summary>
         private void NewDataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            foreach (DataGridViewRow item in NewDataGridView1.Rows)
+            foreach (DataGridViewRow row in NewDataGridView1.Rows)
             {
-                if (item.Cells[0].Selected == true)
+                if (row.Cells[0].Selected == true)
                 {
-                    string prod = item.Cells[0].Value.ToString();
+                    string prod = row.Cells[0].Value.ToString();
                     ProdName1_txt.Text = prod;
                     getprod = prod;
                     NewDataGridView1.Visible = false;
@@ -207,11 +207,11 @@ namespace SelleBex.Sales
         {
             if (e.KeyData == Keys.Return)
             {
-                foreach (DataGridViewRow item in NewDataGridView1.Rows)
+                foreach (DataGridViewRow row in NewDataGridView1.Rows)
                 {
-                    if (item.Cells[0].Selected == true)
+                    if (row.Cells[0].Selected == true)
                     {
-                        string prod = item.Cells[0].Value.ToString();
+                        string prod = row.Cells[0].Value.ToString();
                         ProdName1_txt.Text = prod;
                         getprod = prod;
                         NewDataGridView1.Visible = false;

@@ -369,7 +369,7 @@ namespace SelleBex.Sales
                 // Both checks must pass. TryParse alone would accept "-5", "1,000" or " +3". The
                 // pattern also rejects "10." and ".5", so a value needs digits on both sides of
                 // the point.
-                if (!decimal.TryParse(value, out decimal num) ||
+                if (!decimal.TryParse(value, out decimal parsed) ||
                     !System.Text.RegularExpressions.Regex.IsMatch(value, @"^\d+(\.\d+)?$"))
                 {
                     MessageBox.Show("Only numeric values are allowed (example: 10 or 10.50).",

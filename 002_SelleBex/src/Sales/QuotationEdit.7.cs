@@ -51,16 +51,16 @@ namespace SelleBex.Sales
                 heightimg = dr0["ImgHeight"].ToString();
                 adjustheight = dr0["Printheightlogoadjustno"].ToString();
 
-                float x1 = float.Parse(widthimg);
+                float logoWidth = float.Parse(widthimg);
                 // Centres the logo. For example, a printable width of 280 and an ImgWidth of 200
                 // gives x = 40. ImgWidth is the stored width, not the width of the decoded image.
                 // If the two differ, the logo is off centre.
-                float y1 = (e.PageSettings.PrintableArea.Width - x1) / 2;
+                float logoX = (e.PageSettings.PrintableArea.Width - logoWidth) / 2;
                 // Convert.ToInt16 rounds to the nearest whole number. A logo wider than the page
                 // gives a negative x, so it starts to the left of the printable area.
-                int xx = Convert.ToInt16(y1);
+                int logoLeft = Convert.ToInt16(logoX);
                 Image img = logoimg;
-                e.Graphics.DrawImage(img, xx, 10);
+                e.Graphics.DrawImage(img, logoLeft, 10);
                 // The header starts below the logo, using the stored height. For example, an
                 // ImgHeight of 80 puts the next line at y = 90. ImgHeight and the adjust value
                 // must be whole numbers, or Convert.ToInt16 throws.
@@ -92,11 +92,11 @@ namespace SelleBex.Sales
                     // Every centred line uses this pattern: half of the space left over on the
                     // printable width. For example, 280 − 120 gives x = 80.
                     float center = (e.PageSettings.PrintableArea.Width - StringLength) / 2;
-                    int xx1 = Convert.ToInt16(center);
+                    int textLeft = Convert.ToInt16(center);
                     // Drawn 3 px above p so the 15 pt name sits close to the top. The first
                     // address line then adds 25 to clear the large font. Later header lines add
                     // 16.
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(xx1, p - 3));
+                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(textLeft, p - 3));
 
                 }
 
@@ -108,16 +108,16 @@ namespace SelleBex.Sales
                 Font nFont = new Font("Calibri", 9, FontStyle.Bold);
                 float StringLength = e.Graphics.MeasureString(address, nFont).Width;
                 float center = (e.PageSettings.PrintableArea.Width - StringLength) / 2;
-                int xx1 = Convert.ToInt16(center);
-                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xx1, p = p + 25));
+                int textLeft = Convert.ToInt16(center);
+                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, p = p + 25));
             }
             if (area2 != "")
             {
                 Font nFont = new Font("Calibri", 9, FontStyle.Bold);
                 float StringLength = e.Graphics.MeasureString(area2, nFont).Width;
                 float center = (e.PageSettings.PrintableArea.Width - StringLength) / 2;
-                int xx1 = Convert.ToInt16(center);
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xx1, p = p + 16));
+                int textLeft = Convert.ToInt16(center);
+                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, p = p + 16));
 
             }
             if (place != "")
@@ -125,16 +125,16 @@ namespace SelleBex.Sales
                 Font nFont = new Font("Calibri", 9, FontStyle.Bold);
                 float StringLength = e.Graphics.MeasureString(place, nFont).Width;
                 float center = (e.PageSettings.PrintableArea.Width - StringLength) / 2;
-                int xx1 = Convert.ToInt16(center);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xx1, p = p + 16));
+                int textLeft = Convert.ToInt16(center);
+                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, p = p + 16));
             }
             if (shopcontact != "")
             {
                 Font nFont = new Font("Calibri", 9, FontStyle.Bold);
                 float StringLength = e.Graphics.MeasureString("Contact : " + shopcontact, nFont).Width;
                 float center = (e.PageSettings.PrintableArea.Width - StringLength) / 2;
-                int xx1 = Convert.ToInt16(center);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xx1, p = p + 16));
+                int textLeft = Convert.ToInt16(center);
+                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, p = p + 16));
 
 
             }
@@ -149,8 +149,8 @@ namespace SelleBex.Sales
                 Font nFont = new Font("Calibri", 9, FontStyle.Bold);
                 float StringLength = e.Graphics.MeasureString("GSTIN : " + gstno, nFont).Width;
                 float center = (e.PageSettings.PrintableArea.Width - StringLength) / 2;
-                int xx1 = Convert.ToInt16(center);
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xx1, p = p + 16));
+                int textLeft = Convert.ToInt16(center);
+                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, p = p + 16));
 
                
             }
@@ -165,8 +165,8 @@ namespace SelleBex.Sales
                 Font nFont = new Font("Calibri", 9, FontStyle.Bold);
                 float StringLength = e.Graphics.MeasureString(licenseno, nFont).Width;
                 float center = (e.PageSettings.PrintableArea.Width - StringLength) / 2;
-                int xx1 = Convert.ToInt16(center);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xx1, p = p + 16));
+                int textLeft = Convert.ToInt16(center);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, p = p + 16));
 
             }
            
@@ -395,12 +395,12 @@ namespace SelleBex.Sales
             }
             // Turning the total into a string and back gives the same decimal value. The totals
             // printed below are the sums built in the loop above.
-            string m = MRPTotalAmt.ToString(); decimal MRPAmt = Convert.ToDecimal(m);
-            string n = TotalQty.ToString();
+            string mrpTotalText = MRPTotalAmt.ToString(); decimal MRPAmt = Convert.ToDecimal(mrpTotalText);
+            string totalQtyText = TotalQty.ToString();
 
-            decimal t = Convert.ToDecimal(n);
-            string o = gTotalAmt.ToString();
-            decimal total = Convert.ToDecimal(o);
+            decimal t = Convert.ToDecimal(totalQtyText);
+            string priceTotalText = gTotalAmt.ToString();
+            decimal total = Convert.ToDecimal(priceTotalText);
 
 
             e.Graphics.DrawString("எடை : " + t.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(100, sp + 15));
@@ -630,9 +630,9 @@ namespace SelleBex.Sales
             Font nFont1 = new Font("Tahoma", 14, FontStyle.Bold);
             float StringLength1 = e.Graphics.MeasureString("மொத்தம் ₹: " + TotAmt.ToString("0.00"), nFont1).Width;
             float center1 = (e.PageSettings.PrintableArea.Width - StringLength1) / 2;
-            int xx2 = Convert.ToInt16(center1);
+            int totalLeft = Convert.ToInt16(center1);
 
-            e.Graphics.DrawString("மொத்தம் ₹: " + TotAmt.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(xx2, sp = sp + 33));
+            e.Graphics.DrawString("மொத்தம் ₹: " + TotAmt.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalLeft, sp = sp + 33));
 
             // The notes block appears when either description is set. Each note is drawn 28 px
             // below the bullet line and wraps at 250 px starting from x = 45. The position does
@@ -678,11 +678,11 @@ namespace SelleBex.Sales
                 // code, which can reach into the closing lines.
                 Bitmap qrCodeImage = qrCode.GetGraphic(2);
 
-                float x2 = e.PageSettings.PrintableArea.Width;
-                float y2 = qrCodeImage.Width;
+                float pageWidth = e.PageSettings.PrintableArea.Width;
+                float qrWidth = qrCodeImage.Width;
                 // Centres the code. For example, a printable width of 280 and a 90 px image gives
                 // x = 95.
-                float center2 = (x2 - y2) / 2;
+                float center2 = (pageWidth - qrWidth) / 2;
                 e.Graphics.DrawImage(qrCodeImage, center2, sp = sp + 20);
                 sp = sp + 77;
                 e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, sp = sp + 12));
@@ -696,9 +696,9 @@ namespace SelleBex.Sales
 
                 Bitmap qrCodeImage = qrCode.GetGraphic(2);
 
-                float x2 = e.PageSettings.PrintableArea.Width;
-                float y2 = qrCodeImage.Width;
-                float center2 = (x2 - y2) / 2;
+                float pageWidth = e.PageSettings.PrintableArea.Width;
+                float qrWidth = qrCodeImage.Width;
+                float center2 = (pageWidth - qrWidth) / 2;
                 e.Graphics.DrawImage(qrCodeImage, center2, sp = sp + 25);
                 sp = sp + 80;
                 e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, sp = sp + 12));
@@ -716,13 +716,13 @@ namespace SelleBex.Sales
             Font nFont3 = new Font("Calibri", 8, FontStyle.Bold);
             float StringLength3 = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", nFont3).Width;
             float center3 = (e.PageSettings.PrintableArea.Width - StringLength3) / 2;
-            int xx3 = Convert.ToInt16(center3);
-            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(xx3, sp = sp + 15));
+            int thanksLeft = Convert.ToInt16(center3);
+            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksLeft, sp = sp + 15));
             Font nFont2 = new Font("Calibri", 7, FontStyle.Bold);
             float StringLength4 = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", nFont2).Width;
             float center4 = (e.PageSettings.PrintableArea.Width - StringLength4) / 2;
-            int xx4 = Convert.ToInt16(center4);
-            e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(xx4, sp = sp + 20));
+            int partnerLeft = Convert.ToInt16(center4);
+            e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerLeft, sp = sp + 20));
 
             // Restores the shared print state for the next PrintPage call. The value 260 for sp
             // does not matter here, because sp is set again from p before the items are drawn.

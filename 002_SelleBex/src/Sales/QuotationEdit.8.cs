@@ -17,7 +17,7 @@ namespace SelleBex.Sales
             // Running y position for the centred header lines. The shop name sits at 37, and each
             // later line moves it down only when that line is drawn, so a blank field leaves no
             // gap.
-            int i = 37;
+            int top = 37;
 
             // The background form is drawn first, at its own pixel size and 10 units down, so
             // every text drawn after it lands on top of it.
@@ -33,10 +33,10 @@ namespace SelleBex.Sales
                 float fontWidth1 = e.Graphics.MeasureString(shopnameE, bfn1).Width;
                 // Centres the text across the printable width. For example, a width of 583 and a
                 // text width of 200 give x = 191.5, which Convert.ToInt16 rounds to 192.
-                float x1 = (e.PageSettings.PrintableArea.Width - fontWidth1) / 2;
-                int y1 = Convert.ToInt16(x1);
+                float centredX = (e.PageSettings.PrintableArea.Width - fontWidth1) / 2;
+                int textLeft = Convert.ToInt16(centredX);
 
-                e.Graphics.DrawString(shopnameE, new Font("Cambria", 14, FontStyle.Bold), Brushes.Black, new Point(y1, i));
+                e.Graphics.DrawString(shopnameE, new Font("Cambria", 14, FontStyle.Bold), Brushes.Black, new Point(textLeft, top));
             }
 
 
@@ -44,9 +44,9 @@ namespace SelleBex.Sales
             {
                 Font bfn2 = new Font("Calibri", 10, FontStyle.Bold);
                 float fontWidth2 = e.Graphics.MeasureString(addressE, bfn2).Width;
-                float x2 = (e.PageSettings.PrintableArea.Width - fontWidth2) / 2;
-                int y2 = Convert.ToInt16(x2);
-                e.Graphics.DrawString(addressE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(y2, i= i + 20));
+                float centredX = (e.PageSettings.PrintableArea.Width - fontWidth2) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(addressE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(textLeft, top= top + 20));
             }
 
 
@@ -54,9 +54,9 @@ namespace SelleBex.Sales
             {
                 Font bfn3 = new Font("Calibri", 10, FontStyle.Bold);
                 float fontWidth3 = e.Graphics.MeasureString(area2E, bfn3).Width;
-                float x3 = (e.PageSettings.PrintableArea.Width - fontWidth3) / 2;
-                int y3 = Convert.ToInt16(x3);
-                e.Graphics.DrawString(area2E, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(y3, i = i + 16));
+                float centredX = (e.PageSettings.PrintableArea.Width - fontWidth3) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(area2E, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
             }
 
 
@@ -65,9 +65,9 @@ namespace SelleBex.Sales
             {
                 Font bfn4 = new Font("Calibri", 10, FontStyle.Bold);
                 float fontWidth4 = e.Graphics.MeasureString(placeE, bfn4).Width;
-                float x4 = (e.PageSettings.PrintableArea.Width - fontWidth4) / 2;
-                int y4 = Convert.ToInt16(x4);
-                e.Graphics.DrawString(placeE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(y4, i = i + 16));
+                float centredX = (e.PageSettings.PrintableArea.Width - fontWidth4) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(placeE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
             }
 
 
@@ -76,9 +76,9 @@ namespace SelleBex.Sales
             {
                 Font bfn5 = new Font("Calibri", 10, FontStyle.Bold);
                 float fontWidth5 = e.Graphics.MeasureString("Contact : " + shopcontactE, bfn5).Width;
-                float x5 = (e.PageSettings.PrintableArea.Width - fontWidth5) / 2;
-                int y5 = Convert.ToInt16(x5);
-                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(y5, i = i + 16));
+                float centredX = (e.PageSettings.PrintableArea.Width - fontWidth5) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
             }
 
             // A GSTIN of "0" is treated the same as an empty one, and no GSTIN line is printed.
@@ -90,9 +90,9 @@ namespace SelleBex.Sales
             {
                 Font bfn6 = new Font("Calibri", 10, FontStyle.Bold);
                 float fontWidth6 = e.Graphics.MeasureString("GSTIN : " + gstnoE, bfn6).Width;
-                float x6 = (e.PageSettings.PrintableArea.Width - fontWidth6) / 2;
-                int y6 = Convert.ToInt16(x6);
-                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(y6, i = i + 16));
+                float centredX = (e.PageSettings.PrintableArea.Width - fontWidth6) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
             }
 
 
@@ -106,9 +106,9 @@ namespace SelleBex.Sales
             {
                 Font bfn7 = new Font("Calibri", 11, FontStyle.Bold);
                 float fontWidth7 = e.Graphics.MeasureString(licenseno, bfn7).Width;
-                float x7 = (e.PageSettings.PrintableArea.Width - fontWidth7) / 2;
-                int y7 = Convert.ToInt16(x7);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(y7, i = i + 16));
+                float centredX = (e.PageSettings.PrintableArea.Width - fontWidth7) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
             }
 
 

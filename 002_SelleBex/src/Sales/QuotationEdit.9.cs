@@ -247,23 +247,23 @@ namespace SelleBex.Sales
 
                 int stringlength = 0;
                 string itemamt = productName.ToString();
-                string item = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                string printedName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 Graphics objGraph = e.Graphics;
                 // Measuring with a 100-unit width limit makes long names wrap inside that width.
                 // The drawing rectangle takes the measured size, so the whole wrapped name is
                 // drawn.
-                var stringSizea = objGraph.MeasureString(item, new Font(new FontFamily("Calibri"), 7,FontStyle.Bold), 100);
-                objGraph.DrawString(item, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, height), stringSizea), StringFormat.GenericTypographic);
-                stringlength = item.Length;
-                decimal str = Convert.ToDecimal(stringlength);
+                var stringSizea = objGraph.MeasureString(printedName, new Font(new FontFamily("Calibri"), 7,FontStyle.Bold), 100);
+                objGraph.DrawString(printedName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, height), stringSizea), StringFormat.GenericTypographic);
+                stringlength = printedName.Length;
+                decimal nameLength = Convert.ToDecimal(stringlength);
                 // The row step is guessed from the character count, not from the measured height.
                 // Names of 25 or more characters step 50, 16 to 24 step 30, and shorter names step
                 // 18.
-                if (str >= 25)
+                if (nameLength >= 25)
                 {
                     height += 50;
                 }
-                else if (str >= 16)
+                else if (nameLength >= 16)
                 {
                     height += 30;
                 }
@@ -296,8 +296,8 @@ namespace SelleBex.Sales
             {
                 totWeight = totWeight + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["Qty"].Value);
             }
-            string str1 = totWeight.ToString();
-            decimal weight = Convert.ToDecimal(str1);
+            string totalQtyText = totWeight.ToString();
+            decimal weight = Convert.ToDecimal(totalQtyText);
             e.Graphics.DrawString("எடை : " + weight.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(120, height + 15));
             decimal totMrp;
             totMrp = 0;
@@ -306,8 +306,8 @@ namespace SelleBex.Sales
             {
                 totMrp = totMrp + (Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["Qty"].Value));
             }
-            string str3 = totMrp.ToString();
-            decimal Mrp = Convert.ToDecimal(str3);
+            string mrpTotalText = totMrp.ToString();
+            decimal Mrp = Convert.ToDecimal(mrpTotalText);
             decimal qut;
             qut = 0;
             // qut = Σ Price × Qty, the value at the selling price. For example, 45 × 2 = 90. It is
@@ -316,8 +316,8 @@ namespace SelleBex.Sales
             {
                 qut = qut + (Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["Qty"].Value));
             }
-            string str4 = qut.ToString();
-            decimal quty = Convert.ToDecimal(str4);
+            string priceTotalText = qut.ToString();
+            decimal quty = Convert.ToDecimal(priceTotalText);
             string printgst = "";
             string cmdgst = "select * from GstSetting_tbl where type = 'Sales'";
             SqlCommand comgst = new SqlCommand(cmdgst, DataBase.con);
@@ -551,9 +551,9 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, height = height + 15));
             decimal product;
             product = 0;
-            for (int n = 0; n < SaleBill1_Grid.Rows.Count; n++)
+            for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
             {
-                product = product + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["discountamt"].Value);
+                product = product + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["discountamt"].Value);
             }
             // Item-level discounts are summed from the grid's discountamt cells and printed
             // separately from the bill discount below.

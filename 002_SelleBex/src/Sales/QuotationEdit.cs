@@ -388,8 +388,8 @@ namespace SelleBex.Sales
             try
             {
                 PayType_combo.Items.Clear();
-                string str = "select*from PaymentSetting_tbl order by cat asc";
-                SqlCommand cmd = new SqlCommand(str, DataBase.con);
+                string query = "select*from PaymentSetting_tbl order by cat asc";
+                SqlCommand cmd = new SqlCommand(query, DataBase.con);
                 SqlDataReader dr = cmd.ExecuteReader();
 
 
@@ -416,8 +416,8 @@ namespace SelleBex.Sales
             try
             {
                 ProdName1_txt.Items.Clear();
-                string str = "select*from item_tbl WHERE status='GST'  Order by name asc";
-                SqlCommand cmd = new SqlCommand(str, DataBase.con);
+                string query = "select*from item_tbl WHERE status='GST'  Order by name asc";
+                SqlCommand cmd = new SqlCommand(query, DataBase.con);
                 SqlDataReader dr = cmd.ExecuteReader();
 
                 while (dr.Read())
