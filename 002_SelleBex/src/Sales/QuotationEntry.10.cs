@@ -247,14 +247,14 @@ namespace SelleBex.Sales
                 }
 
 
-                decimal num = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                string price = num.ToString("0.00");
+                decimal unitPrice = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
+                string price = unitPrice.ToString("0.00");
 
                 e.Graphics.DrawString(price, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 245,fp, format);
 
 
-                decimal num1 = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
-                string mrp = num1.ToString("0.00");
+                decimal mrpRate = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
+                string mrp = mrpRate.ToString("0.00");
 
 
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 170,fp, format);// This shows data of Qty column
@@ -265,7 +265,7 @@ namespace SelleBex.Sales
 
                 // The Amount column prints quantity times price, not the grid's Amount cell; for
                 // example, quantity 3 at price 12.50 prints 37.50.
-                decimal damm = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * num;
+                decimal damm = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * unitPrice;
 
                 e.Graphics.DrawString(damm.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, fp, format);// This shows data of Amount column
 
@@ -681,12 +681,12 @@ namespace SelleBex.Sales
                 // GetGraphic(2) draws each QR module 2 pixels wide, so the bitmap size depends on
                 // how much text is encoded.
                 var qrCodeAsBitmap = qrCode.GetGraphic(2);
-                float x1, x11;
-                x1 = e.PageSettings.PrintableArea.Width;
-                x11 = qrCodeAsBitmap.Width;
-                x1 = (x1 - x11) / 2;
+                float qrX, qrWidth;
+                qrX = e.PageSettings.PrintableArea.Width;
+                qrWidth = qrCodeAsBitmap.Width;
+                qrX = (qrX - qrWidth) / 2;
 
-                e.Graphics.DrawImage(qrCodeAsBitmap, x1, fp = fp + 20);
+                e.Graphics.DrawImage(qrCodeAsBitmap, qrX, fp = fp + 20);
 
 
                 // The cursor moves a fixed 77 units past the QR top rather than the bitmap's
@@ -707,13 +707,13 @@ namespace SelleBex.Sales
                 QRCode qrCode = new QRCode(qrCodeData);
                 var qrCodeAsBitmap = qrCode.GetGraphic(2);
 
-                float x1,x11;
+                float qrX,qrWidth;
 
-                x1 = e.PageSettings.PrintableArea.Width;
-                x11 = qrCodeAsBitmap.Width;
-                x1 = (x1 - x11) / 2;
+                qrX = e.PageSettings.PrintableArea.Width;
+                qrWidth = qrCodeAsBitmap.Width;
+                qrX = (qrX - qrWidth) / 2;
 
-                e.Graphics.DrawImage(qrCodeAsBitmap, x1, fp = fp + 25);
+                e.Graphics.DrawImage(qrCodeAsBitmap, qrX, fp = fp + 25);
 
 
                 // The advance here is a fixed 80 units, on the same assumption about QR size.

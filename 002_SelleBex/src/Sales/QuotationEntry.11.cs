@@ -522,7 +522,7 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, Y = Y + 25));
 
-                    decimal str0 = Convert.ToDecimal(cgsttaxablegst0);
+                    decimal slabTaxable = Convert.ToDecimal(cgsttaxablegst0);
                     e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, Y, format);
                     e.Graphics.DrawString(cgstperc0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, Y, format);
                     e.Graphics.DrawString(sgstper0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, Y, format);
@@ -530,7 +530,7 @@ namespace SelleBex.Sales
                 if (cgstperc2point5 != 0)
                 {
                     e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, Y = Y + 25));
-                    decimal str5 = Convert.ToDecimal(cgsttaxablegst5);
+                    decimal slabTaxable = Convert.ToDecimal(cgsttaxablegst5);
                     e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, Y, format);
                     // For this slab and the ones after it, the CGST and SGST columns both print
                     // the same form text box value and not the per-slab sums built above.
@@ -540,7 +540,7 @@ namespace SelleBex.Sales
                 if (cgstperc6 != 0)
                 {
                     e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, Y = Y + 25));
-                    decimal str12 = Convert.ToDecimal(cgsttaxablegst12);
+                    decimal slabTaxable = Convert.ToDecimal(cgsttaxablegst12);
                     e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, Y, format);
                     e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, Y, format);
                     e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, Y, format);
@@ -548,7 +548,7 @@ namespace SelleBex.Sales
                 if (cgstperc9 != 0)
                 {
                     e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, Y = Y + 25));
-                    decimal str18 = Convert.ToDecimal(cgsttaxablegst18);
+                    decimal slabTaxable = Convert.ToDecimal(cgsttaxablegst18);
                     e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, Y, format);
                     e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, Y, format);
                     e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, Y, format);
@@ -558,7 +558,7 @@ namespace SelleBex.Sales
                 {
                     e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, Y = Y + 25));
 
-                    decimal str28 = Convert.ToDecimal(cgsttaxablegst28);
+                    decimal slabTaxable = Convert.ToDecimal(cgsttaxablegst28);
                     e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, Y, format);
                     e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, Y, format);
                     e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, Y, format);

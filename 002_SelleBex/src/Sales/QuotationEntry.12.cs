@@ -318,13 +318,13 @@ namespace SelleBex.Sales
             // The item count is the label's text. The weight total next to it is the sum of the
             // Qty cells.
             e.Graphics.DrawString("எண் : " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, ys + 15));
-            decimal s = 0;
+            decimal totalQty = 0;
             for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
             {
                 // Convert.ToDecimal on a null cell value gives 0, so empty Qty cells add nothing.
-                s = s + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Qty"].Value);
+                totalQty = totalQty + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Qty"].Value);
             }
-            string dfff = s.ToString();
+            string dfff = totalQty.ToString();
             decimal totalqty = Convert.ToDecimal(dfff);
             e.Graphics.DrawString("எடை : " + totalqty.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(160, ys + 15));
 

@@ -237,9 +237,9 @@ namespace SelleBex.Sales
                         using (Image img = Image.FromStream(ms))
                         {
                             // Center horizontally.
-                            int x1 = (int)((pageWidth - img.Width) / 2);
+                            int logoX = (int)((pageWidth - img.Width) / 2);
 
-                            e.Graphics.DrawImage(img, x1, y);
+                            e.Graphics.DrawImage(img, logoX, y);
 
                             // Move y below the logo (plus a small gap) so text
                             // does not overlap the logo image.

@@ -110,7 +110,7 @@ namespace SelleBex.Sales
                     Font printFont1 = new Font("Calibri", 9, FontStyle.Bold);
                     float textWidth1 = e.Graphics.MeasureString(address, printFont1).Width;
                     float xAlign1 = (e.PageSettings.PrintableArea.Width - textWidth1) / 2;
-                    int x1 = Convert.ToInt16(xAlign1);
+                    int textLeft = Convert.ToInt16(xAlign1);
 
                     // Get max width for wrapping address text inside page area
                     float maxAddressWidth = e.PageSettings.PrintableArea.Width;
@@ -147,10 +147,10 @@ namespace SelleBex.Sales
                     Font printFont1 = new Font("Calibri", 9, FontStyle.Bold);
                     float textWidth1 = e.Graphics.MeasureString(area2, printFont1).Width;
                     float xAlign1 = (e.PageSettings.PrintableArea.Width - textWidth1) / 2;
-                    int x1 = Convert.ToInt16(xAlign1);
+                    int textLeft = Convert.ToInt16(xAlign1);
 
                     e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold),
-                        Brushes.Black, new Point(x1, Y += 16));
+                        Brushes.Black, new Point(textLeft, Y += 16));
                 }
 
                 // Display place centered
@@ -159,10 +159,10 @@ namespace SelleBex.Sales
                     Font printFont1 = new Font("Calibri", 9, FontStyle.Bold);
                     float textWidth1 = e.Graphics.MeasureString(place, printFont1).Width;
                     float xAlign1 = (e.PageSettings.PrintableArea.Width - textWidth1) / 2;
-                    int x1 = Convert.ToInt16(xAlign1);
+                    int textLeft = Convert.ToInt16(xAlign1);
 
                     e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold),
-                        Brushes.Black, new Point(x1, Y += 16));
+                        Brushes.Black, new Point(textLeft, Y += 16));
                 }
 
                 // Display shopcontact centered
@@ -171,10 +171,10 @@ namespace SelleBex.Sales
                     Font printFont1 = new Font("Calibri", 9, FontStyle.Bold);
                     float textWidth1 = e.Graphics.MeasureString("Contact : " + shopcontact, printFont1).Width;
                     float xAlign1 = (e.PageSettings.PrintableArea.Width - textWidth1) / 2;
-                    int x1 = Convert.ToInt16(xAlign1);
+                    int textLeft = Convert.ToInt16(xAlign1);
 
                     e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold),
-                        Brushes.Black, new Point(x1, Y += 16));
+                        Brushes.Black, new Point(textLeft, Y += 16));
                 }
 
                 // Display gstno centered
@@ -187,10 +187,10 @@ namespace SelleBex.Sales
                     Font printFont1 = new Font("Calibri", 9, FontStyle.Bold);
                     float textWidth1 = e.Graphics.MeasureString("GSTIN : " + gstno, printFont1).Width;
                     float xAlign1 = (e.PageSettings.PrintableArea.Width - textWidth1) / 2;
-                    int x1 = Convert.ToInt16(xAlign1);
+                    int textLeft = Convert.ToInt16(xAlign1);
 
                     e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold),
-                        Brushes.Black, new Point(x1, Y += 16));
+                        Brushes.Black, new Point(textLeft, Y += 16));
                 }
 
                 // Display licenseno centered
@@ -203,10 +203,10 @@ namespace SelleBex.Sales
                     Font printFont1 = new Font("Calibri", 9, FontStyle.Bold);
                     float textWidth1 = e.Graphics.MeasureString(licenseno, printFont1).Width;
                     float xAlign1 = (e.PageSettings.PrintableArea.Width - textWidth1) / 2;
-                    int x1 = Convert.ToInt16(xAlign1);
+                    int textLeft = Convert.ToInt16(xAlign1);
 
                     e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold),
-                        Brushes.Black, new Point(x1, Y += 16));
+                        Brushes.Black, new Point(textLeft, Y += 16));
                 }
                 e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------",
                 new Font("Calibri", 10, FontStyle.Bold),
@@ -706,11 +706,11 @@ namespace SelleBex.Sales
                     Font printFont1 = new Font("Calibri", 8, FontStyle.Bold);
                     float textWidth1 = e.Graphics.MeasureString("Scan here to pay", printFont1).Width;
                     float xAlign1 = (e.PageSettings.PrintableArea.Width - textWidth1) / 2;
-                    int x1 = Convert.ToInt16(xAlign1);
+                    int textLeft = Convert.ToInt16(xAlign1);
 
                     e.Graphics.DrawString("Scan here to pay",
                         new Font("Calibri", 7, FontStyle.Bold),
-                        Brushes.Black, new Point(x1 + 3, Height += 33));
+                        Brushes.Black, new Point(textLeft + 3, Height += 33));
                     
                     QRCoder.QRCodeGenerator qrGenerator = new QRCoder.QRCodeGenerator();
                     // The payload is a UPI pay link with the amount fixed to the grand total in
@@ -769,20 +769,20 @@ namespace SelleBex.Sales
                 Font printFont2 = new Font("Calibri", 8, FontStyle.Bold);
                 float textWidth2 = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", printFont2).Width;
                 float xAlign2 = (e.PageSettings.PrintableArea.Width - textWidth2) / 2;
-                int x2 = Convert.ToInt16(xAlign2);
+                int thanksLeft = Convert.ToInt16(xAlign2);
 
                 e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***",
                 new Font("Calibri", 8, FontStyle.Bold),
-                Brushes.Black, new Point(x2, Height += 15));
+                Brushes.Black, new Point(thanksLeft, Height += 15));
 
                 Font printFont3 = new Font("Calibri", 7, FontStyle.Bold);
                 float textWidth3 = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", printFont3).Width;
                 float xAlign3 = (e.PageSettings.PrintableArea.Width - textWidth3) / 2;
-                int x3 = Convert.ToInt16(xAlign3);
+                int partnerLeft = Convert.ToInt16(xAlign3);
 
                 e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000",
                 new Font("Calibri", 7, FontStyle.Bold),
-                Brushes.Black, new Point(x3, Height += 20));
+                Brushes.Black, new Point(partnerLeft, Height += 20));
                 // Resets the row cursor so that reprinting or previewing again starts from the
                 // first item.
                 i = 0;

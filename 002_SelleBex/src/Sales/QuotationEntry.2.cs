@@ -102,7 +102,7 @@ namespace SelleBex.Sales
                                 {
                                         // The row is added before its cells are filled. If a later
                                         // Convert throws, the grid keeps a partly filled row.
-                                        int n = SaleBill1_Grid.Rows.Add();
+                                        int newRowIndex = SaleBill1_Grid.Rows.Add();
 
                                         if (Quantity_txt.Text == "")
                                         {
@@ -120,19 +120,19 @@ namespace SelleBex.Sales
                                             getcessperc = "0";
                                         }
 
-                                        SaleBill1_Grid.Rows[n].Cells["batchno"].Value = getbatch;
-                                        SaleBill1_Grid.Rows[n].Cells["id"].Value = "";
-                                        SaleBill1_Grid.Rows[n].Cells["barcode"].Value = ProdId1_txt.Text;
-                                        SaleBill1_Grid.Rows[n].Cells["BatchID"].Value = getbatchid;
-                                        SaleBill1_Grid.Rows[n].Cells["ExpDt"].Value = expdts;
-                                        SaleBill1_Grid.Rows[n].Cells["box"].Value = 0;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["batchno"].Value = getbatch;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["id"].Value = "";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["barcode"].Value = ProdId1_txt.Text;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["BatchID"].Value = getbatchid;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["ExpDt"].Value = expdts;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["box"].Value = 0;
                                         SaleBill1_Grid.Columns["box"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 
-                                        SaleBill1_Grid.Rows[n].Cells["shachet"].Value = 0;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["shachet"].Value = 0;
                                         SaleBill1_Grid.Columns["shachet"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 
                                         SaleBill1_Grid.Columns["ProductName"].Width = 300;
-                                        SaleBill1_Grid.Rows[n].Cells["ProductName"].Value = getprod;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["ProductName"].Value = getprod;
 
                                         if (mrp == "")
                                         {
@@ -140,53 +140,53 @@ namespace SelleBex.Sales
                                         }
                                         decimal Mrpnu = Convert.ToDecimal(mrp);
                                         var Mrpgty = Mrpnu.ToString("0.00");
-                                        SaleBill1_Grid.Rows[n].Cells["mrprate"].Value = Mrpgty;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["mrprate"].Value = Mrpgty;
 
                                         decimal prc = Convert.ToDecimal(UnitPrice1_txt.Text);
-                                        SaleBill1_Grid.Rows[n].Cells["price"].Value = prc;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["price"].Value = prc;
                                         SaleBill1_Grid.Columns["price"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 
                                         // finalqty, not the typed quantity box, sets both the row
                                         // quantity and Total. For example, a price of 12.50 and a
                                         // finalqty of 4 gives a Total of "50.00".
-                                        SaleBill1_Grid.Rows[n].Cells["qty"].Value = finalqty;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["qty"].Value = finalqty;
                                         decimal amttotl = prc * finalqty;
                                         var ttotl = amttotl.ToString("0.00");
-                                        SaleBill1_Grid.Rows[n].Cells["Total"].Value = ttotl;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["Total"].Value = ttotl;
                                         SaleBill1_Grid.Columns["qty"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 
                                         decimal amt1 = Convert.ToDecimal(Amount1_txt.Text);
-                                        SaleBill1_Grid.Rows[n].Cells["amount"].Value = amt1;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["amount"].Value = amt1;
                                         SaleBill1_Grid.Columns["amount"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 
 
 
-                                        SaleBill1_Grid.Rows[n].Cells["cgstperc"].Value = getcgstperc;
-                                        SaleBill1_Grid.Rows[n].Cells["cessperc"].Value = getcessperc;
-                                        SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value = getsgstperc;
-                                        SaleBill1_Grid.Rows[n].Cells["igstperc"].Value = getigstperc;
-                                        SaleBill1_Grid.Rows[n].Cells["purprice"].Value = purchaseamt;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["cgstperc"].Value = getcgstperc;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["cessperc"].Value = getcessperc;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["sgstperc"].Value = getsgstperc;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["igstperc"].Value = getigstperc;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["purprice"].Value = purchaseamt;
                                         // A new row always starts with no discount. The discount
                                         // percent typed in CurDis_txt is applied only in the
                                         // inclusive branch.
-                                        SaleBill1_Grid.Rows[n].Cells["Discountperc"].Value = "0";
-                                        SaleBill1_Grid.Rows[n].Cells["discountamt"].Value = "0";
-                                        SaleBill1_Grid.Rows[n].Cells["hsn"].Value = x;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["Discountperc"].Value = "0";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["discountamt"].Value = "0";
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["hsn"].Value = x;
 
                                         // For a non-GST line, every tax percent and amount is
                                         // zeroed, and the taxable value is the full price ×
                                         // quantity.
                                         if (gstmethod == "NonGst")
                                         {
-                                            SaleBill1_Grid.Rows[n].Cells["cgstperc"].Value = "0";
-                                            SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = "0";
-                                            SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value = "0";
-                                            SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = "0";
-                                            SaleBill1_Grid.Rows[n].Cells["igstperc"].Value = "0";
-                                            SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = "0";
-                                            SaleBill1_Grid.Rows[n].Cells["cessperc"].Value = "0";
-                                            SaleBill1_Grid.Rows[n].Cells["cessamount"].Value = "0";
-                                            SaleBill1_Grid.Rows[n].Cells["taxable"].Value = prc * finalqty;
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["cgstperc"].Value = "0";
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value = "0";
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["sgstperc"].Value = "0";
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value = "0";
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["igstperc"].Value = "0";
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value = "0";
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["cessperc"].Value = "0";
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value = "0";
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["taxable"].Value = prc * finalqty;
                                         }
                                         else if (gstmethod == "IncludeGst")
                                         {
@@ -208,30 +208,30 @@ namespace SelleBex.Sales
                                                 decimal discamt = Convert.ToDecimal(amt1) * Convert.ToDecimal(CurDis_txt.Text);
                                                 decimal discamt1 = discamt / 100;
                                                 decimal taxableamount = Convert.ToDecimal(amt1) - discamt1;
-                                                SaleBill1_Grid.Rows[n].Cells["discountamt"].Value = discamt1.ToString("0.00");
+                                                SaleBill1_Grid.Rows[newRowIndex].Cells["discountamt"].Value = discamt1.ToString("0.00");
 
                                                 decimal cgstamt = Convert.ToDecimal(getcgstperc) * taxableamount;
                                                 decimal cgstamt1 = cgstamt / (100 + ttlgst);
-                                                SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = cgstamt1.ToString("0.000");
+                                                SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value = cgstamt1.ToString("0.000");
                                                 decimal sgstamt = Convert.ToDecimal(getsgstperc) * taxableamount;
                                                 decimal sgstamt1 = sgstamt / (100 + ttlgst);
-                                                SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = sgstamt1.ToString("0.000");
+                                                SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value = sgstamt1.ToString("0.000");
                                                 decimal igstamt = Convert.ToDecimal(getigstperc) * taxableamount;
                                                 decimal igstamt1 = igstamt / (100 + ttlgst);
-                                                SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = igstamt1.ToString("0.000");
+                                                SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value = igstamt1.ToString("0.000");
                                                 decimal cessamt = Convert.ToDecimal(getcessperc) * taxableamount;
                                                 decimal cessamt1 = cessamt / (100 + ttlgst);
-                                                SaleBill1_Grid.Rows[n].Cells["cessamount"].Value = cessamt1.ToString("0.000");
+                                                SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value = cessamt1.ToString("0.000");
 
                                                 // The taxable value is the base minus the rounded
                                                 // tax cells, read back from the grid. Because of
                                                 // that, the rounding of "0.000" flows into it.
-                                                decimal taxbleamount = Convert.ToDecimal(taxableamount) - (Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value) +
-                                                                        Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value) +
-                                                                        Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["cessamount"].Value) +
-                                                                        Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["igstamount"].Value));
+                                                decimal taxbleamount = Convert.ToDecimal(taxableamount) - (Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value) +
+                                                                        Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value) +
+                                                                        Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value) +
+                                                                        Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value));
 
-                                                SaleBill1_Grid.Rows[n].Cells["taxable"].Value = taxbleamount.ToString("0.00");
+                                                SaleBill1_Grid.Rows[newRowIndex].Cells["taxable"].Value = taxbleamount.ToString("0.00");
 
 
                                                 decimal amtotal = taxableamount;
@@ -246,15 +246,15 @@ namespace SelleBex.Sales
                                                 // was reduced by both.
                                                 if (IGST_Check.Checked)
                                                 {
-                                                    SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = "0";
-                                                    SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = "0";
-                                                    SaleBill1_Grid.Rows[n].Cells["cgstperc"].Value = "0";
-                                                    SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value = "0";
+                                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value = "0";
+                                                    SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value = "0";
+                                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cgstperc"].Value = "0";
+                                                    SaleBill1_Grid.Rows[newRowIndex].Cells["sgstperc"].Value = "0";
                                                 }
                                                 else
                                                 {
-                                                    SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = "0";
-                                                    SaleBill1_Grid.Rows[n].Cells["igstperc"].Value = "0";
+                                                    SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value = "0";
+                                                    SaleBill1_Grid.Rows[newRowIndex].Cells["igstperc"].Value = "0";
                                                 }
                                             }
 
@@ -263,51 +263,51 @@ namespace SelleBex.Sales
                                         {
                                             decimal cgststamount = Convert.ToDecimal(amt1) * Convert.ToDecimal(getcgstperc);
                                             decimal cgstamt4 = cgststamount / 100;
-                                            SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = cgstamt4.ToString("0.00");
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value = cgstamt4.ToString("0.00");
 
                                             decimal sgststamount = Convert.ToDecimal(amt1) * Convert.ToDecimal(getsgstperc);
                                             decimal sgstamt4 = sgststamount / 100;
-                                            SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = sgstamt4.ToString("0.00");
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value = sgstamt4.ToString("0.00");
 
                                             decimal igststamount = Convert.ToDecimal(amt1) * Convert.ToDecimal(getigstperc);
                                             decimal igstamt4 = igststamount / 100;
-                                            SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = igstamt4.ToString("0.000");
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value = igstamt4.ToString("0.000");
 
                                             decimal cssstamount = Convert.ToDecimal(amt1) * Convert.ToDecimal(getcessperc);
                                             decimal cessamt4 = cssstamount / 100;
-                                            SaleBill1_Grid.Rows[n].Cells["cessamount"].Value = cessamt4.ToString("0.00");
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value = cessamt4.ToString("0.00");
 
                                             decimal taxsxabbdle = Convert.ToDecimal(amt1);
-                                            SaleBill1_Grid.Rows[n].Cells["taxable"].Value = taxsxabbdle.ToString("0.00");
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["taxable"].Value = taxsxabbdle.ToString("0.00");
 
                                             // The line amount is summed from the formatted cell
                                             // strings, so it is built from the rounded tax values.
-                                            decimal getamt11 = Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["taxable"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value) +
-                                                Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["cessamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["igstamount"].Value);
-                                            SaleBill1_Grid.Rows[n].Cells["amount"].Value = getamt11.ToString("0.00");
+                                            decimal getamt11 = Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["taxable"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value) +
+                                                Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value);
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["amount"].Value = getamt11.ToString("0.00");
 
                                             // The purchase price is lifted by CGST, SGST and cess
                                             // only. IGST is not added.
                                             decimal purprce = Convert.ToDecimal(purchaseamt) + (Convert.ToDecimal(cgstamt4) + Convert.ToDecimal(sgstamt4) + Convert.ToDecimal(cessamt4));
-                                            SaleBill1_Grid.Rows[n].Cells["purprice"].Value = purprce.ToString("0.00");
+                                            SaleBill1_Grid.Rows[newRowIndex].Cells["purprice"].Value = purprce.ToString("0.00");
 
                                             // Zeroing happens after the amount is computed, so the
                                             // final amount still includes the tax that was zeroed.
                                             if (IGST_Check.Checked)
                                             {
-                                                SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = "0";
-                                                SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = "0";
-                                                SaleBill1_Grid.Rows[n].Cells["cgstperc"].Value = "0";
-                                                SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value = "0";
+                                                SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value = "0";
+                                                SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value = "0";
+                                                SaleBill1_Grid.Rows[newRowIndex].Cells["cgstperc"].Value = "0";
+                                                SaleBill1_Grid.Rows[newRowIndex].Cells["sgstperc"].Value = "0";
                                             }
                                             else
                                             {
-                                                SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = "0";
-                                                SaleBill1_Grid.Rows[n].Cells["igstperc"].Value = "0";
+                                                SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value = "0";
+                                                SaleBill1_Grid.Rows[newRowIndex].Cells["igstperc"].Value = "0";
                                             }
                                         }
                                         seno++;
-                                        SaleBill1_Grid.Rows[n].Cells["Sno"].Value = seno;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["Sno"].Value = seno;
                                 }
                             }
                     }

@@ -254,8 +254,8 @@ namespace SelleBex.Sales
                     // The printed line amount is quantity × price, taken before discount. For
                     // example, 2.5 × 40 = 100.00. Any row discount is printed on its own line
                     // below, so the "Amount" cell value is not what appears here.
-                    decimal m = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * Convert.ToDecimal(f_price);
-                    e.Graphics.DrawString(m.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, sno, format);
+                    decimal lineAmount = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * Convert.ToDecimal(f_price);
+                    e.Graphics.DrawString(lineAmount.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, sno, format);
 
                     int lengthname = 0;
 
@@ -273,14 +273,14 @@ namespace SelleBex.Sales
                     if (dr1.Read())
                     {
                         name = dr1["Tamil"].ToString();
-                        var text1 = name;
+                        var localName = name;
                         var graphics = e.Graphics;
                         var font = new Font((new FontFamily("Calibri")), 7, FontStyle.Bold);
-                        var size = graphics.MeasureString(text1, font, 100);
+                        var size = graphics.MeasureString(localName, font, 100);
 
-                        graphics.DrawString(text1, font, Brushes.Black, new RectangleF(new PointF(10, sno), size), StringFormat.GenericTypographic);
+                        graphics.DrawString(localName, font, Brushes.Black, new RectangleF(new PointF(10, sno), size), StringFormat.GenericTypographic);
 
-                        lengthname = text1.Length;
+                        lengthname = localName.Length;
 
 
                         int height = (int)Math.Ceiling(size.Height);
@@ -354,12 +354,12 @@ namespace SelleBex.Sales
                     if (dr111.Read())
                     {
                         productname1 = dr111["Tamil"].ToString();
-                        var text = productname1;
+                        var localName = productname1;
                         var graphics = e.Graphics;
                         var font = new Font((new FontFamily("Calibri")), 7, FontStyle.Bold);
-                        var size = graphics.MeasureString(text, font, 120);
-                        graphics.DrawString(text, font, Brushes.Black, new RectangleF(new PointF(10, sno), size), StringFormat.GenericTypographic);
-                        lengthname = text.Length;
+                        var size = graphics.MeasureString(localName, font, 120);
+                        graphics.DrawString(localName, font, Brushes.Black, new RectangleF(new PointF(10, sno), size), StringFormat.GenericTypographic);
+                        lengthname = localName.Length;
                         int height = (int)Math.Ceiling(size.Height);
                         sno = sno + height + 3;
 

@@ -37,8 +37,8 @@ namespace SelleBex.Sales
                 Font printFont2 = new Font("Calibri", 10, System.Drawing.FontStyle.Bold);
                 float fa = printFont2.Size;
                 float fontWidths = e.Graphics.MeasureString(addressE, printFont2).Width;
-                float xx = (e.PageSettings.PrintableArea.Width - fontWidths) / 2;
-                int xPos = Convert.ToInt16(xx);
+                float centredX = (e.PageSettings.PrintableArea.Width - fontWidths) / 2;
+                int xPos = Convert.ToInt16(centredX);
                 // Each header line that is present moves down from the previous one: 20 for the
                 // address and 16 for the lines after it. An empty field takes no space, so the
                 // lines below close up.
@@ -49,8 +49,8 @@ namespace SelleBex.Sales
                 Font printFont3 = new Font("Calibri", 10, System.Drawing.FontStyle.Bold);
                 float fa = printFont3.Size;
                 float fontWidths = e.Graphics.MeasureString(area2E, printFont3).Width;
-                float xx = (e.PageSettings.PrintableArea.Width - fontWidths) / 2;
-                int xPos = Convert.ToInt16(xx);
+                float centredX = (e.PageSettings.PrintableArea.Width - fontWidths) / 2;
+                int xPos = Convert.ToInt16(centredX);
                 e.Graphics.DrawString(area2E, new Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xPos, yPos = yPos + 16));
             }
             if (placeE != "")
@@ -58,8 +58,8 @@ namespace SelleBex.Sales
                 Font printFont6 = new Font("Calibri", 10, System.Drawing.FontStyle.Bold);
                 float fa = printFont6.Size;
                 float fontWidths = e.Graphics.MeasureString(placeE, printFont6).Width;
-                float xx = (e.PageSettings.PrintableArea.Width - fontWidths) / 2;
-                int xPos = Convert.ToInt16(xx);
+                float centredX = (e.PageSettings.PrintableArea.Width - fontWidths) / 2;
+                int xPos = Convert.ToInt16(centredX);
                 e.Graphics.DrawString(placeE, new Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xPos, yPos = yPos + 16));
             }
             if (shopcontactE != "")
@@ -67,8 +67,8 @@ namespace SelleBex.Sales
                 Font printFont4 = new Font("Calibri", 10, System.Drawing.FontStyle.Bold);
                 float fa = printFont4.Size;
                 float fontWidths = e.Graphics.MeasureString("Contact : " + shopcontactE, printFont4).Width;
-                float xx = (e.PageSettings.PrintableArea.Width - fontWidths) / 2;
-                int xPos = Convert.ToInt16(xx);
+                float centredX = (e.PageSettings.PrintableArea.Width - fontWidths) / 2;
+                int xPos = Convert.ToInt16(centredX);
                 e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xPos, yPos = yPos + 16));
             }
             // A GSTIN of "0" is treated the same as a blank one and is not printed.
@@ -77,8 +77,8 @@ namespace SelleBex.Sales
                 Font printFont2 = new Font("Calibri", 10, System.Drawing.FontStyle.Bold);
                 float fa = printFont2.Size;
                 float fontWidths = e.Graphics.MeasureString("GSTIN : " + gstnoE, printFont2).Width;
-                float xx = (e.PageSettings.PrintableArea.Width - fontWidths) / 2;
-                int xPos = Convert.ToInt16(xx);
+                float centredX = (e.PageSettings.PrintableArea.Width - fontWidths) / 2;
+                int xPos = Convert.ToInt16(centredX);
                 e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xPos, yPos = yPos + 16));
             }
             // A license number of "0" is likewise skipped.
@@ -87,8 +87,8 @@ namespace SelleBex.Sales
                 Font printFont7 = new Font("Calibri", 11, System.Drawing.FontStyle.Bold);
                 float fa = printFont7.Size;
                 float fontWidths = e.Graphics.MeasureString(licenseno, printFont7).Width;
-                float xx = (e.PageSettings.PrintableArea.Width - fontWidths) / 2;
-                int xPos = Convert.ToInt16(xx);
+                float centredX = (e.PageSettings.PrintableArea.Width - fontWidths) / 2;
+                int xPos = Convert.ToInt16(centredX);
                 e.Graphics.DrawString(licenseno, new Font("Calibri", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xPos, yPos = yPos + 16));
             }
             e.Graphics.DrawString("Party Details:", new Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(20, 145));
@@ -158,11 +158,11 @@ namespace SelleBex.Sales
             // The amount in words is printed only when no customer name is entered.
             if (CustomerName1_txt.Text == "")
             {
-                decimal num = Convert.ToDecimal(FinalAmount1_lbl.Text);
+                decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
                 e.Graphics.DrawString("Amount In Words ", new Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(20, 707));
                 // Convert.ToInt32 rounds to the nearest whole number with ties to even, so 1234.50
                 // becomes 1234 and 1235.50 becomes 1236. The paise are never written in words.
-                string words = ConvertNumbertoWords(Convert.ToInt32(num));
+                string words = ConvertNumbertoWords(Convert.ToInt32(finalAmount));
                 Graphics g2 = e.Graphics;
                 // Limiting the text to 277 pixels wraps the words within the left footer block,
                 // and the measured height sizes the rectangle.

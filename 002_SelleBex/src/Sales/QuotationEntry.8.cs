@@ -290,9 +290,9 @@ namespace SelleBex.Sales
             // The amount in words uses the final amount rounded to a whole number. For example,
             // 1234.56 formats as "1235" and is spelled from 1235, so paise are never spelled out.
             // The value must fit in an int.
-            decimal n1 = Convert.ToDecimal(FinalAmount1_lbl.Text);
-            string n2 = n1.ToString("00");
-            string amt1 = ConvertNumbertoWords(Convert.ToInt32(n2));
+            decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
+            string roundedAmountText = finalAmount.ToString("00");
+            string amt1 = ConvertNumbertoWords(Convert.ToInt32(roundedAmountText));
             e.Graphics.DrawString("Amount In Words :  " + amt1 + "   Only", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(40, 820));
 
             // This produces the final amount with Indian digit grouping, for example 123456.5

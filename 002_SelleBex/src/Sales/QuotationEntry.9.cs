@@ -314,9 +314,9 @@ namespace SelleBex.Sales
                 // percentage comes from the Discountperc cell as displayed.
                 e.Graphics.DrawString("தள்ளுபடி: " + p2 + "%", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, fp = fp - 2);
 
-                string str2 = disc.ToString("0.00");
+                string discountText = disc.ToString("0.00");
                 // The trailing "-" marks the row discount as a deduction from the printed amount.
-                e.Graphics.DrawString(str2 + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 330, fp, format);
+                e.Graphics.DrawString(discountText + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 330, fp, format);
                 fp = fp + 13;
             }
 
