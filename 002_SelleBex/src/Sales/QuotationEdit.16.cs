@@ -452,8 +452,8 @@ namespace SelleBex.Sales
                 if (cgst0per != 0)
                 {
                     e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (xxx = xxx + 25)));
-                    decimal b1 = Convert.ToDecimal(totCntaxs0);
-                    e.Graphics.DrawString(b1.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
+                    decimal slabTaxable = Convert.ToDecimal(totCntaxs0);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
                     e.Graphics.DrawString("0%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, xxx));
                     e.Graphics.DrawString(cgst0per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, xxx, format);
                     e.Graphics.DrawString("0%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, xxx));
@@ -466,8 +466,8 @@ namespace SelleBex.Sales
                     // The slab label gives the combined rate and each half is shown separately.
                     // For example, SALES 5% is 2.5% CGST plus 2.5% SGST.
                     e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (xxx = xxx + 25)));
-                    decimal b1 = Convert.ToDecimal(totCntaxs2);
-                    e.Graphics.DrawString(b1.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
+                    decimal slabTaxable = Convert.ToDecimal(totCntaxs2);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
                     e.Graphics.DrawString("2.5%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, xxx));
                     e.Graphics.DrawString(cgst2per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, xxx, format);
                     e.Graphics.DrawString("2.5%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, xxx));
@@ -477,8 +477,8 @@ namespace SelleBex.Sales
                 if (cgst6per != 0)
                 {
                     e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (xxx = xxx + 25)));
-                    decimal b1 = Convert.ToDecimal(totCntaxs6);
-                    e.Graphics.DrawString(b1.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
+                    decimal slabTaxable = Convert.ToDecimal(totCntaxs6);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
                     e.Graphics.DrawString("6%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, xxx));
                     e.Graphics.DrawString(cgst6per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, xxx, format);
                     e.Graphics.DrawString("6%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, xxx));
@@ -488,8 +488,8 @@ namespace SelleBex.Sales
                 if (cgst9per != 0)
                 {
                     e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (xxx = xxx + 25)));
-                    decimal b1 = Convert.ToDecimal(totCntaxs9);
-                    e.Graphics.DrawString(b1.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
+                    decimal slabTaxable = Convert.ToDecimal(totCntaxs9);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
                     e.Graphics.DrawString("9%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, xxx));
                     e.Graphics.DrawString(cgst9per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, xxx, format);
                     e.Graphics.DrawString("9%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, xxx));
@@ -500,8 +500,8 @@ namespace SelleBex.Sales
                 if (cgst14per != 0)
                 {
                     e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (xxx = xxx + 25)));
-                    decimal b1 = Convert.ToDecimal(totCntaxs14);
-                    e.Graphics.DrawString(b1.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
+                    decimal slabTaxable = Convert.ToDecimal(totCntaxs14);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
                     e.Graphics.DrawString("14%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, xxx));
                     e.Graphics.DrawString(cgst14per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, xxx, format);
                     e.Graphics.DrawString("14%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, xxx));

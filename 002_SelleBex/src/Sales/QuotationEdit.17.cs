@@ -408,7 +408,7 @@ namespace SelleBex.Sales
                     // as double that value (5%, 12%, 18%, 28%). The 0% line is shown only when
                     // gst0sgst, the 0% CGST total, is not zero.
                     e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, ly = ly + 25));
-                    var a0 = Convert.ToDecimal(gst0taxable);
+                    var slabTaxable = Convert.ToDecimal(gst0taxable);
                     e.Graphics.DrawString((gst0taxableamt).ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, ly, format);
                     e.Graphics.DrawString(gst0sgst.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, ly, format);
                     e.Graphics.DrawString(t.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, ly, format);
@@ -417,7 +417,7 @@ namespace SelleBex.Sales
                 if (gst5sgst != 0)
                 {
                     e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, ly = ly + 25));
-                    var a25 = Convert.ToDecimal(gst5taxableamt);
+                    var slabTaxable = Convert.ToDecimal(gst5taxableamt);
                     // The 5%, 12%, 18% and 28% lines take their taxable value from the
                     // taxable5/12/18/28 fields. They take both tax columns from the form's text
                     // boxes, not from the sums just worked out here. The same box text is printed
@@ -429,7 +429,7 @@ namespace SelleBex.Sales
                 if (gst6sgst != 0)
                 {
                     e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, ly = ly + 25));
-                    var a6 = Convert.ToDecimal(gst6taxableamt);
+                    var slabTaxable = Convert.ToDecimal(gst6taxableamt);
                     e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, ly, format);
                     e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, ly, format);
                     e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, ly, format);
@@ -438,7 +438,7 @@ namespace SelleBex.Sales
                 {
 
                     e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, ly = ly + 25));
-                    var a9 = Convert.ToDecimal(gst9taxableamt);
+                    var slabTaxable = Convert.ToDecimal(gst9taxableamt);
                     e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, ly, format);
                     e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, ly, format);
                     e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, ly, format);
@@ -446,7 +446,7 @@ namespace SelleBex.Sales
                 if (gst14sgst != 0)
                 {
                     e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, ly = ly + 25));
-                    var a14 = Convert.ToDecimal(gst14taxableamt);
+                    var slabTaxable = Convert.ToDecimal(gst14taxableamt);
                     e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, ly, format);
 
                     e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, ly, format);

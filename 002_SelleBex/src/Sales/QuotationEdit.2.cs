@@ -425,12 +425,12 @@ namespace SelleBex.Sales
 
                 /*Total Calculation Add Button*/
                 //TotalQty--->TotAmount--->SubTotal--->RoundOff1_txt--->NetAmount---->FinalAmount--->DiscountPerc--->Discount
-                decimal a1 = 0;
+                decimal qtyTotal = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    a1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                    qtyTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
                 }
-                string ft = a1.ToString();
+                string ft = qtyTotal.ToString();
                 decimal f3 = Convert.ToDecimal(ft);
                 TotQty_txt.Text = f3.ToString("0.00");
                 //--------------------------------------
@@ -449,30 +449,30 @@ namespace SelleBex.Sales
                 DiscountPerc_txt.Text = "0";
                 Discount1_txt.Text = "0";
                 //-------------------------------------
-                decimal b1 = 0;
+                decimal sgstTotal = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    b1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                    sgstTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                 }
-                string f5 = b1.ToString();
+                string f5 = sgstTotal.ToString();
                 decimal f6 = Convert.ToDecimal(f5);
                 SGSTTot_txt.Text = f6.ToString("0.00");
                 //-----------------------------------------
-                decimal c1 = 0;
+                decimal cgstTotal = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    c1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
+                    cgstTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                 }
-                string f7 = c1.ToString();
+                string f7 = cgstTotal.ToString();
                 decimal f8 = Convert.ToDecimal(f7);
                 CGSTTot_txt.Text = f8.ToString("0.00");
                 //-----------------------------------------
-                decimal d1 = 0;
+                decimal igstTotal = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    d1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["igstamount"].Value);
+                    igstTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["igstamount"].Value);
                 }
-                string f9 = d1.ToString();
+                string f9 = igstTotal.ToString();
                 decimal f10 = Convert.ToDecimal(f9);
                 TotIgst_txt.Text = f10.ToString("0.00");
                 //--------------------------------------------
@@ -480,12 +480,12 @@ namespace SelleBex.Sales
                 {
                     SubTotal1_txt.Text = "0";
                 }
-                decimal sa = 0;
+                decimal amountTotal = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    sa += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                    amountTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                 }
-                string f2 = sa.ToString();
+                string f2 = amountTotal.ToString();
                 decimal f1 = Convert.ToDecimal(f2);
                 SubTotal1_txt.Text = f1.ToString("0.00");
                 // The net amount is the subtotal rounded to a whole number by the "0" format, and
