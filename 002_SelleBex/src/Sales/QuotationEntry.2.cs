@@ -501,12 +501,12 @@ namespace SelleBex.Sales
                 string sm = TotQty.ToString();
                 decimal xv = Convert.ToDecimal(sm);
                 TotQty_txt.Text = xv.ToString("0.00");
-                decimal sm1 = 0;
+                decimal taxableTotal = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    sm1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                    taxableTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                string sm4 = sm1.ToString();
+                string sm4 = taxableTotal.ToString();
                 decimal sm4v = Convert.ToDecimal(sm4);
                 TotTaxable_txt.Text = sm4v.ToString("0.00");
                 FinalTaxable_txt.Text = sm4v.ToString("0.00");
@@ -549,12 +549,12 @@ namespace SelleBex.Sales
                 {
                     SubTotal1_txt.Text = "0";
                 }
-                decimal sm2 = 0;
+                decimal amountTotal = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    sm2 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                    amountTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                 }
-                string sm3 = sm2.ToString();
+                string sm3 = amountTotal.ToString();
                 decimal sm3v = Convert.ToDecimal(sm3);
                 SubTotal1_txt.Text = sm3v.ToString("0.00");
                 // The net amount is the subtotal rounded to whole units. "0" formatting rounds
