@@ -216,7 +216,7 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("Date    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new System.Drawing.Font("Calibri", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(10, height = height + 18));
 
             DateTime d1 = DateTime.Now;
-            string t1 = d1.ToLongTimeString();
+            string timeText = d1.ToLongTimeString();
 
             string customername = "";
             if (Customer_check.Checked)

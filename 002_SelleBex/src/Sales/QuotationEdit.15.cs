@@ -146,7 +146,7 @@ namespace SelleBex.Sales
             // day-month-year. The picker text must therefore parse under the current culture.
             e.Graphics.DrawString("Date    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, offset = offset + 18));
             DateTime dtm = DateTime.Now;
-            string t = dtm.ToLongTimeString();
+            string timeText = dtm.ToLongTimeString();
             string namewithtime = "";
             if (Customer_check.Checked)
             {

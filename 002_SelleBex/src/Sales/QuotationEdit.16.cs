@@ -622,9 +622,9 @@ namespace SelleBex.Sales
                 // is. The fixed advance below assumes roughly that height.
                 Bitmap qrPic = qrC.GetGraphic(2);
 
-                float w = e.PageSettings.PrintableArea.Width;
-                float w1 = qrPic.Width;
-                float pointnn = (w - w1) / 2;
+                float pageWidth = e.PageSettings.PrintableArea.Width;
+                float qrWidth = qrPic.Width;
+                float pointnn = (pageWidth - qrWidth) / 2;
 
                 e.Graphics.DrawImage(qrPic, pointnn, xxx = xxx + 20);
 
@@ -645,9 +645,9 @@ namespace SelleBex.Sales
                 QRCode qrC = new QRCode(qrDat);
                 Bitmap qrPic = qrC.GetGraphic(2);
 
-                float w = e.PageSettings.PrintableArea.Width;
-                float w1 = qrPic.Width;
-                float pointnn = (w - w1) / 2;
+                float pageWidth = e.PageSettings.PrintableArea.Width;
+                float qrWidth = qrPic.Width;
+                float pointnn = (pageWidth - qrWidth) / 2;
 
                 e.Graphics.DrawImage(qrPic, pointnn, xxx = xxx + 25);
                 xxx = xxx + 80;

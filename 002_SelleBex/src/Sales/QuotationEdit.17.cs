@@ -30,50 +30,50 @@ namespace SelleBex.Sales
             if (shopnameE != "")
             {
                 
-                Font fs = new Font("Cambria", 15, FontStyle.Bold);
-                float fss = e.Graphics.MeasureString(shopnameE, fs).Width;
+                Font measureFont = new Font("Cambria", 15, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(shopnameE, measureFont).Width;
                 // Each header line is centred the same way, within the printable area width. A
                 // line wider than the page gives a negative x and gets clipped on the left.
-                float m0 = ((e.PageSettings.PrintableArea.Width) - fss) / 2;
-                int i0 = Convert.ToInt16(m0);
-                e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(i0, Yposition));
+                float centredX = ((e.PageSettings.PrintableArea.Width) - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(textLeft, Yposition));
             }
             if (addressE != "")
             {
 
-                Font u = new Font("Calibri", 11, FontStyle.Bold);
-                float us = e.Graphics.MeasureString(addressE, u).Width;
-                float m14 = ((e.PageSettings.PrintableArea.Width) - us) / 2;
-                int i14 = Convert.ToInt16(m14);
-                e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(i14, Yposition = Yposition + 20));
+                Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(addressE, measureFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width) - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, Yposition = Yposition + 20));
             }
             if (area2E != "")
             {
 
-                Font u = new Font("Calibri", 11, FontStyle.Bold);
-                float us = e.Graphics.MeasureString(area2E, u).Width;
-                float m14 = ((e.PageSettings.PrintableArea.Width) - us) / 2;
-                int i14 = Convert.ToInt16(m14);
-                e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(i14, Yposition = Yposition + 16));
+                Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(area2E, measureFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width) - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, Yposition = Yposition + 16));
             }
             if (placeE != "")
             {
 
-                Font u = new Font("Calibri", 11, FontStyle.Bold);
-                float us = e.Graphics.MeasureString(placeE, u).Width;
-                float m14 = ((e.PageSettings.PrintableArea.Width) - us) / 2;
-                int i14 = Convert.ToInt16(m14);
-                e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(i14, Yposition = Yposition + 16));
+                Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(placeE, measureFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width) - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, Yposition = Yposition + 16));
             }
 
             if (shopcontactE != "")
             {
 
-                Font u = new Font("Calibri", 11, FontStyle.Bold);
-                float us = e.Graphics.MeasureString("Contact : " + shopcontactE, u).Width;
-                float m14 = ((e.PageSettings.PrintableArea.Width) - us) / 2;
-                int i14 = Convert.ToInt16(m14);
-                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(i14, Yposition = Yposition + 16));
+                Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString("Contact : " + shopcontactE, measureFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width) - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, Yposition = Yposition + 16));
             }
             // The GSTIN and license lines are left out when the value is empty or "0".
             if (gstnoE == "" || gstnoE == "0" )
@@ -82,11 +82,11 @@ namespace SelleBex.Sales
             }
             else
             {
-                Font u = new Font("Calibri", 11, FontStyle.Bold);
-                float us = e.Graphics.MeasureString("GSTIN : " + gstnoE, u).Width;
-                float m14 = ((e.PageSettings.PrintableArea.Width) - us) / 2;
-                int i14 = Convert.ToInt16(m14);
-                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(i14, Yposition = Yposition + 16));
+                Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString("GSTIN : " + gstnoE, measureFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width) - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, Yposition = Yposition + 16));
             }
             if (licenseno == "" || licenseno == "0")
             {
@@ -94,11 +94,11 @@ namespace SelleBex.Sales
             }
             else
             {
-                Font u = new Font("Calibri", 11, FontStyle.Bold);
-                float us = e.Graphics.MeasureString(licenseno, u).Width;
-                float m14 = ((e.PageSettings.PrintableArea.Width) - us) / 2;
-                int i14 = Convert.ToInt16(m14);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(i14, Yposition = Yposition + 16));
+                Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(licenseno, measureFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width) - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, Yposition = Yposition + 16));
             }
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, Yposition = Yposition + 12));
 
