@@ -1,524 +1,2967 @@
 using System;
-using System.Data.SqlClient;
-using System.Drawing;
-using System.IO;
-using System.IO.Ports;
-using System.Linq;
-using System.Drawing.Drawing2D;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Windows.Forms;
-using System.Drawing.Printing;
-using System.Management;
-
-using Guna.UI2.WinForms;
-using Guna.UI2.WinForms.Suite;
-
-using System.Net.NetworkInformation;
-using QRCoder;
-using Newtonsoft.Json;
 
 namespace SelleBex.Sales
 {
-    public partial class QuotationEdit : Form
+    partial class QuotationEdit
     {
-        private void print4InchTamil_PrintPage(object sender, PrintPageEventArgs e)
+        private void InitializeComponent()
         {
-            int a = 1;
-            ShopInfo();
-            int yPos = 0;
-            string ss = "";
-            string q = "";
-            string r = "";
-            string v = "0";
-            string selectQry = "select * from SalesPrintLogo_tbl ";
-            SqlCommand cmd = new SqlCommand(selectQry, DataBase.con);
-            SqlDataReader dr = cmd.ExecuteReader();
-            if (dr.Read())
-            {
-                byte[] images = (byte[])dr["Logo"];
-                ss = dr["Shopnamewithlogo"].ToString();
-                q = dr["ImgWidth"].ToString();
-                r = dr["ImgHeight"].ToString();
-                v = dr["Printheightlogoadjustno"].ToString();
-                using (var ms = new MemoryStream(images))
-                {
-                    using (Image logoSrc = Image.FromStream(ms)) logoimg = new Bitmap(logoSrc);
-                }
-                float width = float.Parse(q);
-                float pageWidthHalf = (e.PageSettings.PrintableArea.Width - width) / 2;
-                int pageAdd = Convert.ToInt16(pageWidthHalf);
-                Image theImage = logoimg;
-                e.Graphics.DrawImage(theImage, pageAdd, 10); //LOGO DESIGN-PNG;
-                yPos = 10 + Convert.ToInt16(r);
-            }
-            else
-            {
-                q = "0";
-                r = "0";
-                ss = "No";
-                yPos = 10;
-            }
-            if (ss == "Yes")
-            {
-                yPos -= Convert.ToInt16(v);
-            }
-            else
-            {
-                if (shopname != "")
-                {
-                    Font shopnameals = new Font("Cambria", 15, FontStyle.Bold);
-                    float shopnamel = e.Graphics.MeasureString(shopname, shopnameals).Width;
-                    float pageWidthHalffshopname = (e.PageSettings.PrintableArea.Width - shopnamel) / 2;
-                    int shopaddname = Convert.ToInt16(pageWidthHalffshopname);
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(shopaddname, yPos - 3));
-                }
-            }
-            if (address != "")
-            {
-                Font addls = new Font("Calibri", 9, FontStyle.Bold);
-                float addl = e.Graphics.MeasureString(address, addls).Width;
-                float pageWidthHalffadd = (e.PageSettings.PrintableArea.Width - addl) / 2;
-                int addadd = Convert.ToInt16(pageWidthHalffadd);
-                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(addadd, yPos = yPos + 25));
-            }
-            if (area2 != "")
-            {
-                Font area1ls = new Font("Calibri", 9, FontStyle.Bold);
-                float area1l = e.Graphics.MeasureString(area2, area1ls).Width;
-                float pageWidthHalffarea1 = (e.PageSettings.PrintableArea.Width - area1l) / 2;
-                int area1add = Convert.ToInt16(pageWidthHalffarea1);
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(area1add, yPos = yPos + 16));
-            }
-            if (place != "")
-            {
-                Font placels = new Font("Calibri", 9, FontStyle.Bold);
-                float placel = e.Graphics.MeasureString(place, placels).Width;
-                float pageWidthHalffplace = (e.PageSettings.PrintableArea.Width - placel) / 2;
-                int placeadd = Convert.ToInt16(pageWidthHalffplace);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(placeadd, yPos = yPos + 16));
-            }
-            if (shopcontact != "")
-            {
-                Font contactls = new Font("Calibri", 9, FontStyle.Bold);
-                float contactl = e.Graphics.MeasureString("Contact : " + shopcontact, contactls).Width;
-                float pageWidthHalffcontact = (e.PageSettings.PrintableArea.Width - contactl) / 2;
-                int contactadd = Convert.ToInt16(pageWidthHalffcontact);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(contactadd, yPos = yPos + 16));
-            }
-            if (gstno == "" || gstno == "0")
-            {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(QuotationEdit));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle23 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle24 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle27 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle33 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle34 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle35 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle36 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle31 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle32 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.Print4InchMrpEnglish = new System.Drawing.Printing.PrintDocument();
+            this.IGST_Check = new System.Windows.Forms.CheckBox();
+            this.MRP_Check = new System.Windows.Forms.CheckBox();
+            this.guna2HtmlLabel5 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Print4InchEnglish = new System.Drawing.Printing.PrintDocument();
+            this.ThermalEnglishMrp3InchPrint = new System.Drawing.Printing.PrintDocument();
+            this.Print4InchMrpTamil = new System.Drawing.Printing.PrintDocument();
+            this.RoundOff1_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel35 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Save1_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Close_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Cancel1_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.SubTotal1_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.A5Print = new System.Drawing.Printing.PrintDocument();
+            this.CGST9_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.CGST25_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.CGST0_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.SGST9_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.SGST6_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.SGST25_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.SGST0_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.SGST14_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Name_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.printPreviewDialog4 = new System.Windows.Forms.PrintPreviewDialog();
+            this.DotMatrixPrint = new System.Drawing.Printing.PrintDocument();
+            this.IGST0_txt = new System.Windows.Forms.TextBox();
+            this.IGST28_txt = new System.Windows.Forms.TextBox();
+            this.IGST5_txt = new System.Windows.Forms.TextBox();
+            this.IGST18_txt = new System.Windows.Forms.TextBox();
+            this.IGST12_txt = new System.Windows.Forms.TextBox();
+            this.panel27 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.Item_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel13 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.GST_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel12 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.State_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel11 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.StateCode_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel10 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.ModeOfTransport_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel9 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Address_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.CusNoTextBox2 = new Guna.UI2.WinForms.Guna2TextBox();
+            this.CGST6_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Print_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.guna2CustomGradientPanel4 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.CGST14_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.A5NonGstPrint = new System.Drawing.Printing.PrintDocument();
+            this.ThermalTamil3inchMrp = new System.Drawing.Printing.PrintDocument();
+            this.A4Print = new System.Drawing.Printing.PrintDocument();
+            this.TermalEnglishPrint = new System.Drawing.Printing.PrintDocument();
+            this.print4InchTamil = new System.Drawing.Printing.PrintDocument();
+            this.printPreviewDialog1 = new System.Windows.Forms.PrintPreviewDialog();
+            this.ThermalPrint = new System.Drawing.Printing.PrintDocument();
+            this.guna2HtmlLabel4 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Billno_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel30 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel16 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.TotalDisAmt1_txt1 = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Quantity_txt = new System.Windows.Forms.TextBox();
+            this.CurDis_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.StockVal_lbl = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel31 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.ProdName1_txt = new System.Windows.Forms.ComboBox();
+            this.guna2HtmlLabel26 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+            this.Salestype_txt = new Guna.UI2.WinForms.Guna2ComboBox();
+            this.PreBalance_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.BatchNo_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.ProdId1_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Delete1_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.guna2HtmlLabel17 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Amount1_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel15 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel34 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Customer_check = new Guna.UI2.WinForms.Guna2CheckBox();
+            this.Add1_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.SaleBill1_Grid = new Guna.UI2.WinForms.Guna2DataGridView();
+            this.barcode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ProductName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.purprice = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.mrprate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Price = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.box = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.shachet = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Qty = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Total = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.curdis = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Discountperc = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.discountamt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.taxable = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cgstperc = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cgstamount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.sgstperc = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.sgstamount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.IGSTPERC = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.igstamount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cessperc = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cessamount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Amount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.hsn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.batchno = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ExpDt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.sno = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.id = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.BatchID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.salesid = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.guna2HtmlLabel19 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.GstMethod_txt = new System.Windows.Forms.ComboBox();
+            this.guna2HtmlLabel24 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel20 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.ShachetQty_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.UnitPrice1_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel21 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel23 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CustomerName1_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2DataGridView1 = new Guna.UI2.WinForms.Guna2DataGridView();
+            this.guna2CustomGradientPanel6 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.ProductRefresh_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.guna2GradientButton4 = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.guna2HtmlLabel14 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.NetAmount1_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel7 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2CustomGradientPanel3 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.guna2HtmlLabel28 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.PayType_combo = new Guna.UI2.WinForms.Guna2ComboBox();
+            this.guna2GradientButton1 = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.ContactNoComboBox1 = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel22 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.FinalAmount1_lbl = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.igst_lbl = new System.Windows.Forms.Label();
+            this.TotIgst_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.SGSTTot_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.CGSTTot_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.NewDataGridView1 = new Guna.UI2.WinForms.Guna2DataGridView();
+            this.guna2CustomGradientPanel2 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.guna2GradientButton2 = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.dataGridView6 = new Guna.UI2.WinForms.Guna2DataGridView();
+            this.FinalTaxable_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.label22 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.DiscountPerc_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.TotTaxable_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel33 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.TotQty_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Discount1_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2CustomGradientPanel1 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.guna2HtmlLabel1 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel2 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel3 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2GroupBox2 = new Guna.UI2.WinForms.Guna2GroupBox();
+            this.NoOfItem1_lbl = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2GroupBox4 = new Guna.UI2.WinForms.Guna2GroupBox();
+            this.printDocument1 = new System.Drawing.Printing.PrintDocument();
+            this.printDocument2 = new System.Drawing.Printing.PrintDocument();
+            this.Tamil = new System.Drawing.Printing.PrintDocument();
+            this.English = new System.Drawing.Printing.PrintDocument();
+            this.panel27.SuspendLayout();
+            this.guna2CustomGradientPanel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.SaleBill1_Grid)).BeginInit();
+            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.guna2DataGridView1)).BeginInit();
+            this.guna2CustomGradientPanel6.SuspendLayout();
+            this.guna2CustomGradientPanel3.SuspendLayout();
+            this.panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NewDataGridView1)).BeginInit();
+            this.guna2CustomGradientPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView6)).BeginInit();
+            this.guna2CustomGradientPanel1.SuspendLayout();
+            this.guna2GroupBox2.SuspendLayout();
+            this.guna2GroupBox4.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // Print4InchMrpEnglish
+            // 
+            this.Print4InchMrpEnglish.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.Print4InchMrpEnglish_PrintPage);
+            // 
+            // IGST_Check
+            // 
+            this.IGST_Check.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.IGST_Check.AutoSize = true;
+            this.IGST_Check.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IGST_Check.Location = new System.Drawing.Point(1269, 31);
+            this.IGST_Check.Name = "IGST_Check";
+            this.IGST_Check.Size = new System.Drawing.Size(60, 21);
+            this.IGST_Check.TabIndex = 371;
+            this.IGST_Check.Text = "IGST";
+            this.IGST_Check.UseVisualStyleBackColor = true;
+            this.IGST_Check.CheckedChanged += new System.EventHandler(this.IGST_Check_CheckedChanged);
+            // 
+            // MRP_Check
+            // 
+            this.MRP_Check.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.MRP_Check.AutoSize = true;
+            this.MRP_Check.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.MRP_Check.Location = new System.Drawing.Point(1202, 31);
+            this.MRP_Check.Name = "MRP_Check";
+            this.MRP_Check.Size = new System.Drawing.Size(59, 21);
+            this.MRP_Check.TabIndex = 370;
+            this.MRP_Check.Text = "MRP";
+            this.MRP_Check.UseVisualStyleBackColor = true;
+            this.MRP_Check.Visible = false;
+            // 
+            // guna2HtmlLabel5
+            // 
+            this.guna2HtmlLabel5.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel5.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel5.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel5.Location = new System.Drawing.Point(14, 8);
+            this.guna2HtmlLabel5.Name = "guna2HtmlLabel5";
+            this.guna2HtmlLabel5.Size = new System.Drawing.Size(171, 41);
+            this.guna2HtmlLabel5.TabIndex = 369;
+            this.guna2HtmlLabel5.Text = "Edit Quotation";
+            // 
+            // Print4InchEnglish
+            // 
+            this.Print4InchEnglish.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.Print4InchEnglish_PrintPage);
+            // 
+            // ThermalEnglishMrp3InchPrint
+            // 
+            this.ThermalEnglishMrp3InchPrint.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.ThermalEnglishMrp3InchPrint_PrintPage);
+            // 
+            // Print4InchMrpTamil
+            // 
+            this.Print4InchMrpTamil.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.Print4InchMrpTamil_PrintPage);
+            // 
+            // RoundOff1_txt
+            // 
+            this.RoundOff1_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.RoundOff1_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.RoundOff1_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.RoundOff1_txt.BorderRadius = 5;
+            this.RoundOff1_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.RoundOff1_txt.DefaultText = "";
+            this.RoundOff1_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.RoundOff1_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.RoundOff1_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.RoundOff1_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.RoundOff1_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.RoundOff1_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.RoundOff1_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.RoundOff1_txt.ForeColor = System.Drawing.Color.Black;
+            this.RoundOff1_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.RoundOff1_txt.Location = new System.Drawing.Point(1035, 31);
+            this.RoundOff1_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.RoundOff1_txt.Name = "RoundOff1_txt";
+            this.RoundOff1_txt.PasswordChar = '\0';
+            this.RoundOff1_txt.PlaceholderText = "";
+            this.RoundOff1_txt.SelectedText = "";
+            this.RoundOff1_txt.Size = new System.Drawing.Size(125, 28);
+            this.RoundOff1_txt.TabIndex = 1;
+            this.RoundOff1_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.RoundOff1_txt_KeyDown);
+            this.RoundOff1_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.RoundOff1_txt_KeyPress);
+            // 
+            // guna2HtmlLabel35
+            // 
+            this.guna2HtmlLabel35.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.guna2HtmlLabel35.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel35.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel35.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel35.Location = new System.Drawing.Point(1035, 4);
+            this.guna2HtmlLabel35.Name = "guna2HtmlLabel35";
+            this.guna2HtmlLabel35.Size = new System.Drawing.Size(74, 26);
+            this.guna2HtmlLabel35.TabIndex = 214;
+            this.guna2HtmlLabel35.Text = "RoundOff";
+            // 
+            // Save1_btn
+            // 
+            this.Save1_btn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.Save1_btn.BackColor = System.Drawing.Color.Transparent;
+            this.Save1_btn.BorderRadius = 10;
+            this.Save1_btn.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            this.Save1_btn.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            this.Save1_btn.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Save1_btn.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Save1_btn.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            this.Save1_btn.FillColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.Save1_btn.FillColor2 = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.Save1_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Save1_btn.ForeColor = System.Drawing.Color.White;
+            this.Save1_btn.Location = new System.Drawing.Point(839, 11);
+            this.Save1_btn.Name = "Save1_btn";
+            this.Save1_btn.Padding = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            this.Save1_btn.Size = new System.Drawing.Size(115, 42);
+            this.Save1_btn.TabIndex = 3;
+            this.Save1_btn.Text = "Update - F4";
+            this.Save1_btn.Click += new System.EventHandler(this.Save1_btn_Click);
+            // 
+            // Close_btn
+            // 
+            this.Close_btn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.Close_btn.BackColor = System.Drawing.Color.Transparent;
+            this.Close_btn.BorderRadius = 10;
+            this.Close_btn.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            this.Close_btn.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            this.Close_btn.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Close_btn.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Close_btn.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            this.Close_btn.FillColor = System.Drawing.Color.FromArgb(128, 53, 136);
+            this.Close_btn.FillColor2 = System.Drawing.Color.FromArgb(128, 53, 136);
+            this.Close_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Close_btn.ForeColor = System.Drawing.Color.White;
+            this.Close_btn.Location = new System.Drawing.Point(1201, 11);
+            this.Close_btn.Name = "Close_btn";
+            this.Close_btn.Padding = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            this.Close_btn.Size = new System.Drawing.Size(107, 42);
+            this.Close_btn.TabIndex = 6;
+            this.Close_btn.Text = "Close - Esc";
+            this.Close_btn.Click += new System.EventHandler(this.Close_btn_Click);
+            // 
+            // Cancel1_btn
+            // 
+            this.Cancel1_btn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.Cancel1_btn.BackColor = System.Drawing.Color.Transparent;
+            this.Cancel1_btn.BorderRadius = 10;
+            this.Cancel1_btn.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            this.Cancel1_btn.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            this.Cancel1_btn.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Cancel1_btn.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Cancel1_btn.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            this.Cancel1_btn.FillColor = System.Drawing.Color.DarkOrange;
+            this.Cancel1_btn.FillColor2 = System.Drawing.Color.DarkOrange;
+            this.Cancel1_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Cancel1_btn.ForeColor = System.Drawing.Color.White;
+            this.Cancel1_btn.Location = new System.Drawing.Point(1080, 11);
+            this.Cancel1_btn.Name = "Cancel1_btn";
+            this.Cancel1_btn.Padding = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            this.Cancel1_btn.Size = new System.Drawing.Size(118, 42);
+            this.Cancel1_btn.TabIndex = 5;
+            this.Cancel1_btn.Text = "Refresh - F5";
+            this.Cancel1_btn.Click += new System.EventHandler(this.Cancel1_btn_Click);
+            // 
+            // SubTotal1_txt
+            // 
+            this.SubTotal1_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.SubTotal1_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.SubTotal1_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.SubTotal1_txt.BorderRadius = 5;
+            this.SubTotal1_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.SubTotal1_txt.DefaultText = "";
+            this.SubTotal1_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.SubTotal1_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.SubTotal1_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.SubTotal1_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.SubTotal1_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.SubTotal1_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SubTotal1_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.SubTotal1_txt.ForeColor = System.Drawing.Color.Black;
+            this.SubTotal1_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SubTotal1_txt.Location = new System.Drawing.Point(907, 31);
+            this.SubTotal1_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.SubTotal1_txt.Name = "SubTotal1_txt";
+            this.SubTotal1_txt.PasswordChar = '\0';
+            this.SubTotal1_txt.PlaceholderText = "";
+            this.SubTotal1_txt.ReadOnly = true;
+            this.SubTotal1_txt.SelectedText = "";
+            this.SubTotal1_txt.Size = new System.Drawing.Size(125, 28);
+            this.SubTotal1_txt.TabIndex = 0;
+            // 
+            // A5Print
+            // 
+            this.A5Print.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.A5Print_PrintPage);
+            // 
+            // CGST9_txt
+            // 
+            this.CGST9_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.CGST9_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.CGST9_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.CGST9_txt.BorderRadius = 5;
+            this.CGST9_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.CGST9_txt.DefaultText = "";
+            this.CGST9_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.CGST9_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.CGST9_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CGST9_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CGST9_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.CGST9_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CGST9_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.CGST9_txt.ForeColor = System.Drawing.Color.Black;
+            this.CGST9_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CGST9_txt.Location = new System.Drawing.Point(422, 59);
+            this.CGST9_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.CGST9_txt.Name = "CGST9_txt";
+            this.CGST9_txt.PasswordChar = '\0';
+            this.CGST9_txt.PlaceholderText = "";
+            this.CGST9_txt.ReadOnly = true;
+            this.CGST9_txt.SelectedText = "";
+            this.CGST9_txt.Size = new System.Drawing.Size(125, 28);
+            this.CGST9_txt.TabIndex = 226;
+            // 
+            // CGST25_txt
+            // 
+            this.CGST25_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.CGST25_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.CGST25_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.CGST25_txt.BorderRadius = 5;
+            this.CGST25_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.CGST25_txt.DefaultText = "";
+            this.CGST25_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.CGST25_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.CGST25_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CGST25_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CGST25_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.CGST25_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CGST25_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.CGST25_txt.ForeColor = System.Drawing.Color.Black;
+            this.CGST25_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CGST25_txt.Location = new System.Drawing.Point(550, 23);
+            this.CGST25_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.CGST25_txt.Name = "CGST25_txt";
+            this.CGST25_txt.PasswordChar = '\0';
+            this.CGST25_txt.PlaceholderText = "";
+            this.CGST25_txt.ReadOnly = true;
+            this.CGST25_txt.SelectedText = "";
+            this.CGST25_txt.Size = new System.Drawing.Size(125, 28);
+            this.CGST25_txt.TabIndex = 222;
+            // 
+            // CGST0_txt
+            // 
+            this.CGST0_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.CGST0_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.CGST0_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.CGST0_txt.BorderRadius = 5;
+            this.CGST0_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.CGST0_txt.DefaultText = "";
+            this.CGST0_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.CGST0_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.CGST0_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CGST0_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CGST0_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.CGST0_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CGST0_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.CGST0_txt.ForeColor = System.Drawing.Color.Black;
+            this.CGST0_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CGST0_txt.Location = new System.Drawing.Point(422, 23);
+            this.CGST0_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.CGST0_txt.Name = "CGST0_txt";
+            this.CGST0_txt.PasswordChar = '\0';
+            this.CGST0_txt.PlaceholderText = "";
+            this.CGST0_txt.ReadOnly = true;
+            this.CGST0_txt.SelectedText = "";
+            this.CGST0_txt.Size = new System.Drawing.Size(125, 28);
+            this.CGST0_txt.TabIndex = 219;
+            this.CGST0_txt.TabStop = false;
+            // 
+            // SGST9_txt
+            // 
+            this.SGST9_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.SGST9_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.SGST9_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.SGST9_txt.BorderRadius = 5;
+            this.SGST9_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.SGST9_txt.DefaultText = "";
+            this.SGST9_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.SGST9_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.SGST9_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.SGST9_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.SGST9_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.SGST9_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SGST9_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.SGST9_txt.ForeColor = System.Drawing.Color.Black;
+            this.SGST9_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SGST9_txt.Location = new System.Drawing.Point(21, 59);
+            this.SGST9_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.SGST9_txt.Name = "SGST9_txt";
+            this.SGST9_txt.PasswordChar = '\0';
+            this.SGST9_txt.PlaceholderText = "";
+            this.SGST9_txt.SelectedText = "";
+            this.SGST9_txt.Size = new System.Drawing.Size(125, 28);
+            this.SGST9_txt.TabIndex = 217;
+            // 
+            // SGST6_txt
+            // 
+            this.SGST6_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.SGST6_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.SGST6_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.SGST6_txt.BorderRadius = 5;
+            this.SGST6_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.SGST6_txt.DefaultText = "";
+            this.SGST6_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.SGST6_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.SGST6_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.SGST6_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.SGST6_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.SGST6_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SGST6_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.SGST6_txt.ForeColor = System.Drawing.Color.Black;
+            this.SGST6_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SGST6_txt.Location = new System.Drawing.Point(277, 23);
+            this.SGST6_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.SGST6_txt.Name = "SGST6_txt";
+            this.SGST6_txt.PasswordChar = '\0';
+            this.SGST6_txt.PlaceholderText = "";
+            this.SGST6_txt.ReadOnly = true;
+            this.SGST6_txt.SelectedText = "";
+            this.SGST6_txt.Size = new System.Drawing.Size(125, 28);
+            this.SGST6_txt.TabIndex = 215;
+            this.SGST6_txt.TabStop = false;
+            // 
+            // SGST25_txt
+            // 
+            this.SGST25_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.SGST25_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.SGST25_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.SGST25_txt.BorderRadius = 5;
+            this.SGST25_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.SGST25_txt.DefaultText = "";
+            this.SGST25_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.SGST25_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.SGST25_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.SGST25_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.SGST25_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.SGST25_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SGST25_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.SGST25_txt.ForeColor = System.Drawing.Color.Black;
+            this.SGST25_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SGST25_txt.Location = new System.Drawing.Point(149, 23);
+            this.SGST25_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.SGST25_txt.Name = "SGST25_txt";
+            this.SGST25_txt.PasswordChar = '\0';
+            this.SGST25_txt.PlaceholderText = "";
+            this.SGST25_txt.ReadOnly = true;
+            this.SGST25_txt.SelectedText = "";
+            this.SGST25_txt.Size = new System.Drawing.Size(125, 28);
+            this.SGST25_txt.TabIndex = 18;
+            // 
+            // SGST0_txt
+            // 
+            this.SGST0_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.SGST0_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.SGST0_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.SGST0_txt.BorderRadius = 5;
+            this.SGST0_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.SGST0_txt.DefaultText = "";
+            this.SGST0_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.SGST0_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.SGST0_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.SGST0_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.SGST0_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.SGST0_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SGST0_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.SGST0_txt.ForeColor = System.Drawing.Color.Black;
+            this.SGST0_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SGST0_txt.Location = new System.Drawing.Point(21, 23);
+            this.SGST0_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.SGST0_txt.Name = "SGST0_txt";
+            this.SGST0_txt.PasswordChar = '\0';
+            this.SGST0_txt.PlaceholderText = "";
+            this.SGST0_txt.ReadOnly = true;
+            this.SGST0_txt.SelectedText = "";
+            this.SGST0_txt.Size = new System.Drawing.Size(125, 28);
+            this.SGST0_txt.TabIndex = 15;
+            // 
+            // SGST14_txt
+            // 
+            this.SGST14_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.SGST14_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.SGST14_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.SGST14_txt.BorderRadius = 5;
+            this.SGST14_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.SGST14_txt.DefaultText = "";
+            this.SGST14_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.SGST14_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.SGST14_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.SGST14_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.SGST14_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.SGST14_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SGST14_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.SGST14_txt.ForeColor = System.Drawing.Color.Black;
+            this.SGST14_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SGST14_txt.Location = new System.Drawing.Point(149, 59);
+            this.SGST14_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.SGST14_txt.Name = "SGST14_txt";
+            this.SGST14_txt.PasswordChar = '\0';
+            this.SGST14_txt.PlaceholderText = "";
+            this.SGST14_txt.SelectedText = "";
+            this.SGST14_txt.Size = new System.Drawing.Size(125, 28);
+            this.SGST14_txt.TabIndex = 2;
+            // 
+            // Name_txt
+            // 
+            this.Name_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Name_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Name_txt.BorderRadius = 5;
+            this.Name_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Name_txt.DefaultText = "";
+            this.Name_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Name_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Name_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Name_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Name_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Name_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Name_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Name_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Name_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Name_txt.Location = new System.Drawing.Point(500, 17);
+            this.Name_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.Name_txt.Name = "Name_txt";
+            this.Name_txt.PasswordChar = '\0';
+            this.Name_txt.PlaceholderText = "";
+            this.Name_txt.ReadOnly = true;
+            this.Name_txt.SelectedText = "";
+            this.Name_txt.Size = new System.Drawing.Size(194, 28);
+            this.Name_txt.TabIndex = 375;
+            this.Name_txt.Visible = false;
+            // 
+            // printPreviewDialog4
+            // 
+            this.printPreviewDialog4.AutoScrollMargin = new System.Drawing.Size(0, 0);
+            this.printPreviewDialog4.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+            this.printPreviewDialog4.ClientSize = new System.Drawing.Size(400, 300);
+            this.printPreviewDialog4.Enabled = true;
+            this.printPreviewDialog4.Icon = ((System.Drawing.Icon)(resources.GetObject("printPreviewDialog4.Icon")));
+            this.printPreviewDialog4.Name = "printPreviewDialog1";
+            this.printPreviewDialog4.Visible = false;
+            this.printPreviewDialog4.Load += new System.EventHandler(this.printPreviewDialog4_Load);
+            // 
+            // DotMatrixPrint
+            // 
+            this.DotMatrixPrint.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.DotMatrixPrint_PrintPage);
+            // 
+            // IGST0_txt
+            // 
+            this.IGST0_txt.Font = new System.Drawing.Font("Cambria", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IGST0_txt.Location = new System.Drawing.Point(231, 8);
+            this.IGST0_txt.Name = "IGST0_txt";
+            this.IGST0_txt.ReadOnly = true;
+            this.IGST0_txt.Size = new System.Drawing.Size(96, 20);
+            this.IGST0_txt.TabIndex = 376;
+            this.IGST0_txt.TabStop = false;
+            this.IGST0_txt.Visible = false;
+            // 
+            // IGST28_txt
+            // 
+            this.IGST28_txt.Font = new System.Drawing.Font("Cambria", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IGST28_txt.Location = new System.Drawing.Point(333, 36);
+            this.IGST28_txt.Name = "IGST28_txt";
+            this.IGST28_txt.ReadOnly = true;
+            this.IGST28_txt.Size = new System.Drawing.Size(92, 20);
+            this.IGST28_txt.TabIndex = 380;
+            this.IGST28_txt.TabStop = false;
+            this.IGST28_txt.Visible = false;
+            // 
+            // IGST5_txt
+            // 
+            this.IGST5_txt.Font = new System.Drawing.Font("Cambria", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IGST5_txt.Location = new System.Drawing.Point(331, 8);
+            this.IGST5_txt.Name = "IGST5_txt";
+            this.IGST5_txt.ReadOnly = true;
+            this.IGST5_txt.Size = new System.Drawing.Size(94, 20);
+            this.IGST5_txt.TabIndex = 377;
+            this.IGST5_txt.TabStop = false;
+            this.IGST5_txt.Visible = false;
+            // 
+            // IGST18_txt
+            // 
+            this.IGST18_txt.Font = new System.Drawing.Font("Cambria", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IGST18_txt.Location = new System.Drawing.Point(232, 32);
+            this.IGST18_txt.Name = "IGST18_txt";
+            this.IGST18_txt.ReadOnly = true;
+            this.IGST18_txt.Size = new System.Drawing.Size(95, 20);
+            this.IGST18_txt.TabIndex = 379;
+            this.IGST18_txt.TabStop = false;
+            this.IGST18_txt.Visible = false;
+            // 
+            // IGST12_txt
+            // 
+            this.IGST12_txt.Font = new System.Drawing.Font("Cambria", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IGST12_txt.Location = new System.Drawing.Point(430, 7);
+            this.IGST12_txt.Name = "IGST12_txt";
+            this.IGST12_txt.ReadOnly = true;
+            this.IGST12_txt.Size = new System.Drawing.Size(92, 20);
+            this.IGST12_txt.TabIndex = 378;
+            this.IGST12_txt.TabStop = false;
+            this.IGST12_txt.Visible = false;
+            // 
+            // panel27
+            // 
+            this.panel27.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.panel27.AutoScroll = true;
+            this.panel27.BackColor = System.Drawing.Color.Transparent;
+            this.panel27.BorderColor = System.Drawing.Color.Black;
+            this.panel27.BorderThickness = 1;
+            this.panel27.Controls.Add(this.Item_txt);
+            this.panel27.Controls.Add(this.guna2HtmlLabel13);
+            this.panel27.Controls.Add(this.GST_txt);
+            this.panel27.Controls.Add(this.guna2HtmlLabel12);
+            this.panel27.Controls.Add(this.State_txt);
+            this.panel27.Controls.Add(this.guna2HtmlLabel11);
+            this.panel27.Controls.Add(this.StateCode_txt);
+            this.panel27.Controls.Add(this.guna2HtmlLabel10);
+            this.panel27.Controls.Add(this.ModeOfTransport_txt);
+            this.panel27.Controls.Add(this.guna2HtmlLabel9);
+            this.panel27.Controls.Add(this.Address_txt);
+            this.panel27.FillColor = System.Drawing.Color.Transparent;
+            this.panel27.FillColor2 = System.Drawing.Color.Transparent;
+            this.panel27.FillColor3 = System.Drawing.Color.Transparent;
+            this.panel27.FillColor4 = System.Drawing.Color.Transparent;
+            this.panel27.Location = new System.Drawing.Point(752, 258);
+            this.panel27.Name = "panel27";
+            this.panel27.Size = new System.Drawing.Size(582, 243);
+            this.panel27.TabIndex = 373;
+            this.panel27.Visible = false;
+            // 
+            // Item_txt
+            // 
+            this.Item_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Item_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Item_txt.BorderRadius = 5;
+            this.Item_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Item_txt.DefaultText = "";
+            this.Item_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Item_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Item_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Item_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Item_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Item_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Item_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Item_txt.ForeColor = System.Drawing.Color.Black;
+            this.Item_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Item_txt.Location = new System.Drawing.Point(302, 183);
+            this.Item_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.Item_txt.Name = "Item_txt";
+            this.Item_txt.PasswordChar = '\0';
+            this.Item_txt.PlaceholderText = "";
+            this.Item_txt.SelectedText = "";
+            this.Item_txt.Size = new System.Drawing.Size(268, 28);
+            this.Item_txt.TabIndex = 5;
+            // 
+            // guna2HtmlLabel13
+            // 
+            this.guna2HtmlLabel13.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel13.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel13.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel13.Location = new System.Drawing.Point(297, 83);
+            this.guna2HtmlLabel13.Name = "guna2HtmlLabel13";
+            this.guna2HtmlLabel13.Size = new System.Drawing.Size(52, 26);
+            this.guna2HtmlLabel13.TabIndex = 21;
+            this.guna2HtmlLabel13.Text = "Gst No";
+            // 
+            // GST_txt
+            // 
+            this.GST_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.GST_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.GST_txt.BorderRadius = 5;
+            this.GST_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.GST_txt.DefaultText = "";
+            this.GST_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.GST_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.GST_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.GST_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.GST_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.GST_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.GST_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.GST_txt.ForeColor = System.Drawing.Color.Black;
+            this.GST_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.GST_txt.Location = new System.Drawing.Point(297, 115);
+            this.GST_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.GST_txt.Name = "GST_txt";
+            this.GST_txt.PasswordChar = '\0';
+            this.GST_txt.PlaceholderText = "";
+            this.GST_txt.SelectedText = "";
+            this.GST_txt.Size = new System.Drawing.Size(268, 28);
+            this.GST_txt.TabIndex = 3;
+            // 
+            // guna2HtmlLabel12
+            // 
+            this.guna2HtmlLabel12.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel12.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel12.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel12.Location = new System.Drawing.Point(297, 17);
+            this.guna2HtmlLabel12.Name = "guna2HtmlLabel12";
+            this.guna2HtmlLabel12.Size = new System.Drawing.Size(40, 26);
+            this.guna2HtmlLabel12.TabIndex = 19;
+            this.guna2HtmlLabel12.Text = "State";
+            // 
+            // State_txt
+            // 
+            this.State_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.State_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.State_txt.BorderRadius = 5;
+            this.State_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.State_txt.DefaultText = "";
+            this.State_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.State_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.State_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.State_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.State_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.State_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.State_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.State_txt.ForeColor = System.Drawing.Color.Black;
+            this.State_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.State_txt.Location = new System.Drawing.Point(297, 49);
+            this.State_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.State_txt.Name = "State_txt";
+            this.State_txt.PasswordChar = '\0';
+            this.State_txt.PlaceholderText = "";
+            this.State_txt.SelectedText = "";
+            this.State_txt.Size = new System.Drawing.Size(268, 28);
+            this.State_txt.TabIndex = 1;
+            // 
+            // guna2HtmlLabel11
+            // 
+            this.guna2HtmlLabel11.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel11.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel11.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel11.Location = new System.Drawing.Point(21, 83);
+            this.guna2HtmlLabel11.Name = "guna2HtmlLabel11";
+            this.guna2HtmlLabel11.Size = new System.Drawing.Size(80, 26);
+            this.guna2HtmlLabel11.TabIndex = 17;
+            this.guna2HtmlLabel11.Text = "State Code";
+            // 
+            // StateCode_txt
+            // 
+            this.StateCode_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.StateCode_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.StateCode_txt.BorderRadius = 5;
+            this.StateCode_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.StateCode_txt.DefaultText = "";
+            this.StateCode_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.StateCode_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.StateCode_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.StateCode_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.StateCode_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.StateCode_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.StateCode_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.StateCode_txt.ForeColor = System.Drawing.Color.Black;
+            this.StateCode_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.StateCode_txt.Location = new System.Drawing.Point(21, 115);
+            this.StateCode_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.StateCode_txt.Name = "StateCode_txt";
+            this.StateCode_txt.PasswordChar = '\0';
+            this.StateCode_txt.PlaceholderText = "";
+            this.StateCode_txt.SelectedText = "";
+            this.StateCode_txt.Size = new System.Drawing.Size(268, 28);
+            this.StateCode_txt.TabIndex = 2;
+            // 
+            // guna2HtmlLabel10
+            // 
+            this.guna2HtmlLabel10.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel10.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel10.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel10.Location = new System.Drawing.Point(21, 151);
+            this.guna2HtmlLabel10.Name = "guna2HtmlLabel10";
+            this.guna2HtmlLabel10.Size = new System.Drawing.Size(141, 26);
+            this.guna2HtmlLabel10.TabIndex = 15;
+            this.guna2HtmlLabel10.Text = "Mode Of Transport";
+            // 
+            // ModeOfTransport_txt
+            // 
+            this.ModeOfTransport_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.ModeOfTransport_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.ModeOfTransport_txt.BorderRadius = 5;
+            this.ModeOfTransport_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.ModeOfTransport_txt.DefaultText = "";
+            this.ModeOfTransport_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.ModeOfTransport_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.ModeOfTransport_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.ModeOfTransport_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.ModeOfTransport_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.ModeOfTransport_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.ModeOfTransport_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.ModeOfTransport_txt.ForeColor = System.Drawing.Color.Black;
+            this.ModeOfTransport_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.ModeOfTransport_txt.Location = new System.Drawing.Point(21, 183);
+            this.ModeOfTransport_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.ModeOfTransport_txt.Name = "ModeOfTransport_txt";
+            this.ModeOfTransport_txt.PasswordChar = '\0';
+            this.ModeOfTransport_txt.PlaceholderText = "";
+            this.ModeOfTransport_txt.SelectedText = "";
+            this.ModeOfTransport_txt.Size = new System.Drawing.Size(268, 28);
+            this.ModeOfTransport_txt.TabIndex = 4;
+            // 
+            // guna2HtmlLabel9
+            // 
+            this.guna2HtmlLabel9.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel9.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel9.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel9.Location = new System.Drawing.Point(21, 17);
+            this.guna2HtmlLabel9.Name = "guna2HtmlLabel9";
+            this.guna2HtmlLabel9.Size = new System.Drawing.Size(106, 26);
+            this.guna2HtmlLabel9.TabIndex = 13;
+            this.guna2HtmlLabel9.Text = "Address Name";
+            // 
+            // Address_txt
+            // 
+            this.Address_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Address_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Address_txt.BorderRadius = 5;
+            this.Address_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Address_txt.DefaultText = "";
+            this.Address_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Address_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Address_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Address_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Address_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Address_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Address_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Address_txt.ForeColor = System.Drawing.Color.Black;
+            this.Address_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Address_txt.Location = new System.Drawing.Point(21, 49);
+            this.Address_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.Address_txt.Name = "Address_txt";
+            this.Address_txt.PasswordChar = '\0';
+            this.Address_txt.PlaceholderText = "";
+            this.Address_txt.SelectedText = "";
+            this.Address_txt.Size = new System.Drawing.Size(268, 28);
+            this.Address_txt.TabIndex = 0;
+            // 
+            // CusNoTextBox2
+            // 
+            this.CusNoTextBox2.BackColor = System.Drawing.SystemColors.Control;
+            this.CusNoTextBox2.BorderColor = System.Drawing.Color.DimGray;
+            this.CusNoTextBox2.BorderRadius = 5;
+            this.CusNoTextBox2.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.CusNoTextBox2.DefaultText = "";
+            this.CusNoTextBox2.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.CusNoTextBox2.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.CusNoTextBox2.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CusNoTextBox2.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CusNoTextBox2.FillColor = System.Drawing.SystemColors.Control;
+            this.CusNoTextBox2.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CusNoTextBox2.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.CusNoTextBox2.ForeColor = System.Drawing.Color.Black;
+            this.CusNoTextBox2.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CusNoTextBox2.Location = new System.Drawing.Point(702, 17);
+            this.CusNoTextBox2.Margin = new System.Windows.Forms.Padding(4);
+            this.CusNoTextBox2.Name = "CusNoTextBox2";
+            this.CusNoTextBox2.PasswordChar = '\0';
+            this.CusNoTextBox2.PlaceholderText = "";
+            this.CusNoTextBox2.ReadOnly = true;
+            this.CusNoTextBox2.SelectedText = "";
+            this.CusNoTextBox2.Size = new System.Drawing.Size(121, 28);
+            this.CusNoTextBox2.TabIndex = 372;
+            this.CusNoTextBox2.Visible = false;
+            // 
+            // CGST6_txt
+            // 
+            this.CGST6_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.CGST6_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.CGST6_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.CGST6_txt.BorderRadius = 5;
+            this.CGST6_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.CGST6_txt.DefaultText = "";
+            this.CGST6_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.CGST6_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.CGST6_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CGST6_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CGST6_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.CGST6_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CGST6_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.CGST6_txt.ForeColor = System.Drawing.Color.Black;
+            this.CGST6_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CGST6_txt.Location = new System.Drawing.Point(678, 23);
+            this.CGST6_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.CGST6_txt.Name = "CGST6_txt";
+            this.CGST6_txt.PasswordChar = '\0';
+            this.CGST6_txt.PlaceholderText = "";
+            this.CGST6_txt.ReadOnly = true;
+            this.CGST6_txt.SelectedText = "";
+            this.CGST6_txt.Size = new System.Drawing.Size(125, 28);
+            this.CGST6_txt.TabIndex = 223;
+            // 
+            // Print_btn
+            // 
+            this.Print_btn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.Print_btn.BackColor = System.Drawing.Color.Transparent;
+            this.Print_btn.BackgroundImage = global::SelleBex.Properties.Resources.SalesGstA5;
+            this.Print_btn.BorderRadius = 10;
+            this.Print_btn.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            this.Print_btn.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            this.Print_btn.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Print_btn.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Print_btn.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            this.Print_btn.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Print_btn.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Print_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Print_btn.ForeColor = System.Drawing.Color.White;
+            this.Print_btn.Location = new System.Drawing.Point(957, 11);
+            this.Print_btn.Name = "Print_btn";
+            this.Print_btn.Padding = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            this.Print_btn.Size = new System.Drawing.Size(120, 42);
+            this.Print_btn.TabIndex = 4;
+            this.Print_btn.Text = "Preveiw - F9";
+            this.Print_btn.Click += new System.EventHandler(this.Print_btn_Click);
+            // 
+            // guna2CustomGradientPanel4
+            // 
+            this.guna2CustomGradientPanel4.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.guna2CustomGradientPanel4.AutoScroll = true;
+            this.guna2CustomGradientPanel4.BackColor = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel4.BorderColor = System.Drawing.Color.Black;
+            this.guna2CustomGradientPanel4.BorderThickness = 1;
+            this.guna2CustomGradientPanel4.Controls.Add(this.CGST14_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(this.CGST9_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(this.CGST6_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(this.CGST25_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(this.CGST0_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(this.SGST9_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(this.SGST6_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(this.SGST25_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(this.SGST0_txt);
+            this.guna2CustomGradientPanel4.Controls.Add(this.SGST14_txt);
+            this.guna2CustomGradientPanel4.FillColor = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel4.FillColor2 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel4.FillColor3 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel4.FillColor4 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel4.Location = new System.Drawing.Point(98, 445);
+            this.guna2CustomGradientPanel4.Name = "guna2CustomGradientPanel4";
+            this.guna2CustomGradientPanel4.Size = new System.Drawing.Size(811, 95);
+            this.guna2CustomGradientPanel4.TabIndex = 374;
+            // 
+            // CGST14_txt
+            // 
+            this.CGST14_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.CGST14_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.CGST14_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.CGST14_txt.BorderRadius = 5;
+            this.CGST14_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.CGST14_txt.DefaultText = "";
+            this.CGST14_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.CGST14_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.CGST14_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CGST14_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CGST14_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.CGST14_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CGST14_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.CGST14_txt.ForeColor = System.Drawing.Color.Black;
+            this.CGST14_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CGST14_txt.Location = new System.Drawing.Point(550, 59);
+            this.CGST14_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.CGST14_txt.Name = "CGST14_txt";
+            this.CGST14_txt.PasswordChar = '\0';
+            this.CGST14_txt.PlaceholderText = "";
+            this.CGST14_txt.ReadOnly = true;
+            this.CGST14_txt.SelectedText = "";
+            this.CGST14_txt.Size = new System.Drawing.Size(125, 28);
+            this.CGST14_txt.TabIndex = 227;
+            // 
+            // A5NonGstPrint
+            // 
+            this.A5NonGstPrint.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.A5NonGstPrint_PrintPage);
+            // 
+            // ThermalTamil3inchMrp
+            // 
+            this.ThermalTamil3inchMrp.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.ThermalTamil3inchMrp_PrintPage);
+            // 
+            // A4Print
+            // 
+            this.A4Print.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.A4Print_PrintPage);
+            // 
+            // TermalEnglishPrint
+            // 
+            this.TermalEnglishPrint.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.TermalEnglishPrint_PrintPage);
+            // 
+            // print4InchTamil
+            // 
+            this.print4InchTamil.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.print4InchTamil_PrintPage);
+            // 
+            // printPreviewDialog1
+            // 
+            this.printPreviewDialog1.AutoScrollMargin = new System.Drawing.Size(0, 0);
+            this.printPreviewDialog1.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+            this.printPreviewDialog1.ClientSize = new System.Drawing.Size(400, 300);
+            this.printPreviewDialog1.Enabled = true;
+            this.printPreviewDialog1.Icon = ((System.Drawing.Icon)(resources.GetObject("printPreviewDialog1.Icon")));
+            this.printPreviewDialog1.Name = "printPreviewDialog1";
+            this.printPreviewDialog1.Visible = false;
+            // 
+            // ThermalPrint
+            // 
+            this.ThermalPrint.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.ThermalPrint_PrintPage);
+            // 
+            // guna2HtmlLabel4
+            // 
+            this.guna2HtmlLabel4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.guna2HtmlLabel4.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel4.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel4.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel4.Location = new System.Drawing.Point(907, 4);
+            this.guna2HtmlLabel4.Name = "guna2HtmlLabel4";
+            this.guna2HtmlLabel4.Size = new System.Drawing.Size(72, 26);
+            this.guna2HtmlLabel4.TabIndex = 9;
+            this.guna2HtmlLabel4.Text = "Sub Total";
+            // 
+            // Billno_txt
+            // 
+            this.Billno_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Billno_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Billno_txt.BorderRadius = 5;
+            this.Billno_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Billno_txt.DefaultText = "";
+            this.Billno_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Billno_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Billno_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Billno_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Billno_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Billno_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Billno_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Billno_txt.ForeColor = System.Drawing.Color.Black;
+            this.Billno_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Billno_txt.Location = new System.Drawing.Point(11, 31);
+            this.Billno_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.Billno_txt.Name = "Billno_txt";
+            this.Billno_txt.PasswordChar = '\0';
+            this.Billno_txt.PlaceholderText = "";
+            this.Billno_txt.SelectedText = "";
+            this.Billno_txt.Size = new System.Drawing.Size(132, 28);
+            this.Billno_txt.TabIndex = 0;
+            this.Billno_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Billno_txt_KeyDown);
+            // 
+            // guna2HtmlLabel30
+            // 
+            this.guna2HtmlLabel30.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel30.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel30.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel30.Location = new System.Drawing.Point(11, 3);
+            this.guna2HtmlLabel30.Name = "guna2HtmlLabel30";
+            this.guna2HtmlLabel30.Size = new System.Drawing.Size(53, 26);
+            this.guna2HtmlLabel30.TabIndex = 206;
+            this.guna2HtmlLabel30.Text = "Bill No";
+            // 
+            // guna2HtmlLabel16
+            // 
+            this.guna2HtmlLabel16.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel16.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel16.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel16.Location = new System.Drawing.Point(349, 4);
+            this.guna2HtmlLabel16.Name = "guna2HtmlLabel16";
+            this.guna2HtmlLabel16.Size = new System.Drawing.Size(79, 26);
+            this.guna2HtmlLabel16.TabIndex = 65;
+            this.guna2HtmlLabel16.Text = "Sales Type";
+            // 
+            // TotalDisAmt1_txt1
+            // 
+            this.TotalDisAmt1_txt1.BackColor = System.Drawing.SystemColors.Control;
+            this.TotalDisAmt1_txt1.BorderColor = System.Drawing.Color.DimGray;
+            this.TotalDisAmt1_txt1.BorderRadius = 5;
+            this.TotalDisAmt1_txt1.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.TotalDisAmt1_txt1.DefaultText = "";
+            this.TotalDisAmt1_txt1.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.TotalDisAmt1_txt1.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.TotalDisAmt1_txt1.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.TotalDisAmt1_txt1.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.TotalDisAmt1_txt1.FillColor = System.Drawing.SystemColors.Control;
+            this.TotalDisAmt1_txt1.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.TotalDisAmt1_txt1.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.TotalDisAmt1_txt1.ForeColor = System.Drawing.Color.DimGray;
+            this.TotalDisAmt1_txt1.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.TotalDisAmt1_txt1.Location = new System.Drawing.Point(1091, 5);
+            this.TotalDisAmt1_txt1.Margin = new System.Windows.Forms.Padding(4);
+            this.TotalDisAmt1_txt1.Name = "TotalDisAmt1_txt1";
+            this.TotalDisAmt1_txt1.PasswordChar = '\0';
+            this.TotalDisAmt1_txt1.PlaceholderText = "";
+            this.TotalDisAmt1_txt1.SelectedText = "";
+            this.TotalDisAmt1_txt1.Size = new System.Drawing.Size(47, 28);
+            this.TotalDisAmt1_txt1.TabIndex = 217;
+            this.TotalDisAmt1_txt1.Visible = false;
+            // 
+            // Quantity_txt
+            // 
+            this.Quantity_txt.Font = new System.Drawing.Font("Calibri", 11.25F);
+            this.Quantity_txt.Location = new System.Drawing.Point(1024, 4);
+            this.Quantity_txt.Name = "Quantity_txt";
+            this.Quantity_txt.Size = new System.Drawing.Size(56, 26);
+            this.Quantity_txt.TabIndex = 216;
+            this.Quantity_txt.TabStop = false;
+            this.Quantity_txt.Visible = false;
+            // 
+            // CurDis_txt
+            // 
+            this.CurDis_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.CurDis_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.CurDis_txt.BorderRadius = 5;
+            this.CurDis_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.CurDis_txt.DefaultText = "";
+            this.CurDis_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.CurDis_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.CurDis_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CurDis_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CurDis_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.CurDis_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CurDis_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.CurDis_txt.ForeColor = System.Drawing.Color.DimGray;
+            this.CurDis_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CurDis_txt.Location = new System.Drawing.Point(970, -1);
+            this.CurDis_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.CurDis_txt.Name = "CurDis_txt";
+            this.CurDis_txt.PasswordChar = '\0';
+            this.CurDis_txt.PlaceholderText = "";
+            this.CurDis_txt.SelectedText = "";
+            this.CurDis_txt.Size = new System.Drawing.Size(47, 28);
+            this.CurDis_txt.TabIndex = 215;
+            this.CurDis_txt.Visible = false;
+            // 
+            // StockVal_lbl
+            // 
+            this.StockVal_lbl.BackColor = System.Drawing.Color.Transparent;
+            this.StockVal_lbl.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.StockVal_lbl.ForeColor = System.Drawing.Color.Black;
+            this.StockVal_lbl.Location = new System.Drawing.Point(1251, 40);
+            this.StockVal_lbl.Name = "StockVal_lbl";
+            this.StockVal_lbl.Size = new System.Drawing.Size(12, 19);
+            this.StockVal_lbl.TabIndex = 213;
+            this.StockVal_lbl.Text = "0";
+            this.StockVal_lbl.Visible = false;
+            // 
+            // guna2HtmlLabel31
+            // 
+            this.guna2HtmlLabel31.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel31.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel31.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel31.Location = new System.Drawing.Point(1221, 6);
+            this.guna2HtmlLabel31.Name = "guna2HtmlLabel31";
+            this.guna2HtmlLabel31.Size = new System.Drawing.Size(87, 26);
+            this.guna2HtmlLabel31.TabIndex = 212;
+            this.guna2HtmlLabel31.Text = "Stock Value";
+            this.guna2HtmlLabel31.Visible = false;
+            // 
+            // ProdName1_txt
+            // 
+            this.ProdName1_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.ProdName1_txt.Font = new System.Drawing.Font("Cambria", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ProdName1_txt.FormattingEnabled = true;
+            this.ProdName1_txt.IntegralHeight = false;
+            this.ProdName1_txt.Location = new System.Drawing.Point(187, 38);
+            this.ProdName1_txt.Name = "ProdName1_txt";
+            this.ProdName1_txt.Size = new System.Drawing.Size(318, 27);
+            this.ProdName1_txt.TabIndex = 1;
+            this.ProdName1_txt.SelectedIndexChanged += new System.EventHandler(this.ProdName1_txt_SelectedIndexChanged);
+            this.ProdName1_txt.TextChanged += new System.EventHandler(this.ProdName1_txt_TextChanged);
+            this.ProdName1_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ProdName1_txt_KeyDown);
+            this.ProdName1_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ProdName1_txt_KeyPress);
+            // 
+            // guna2HtmlLabel26
+            // 
+            this.guna2HtmlLabel26.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel26.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel26.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel26.Location = new System.Drawing.Point(842, -7);
+            this.guna2HtmlLabel26.Name = "guna2HtmlLabel26";
+            this.guna2HtmlLabel26.Size = new System.Drawing.Size(68, 26);
+            this.guna2HtmlLabel26.TabIndex = 210;
+            this.guna2HtmlLabel26.TabStop = false;
+            this.guna2HtmlLabel26.Text = "Batch No";
+            this.guna2HtmlLabel26.Visible = false;
+            // 
+            // dateTimePicker1
+            // 
+            this.dateTimePicker1.Font = new System.Drawing.Font("Cambria", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dateTimePicker1.Location = new System.Drawing.Point(147, 32);
+            this.dateTimePicker1.Name = "dateTimePicker1";
+            this.dateTimePicker1.Size = new System.Drawing.Size(200, 26);
+            this.dateTimePicker1.TabIndex = 1;
+            // 
+            // Salestype_txt
+            // 
+            this.Salestype_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Salestype_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Salestype_txt.BorderRadius = 5;
+            this.Salestype_txt.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.Salestype_txt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.Salestype_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Salestype_txt.FocusedColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Salestype_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Salestype_txt.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.Salestype_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Salestype_txt.IntegralHeight = false;
+            this.Salestype_txt.ItemHeight = 22;
+            this.Salestype_txt.Items.AddRange(new object[] {
+            "Retail",
+            "Wholesale"});
+            this.Salestype_txt.Location = new System.Drawing.Point(350, 31);
+            this.Salestype_txt.Name = "Salestype_txt";
+            this.Salestype_txt.Size = new System.Drawing.Size(165, 28);
+            this.Salestype_txt.TabIndex = 2;
+            this.Salestype_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Salestype_txt_KeyDown);
+            // 
+            // PreBalance_txt
+            // 
+            this.PreBalance_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.PreBalance_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.PreBalance_txt.BorderRadius = 5;
+            this.PreBalance_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.PreBalance_txt.DefaultText = "";
+            this.PreBalance_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.PreBalance_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.PreBalance_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.PreBalance_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.PreBalance_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.PreBalance_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.PreBalance_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.PreBalance_txt.ForeColor = System.Drawing.Color.Black;
+            this.PreBalance_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.PreBalance_txt.Location = new System.Drawing.Point(452, 31);
+            this.PreBalance_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.PreBalance_txt.Name = "PreBalance_txt";
+            this.PreBalance_txt.PasswordChar = '\0';
+            this.PreBalance_txt.PlaceholderText = "";
+            this.PreBalance_txt.SelectedText = "";
+            this.PreBalance_txt.Size = new System.Drawing.Size(149, 28);
+            this.PreBalance_txt.TabIndex = 4;
+            // 
+            // BatchNo_txt
+            // 
+            this.BatchNo_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.BatchNo_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.BatchNo_txt.BorderRadius = 5;
+            this.BatchNo_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.BatchNo_txt.DefaultText = "";
+            this.BatchNo_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.BatchNo_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.BatchNo_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.BatchNo_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.BatchNo_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.BatchNo_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.BatchNo_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.BatchNo_txt.ForeColor = System.Drawing.Color.DimGray;
+            this.BatchNo_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.BatchNo_txt.Location = new System.Drawing.Point(839, 25);
+            this.BatchNo_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.BatchNo_txt.Name = "BatchNo_txt";
+            this.BatchNo_txt.PasswordChar = '\0';
+            this.BatchNo_txt.PlaceholderText = "";
+            this.BatchNo_txt.ReadOnly = true;
+            this.BatchNo_txt.SelectedText = "";
+            this.BatchNo_txt.Size = new System.Drawing.Size(132, 28);
+            this.BatchNo_txt.TabIndex = 2;
+            this.BatchNo_txt.Visible = false;
+            // 
+            // ProdId1_txt
+            // 
+            this.ProdId1_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.ProdId1_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.ProdId1_txt.BorderRadius = 5;
+            this.ProdId1_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.ProdId1_txt.DefaultText = "";
+            this.ProdId1_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.ProdId1_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.ProdId1_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.ProdId1_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.ProdId1_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.ProdId1_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.ProdId1_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.ProdId1_txt.ForeColor = System.Drawing.Color.Black;
+            this.ProdId1_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.ProdId1_txt.Location = new System.Drawing.Point(13, 38);
+            this.ProdId1_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.ProdId1_txt.Name = "ProdId1_txt";
+            this.ProdId1_txt.PasswordChar = '\0';
+            this.ProdId1_txt.PlaceholderText = "";
+            this.ProdId1_txt.SelectedText = "";
+            this.ProdId1_txt.Size = new System.Drawing.Size(171, 28);
+            this.ProdId1_txt.TabIndex = 0;
+            this.ProdId1_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ProdId1_txt_KeyDown);
+            // 
+            // Delete1_btn
+            // 
+            this.Delete1_btn.BackColor = System.Drawing.Color.Transparent;
+            this.Delete1_btn.BorderRadius = 10;
+            this.Delete1_btn.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            this.Delete1_btn.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            this.Delete1_btn.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Delete1_btn.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Delete1_btn.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            this.Delete1_btn.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Delete1_btn.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Delete1_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Delete1_btn.ForeColor = System.Drawing.Color.White;
+            this.Delete1_btn.Location = new System.Drawing.Point(1068, 35);
+            this.Delete1_btn.Name = "Delete1_btn";
+            this.Delete1_btn.Padding = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            this.Delete1_btn.Size = new System.Drawing.Size(89, 30);
+            this.Delete1_btn.TabIndex = 7;
+            this.Delete1_btn.Text = "Delete";
+            this.Delete1_btn.Click += new System.EventHandler(this.Delete1_btn_Click);
+            // 
+            // guna2HtmlLabel17
+            // 
+            this.guna2HtmlLabel17.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel17.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel17.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel17.Location = new System.Drawing.Point(845, 5);
+            this.guna2HtmlLabel17.Name = "guna2HtmlLabel17";
+            this.guna2HtmlLabel17.Size = new System.Drawing.Size(99, 26);
+            this.guna2HtmlLabel17.TabIndex = 204;
+            this.guna2HtmlLabel17.Text = "TotalAmount";
+            // 
+            // Amount1_txt
+            // 
+            this.Amount1_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Amount1_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Amount1_txt.BorderRadius = 5;
+            this.Amount1_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Amount1_txt.DefaultText = "";
+            this.Amount1_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Amount1_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Amount1_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Amount1_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Amount1_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Amount1_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Amount1_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Amount1_txt.ForeColor = System.Drawing.Color.Black;
+            this.Amount1_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Amount1_txt.Location = new System.Drawing.Point(841, 37);
+            this.Amount1_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.Amount1_txt.Name = "Amount1_txt";
+            this.Amount1_txt.PasswordChar = '\0';
+            this.Amount1_txt.PlaceholderText = "";
+            this.Amount1_txt.SelectedText = "";
+            this.Amount1_txt.Size = new System.Drawing.Size(132, 28);
+            this.Amount1_txt.TabIndex = 5;
+            // 
+            // guna2HtmlLabel15
+            // 
+            this.guna2HtmlLabel15.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel15.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel15.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel15.Location = new System.Drawing.Point(147, 4);
+            this.guna2HtmlLabel15.Name = "guna2HtmlLabel15";
+            this.guna2HtmlLabel15.Size = new System.Drawing.Size(36, 26);
+            this.guna2HtmlLabel15.TabIndex = 5;
+            this.guna2HtmlLabel15.Text = "Date";
+            // 
+            // guna2HtmlLabel34
+            // 
+            this.guna2HtmlLabel34.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel34.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel34.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel34.Location = new System.Drawing.Point(452, 3);
+            this.guna2HtmlLabel34.Name = "guna2HtmlLabel34";
+            this.guna2HtmlLabel34.Size = new System.Drawing.Size(88, 26);
+            this.guna2HtmlLabel34.TabIndex = 208;
+            this.guna2HtmlLabel34.Text = "Pre.Balance";
+            // 
+            // Customer_check
+            // 
+            this.Customer_check.AutoSize = true;
+            this.Customer_check.CheckedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Customer_check.CheckedState.BorderRadius = 0;
+            this.Customer_check.CheckedState.BorderThickness = 0;
+            this.Customer_check.CheckedState.FillColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Customer_check.Font = new System.Drawing.Font("Sitka Display", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Customer_check.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Customer_check.Location = new System.Drawing.Point(136, 5);
+            this.Customer_check.Name = "Customer_check";
+            this.Customer_check.Size = new System.Drawing.Size(127, 25);
+            this.Customer_check.TabIndex = 0;
+            this.Customer_check.Text = "Fixed Customer";
+            this.Customer_check.UncheckedState.BorderColor = System.Drawing.Color.DimGray;
+            this.Customer_check.UncheckedState.BorderRadius = 0;
+            this.Customer_check.UncheckedState.BorderThickness = 1;
+            this.Customer_check.UncheckedState.FillColor = System.Drawing.Color.White;
+            this.Customer_check.Visible = false;
+            // 
+            // Add1_btn
+            // 
+            this.Add1_btn.BackColor = System.Drawing.Color.Transparent;
+            this.Add1_btn.BorderRadius = 10;
+            this.Add1_btn.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            this.Add1_btn.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            this.Add1_btn.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Add1_btn.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.Add1_btn.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            this.Add1_btn.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Add1_btn.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.Add1_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Add1_btn.ForeColor = System.Drawing.Color.White;
+            this.Add1_btn.Location = new System.Drawing.Point(976, 35);
+            this.Add1_btn.Name = "Add1_btn";
+            this.Add1_btn.Padding = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            this.Add1_btn.Size = new System.Drawing.Size(89, 30);
+            this.Add1_btn.TabIndex = 6;
+            this.Add1_btn.Text = "Add";
+            this.Add1_btn.Click += new System.EventHandler(this.Add1_btn_Click);
+            // 
+            // SaleBill1_Grid
+            // 
+            this.SaleBill1_Grid.AllowUserToAddRows = false;
+            this.SaleBill1_Grid.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.White;
+            this.SaleBill1_Grid.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.SaleBill1_Grid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.SaleBill1_Grid.BackgroundColor = System.Drawing.Color.Gainsboro;
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle4.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("Cambria", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle4.ForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle4.Padding = new System.Windows.Forms.Padding(0, 0, 0, 4);
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.SaleBill1_Grid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle4;
+            this.SaleBill1_Grid.ColumnHeadersHeight = 27;
+            this.SaleBill1_Grid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+            this.SaleBill1_Grid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.barcode,
+            this.ProductName,
+            this.purprice,
+            this.mrprate,
+            this.Price,
+            this.box,
+            this.shachet,
+            this.Qty,
+            this.Total,
+            this.curdis,
+            this.Discountperc,
+            this.discountamt,
+            this.taxable,
+            this.cgstperc,
+            this.cgstamount,
+            this.sgstperc,
+            this.sgstamount,
+            this.IGSTPERC,
+            this.igstamount,
+            this.cessperc,
+            this.cessamount,
+            this.Amount,
+            this.hsn,
+            this.batchno,
+            this.ExpDt,
+            this.sno,
+            this.id,
+            this.BatchID,
+            this.salesid});
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle7.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle7.Font = new System.Drawing.Font("Cambria", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle7.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle7.SelectionBackColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            dataGridViewCellStyle7.SelectionForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle7.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.SaleBill1_Grid.DefaultCellStyle = dataGridViewCellStyle7;
+            this.SaleBill1_Grid.GridColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.SaleBill1_Grid.Location = new System.Drawing.Point(16, 293);
+            this.SaleBill1_Grid.Name = "SaleBill1_Grid";
+            this.SaleBill1_Grid.RowHeadersVisible = false;
+            this.SaleBill1_Grid.Size = new System.Drawing.Size(1318, 255);
+            this.SaleBill1_Grid.TabIndex = 3;
+            this.SaleBill1_Grid.TabStop = false;
+            this.SaleBill1_Grid.ThemeStyle.AlternatingRowsStyle.BackColor = System.Drawing.Color.White;
+            this.SaleBill1_Grid.ThemeStyle.AlternatingRowsStyle.Font = null;
+            this.SaleBill1_Grid.ThemeStyle.AlternatingRowsStyle.ForeColor = System.Drawing.Color.Empty;
+            this.SaleBill1_Grid.ThemeStyle.AlternatingRowsStyle.SelectionBackColor = System.Drawing.Color.Empty;
+            this.SaleBill1_Grid.ThemeStyle.AlternatingRowsStyle.SelectionForeColor = System.Drawing.Color.Empty;
+            this.SaleBill1_Grid.ThemeStyle.BackColor = System.Drawing.Color.Gainsboro;
+            this.SaleBill1_Grid.ThemeStyle.GridColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.SaleBill1_Grid.ThemeStyle.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SaleBill1_Grid.ThemeStyle.HeaderStyle.BorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
+            this.SaleBill1_Grid.ThemeStyle.HeaderStyle.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SaleBill1_Grid.ThemeStyle.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            this.SaleBill1_Grid.ThemeStyle.HeaderStyle.HeaightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+            this.SaleBill1_Grid.ThemeStyle.HeaderStyle.Height = 27;
+            this.SaleBill1_Grid.ThemeStyle.ReadOnly = false;
+            this.SaleBill1_Grid.ThemeStyle.RowsStyle.BackColor = System.Drawing.Color.White;
+            this.SaleBill1_Grid.ThemeStyle.RowsStyle.BorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.SingleHorizontal;
+            this.SaleBill1_Grid.ThemeStyle.RowsStyle.Font = new System.Drawing.Font("Segoe UI", 10.5F);
+            this.SaleBill1_Grid.ThemeStyle.RowsStyle.ForeColor = System.Drawing.Color.FromArgb(71, 69, 94);
+            this.SaleBill1_Grid.ThemeStyle.RowsStyle.Height = 22;
+            this.SaleBill1_Grid.ThemeStyle.RowsStyle.SelectionBackColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.SaleBill1_Grid.ThemeStyle.RowsStyle.SelectionForeColor = System.Drawing.Color.FromArgb(71, 69, 94);
+            this.SaleBill1_Grid.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.SaleBill1_Grid_CellEndEdit);
+            this.SaleBill1_Grid.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.SaleBill1_Grid_CellValueChanged);
+            this.SaleBill1_Grid.CurrentCellDirtyStateChanged += new System.EventHandler(this.SaleBill1_Grid_CurrentCellDirtyStateChanged);
+            // 
+            // guna2HtmlLabel19
+            // 
+            this.guna2HtmlLabel19.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel19.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel19.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel19.Location = new System.Drawing.Point(708, 5);
+            this.guna2HtmlLabel19.Name = "guna2HtmlLabel19";
+            this.guna2HtmlLabel19.Size = new System.Drawing.Size(28, 26);
+            this.guna2HtmlLabel19.TabIndex = 7;
+            this.guna2HtmlLabel19.Text = "Qty";
+            // 
+            // panel1
+            // 
+            this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.panel1.AutoScroll = true;
+            this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel1.Controls.Add(this.GstMethod_txt);
+            this.panel1.Controls.Add(this.guna2HtmlLabel24);
+            this.panel1.Controls.Add(this.Billno_txt);
+            this.panel1.Controls.Add(this.guna2HtmlLabel15);
+            this.panel1.Controls.Add(this.guna2HtmlLabel30);
+            this.panel1.Controls.Add(this.guna2HtmlLabel16);
+            this.panel1.Controls.Add(this.dateTimePicker1);
+            this.panel1.Controls.Add(this.Salestype_txt);
+            this.panel1.Location = new System.Drawing.Point(16, 58);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(815, 70);
+            this.panel1.TabIndex = 0;
+            // 
+            // GstMethod_txt
+            // 
+            this.GstMethod_txt.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.GstMethod_txt.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.GstMethod_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.GstMethod_txt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.GstMethod_txt.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.GstMethod_txt.FormattingEnabled = true;
+            this.GstMethod_txt.Items.AddRange(new object[] {
+            "IncludeGst",
+            "ExcludeGst",
+            "NonGst"});
+            this.GstMethod_txt.Location = new System.Drawing.Point(520, 32);
+            this.GstMethod_txt.Name = "GstMethod_txt";
+            this.GstMethod_txt.Size = new System.Drawing.Size(185, 26);
+            this.GstMethod_txt.TabIndex = 213;
+            this.GstMethod_txt.SelectedIndexChanged += new System.EventHandler(this.GstMethod_txt_SelectedIndexChanged);
+            // 
+            // guna2HtmlLabel24
+            // 
+            this.guna2HtmlLabel24.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel24.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel24.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel24.Location = new System.Drawing.Point(518, 2);
+            this.guna2HtmlLabel24.Name = "guna2HtmlLabel24";
+            this.guna2HtmlLabel24.Size = new System.Drawing.Size(80, 25);
+            this.guna2HtmlLabel24.TabIndex = 214;
+            this.guna2HtmlLabel24.TabStop = false;
+            this.guna2HtmlLabel24.Text = "Gst Method";
+            // 
+            // guna2HtmlLabel20
+            // 
+            this.guna2HtmlLabel20.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel20.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel20.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel20.Location = new System.Drawing.Point(574, 5);
+            this.guna2HtmlLabel20.Name = "guna2HtmlLabel20";
+            this.guna2HtmlLabel20.Size = new System.Drawing.Size(71, 26);
+            this.guna2HtmlLabel20.TabIndex = 7;
+            this.guna2HtmlLabel20.Text = "UnitPrice";
+            // 
+            // ShachetQty_txt
+            // 
+            this.ShachetQty_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.ShachetQty_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.ShachetQty_txt.BorderRadius = 5;
+            this.ShachetQty_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.ShachetQty_txt.DefaultText = "1";
+            this.ShachetQty_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.ShachetQty_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.ShachetQty_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.ShachetQty_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.ShachetQty_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.ShachetQty_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.ShachetQty_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.ShachetQty_txt.ForeColor = System.Drawing.Color.Black;
+            this.ShachetQty_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.ShachetQty_txt.Location = new System.Drawing.Point(706, 37);
+            this.ShachetQty_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.ShachetQty_txt.Name = "ShachetQty_txt";
+            this.ShachetQty_txt.PasswordChar = '\0';
+            this.ShachetQty_txt.PlaceholderText = "";
+            this.ShachetQty_txt.SelectedText = "";
+            this.ShachetQty_txt.Size = new System.Drawing.Size(132, 28);
+            this.ShachetQty_txt.TabIndex = 4;
+            this.ShachetQty_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ShachetQty_txt_KeyDown);
+            // 
+            // UnitPrice1_txt
+            // 
+            this.UnitPrice1_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.UnitPrice1_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.UnitPrice1_txt.BorderRadius = 5;
+            this.UnitPrice1_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.UnitPrice1_txt.DefaultText = "";
+            this.UnitPrice1_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.UnitPrice1_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.UnitPrice1_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.UnitPrice1_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.UnitPrice1_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.UnitPrice1_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.UnitPrice1_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.UnitPrice1_txt.ForeColor = System.Drawing.Color.Black;
+            this.UnitPrice1_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.UnitPrice1_txt.Location = new System.Drawing.Point(571, 37);
+            this.UnitPrice1_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.UnitPrice1_txt.Name = "UnitPrice1_txt";
+            this.UnitPrice1_txt.PasswordChar = '\0';
+            this.UnitPrice1_txt.PlaceholderText = "";
+            this.UnitPrice1_txt.ReadOnly = true;
+            this.UnitPrice1_txt.SelectedText = "";
+            this.UnitPrice1_txt.Size = new System.Drawing.Size(132, 28);
+            this.UnitPrice1_txt.TabIndex = 3;
+            this.UnitPrice1_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.UnitPrice1_txt_KeyPress);
+            // 
+            // guna2HtmlLabel21
+            // 
+            this.guna2HtmlLabel21.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel21.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel21.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel21.Location = new System.Drawing.Point(190, 6);
+            this.guna2HtmlLabel21.Name = "guna2HtmlLabel21";
+            this.guna2HtmlLabel21.Size = new System.Drawing.Size(101, 26);
+            this.guna2HtmlLabel21.TabIndex = 3;
+            this.guna2HtmlLabel21.Text = "ProductName";
+            // 
+            // guna2HtmlLabel23
+            // 
+            this.guna2HtmlLabel23.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel23.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel23.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel23.Location = new System.Drawing.Point(10, 6);
+            this.guna2HtmlLabel23.Name = "guna2HtmlLabel23";
+            this.guna2HtmlLabel23.Size = new System.Drawing.Size(61, 26);
+            this.guna2HtmlLabel23.TabIndex = 1;
+            this.guna2HtmlLabel23.Text = "Barcode";
+            // 
+            // CustomerName1_txt
+            // 
+            this.CustomerName1_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.CustomerName1_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.CustomerName1_txt.BorderRadius = 5;
+            this.CustomerName1_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.CustomerName1_txt.DefaultText = "";
+            this.CustomerName1_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.CustomerName1_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.CustomerName1_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CustomerName1_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CustomerName1_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.CustomerName1_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CustomerName1_txt.Font = new System.Drawing.Font("Cambria", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CustomerName1_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.CustomerName1_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CustomerName1_txt.Location = new System.Drawing.Point(14, 32);
+            this.CustomerName1_txt.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.CustomerName1_txt.Name = "CustomerName1_txt";
+            this.CustomerName1_txt.PasswordChar = '\0';
+            this.CustomerName1_txt.PlaceholderText = "";
+            this.CustomerName1_txt.SelectedText = "";
+            this.CustomerName1_txt.Size = new System.Drawing.Size(247, 28);
+            this.CustomerName1_txt.TabIndex = 1;
+            this.CustomerName1_txt.TextChanged += new System.EventHandler(this.CustomerName1_txt_TextChanged);
+            this.CustomerName1_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CustomerName1_txt_KeyDown);
+            // 
+            // guna2DataGridView1
+            // 
+            this.guna2DataGridView1.AllowUserToAddRows = false;
+            this.guna2DataGridView1.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle23.BackColor = System.Drawing.Color.White;
+            this.guna2DataGridView1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle23;
+            this.guna2DataGridView1.BackgroundColor = System.Drawing.Color.Gainsboro;
+            this.guna2DataGridView1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle24.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            dataGridViewCellStyle24.Font = new System.Drawing.Font("Cambria", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle24.ForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle24.Padding = new System.Windows.Forms.Padding(0, 0, 0, 4);
+            dataGridViewCellStyle24.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle24.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle24.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.guna2DataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle24;
+            this.guna2DataGridView1.ColumnHeadersHeight = 27;
+            dataGridViewCellStyle27.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle27.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle27.Font = new System.Drawing.Font("Cambria", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle27.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle27.SelectionBackColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            dataGridViewCellStyle27.SelectionForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle27.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.guna2DataGridView1.DefaultCellStyle = dataGridViewCellStyle27;
+            this.guna2DataGridView1.GridColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.guna2DataGridView1.Location = new System.Drawing.Point(34, 200);
+            this.guna2DataGridView1.Name = "guna2DataGridView1";
+            this.guna2DataGridView1.ReadOnly = true;
+            this.guna2DataGridView1.RowHeadersVisible = false;
+            this.guna2DataGridView1.Size = new System.Drawing.Size(585, 165);
+            this.guna2DataGridView1.TabIndex = 2;
+            this.guna2DataGridView1.TabStop = false;
+            this.guna2DataGridView1.ThemeStyle.AlternatingRowsStyle.BackColor = System.Drawing.Color.White;
+            this.guna2DataGridView1.ThemeStyle.AlternatingRowsStyle.Font = null;
+            this.guna2DataGridView1.ThemeStyle.AlternatingRowsStyle.ForeColor = System.Drawing.Color.Empty;
+            this.guna2DataGridView1.ThemeStyle.AlternatingRowsStyle.SelectionBackColor = System.Drawing.Color.Empty;
+            this.guna2DataGridView1.ThemeStyle.AlternatingRowsStyle.SelectionForeColor = System.Drawing.Color.Empty;
+            this.guna2DataGridView1.ThemeStyle.BackColor = System.Drawing.Color.Gainsboro;
+            this.guna2DataGridView1.ThemeStyle.GridColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.guna2DataGridView1.ThemeStyle.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.guna2DataGridView1.ThemeStyle.HeaderStyle.BorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
+            this.guna2DataGridView1.ThemeStyle.HeaderStyle.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2DataGridView1.ThemeStyle.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            this.guna2DataGridView1.ThemeStyle.HeaderStyle.HeaightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.guna2DataGridView1.ThemeStyle.HeaderStyle.Height = 27;
+            this.guna2DataGridView1.ThemeStyle.ReadOnly = true;
+            this.guna2DataGridView1.ThemeStyle.RowsStyle.BackColor = System.Drawing.Color.White;
+            this.guna2DataGridView1.ThemeStyle.RowsStyle.BorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.SingleHorizontal;
+            this.guna2DataGridView1.ThemeStyle.RowsStyle.Font = new System.Drawing.Font("Segoe UI", 10.5F);
+            this.guna2DataGridView1.ThemeStyle.RowsStyle.ForeColor = System.Drawing.Color.FromArgb(71, 69, 94);
+            this.guna2DataGridView1.ThemeStyle.RowsStyle.Height = 22;
+            this.guna2DataGridView1.ThemeStyle.RowsStyle.SelectionBackColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.guna2DataGridView1.ThemeStyle.RowsStyle.SelectionForeColor = System.Drawing.Color.FromArgb(71, 69, 94);
+            this.guna2DataGridView1.Visible = false;
+            this.guna2DataGridView1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.guna2DataGridView1_CellDoubleClick);
+            this.guna2DataGridView1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.guna2DataGridView1_KeyDown);
+            // 
+            // guna2CustomGradientPanel6
+            // 
+            this.guna2CustomGradientPanel6.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.guna2CustomGradientPanel6.AutoScroll = true;
+            this.guna2CustomGradientPanel6.BackColor = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel6.BorderColor = System.Drawing.Color.Black;
+            this.guna2CustomGradientPanel6.BorderThickness = 1;
+            this.guna2CustomGradientPanel6.Controls.Add(this.ProductRefresh_btn);
+            this.guna2CustomGradientPanel6.Controls.Add(this.guna2GradientButton4);
+            this.guna2CustomGradientPanel6.Controls.Add(this.TotalDisAmt1_txt1);
+            this.guna2CustomGradientPanel6.Controls.Add(this.Quantity_txt);
+            this.guna2CustomGradientPanel6.Controls.Add(this.CurDis_txt);
+            this.guna2CustomGradientPanel6.Controls.Add(this.StockVal_lbl);
+            this.guna2CustomGradientPanel6.Controls.Add(this.guna2HtmlLabel31);
+            this.guna2CustomGradientPanel6.Controls.Add(this.ProdName1_txt);
+            this.guna2CustomGradientPanel6.Controls.Add(this.ProdId1_txt);
+            this.guna2CustomGradientPanel6.Controls.Add(this.Delete1_btn);
+            this.guna2CustomGradientPanel6.Controls.Add(this.Add1_btn);
+            this.guna2CustomGradientPanel6.Controls.Add(this.guna2HtmlLabel17);
+            this.guna2CustomGradientPanel6.Controls.Add(this.Amount1_txt);
+            this.guna2CustomGradientPanel6.Controls.Add(this.guna2HtmlLabel19);
+            this.guna2CustomGradientPanel6.Controls.Add(this.guna2HtmlLabel20);
+            this.guna2CustomGradientPanel6.Controls.Add(this.ShachetQty_txt);
+            this.guna2CustomGradientPanel6.Controls.Add(this.UnitPrice1_txt);
+            this.guna2CustomGradientPanel6.Controls.Add(this.guna2HtmlLabel21);
+            this.guna2CustomGradientPanel6.Controls.Add(this.guna2HtmlLabel23);
+            this.guna2CustomGradientPanel6.FillColor = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel6.FillColor2 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel6.FillColor3 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel6.FillColor4 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel6.Location = new System.Drawing.Point(17, 212);
+            this.guna2CustomGradientPanel6.Name = "guna2CustomGradientPanel6";
+            this.guna2CustomGradientPanel6.Size = new System.Drawing.Size(1317, 75);
+            this.guna2CustomGradientPanel6.TabIndex = 1;
+            // 
+            // ProductRefresh_btn
+            // 
+            this.ProductRefresh_btn.BackColor = System.Drawing.Color.Transparent;
+            this.ProductRefresh_btn.BorderRadius = 3;
+            this.ProductRefresh_btn.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            this.ProductRefresh_btn.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            this.ProductRefresh_btn.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.ProductRefresh_btn.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.ProductRefresh_btn.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            this.ProductRefresh_btn.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.ProductRefresh_btn.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.ProductRefresh_btn.Font = new System.Drawing.Font("Cambria", 9.75F, System.Drawing.FontStyle.Bold);
+            this.ProductRefresh_btn.ForeColor = System.Drawing.Color.White;
+            this.ProductRefresh_btn.Location = new System.Drawing.Point(540, 37);
+            this.ProductRefresh_btn.Name = "ProductRefresh_btn";
+            this.ProductRefresh_btn.Size = new System.Drawing.Size(28, 27);
+            this.ProductRefresh_btn.TabIndex = 221;
+            this.ProductRefresh_btn.TabStop = false;
+            this.ProductRefresh_btn.Text = "R";
+            this.ProductRefresh_btn.Click += new System.EventHandler(this.ProductRefresh_btn_Click);
+            // 
+            // guna2GradientButton4
+            // 
+            this.guna2GradientButton4.BackColor = System.Drawing.Color.Transparent;
+            this.guna2GradientButton4.BorderRadius = 3;
+            this.guna2GradientButton4.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            this.guna2GradientButton4.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            this.guna2GradientButton4.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.guna2GradientButton4.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.guna2GradientButton4.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            this.guna2GradientButton4.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.guna2GradientButton4.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.guna2GradientButton4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2GradientButton4.ForeColor = System.Drawing.Color.White;
+            this.guna2GradientButton4.Location = new System.Drawing.Point(509, 37);
+            this.guna2GradientButton4.Name = "guna2GradientButton4";
+            this.guna2GradientButton4.Size = new System.Drawing.Size(28, 27);
+            this.guna2GradientButton4.TabIndex = 220;
+            this.guna2GradientButton4.TabStop = false;
+            this.guna2GradientButton4.Text = "+";
+            this.guna2GradientButton4.Click += new System.EventHandler(this.guna2GradientButton4_Click);
+            // 
+            // guna2HtmlLabel14
+            // 
+            this.guna2HtmlLabel14.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel14.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel14.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel14.Location = new System.Drawing.Point(606, 4);
+            this.guna2HtmlLabel14.Name = "guna2HtmlLabel14";
+            this.guna2HtmlLabel14.Size = new System.Drawing.Size(105, 26);
+            this.guna2HtmlLabel14.TabIndex = 63;
+            this.guna2HtmlLabel14.Text = "Payment Type";
+            // 
+            // NetAmount1_txt
+            // 
+            this.NetAmount1_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.NetAmount1_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.NetAmount1_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.NetAmount1_txt.BorderRadius = 5;
+            this.NetAmount1_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.NetAmount1_txt.DefaultText = "";
+            this.NetAmount1_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.NetAmount1_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.NetAmount1_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.NetAmount1_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.NetAmount1_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.NetAmount1_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.NetAmount1_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.NetAmount1_txt.ForeColor = System.Drawing.Color.Black;
+            this.NetAmount1_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.NetAmount1_txt.Location = new System.Drawing.Point(1163, 31);
+            this.NetAmount1_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.NetAmount1_txt.Name = "NetAmount1_txt";
+            this.NetAmount1_txt.PasswordChar = '\0';
+            this.NetAmount1_txt.PlaceholderText = "";
+            this.NetAmount1_txt.ReadOnly = true;
+            this.NetAmount1_txt.SelectedText = "";
+            this.NetAmount1_txt.Size = new System.Drawing.Size(125, 28);
+            this.NetAmount1_txt.TabIndex = 2;
+            // 
+            // guna2HtmlLabel7
+            // 
+            this.guna2HtmlLabel7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.guna2HtmlLabel7.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel7.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel7.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel7.Location = new System.Drawing.Point(1163, 4);
+            this.guna2HtmlLabel7.Name = "guna2HtmlLabel7";
+            this.guna2HtmlLabel7.Size = new System.Drawing.Size(91, 26);
+            this.guna2HtmlLabel7.TabIndex = 9;
+            this.guna2HtmlLabel7.Text = "Net Amount";
+            // 
+            // guna2CustomGradientPanel3
+            // 
+            this.guna2CustomGradientPanel3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.guna2CustomGradientPanel3.AutoScroll = true;
+            this.guna2CustomGradientPanel3.BackColor = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel3.BorderColor = System.Drawing.Color.Black;
+            this.guna2CustomGradientPanel3.BorderThickness = 1;
+            this.guna2CustomGradientPanel3.Controls.Add(this.Print_btn);
+            this.guna2CustomGradientPanel3.Controls.Add(this.Save1_btn);
+            this.guna2CustomGradientPanel3.Controls.Add(this.Close_btn);
+            this.guna2CustomGradientPanel3.Controls.Add(this.Cancel1_btn);
+            this.guna2CustomGradientPanel3.FillColor = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel3.FillColor2 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel3.FillColor3 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel3.FillColor4 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel3.Location = new System.Drawing.Point(17, 628);
+            this.guna2CustomGradientPanel3.Name = "guna2CustomGradientPanel3";
+            this.guna2CustomGradientPanel3.Size = new System.Drawing.Size(1317, 65);
+            this.guna2CustomGradientPanel3.TabIndex = 5;
+            // 
+            // panel2
+            // 
+            this.panel2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.panel2.AutoScroll = true;
+            this.panel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel2.Controls.Add(this.CustomerName1_txt);
+            this.panel2.Controls.Add(this.PreBalance_txt);
+            this.panel2.Controls.Add(this.guna2HtmlLabel34);
+            this.panel2.Controls.Add(this.Customer_check);
+            this.panel2.Controls.Add(this.guna2HtmlLabel14);
+            this.panel2.Controls.Add(this.guna2HtmlLabel28);
+            this.panel2.Controls.Add(this.PayType_combo);
+            this.panel2.Controls.Add(this.guna2GradientButton1);
+            this.panel2.Controls.Add(this.ContactNoComboBox1);
+            this.panel2.Controls.Add(this.guna2HtmlLabel22);
+            this.panel2.Location = new System.Drawing.Point(17, 135);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(814, 70);
+            this.panel2.TabIndex = 381;
+            // 
+            // guna2HtmlLabel28
+            // 
+            this.guna2HtmlLabel28.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel28.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel28.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel28.Location = new System.Drawing.Point(299, 5);
+            this.guna2HtmlLabel28.Name = "guna2HtmlLabel28";
+            this.guna2HtmlLabel28.Size = new System.Drawing.Size(84, 26);
+            this.guna2HtmlLabel28.TabIndex = 202;
+            this.guna2HtmlLabel28.Text = "Contact No";
+            // 
+            // PayType_combo
+            // 
+            this.PayType_combo.BackColor = System.Drawing.SystemColors.Control;
+            this.PayType_combo.BorderColor = System.Drawing.Color.DimGray;
+            this.PayType_combo.BorderRadius = 5;
+            this.PayType_combo.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.PayType_combo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.PayType_combo.FillColor = System.Drawing.SystemColors.Control;
+            this.PayType_combo.FocusedColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.PayType_combo.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.PayType_combo.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.PayType_combo.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.PayType_combo.IntegralHeight = false;
+            this.PayType_combo.ItemHeight = 22;
+            this.PayType_combo.Location = new System.Drawing.Point(606, 31);
+            this.PayType_combo.Name = "PayType_combo";
+            this.PayType_combo.Size = new System.Drawing.Size(165, 28);
+            this.PayType_combo.TabIndex = 5;
+            // 
+            // guna2GradientButton1
+            // 
+            this.guna2GradientButton1.BackColor = System.Drawing.Color.Transparent;
+            this.guna2GradientButton1.BorderRadius = 3;
+            this.guna2GradientButton1.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            this.guna2GradientButton1.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            this.guna2GradientButton1.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.guna2GradientButton1.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.guna2GradientButton1.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            this.guna2GradientButton1.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.guna2GradientButton1.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.guna2GradientButton1.Font = new System.Drawing.Font("Cambria", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2GradientButton1.ForeColor = System.Drawing.Color.White;
+            this.guna2GradientButton1.Location = new System.Drawing.Point(267, 32);
+            this.guna2GradientButton1.Name = "guna2GradientButton1";
+            this.guna2GradientButton1.Size = new System.Drawing.Size(28, 27);
+            this.guna2GradientButton1.TabIndex = 2;
+            this.guna2GradientButton1.Text = "+";
+            this.guna2GradientButton1.Click += new System.EventHandler(this.guna2GradientButton1_Click);
+            // 
+            // ContactNoComboBox1
+            // 
+            this.ContactNoComboBox1.BackColor = System.Drawing.SystemColors.Control;
+            this.ContactNoComboBox1.BorderColor = System.Drawing.Color.DimGray;
+            this.ContactNoComboBox1.BorderRadius = 5;
+            this.ContactNoComboBox1.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.ContactNoComboBox1.DefaultText = "";
+            this.ContactNoComboBox1.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.ContactNoComboBox1.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.ContactNoComboBox1.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.ContactNoComboBox1.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.ContactNoComboBox1.FillColor = System.Drawing.SystemColors.Control;
+            this.ContactNoComboBox1.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.ContactNoComboBox1.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.ContactNoComboBox1.ForeColor = System.Drawing.Color.Black;
+            this.ContactNoComboBox1.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.ContactNoComboBox1.Location = new System.Drawing.Point(299, 32);
+            this.ContactNoComboBox1.Margin = new System.Windows.Forms.Padding(4);
+            this.ContactNoComboBox1.Name = "ContactNoComboBox1";
+            this.ContactNoComboBox1.PasswordChar = '\0';
+            this.ContactNoComboBox1.PlaceholderText = "";
+            this.ContactNoComboBox1.SelectedText = "";
+            this.ContactNoComboBox1.Size = new System.Drawing.Size(149, 28);
+            this.ContactNoComboBox1.TabIndex = 3;
+            this.ContactNoComboBox1.TextChanged += new System.EventHandler(this.ContactNoComboBox1_TextChanged);
+            this.ContactNoComboBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ContactNoComboBox1_KeyDown);
+            this.ContactNoComboBox1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ContactNoComboBox1_KeyPress);
+            // 
+            // guna2HtmlLabel22
+            // 
+            this.guna2HtmlLabel22.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel22.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel22.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel22.Location = new System.Drawing.Point(14, 5);
+            this.guna2HtmlLabel22.Name = "guna2HtmlLabel22";
+            this.guna2HtmlLabel22.Size = new System.Drawing.Size(119, 26);
+            this.guna2HtmlLabel22.TabIndex = 60;
+            this.guna2HtmlLabel22.Text = "Customer Name";
+            // 
+            // FinalAmount1_lbl
+            // 
+            this.FinalAmount1_lbl.BackColor = System.Drawing.Color.Transparent;
+            this.FinalAmount1_lbl.Font = new System.Drawing.Font("Cambria", 20.25F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.FinalAmount1_lbl.ForeColor = System.Drawing.Color.Black;
+            this.FinalAmount1_lbl.Location = new System.Drawing.Point(17, 81);
+            this.FinalAmount1_lbl.Name = "FinalAmount1_lbl";
+            this.FinalAmount1_lbl.Size = new System.Drawing.Size(54, 34);
+            this.FinalAmount1_lbl.TabIndex = 10;
+            this.FinalAmount1_lbl.Text = "0.00";
+            // 
+            // igst_lbl
+            // 
+            this.igst_lbl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.igst_lbl.AutoSize = true;
+            this.igst_lbl.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
+            this.igst_lbl.ForeColor = System.Drawing.Color.Black;
+            this.igst_lbl.Location = new System.Drawing.Point(650, 4);
+            this.igst_lbl.Name = "igst_lbl";
+            this.igst_lbl.Size = new System.Drawing.Size(49, 23);
+            this.igst_lbl.TabIndex = 233;
+            this.igst_lbl.Text = "Igst ₹";
+            this.igst_lbl.Visible = false;
+            // 
+            // TotIgst_txt
+            // 
+            this.TotIgst_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.TotIgst_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.TotIgst_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.TotIgst_txt.BorderRadius = 5;
+            this.TotIgst_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.TotIgst_txt.DefaultText = "";
+            this.TotIgst_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.TotIgst_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.TotIgst_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.TotIgst_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.TotIgst_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.TotIgst_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.TotIgst_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.TotIgst_txt.ForeColor = System.Drawing.Color.Black;
+            this.TotIgst_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.TotIgst_txt.Location = new System.Drawing.Point(651, 31);
+            this.TotIgst_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.TotIgst_txt.Name = "TotIgst_txt";
+            this.TotIgst_txt.PasswordChar = '\0';
+            this.TotIgst_txt.PlaceholderText = "";
+            this.TotIgst_txt.ReadOnly = true;
+            this.TotIgst_txt.SelectedText = "";
+            this.TotIgst_txt.Size = new System.Drawing.Size(125, 28);
+            this.TotIgst_txt.TabIndex = 6;
+            this.TotIgst_txt.Visible = false;
+            // 
+            // label9
+            // 
+            this.label9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.label9.AutoSize = true;
+            this.label9.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
+            this.label9.ForeColor = System.Drawing.Color.Black;
+            this.label9.Location = new System.Drawing.Point(777, 4);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(52, 23);
+            this.label9.TabIndex = 225;
+            this.label9.Text = "Sgst ₹";
+            // 
+            // SGSTTot_txt
+            // 
+            this.SGSTTot_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.SGSTTot_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.SGSTTot_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.SGSTTot_txt.BorderRadius = 5;
+            this.SGSTTot_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.SGSTTot_txt.DefaultText = "";
+            this.SGSTTot_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.SGSTTot_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.SGSTTot_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.SGSTTot_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.SGSTTot_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.SGSTTot_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SGSTTot_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.SGSTTot_txt.ForeColor = System.Drawing.Color.Black;
+            this.SGSTTot_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.SGSTTot_txt.Location = new System.Drawing.Point(779, 31);
+            this.SGSTTot_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.SGSTTot_txt.Name = "SGSTTot_txt";
+            this.SGSTTot_txt.PasswordChar = '\0';
+            this.SGSTTot_txt.PlaceholderText = "";
+            this.SGSTTot_txt.ReadOnly = true;
+            this.SGSTTot_txt.SelectedText = "";
+            this.SGSTTot_txt.Size = new System.Drawing.Size(125, 28);
+            this.SGSTTot_txt.TabIndex = 7;
+            // 
+            // label4
+            // 
+            this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.label4.AutoSize = true;
+            this.label4.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
+            this.label4.ForeColor = System.Drawing.Color.Black;
+            this.label4.Location = new System.Drawing.Point(647, 4);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(53, 23);
+            this.label4.TabIndex = 224;
+            this.label4.Text = "Cgst ₹";
+            // 
+            // CGSTTot_txt
+            // 
+            this.CGSTTot_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.CGSTTot_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.CGSTTot_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.CGSTTot_txt.BorderRadius = 5;
+            this.CGSTTot_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.CGSTTot_txt.DefaultText = "";
+            this.CGSTTot_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.CGSTTot_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.CGSTTot_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CGSTTot_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.CGSTTot_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.CGSTTot_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CGSTTot_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.CGSTTot_txt.ForeColor = System.Drawing.Color.Black;
+            this.CGSTTot_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.CGSTTot_txt.Location = new System.Drawing.Point(651, 31);
+            this.CGSTTot_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.CGSTTot_txt.Name = "CGSTTot_txt";
+            this.CGSTTot_txt.PasswordChar = '\0';
+            this.CGSTTot_txt.PlaceholderText = "";
+            this.CGSTTot_txt.ReadOnly = true;
+            this.CGSTTot_txt.SelectedText = "";
+            this.CGSTTot_txt.Size = new System.Drawing.Size(125, 28);
+            this.CGSTTot_txt.TabIndex = 222;
+            // 
+            // NewDataGridView1
+            // 
+            this.NewDataGridView1.AllowUserToAddRows = false;
+            this.NewDataGridView1.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle31.BackColor = System.Drawing.Color.White;
+            this.NewDataGridView1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle31;
+            this.NewDataGridView1.BackgroundColor = System.Drawing.Color.Gainsboro;
+            this.NewDataGridView1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            dataGridViewCellStyle32.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle32.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            dataGridViewCellStyle32.Font = new System.Drawing.Font("Candara", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle32.ForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle32.Padding = new System.Windows.Forms.Padding(0, 0, 0, 4);
+            dataGridViewCellStyle32.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle32.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle32.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.NewDataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle32;
+            this.NewDataGridView1.ColumnHeadersHeight = 27;
+            this.NewDataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+            this.NewDataGridView1.ColumnHeadersVisible = false;
+            dataGridViewCellStyle33.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle33.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle33.Font = new System.Drawing.Font("Cambria", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle33.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle33.SelectionBackColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            dataGridViewCellStyle33.SelectionForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle33.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.NewDataGridView1.DefaultCellStyle = dataGridViewCellStyle33;
+            this.NewDataGridView1.GridColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.NewDataGridView1.Location = new System.Drawing.Point(203, 281);
+            this.NewDataGridView1.Name = "NewDataGridView1";
+            this.NewDataGridView1.ReadOnly = true;
+            this.NewDataGridView1.RowHeadersVisible = false;
+            this.NewDataGridView1.Size = new System.Drawing.Size(382, 237);
+            this.NewDataGridView1.TabIndex = 366;
+            this.NewDataGridView1.TabStop = false;
+            this.NewDataGridView1.ThemeStyle.AlternatingRowsStyle.BackColor = System.Drawing.Color.White;
+            this.NewDataGridView1.ThemeStyle.AlternatingRowsStyle.Font = null;
+            this.NewDataGridView1.ThemeStyle.AlternatingRowsStyle.ForeColor = System.Drawing.Color.Empty;
+            this.NewDataGridView1.ThemeStyle.AlternatingRowsStyle.SelectionBackColor = System.Drawing.Color.Empty;
+            this.NewDataGridView1.ThemeStyle.AlternatingRowsStyle.SelectionForeColor = System.Drawing.Color.Empty;
+            this.NewDataGridView1.ThemeStyle.BackColor = System.Drawing.Color.Gainsboro;
+            this.NewDataGridView1.ThemeStyle.GridColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.NewDataGridView1.ThemeStyle.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.NewDataGridView1.ThemeStyle.HeaderStyle.BorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
+            this.NewDataGridView1.ThemeStyle.HeaderStyle.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.NewDataGridView1.ThemeStyle.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            this.NewDataGridView1.ThemeStyle.HeaderStyle.HeaightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+            this.NewDataGridView1.ThemeStyle.HeaderStyle.Height = 27;
+            this.NewDataGridView1.ThemeStyle.ReadOnly = true;
+            this.NewDataGridView1.ThemeStyle.RowsStyle.BackColor = System.Drawing.Color.White;
+            this.NewDataGridView1.ThemeStyle.RowsStyle.BorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.SingleHorizontal;
+            this.NewDataGridView1.ThemeStyle.RowsStyle.Font = new System.Drawing.Font("Segoe UI", 10.5F);
+            this.NewDataGridView1.ThemeStyle.RowsStyle.ForeColor = System.Drawing.Color.FromArgb(71, 69, 94);
+            this.NewDataGridView1.ThemeStyle.RowsStyle.Height = 22;
+            this.NewDataGridView1.ThemeStyle.RowsStyle.SelectionBackColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.NewDataGridView1.ThemeStyle.RowsStyle.SelectionForeColor = System.Drawing.Color.FromArgb(71, 69, 94);
+            this.NewDataGridView1.Visible = false;
+            this.NewDataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.NewDataGridView1_CellClick);
+            this.NewDataGridView1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NewDataGridView1_KeyDown);
+            // 
+            // guna2CustomGradientPanel2
+            // 
+            this.guna2CustomGradientPanel2.AutoScroll = true;
+            this.guna2CustomGradientPanel2.BackColor = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel2.BorderColor = System.Drawing.Color.Black;
+            this.guna2CustomGradientPanel2.BorderThickness = 1;
+            this.guna2CustomGradientPanel2.Controls.Add(this.guna2GradientButton2);
+            this.guna2CustomGradientPanel2.Controls.Add(this.dataGridView6);
+            this.guna2CustomGradientPanel2.FillColor = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel2.FillColor2 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel2.FillColor3 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel2.FillColor4 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel2.Location = new System.Drawing.Point(30, 281);
+            this.guna2CustomGradientPanel2.Name = "guna2CustomGradientPanel2";
+            this.guna2CustomGradientPanel2.Size = new System.Drawing.Size(823, 227);
+            this.guna2CustomGradientPanel2.TabIndex = 360;
+            this.guna2CustomGradientPanel2.Visible = false;
+            // 
+            // guna2GradientButton2
+            // 
+            this.guna2GradientButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.guna2GradientButton2.BackColor = System.Drawing.Color.Transparent;
+            this.guna2GradientButton2.BorderRadius = 10;
+            this.guna2GradientButton2.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            this.guna2GradientButton2.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            this.guna2GradientButton2.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.guna2GradientButton2.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
+            this.guna2GradientButton2.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            this.guna2GradientButton2.FillColor = System.Drawing.Color.FromArgb(128, 53, 136);
+            this.guna2GradientButton2.FillColor2 = System.Drawing.Color.FromArgb(128, 53, 136);
+            this.guna2GradientButton2.Font = new System.Drawing.Font("Sitka Display", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2GradientButton2.ForeColor = System.Drawing.Color.White;
+            this.guna2GradientButton2.Location = new System.Drawing.Point(760, 4);
+            this.guna2GradientButton2.Name = "guna2GradientButton2";
+            this.guna2GradientButton2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            this.guna2GradientButton2.Size = new System.Drawing.Size(58, 22);
+            this.guna2GradientButton2.TabIndex = 198;
+            this.guna2GradientButton2.Text = "Close";
+            this.guna2GradientButton2.Click += new System.EventHandler(this.guna2GradientButton2_Click);
+            // 
+            // dataGridView6
+            // 
+            this.dataGridView6.AllowUserToAddRows = false;
+            this.dataGridView6.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle34.BackColor = System.Drawing.Color.White;
+            this.dataGridView6.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle34;
+            this.dataGridView6.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dataGridView6.BackgroundColor = System.Drawing.Color.Gainsboro;
+            this.dataGridView6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            dataGridViewCellStyle35.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle35.BackColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            dataGridViewCellStyle35.Font = new System.Drawing.Font("Cambria", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle35.ForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle35.Padding = new System.Windows.Forms.Padding(0, 0, 0, 4);
+            dataGridViewCellStyle35.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle35.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle35.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dataGridView6.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle35;
+            this.dataGridView6.ColumnHeadersHeight = 27;
+            this.dataGridView6.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+            dataGridViewCellStyle36.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle36.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle36.Font = new System.Drawing.Font("Cambria", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle36.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle36.SelectionBackColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            dataGridViewCellStyle36.SelectionForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle36.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dataGridView6.DefaultCellStyle = dataGridViewCellStyle36;
+            this.dataGridView6.GridColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.dataGridView6.Location = new System.Drawing.Point(4, 29);
+            this.dataGridView6.Name = "dataGridView6";
+            this.dataGridView6.ReadOnly = true;
+            this.dataGridView6.RowHeadersVisible = false;
+            this.dataGridView6.Size = new System.Drawing.Size(816, 191);
+            this.dataGridView6.TabIndex = 197;
+            this.dataGridView6.TabStop = false;
+            this.dataGridView6.ThemeStyle.AlternatingRowsStyle.BackColor = System.Drawing.Color.White;
+            this.dataGridView6.ThemeStyle.AlternatingRowsStyle.Font = null;
+            this.dataGridView6.ThemeStyle.AlternatingRowsStyle.ForeColor = System.Drawing.Color.Empty;
+            this.dataGridView6.ThemeStyle.AlternatingRowsStyle.SelectionBackColor = System.Drawing.Color.Empty;
+            this.dataGridView6.ThemeStyle.AlternatingRowsStyle.SelectionForeColor = System.Drawing.Color.Empty;
+            this.dataGridView6.ThemeStyle.BackColor = System.Drawing.Color.Gainsboro;
+            this.dataGridView6.ThemeStyle.GridColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.dataGridView6.ThemeStyle.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.dataGridView6.ThemeStyle.HeaderStyle.BorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
+            this.dataGridView6.ThemeStyle.HeaderStyle.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dataGridView6.ThemeStyle.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            this.dataGridView6.ThemeStyle.HeaderStyle.HeaightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+            this.dataGridView6.ThemeStyle.HeaderStyle.Height = 27;
+            this.dataGridView6.ThemeStyle.ReadOnly = true;
+            this.dataGridView6.ThemeStyle.RowsStyle.BackColor = System.Drawing.Color.White;
+            this.dataGridView6.ThemeStyle.RowsStyle.BorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.SingleHorizontal;
+            this.dataGridView6.ThemeStyle.RowsStyle.Font = new System.Drawing.Font("Segoe UI", 10.5F);
+            this.dataGridView6.ThemeStyle.RowsStyle.ForeColor = System.Drawing.Color.FromArgb(71, 69, 94);
+            this.dataGridView6.ThemeStyle.RowsStyle.Height = 22;
+            this.dataGridView6.ThemeStyle.RowsStyle.SelectionBackColor = System.Drawing.Color.FromArgb(231, 229, 255);
+            this.dataGridView6.ThemeStyle.RowsStyle.SelectionForeColor = System.Drawing.Color.FromArgb(71, 69, 94);
+            this.dataGridView6.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView6_CellDoubleClick);
+            this.dataGridView6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridView6_KeyDown);
+            // 
+            // FinalTaxable_txt
+            // 
+            this.FinalTaxable_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.FinalTaxable_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.FinalTaxable_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.FinalTaxable_txt.BorderRadius = 5;
+            this.FinalTaxable_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.FinalTaxable_txt.DefaultText = "";
+            this.FinalTaxable_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.FinalTaxable_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.FinalTaxable_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.FinalTaxable_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.FinalTaxable_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.FinalTaxable_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.FinalTaxable_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.FinalTaxable_txt.ForeColor = System.Drawing.Color.Black;
+            this.FinalTaxable_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.FinalTaxable_txt.Location = new System.Drawing.Point(523, 31);
+            this.FinalTaxable_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.FinalTaxable_txt.Name = "FinalTaxable_txt";
+            this.FinalTaxable_txt.PasswordChar = '\0';
+            this.FinalTaxable_txt.PlaceholderText = "";
+            this.FinalTaxable_txt.ReadOnly = true;
+            this.FinalTaxable_txt.SelectedText = "";
+            this.FinalTaxable_txt.Size = new System.Drawing.Size(125, 28);
+            this.FinalTaxable_txt.TabIndex = 5;
+            this.FinalTaxable_txt.TabStop = false;
+            // 
+            // label22
+            // 
+            this.label22.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.label22.AutoSize = true;
+            this.label22.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
+            this.label22.ForeColor = System.Drawing.Color.Black;
+            this.label22.Location = new System.Drawing.Point(520, 4);
+            this.label22.Name = "label22";
+            this.label22.Size = new System.Drawing.Size(117, 23);
+            this.label22.TabIndex = 221;
+            this.label22.Text = "Final Taxable ₹";
+            // 
+            // label3
+            // 
+            this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
+            this.label3.ForeColor = System.Drawing.Color.Black;
+            this.label3.Location = new System.Drawing.Point(391, 4);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(84, 23);
+            this.label3.TabIndex = 220;
+            this.label3.Text = "Discount ₹";
+            // 
+            // label6
+            // 
+            this.label6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.label6.AutoSize = true;
+            this.label6.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
+            this.label6.ForeColor = System.Drawing.Color.Black;
+            this.label6.Location = new System.Drawing.Point(263, 4);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(89, 23);
+            this.label6.TabIndex = 218;
+            this.label6.Text = "Discount %";
+            // 
+            // DiscountPerc_txt
+            // 
+            this.DiscountPerc_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.DiscountPerc_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.DiscountPerc_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.DiscountPerc_txt.BorderRadius = 5;
+            this.DiscountPerc_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.DiscountPerc_txt.DefaultText = "";
+            this.DiscountPerc_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.DiscountPerc_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.DiscountPerc_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.DiscountPerc_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.DiscountPerc_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.DiscountPerc_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.DiscountPerc_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.DiscountPerc_txt.ForeColor = System.Drawing.Color.Black;
+            this.DiscountPerc_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.DiscountPerc_txt.Location = new System.Drawing.Point(267, 31);
+            this.DiscountPerc_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.DiscountPerc_txt.Name = "DiscountPerc_txt";
+            this.DiscountPerc_txt.PasswordChar = '\0';
+            this.DiscountPerc_txt.PlaceholderText = "";
+            this.DiscountPerc_txt.SelectedText = "";
+            this.DiscountPerc_txt.Size = new System.Drawing.Size(125, 28);
+            this.DiscountPerc_txt.TabIndex = 3;
+            this.DiscountPerc_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DiscountPerc_txt_KeyDown);
+            this.DiscountPerc_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.DiscountPerc_txt_KeyPress);
+            // 
+            // label2
+            // 
+            this.label2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.label2.AutoSize = true;
+            this.label2.Font = new System.Drawing.Font("Sitka Display", 12F, System.Drawing.FontStyle.Bold);
+            this.label2.ForeColor = System.Drawing.Color.Black;
+            this.label2.Location = new System.Drawing.Point(135, 4);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(77, 23);
+            this.label2.TabIndex = 216;
+            this.label2.Text = "Taxable ₹";
+            // 
+            // TotTaxable_txt
+            // 
+            this.TotTaxable_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.TotTaxable_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.TotTaxable_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.TotTaxable_txt.BorderRadius = 5;
+            this.TotTaxable_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.TotTaxable_txt.DefaultText = "";
+            this.TotTaxable_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.TotTaxable_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.TotTaxable_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.TotTaxable_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.TotTaxable_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.TotTaxable_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.TotTaxable_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.TotTaxable_txt.ForeColor = System.Drawing.Color.Black;
+            this.TotTaxable_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.TotTaxable_txt.Location = new System.Drawing.Point(139, 31);
+            this.TotTaxable_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.TotTaxable_txt.Name = "TotTaxable_txt";
+            this.TotTaxable_txt.PasswordChar = '\0';
+            this.TotTaxable_txt.PlaceholderText = "";
+            this.TotTaxable_txt.ReadOnly = true;
+            this.TotTaxable_txt.SelectedText = "";
+            this.TotTaxable_txt.Size = new System.Drawing.Size(125, 28);
+            this.TotTaxable_txt.TabIndex = 2;
+            this.TotTaxable_txt.TabStop = false;
+            // 
+            // guna2HtmlLabel33
+            // 
+            this.guna2HtmlLabel33.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.guna2HtmlLabel33.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel33.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel33.ForeColor = System.Drawing.Color.Black;
+            this.guna2HtmlLabel33.Location = new System.Drawing.Point(11, 4);
+            this.guna2HtmlLabel33.Name = "guna2HtmlLabel33";
+            this.guna2HtmlLabel33.Size = new System.Drawing.Size(70, 26);
+            this.guna2HtmlLabel33.TabIndex = 19;
+            this.guna2HtmlLabel33.Text = "Total Qty";
+            // 
+            // TotQty_txt
+            // 
+            this.TotQty_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.TotQty_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.TotQty_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.TotQty_txt.BorderRadius = 5;
+            this.TotQty_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.TotQty_txt.DefaultText = "";
+            this.TotQty_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.TotQty_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.TotQty_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.TotQty_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.TotQty_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.TotQty_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.TotQty_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.TotQty_txt.ForeColor = System.Drawing.Color.Black;
+            this.TotQty_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.TotQty_txt.Location = new System.Drawing.Point(11, 31);
+            this.TotQty_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.TotQty_txt.Name = "TotQty_txt";
+            this.TotQty_txt.PasswordChar = '\0';
+            this.TotQty_txt.PlaceholderText = "";
+            this.TotQty_txt.ReadOnly = true;
+            this.TotQty_txt.SelectedText = "";
+            this.TotQty_txt.Size = new System.Drawing.Size(125, 28);
+            this.TotQty_txt.TabIndex = 1;
+            // 
+            // Discount1_txt
+            // 
+            this.Discount1_txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.Discount1_txt.BackColor = System.Drawing.SystemColors.Control;
+            this.Discount1_txt.BorderColor = System.Drawing.Color.DimGray;
+            this.Discount1_txt.BorderRadius = 5;
+            this.Discount1_txt.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.Discount1_txt.DefaultText = "";
+            this.Discount1_txt.DisabledState.BorderColor = System.Drawing.Color.FromArgb(208, 208, 208);
+            this.Discount1_txt.DisabledState.FillColor = System.Drawing.Color.FromArgb(226, 226, 226);
+            this.Discount1_txt.DisabledState.ForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Discount1_txt.DisabledState.PlaceholderForeColor = System.Drawing.Color.FromArgb(138, 138, 138);
+            this.Discount1_txt.FillColor = System.Drawing.SystemColors.Control;
+            this.Discount1_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Discount1_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
+            this.Discount1_txt.ForeColor = System.Drawing.Color.Black;
+            this.Discount1_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
+            this.Discount1_txt.Location = new System.Drawing.Point(395, 31);
+            this.Discount1_txt.Margin = new System.Windows.Forms.Padding(4);
+            this.Discount1_txt.Name = "Discount1_txt";
+            this.Discount1_txt.PasswordChar = '\0';
+            this.Discount1_txt.PlaceholderText = "";
+            this.Discount1_txt.SelectedText = "";
+            this.Discount1_txt.Size = new System.Drawing.Size(125, 28);
+            this.Discount1_txt.TabIndex = 4;
+            this.Discount1_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Discount1_txt_KeyDown);
+            this.Discount1_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Discount1_txt_KeyPress);
+            // 
+            // guna2CustomGradientPanel1
+            // 
+            this.guna2CustomGradientPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.guna2CustomGradientPanel1.AutoScroll = true;
+            this.guna2CustomGradientPanel1.BackColor = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel1.BorderColor = System.Drawing.Color.Black;
+            this.guna2CustomGradientPanel1.BorderThickness = 1;
+            this.guna2CustomGradientPanel1.Controls.Add(this.guna2HtmlLabel1);
+            this.guna2CustomGradientPanel1.Controls.Add(this.guna2HtmlLabel2);
+            this.guna2CustomGradientPanel1.Controls.Add(this.guna2HtmlLabel3);
+            this.guna2CustomGradientPanel1.Controls.Add(this.RoundOff1_txt);
+            this.guna2CustomGradientPanel1.Controls.Add(this.guna2HtmlLabel35);
+            this.guna2CustomGradientPanel1.Controls.Add(this.igst_lbl);
+            this.guna2CustomGradientPanel1.Controls.Add(this.TotIgst_txt);
+            this.guna2CustomGradientPanel1.Controls.Add(this.label9);
+            this.guna2CustomGradientPanel1.Controls.Add(this.SGSTTot_txt);
+            this.guna2CustomGradientPanel1.Controls.Add(this.label4);
+            this.guna2CustomGradientPanel1.Controls.Add(this.SubTotal1_txt);
+            this.guna2CustomGradientPanel1.Controls.Add(this.CGSTTot_txt);
+            this.guna2CustomGradientPanel1.Controls.Add(this.guna2HtmlLabel4);
+            this.guna2CustomGradientPanel1.Controls.Add(this.FinalTaxable_txt);
+            this.guna2CustomGradientPanel1.Controls.Add(this.NetAmount1_txt);
+            this.guna2CustomGradientPanel1.Controls.Add(this.label22);
+            this.guna2CustomGradientPanel1.Controls.Add(this.guna2HtmlLabel7);
+            this.guna2CustomGradientPanel1.Controls.Add(this.label3);
+            this.guna2CustomGradientPanel1.Controls.Add(this.label6);
+            this.guna2CustomGradientPanel1.Controls.Add(this.DiscountPerc_txt);
+            this.guna2CustomGradientPanel1.Controls.Add(this.label2);
+            this.guna2CustomGradientPanel1.Controls.Add(this.TotTaxable_txt);
+            this.guna2CustomGradientPanel1.Controls.Add(this.guna2HtmlLabel33);
+            this.guna2CustomGradientPanel1.Controls.Add(this.TotQty_txt);
+            this.guna2CustomGradientPanel1.Controls.Add(this.Discount1_txt);
+            this.guna2CustomGradientPanel1.FillColor = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel1.FillColor2 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel1.FillColor3 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel1.FillColor4 = System.Drawing.Color.Transparent;
+            this.guna2CustomGradientPanel1.Location = new System.Drawing.Point(17, 556);
+            this.guna2CustomGradientPanel1.Name = "guna2CustomGradientPanel1";
+            this.guna2CustomGradientPanel1.Size = new System.Drawing.Size(1317, 67);
+            this.guna2CustomGradientPanel1.TabIndex = 4;
+            // 
+            // guna2HtmlLabel1
+            // 
+            this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel1.Font = new System.Drawing.Font("Cambria", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel1.ForeColor = System.Drawing.Color.FromArgb(226, 54, 67);
+            this.guna2HtmlLabel1.Location = new System.Drawing.Point(1112, 10);
+            this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
+            this.guna2HtmlLabel1.Size = new System.Drawing.Size(33, 17);
+            this.guna2HtmlLabel1.TabIndex = 239;
+            this.guna2HtmlLabel1.TabStop = false;
+            this.guna2HtmlLabel1.Text = "-  F12";
+            // 
+            // guna2HtmlLabel2
+            // 
+            this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel2.Font = new System.Drawing.Font("Cambria", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel2.ForeColor = System.Drawing.Color.FromArgb(226, 54, 67);
+            this.guna2HtmlLabel2.Location = new System.Drawing.Point(473, 9);
+            this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
+            this.guna2HtmlLabel2.Size = new System.Drawing.Size(33, 17);
+            this.guna2HtmlLabel2.TabIndex = 238;
+            this.guna2HtmlLabel2.TabStop = false;
+            this.guna2HtmlLabel2.Text = "-  F11";
+            // 
+            // guna2HtmlLabel3
+            // 
+            this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel3.Font = new System.Drawing.Font("Cambria", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel3.ForeColor = System.Drawing.Color.FromArgb(226, 54, 67);
+            this.guna2HtmlLabel3.Location = new System.Drawing.Point(350, 9);
+            this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
+            this.guna2HtmlLabel3.Size = new System.Drawing.Size(33, 17);
+            this.guna2HtmlLabel3.TabIndex = 237;
+            this.guna2HtmlLabel3.TabStop = false;
+            this.guna2HtmlLabel3.Text = "-  F10";
+            // 
+            // guna2GroupBox2
+            // 
+            this.guna2GroupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.guna2GroupBox2.BorderColor = System.Drawing.Color.Gray;
+            this.guna2GroupBox2.BorderRadius = 5;
+            this.guna2GroupBox2.Controls.Add(this.NoOfItem1_lbl);
+            this.guna2GroupBox2.CustomBorderColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.guna2GroupBox2.CustomBorderThickness = new System.Windows.Forms.Padding(0, 60, 0, 0);
+            this.guna2GroupBox2.FillColor = System.Drawing.SystemColors.Control;
+            this.guna2GroupBox2.Font = new System.Drawing.Font("Cambria", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2GroupBox2.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.guna2GroupBox2.Location = new System.Drawing.Point(837, 60);
+            this.guna2GroupBox2.Name = "guna2GroupBox2";
+            this.guna2GroupBox2.Size = new System.Drawing.Size(232, 145);
+            this.guna2GroupBox2.TabIndex = 382;
+            this.guna2GroupBox2.Text = "No.Of.Items";
+            this.guna2GroupBox2.TextOffset = new System.Drawing.Point(0, 10);
+            // 
+            // NoOfItem1_lbl
+            // 
+            this.NoOfItem1_lbl.BackColor = System.Drawing.Color.Transparent;
+            this.NoOfItem1_lbl.Font = new System.Drawing.Font("Cambria", 20.25F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.NoOfItem1_lbl.ForeColor = System.Drawing.Color.Black;
+            this.NoOfItem1_lbl.Location = new System.Drawing.Point(12, 82);
+            this.NoOfItem1_lbl.Name = "NoOfItem1_lbl";
+            this.NoOfItem1_lbl.Size = new System.Drawing.Size(54, 34);
+            this.NoOfItem1_lbl.TabIndex = 10;
+            this.NoOfItem1_lbl.Text = "0.00";
+            // 
+            // guna2GroupBox4
+            // 
+            this.guna2GroupBox4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.guna2GroupBox4.BorderColor = System.Drawing.Color.Gray;
+            this.guna2GroupBox4.BorderRadius = 5;
+            this.guna2GroupBox4.Controls.Add(this.FinalAmount1_lbl);
+            this.guna2GroupBox4.CustomBorderColor = System.Drawing.Color.FromArgb(0, 151, 220);
+            this.guna2GroupBox4.CustomBorderThickness = new System.Windows.Forms.Padding(0, 60, 0, 0);
+            this.guna2GroupBox4.FillColor = System.Drawing.SystemColors.Control;
+            this.guna2GroupBox4.Font = new System.Drawing.Font("Cambria", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.guna2GroupBox4.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.guna2GroupBox4.Location = new System.Drawing.Point(1076, 61);
+            this.guna2GroupBox4.Name = "guna2GroupBox4";
+            this.guna2GroupBox4.Size = new System.Drawing.Size(258, 145);
+            this.guna2GroupBox4.TabIndex = 383;
+            this.guna2GroupBox4.Text = "Final Amount";
+            this.guna2GroupBox4.TextOffset = new System.Drawing.Point(0, 10);
+            // 
+            // printDocument1
+            // 
+            this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
+            // 
+            // printDocument2
+            // 
+            this.printDocument2.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument2_PrintPage);
+            // 
+            // Tamil
+            // 
+            this.Tamil.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument3_PrintPage);
+            // 
+            // English
+            // 
+            this.English.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.English_PrintPage);
+            // 
+            // barcode
+            // 
+            this.barcode.HeaderText = "Barcode";
+            this.barcode.Name = "barcode";
+            this.barcode.ReadOnly = true;
+            // 
+            // ProductName
+            // 
+            this.ProductName.HeaderText = "ProductName";
+            this.ProductName.Name = "ProductName";
+            this.ProductName.ReadOnly = true;
+            // 
+            // purprice
+            // 
+            this.purprice.HeaderText = "PurPrice";
+            this.purprice.Name = "purprice";
+            this.purprice.ReadOnly = true;
+            this.purprice.Visible = false;
+            // 
+            // mrprate
+            // 
+            this.mrprate.HeaderText = "Mrp";
+            this.mrprate.Name = "mrprate";
+            // 
+            // Price
+            // 
+            this.Price.HeaderText = "Price";
+            this.Price.Name = "Price";
+            // 
+            // box
+            // 
+            this.box.HeaderText = "Box";
+            this.box.Name = "box";
+            this.box.Visible = false;
+            // 
+            // shachet
+            // 
+            this.shachet.HeaderText = "Shachet";
+            this.shachet.Name = "shachet";
+            this.shachet.Visible = false;
+            // 
+            // Qty
+            // 
+            this.Qty.HeaderText = "Quantity";
+            this.Qty.Name = "Qty";
+            // 
+            // Total
+            // 
+            this.Total.HeaderText = "Total";
+            this.Total.Name = "Total";
+            this.Total.ReadOnly = true;
+            this.Total.Visible = false;
+            // 
+            // curdis
+            // 
+            this.curdis.HeaderText = "dis";
+            this.curdis.Name = "curdis";
+            this.curdis.Visible = false;
+            // 
+            // Discountperc
+            // 
+            this.Discountperc.HeaderText = "Discount%";
+            this.Discountperc.Name = "Discountperc";
+            // 
+            // discountamt
+            // 
+            this.discountamt.HeaderText = "DiscountAmount";
+            this.discountamt.Name = "discountamt";
+            // 
+            // taxable
+            // 
+            this.taxable.HeaderText = "Taxable";
+            this.taxable.Name = "taxable";
+            this.taxable.ReadOnly = true;
+            // 
+            // cgstperc
+            // 
+            this.cgstperc.HeaderText = "Cgst%";
+            this.cgstperc.Name = "cgstperc";
+            this.cgstperc.ReadOnly = true;
+            // 
+            // cgstamount
+            // 
+            this.cgstamount.HeaderText = "CgstAmount";
+            this.cgstamount.Name = "cgstamount";
+            this.cgstamount.ReadOnly = true;
+            this.cgstamount.Visible = false;
+            // 
+            // sgstperc
+            // 
+            this.sgstperc.HeaderText = "Sgst%";
+            this.sgstperc.Name = "sgstperc";
+            this.sgstperc.ReadOnly = true;
+            // 
+            // sgstamount
+            // 
+            this.sgstamount.HeaderText = "SgstAmount";
+            this.sgstamount.Name = "sgstamount";
+            this.sgstamount.ReadOnly = true;
+            this.sgstamount.Visible = false;
+            // 
+            // IGSTPERC
+            // 
+            this.IGSTPERC.HeaderText = "igstperc";
+            this.IGSTPERC.Name = "IGSTPERC";
+            this.IGSTPERC.ReadOnly = true;
+            this.IGSTPERC.Visible = false;
+            // 
+            // igstamount
+            // 
+            this.igstamount.HeaderText = "igstamount";
+            this.igstamount.Name = "igstamount";
+            this.igstamount.ReadOnly = true;
+            this.igstamount.Visible = false;
+            // 
+            // cessperc
+            // 
+            this.cessperc.HeaderText = "Cess%";
+            this.cessperc.Name = "cessperc";
+            this.cessperc.ReadOnly = true;
+            this.cessperc.Visible = false;
+            // 
+            // cessamount
+            // 
+            this.cessamount.HeaderText = "CessAmount";
+            this.cessamount.Name = "cessamount";
+            this.cessamount.ReadOnly = true;
+            this.cessamount.Visible = false;
+            // 
+            // Amount
+            // 
+            this.Amount.HeaderText = "Amount";
+            this.Amount.Name = "Amount";
+            this.Amount.ReadOnly = true;
+            // 
+            // hsn
+            // 
+            this.hsn.HeaderText = "hsn";
+            this.hsn.Name = "hsn";
+            this.hsn.ReadOnly = true;
+            this.hsn.Visible = false;
+            // 
+            // batchno
+            // 
+            this.batchno.HeaderText = "BatchNo";
+            this.batchno.Name = "batchno";
+            this.batchno.ReadOnly = true;
+            this.batchno.Visible = false;
+            // 
+            // ExpDt
+            // 
+            this.ExpDt.HeaderText = "ExpDt";
+            this.ExpDt.Name = "ExpDt";
+            this.ExpDt.ReadOnly = true;
+            this.ExpDt.Visible = false;
+            // 
+            // sno
+            // 
+            this.sno.HeaderText = "Sno";
+            this.sno.Name = "sno";
+            this.sno.ReadOnly = true;
+            this.sno.Visible = false;
+            // 
+            // id
+            // 
+            this.id.HeaderText = "ID";
+            this.id.Name = "id";
+            this.id.ReadOnly = true;
+            this.id.Visible = false;
+            // 
+            // BatchID
+            // 
+            this.BatchID.HeaderText = "StockID";
+            this.BatchID.Name = "BatchID";
+            this.BatchID.ReadOnly = true;
+            this.BatchID.Visible = false;
+            // 
+            // salesid
+            // 
+            this.salesid.HeaderText = "ID";
+            this.salesid.Name = "salesid";
+            this.salesid.ReadOnly = true;
+            // 
+            // QuotationEdit
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1348, 700);
+            this.Controls.Add(this.NewDataGridView1);
+            this.Controls.Add(this.guna2DataGridView1);
+            this.Controls.Add(this.guna2CustomGradientPanel2);
+            this.Controls.Add(this.guna2GroupBox4);
+            this.Controls.Add(this.guna2GroupBox2);
+            this.Controls.Add(this.IGST_Check);
+            this.Controls.Add(this.guna2HtmlLabel26);
+            this.Controls.Add(this.MRP_Check);
+            this.Controls.Add(this.BatchNo_txt);
+            this.Controls.Add(this.guna2HtmlLabel5);
+            this.Controls.Add(this.Name_txt);
+            this.Controls.Add(this.IGST0_txt);
+            this.Controls.Add(this.IGST28_txt);
+            this.Controls.Add(this.IGST5_txt);
+            this.Controls.Add(this.IGST18_txt);
+            this.Controls.Add(this.IGST12_txt);
+            this.Controls.Add(this.CusNoTextBox2);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.guna2CustomGradientPanel6);
+            this.Controls.Add(this.guna2CustomGradientPanel3);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.guna2CustomGradientPanel1);
+            this.Controls.Add(this.SaleBill1_Grid);
+            this.Controls.Add(this.guna2CustomGradientPanel4);
+            this.Controls.Add(this.panel27);
+            this.Name = "QuotationEdit";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Edit Quotation";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.QuotationEdit_KeyDown);
+            this.panel27.ResumeLayout(false);
+            this.panel27.PerformLayout();
+            this.guna2CustomGradientPanel4.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.SaleBill1_Grid)).EndInit();
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.guna2DataGridView1)).EndInit();
+            this.guna2CustomGradientPanel6.ResumeLayout(false);
+            this.guna2CustomGradientPanel6.PerformLayout();
+            this.guna2CustomGradientPanel3.ResumeLayout(false);
+            this.panel2.ResumeLayout(false);
+            this.panel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NewDataGridView1)).EndInit();
+            this.guna2CustomGradientPanel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView6)).EndInit();
+            this.guna2CustomGradientPanel1.ResumeLayout(false);
+            this.guna2CustomGradientPanel1.PerformLayout();
+            this.guna2GroupBox2.ResumeLayout(false);
+            this.guna2GroupBox2.PerformLayout();
+            this.guna2GroupBox4.ResumeLayout(false);
+            this.guna2GroupBox4.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
 
-            }
-            else
-            {
-                Font gstnols = new Font("Calibri", 9, FontStyle.Bold);
-                float gstnol = e.Graphics.MeasureString("GSTIN : " + gstno, gstnols).Width;
-                float pageWidthHalffgstno = (e.PageSettings.PrintableArea.Width - gstnol) / 2;
-                int gstnoadd = Convert.ToInt16(pageWidthHalffgstno);
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(gstnoadd, yPos = yPos + 16));
-            }
-            if (licenseno == "" || licenseno == "0")
-            {
-
-            }
-            else
-            {
-                Font licensenols = new Font("Calibri", 9, FontStyle.Bold);
-                float licensenol = e.Graphics.MeasureString(licenseno, licensenols).Width;
-                float pageWidthHalffliccense = (e.PageSettings.PrintableArea.Width - licensenol) / 2;
-                int liccenseadd = Convert.ToInt16(pageWidthHalffliccense);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(liccenseadd, yPos = yPos + 16));
-            }
-            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPos = yPos + 10));
-            e.Graphics.DrawString("ர.எண் : " + Billno_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, yPos = yPos + 13));
-            e.Graphics.DrawString("தேதி    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, yPos = yPos + 18));
-            DateTime dtl2 = DateTime.Now;
-            String time3 = dtl2.ToLongTimeString();
-            string bn = "";
-            if (Customer_check.Checked)
-            {
-                bn = CustomerName1_txt.Text;
-            }
-            else
-            {
-                bn = CustomerName1_txt.Text;
-            }
-            if (bn != "")
-            {
-                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPos = yPos + 13));
-                e.Graphics.DrawString("பெயர் : " + bn, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, yPos = yPos + 18));
-            }
-            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPos = yPos + 13));
-            e.Graphics.DrawString("விபரம்", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(10, yPos = yPos + 15));
-            e.Graphics.DrawString("எடை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(165, yPos));
-            e.Graphics.DrawString("விலை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(225, yPos));
-            e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(290, yPos));
-            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPos = yPos + 13));
-            int yPosItem = yPos = yPos + 15;
-            string shsn = "";
-            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
-            {
-                string pname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
-                string qryname = "select hsn from item_tbl where name=@name";
-                SqlCommand cmdname = new SqlCommand(qryname, DataBase.con);
-                cmdname.Parameters.AddWithValue("@name", pname);
-                SqlDataReader readnamecheck = cmdname.ExecuteReader();
-                if (readnamecheck.Read())
-                {
-                    shsn = readnamecheck["hsn"].ToString();
-                }
-                decimal ppriceed = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                string ppricecon = ppriceed.ToString("0.00");
-                e.Graphics.DrawString(ppricecon, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 260f, yPosItem, format);
-                decimal pmrpted = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
-                string pmrpcon = pmrpted.ToString("0.00");
-                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 192f, yPosItem, format);
-                string pamountSTR = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                double pamounted = Convert.ToDouble(pamountSTR);
-                string pamountcon = pamounted.ToString("0.00");
-                decimal pameted = (Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString())) * ppriceed;
-                e.Graphics.DrawString(pameted.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 330f, yPosItem, format);
-                int lm2 = 0;
-                string nPT = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
-                string qryTamil = "select tamil from item_tbl where name=@name";
-                SqlCommand cmdTamil = new SqlCommand(qryTamil, DataBase.con);
-                cmdTamil.Parameters.AddWithValue("@name", nPT);
-                SqlDataReader readTamil = cmdTamil.ExecuteReader();
-                if (readTamil.Read())
-                {
-                    string nPT2 = readTamil[0].ToString();
-                    SizeF sizeTamil = e.Graphics.MeasureString(nPT2, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 130);
-                    e.Graphics.DrawString(nPT2, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPosItem), sizeTamil), StringFormat.GenericTypographic);
-                    lm2 = nPT2.Length;
-                }
-                else
-                {
-                    string nPName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
-                    SizeF sizeName = e.Graphics.MeasureString(nPName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 130);
-                    e.Graphics.DrawString(nPName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPosItem), sizeName), StringFormat.GenericTypographic);
-                    lm2 = nPName.Length;
-                }
-                decimal lm3 = Convert.ToDecimal(lm2);
-                if (lm3 >= 30)
-                {
-                    yPosItem += 50;
-                }
-                else if (lm3 >= 20)
-                {
-                    yPosItem += 30;
-                }
-                else
-                {
-                    yPosItem += 18;
-                }
-                string pdiscountamtwow = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
-                string pdiscountpercwow = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
-                decimal pdiscountamtw2 = Convert.ToDecimal(pdiscountamtwow);
-                if (pdiscountamtw2 > 0)
-                {
-                    e.Graphics.DrawString("தள்ளுபடி: " + pdiscountpercwow + "%", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, yPosItem = yPosItem - 2);
-                    string rob = pdiscountamtw2.ToString("0.00");
-                    e.Graphics.DrawString(rob + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 330f, yPosItem, format);
-                    yPosItem += 13;
-                }
-            }
-            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPosItem));
-            e.Graphics.DrawString("எண் : " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, yPosItem + 15));
-            decimal SumOfQty1 = 0;
-            for (int r3 = 0; r3 < SaleBill1_Grid.Rows.Count; ++r3)
-            {
-                SumOfQty1 += Convert.ToDecimal(SaleBill1_Grid.Rows[r3].Cells["Qty"].Value);
-            }
-            var rasa1 = SumOfQty1.ToString();
-            decimal rasa2 = Convert.ToDecimal(rasa1);
-            e.Graphics.DrawString("எடை : " + rasa2.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(145, yPosItem + 15));
-            decimal mrpItemvall = 0;
-            for (int r3 = 0; r3 < SaleBill1_Grid.Rows.Count; ++r3)
-            {
-                mrpItemvall += Convert.ToDecimal(SaleBill1_Grid.Rows[r3].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[r3].Cells["Qty"].Value);
-            }
-            var tmr = mrpItemvall.ToString();
-            decimal rasa2mrpItemvalll = Convert.ToDecimal(tmr);
-            decimal sumitemamt1 = 0;
-            for (int r3 = 0; r3 < SaleBill1_Grid.Rows.Count; ++r3)
-            {
-                sumitemamt1 += Convert.ToDecimal(SaleBill1_Grid.Rows[r3].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[r3].Cells["Qty"].Value);
-            }
-            var rasar11 = sumitemamt1.ToString();
-            decimal rasa12 = Convert.ToDecimal(rasar11);
-            string ss2 = "";
-            string selectQryt = "select * from GstSetting_tbl where type = 'Sales'";
-            SqlCommand cmdt = new SqlCommand(selectQryt, DataBase.con);
-            SqlDataReader drt = cmdt.ExecuteReader();
-            if (drt.Read())
-            {
-                ss2 = drt["gstprint"].ToString();
-            }
-            e.Graphics.DrawString(rasa12.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330f, yPosItem + 15, format);
-
-            if (ss2 == "True")
-            {
-                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPosItem = yPosItem + 28));
-                e.Graphics.DrawString("TaxbleAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 150f, yPosItem = yPosItem + 22, format);
-                for (int r3 = 0; r3 < SaleBill1_Grid.Rows.Count; ++r3)
-                {
-                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 230f, yPosItem, format);
-                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330f, yPosItem, format);
-                }
-                decimal sgstpercv23 = 0;
-                decimal sgstpercv22 = 0;
-                decimal sgstpercv21 = 0;
-                decimal sgstpercv25 = 0;
-                decimal sgstpercv24 = 0;
-                decimal txbleamountv23 = 0;
-                decimal txbleamountv22 = 0;
-                decimal txbleamountv21 = 0;
-                decimal txbleamountv25 = 0;
-                decimal txbleamountv24 = 0;
-                for (int g2 = 0; g2 < SaleBill1_Grid.Rows.Count; ++g2)
-                {
-                    string skp = SaleBill1_Grid.Rows[g2].Cells["sgstperc"].Value.ToString();
-                    if (skp == "0")
-                    {
-                        sgstpercv23 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["sgstamount"].Value);
-                        txbleamountv25 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
-                    }
-                    else if (skp == "2.5")
-                    {
-                        sgstpercv22 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["sgstamount"].Value);
-                        txbleamountv24 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
-                    }
-                    else if (skp == "6")
-                    {
-                        sgstpercv21 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["sgstamount"].Value);
-                        txbleamountv23 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
-                    }
-                    else if (skp == "9")
-                    {
-                        sgstpercv24 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["sgstamount"].Value);
-                        txbleamountv22 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
-                    }
-                    else if (skp == "14")
-                    {
-                        sgstpercv25 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["sgstamount"].Value);
-                        txbleamountv21 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
-                    }
-                    else
-                    {
-                        MessageBox.Show("Invalid Vat Percentage..");
-                    }
-                }
-                decimal cgstpercv23 = 0;
-                decimal cgstpercv22 = 0;
-                decimal cgstpercv21 = 0;
-                decimal cgstpercv25 = 0;
-                decimal cgstpercv24 = 0;
-                decimal txbleamountv12 = 0;
-                decimal txbleamountv13 = 0;
-                decimal txbleamountv14 = 0;
-                decimal txbleamountv15 = 0;
-                decimal txbleamountv11 = 0;
-                for (int g2 = 0; g2 < SaleBill1_Grid.Rows.Count; ++g2)
-                {
-                    string ck = SaleBill1_Grid.Rows[g2].Cells["cgstperc"].Value.ToString();
-                    if (ck == "0")
-                    {
-                        cgstpercv23 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
-                        txbleamountv15 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
-                    }
-                    else if (ck == "2.5")
-                    {
-                        cgstpercv22 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
-                        txbleamountv13 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
-                    }
-                    else if (ck == "6")
-                    {
-                        cgstpercv21 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
-                        txbleamountv14 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
-                    }
-                    else if (ck == "9")
-                    {
-                        cgstpercv24 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
-                        txbleamountv12 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
-                    }
-                    else if (ck == "14")
-                    {
-                        cgstpercv25 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
-                        txbleamountv11 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
-                    }
-                    else
-                    {
-                        MessageBox.Show("Invalid Vat Percentage..");
-                    }
-                }
-                if (cgstpercv23 != 0)
-                {
-                    e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal r12 = Convert.ToDecimal(txbleamountv15);
-                    e.Graphics.DrawString(r12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
-                    e.Graphics.DrawString("0%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
-                    e.Graphics.DrawString(cgstpercv23.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
-                    e.Graphics.DrawString("0%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, yPosItem));
-                    e.Graphics.DrawString(sgstpercv23.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330f, yPosItem, format);
-                }
-                if (cgstpercv22 != 0)
-                {
-                    e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal r13 = Convert.ToDecimal(txbleamountv13);
-                    e.Graphics.DrawString(r13.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
-                    e.Graphics.DrawString("2.5%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
-                    e.Graphics.DrawString(cgstpercv22.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
-                    e.Graphics.DrawString("2.5%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, yPosItem));
-                    e.Graphics.DrawString(sgstpercv22.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330f, yPosItem, format);
-                }
-                if (cgstpercv21 != 0)
-                {
-                    e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal r14 = Convert.ToDecimal(txbleamountv14);
-                    e.Graphics.DrawString(r14.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
-                    e.Graphics.DrawString("6%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
-                    e.Graphics.DrawString(cgstpercv21.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
-                    e.Graphics.DrawString("6%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, yPosItem));
-                    e.Graphics.DrawString(sgstpercv21.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330f, yPosItem, format);
-                }
-                if (cgstpercv24 != 0)
-                {
-                    e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal r15 = Convert.ToDecimal(txbleamountv12);
-                    e.Graphics.DrawString(r15.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
-                    e.Graphics.DrawString("9%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
-                    e.Graphics.DrawString(cgstpercv24.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
-                    e.Graphics.DrawString("9%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, yPosItem));
-                    e.Graphics.DrawString(sgstpercv24.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330f, yPosItem, format);
-                }
-                if (cgstpercv25 != 0)
-                {
-                    e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal r16 = Convert.ToDecimal(txbleamountv11);
-                    e.Graphics.DrawString(r16.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
-                    e.Graphics.DrawString("14%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
-                    e.Graphics.DrawString(cgstpercv25.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
-                    e.Graphics.DrawString("14%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, yPosItem));
-                    e.Graphics.DrawString(sgstpercv25.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330f, yPosItem, format);
-                }
-                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 240, yPosItem = yPosItem + 25, format);
-                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330f, yPosItem, format);
-                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
-                decimal Sumtotalcgstamount = 0;
-                for (int h = 0; h < SaleBill1_Grid.Rows.Count; ++h)
-                {
-                    Sumtotalcgstamount += Convert.ToDecimal(SaleBill1_Grid.Rows[h].Cells["cgstamount"].Value);
-                }
-                decimal Sumtotalsgstamount = 0;
-                for (int h = 0; h < SaleBill1_Grid.Rows.Count; ++h)
-                {
-                    Sumtotalsgstamount += Convert.ToDecimal(SaleBill1_Grid.Rows[h].Cells["sgstamount"].Value);
-                }
-                decimal Sumtotaltaxableamount = 0;
-                for (int h = 0; h < SaleBill1_Grid.Rows.Count; ++h)
-                {
-                    Sumtotaltaxableamount += Convert.ToDecimal(SaleBill1_Grid.Rows[h].Cells["taxable"].Value);
-                }
-                e.Graphics.DrawString(Sumtotaltaxableamount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140f, yPosItem = yPosItem + 25, format);
-                e.Graphics.DrawString(Sumtotalcgstamount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
-                e.Graphics.DrawString(Sumtotalsgstamount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330f, yPosItem, format);
-            }
-            else
-            {
-                yPosItem = yPosItem + 12;
-            }
-            if (Discount1_txt.Text == "")
-            {
-                Discount1_txt.Text = "0";
-            }
-            decimal Savings1 = Convert.ToDecimal(mrpItemvall) - Convert.ToDecimal(sumitemamt1);
-            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, yPosItem = yPosItem + 15));
-            decimal Sumtotaldiscountamount1;
-            Sumtotaldiscountamount1 = 0;
-            for (int h = 0; h < SaleBill1_Grid.Rows.Count; ++h)
-            {
-                Sumtotaldiscountamount1 += Convert.ToDecimal(SaleBill1_Grid.Rows[h].Cells["discountamt"].Value);
-            }
-            if (Sumtotaldiscountamount1 > 0)
-            {
-                decimal Discount1;
-                Discount1 = Convert.ToDecimal(Discount1_txt.Text);
-                e.Graphics.DrawString("பொருள் தள்ளுபடி -: " + Sumtotaldiscountamount1.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, yPosItem = yPosItem + 20));
-            }
-            if (Discount1_txt.Text != "" && Discount1_txt.Text != "0" && Discount1_txt.Text != "0.00")
-            {
-                decimal Discount1;
-                Discount1 = Convert.ToDecimal(Discount1_txt.Text);
-                e.Graphics.DrawString("தள்ளுபடி      -: " + Discount1.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, yPosItem = yPosItem + 20));
-            }
-            if (Savings1 > 0)
-            {
-                string qrt22;
-                qrt22 = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
-                SqlCommand cmdqrt22 = new SqlCommand(qrt22, DataBase.con);
-                SqlDataReader readqrt22 = cmdqrt22.ExecuteReader();
-                if (readqrt22.Read())
-                {
-                    e.Graphics.DrawString("சேமிப்பு ₹: " + Savings1.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, yPosItem = yPosItem + 20));
-                }
-            }
-            decimal ff1 = Convert.ToDecimal(FinalAmount1_lbl.Text);
-            Font FontLabel512 = new Font("Tahoma", 14, FontStyle.Bold);
-            float width512 = e.Graphics.MeasureString("மொத்தம் ₹: " + ff1.ToString("0.00"), FontLabel512).Width;
-            float pageWidthHalf512 = (e.PageSettings.PrintableArea.Width - width512) / 2;
-            int pageAdd512 = Convert.ToInt16(pageWidthHalf512);
-            e.Graphics.DrawString("மொத்தம் ₹: " + ff1.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(pageAdd512, yPosItem = yPosItem + 33));
-            if (qrstatus == "True")
-            {
-                // Generate UPI QR code
-                QRCodeGenerator upiqrCodeGenerator = new QRCodeGenerator();
-                QRCodeData qrCodeData3 = upiqrCodeGenerator.CreateQrCode("upi://" + "pay?pa=" + upi + "&pn=" + MerchantName + " ", QRCodeGenerator.ECCLevel.Q);
-                QRCode qrCode = new QRCode(qrCodeData3);
-                Bitmap qrCodeImage3 = qrCode.GetGraphic(2);
-
-                // Calculate position to center the QR code on the page
-                float qrCodeX3 = e.PageSettings.PrintableArea.Width;
-                float qrCodeWidth3 = qrCodeImage3.Width;
-                float pageWidthHalfS3 = (qrCodeX3 - qrCodeWidth3) / 2;
-                // Draw the QR code on the page at the calculated position
-                e.Graphics.DrawImage(qrCodeImage3, pageWidthHalfS3, yPosItem = yPosItem + 20);
-                yPosItem += 77;
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPosItem = yPosItem + 12));
-            }
-            else if (qramtstatus == "True")
-            {
-
-                decimal lm = Convert.ToDecimal(FinalAmount1_lbl.Text);
-                // Generate UPI QR code
-                QRCodeGenerator upiqrCodeGenerator = new QRCodeGenerator();
-                QRCodeData qrCodeData3 = upiqrCodeGenerator.CreateQrCode("upi://" + "pay?pa=" + upi + "&pn=" + MerchantName + "&am=" + lm.ToString() + "&cu=INR", QRCodeGenerator.ECCLevel.Q);
-                QRCode qrCode = new QRCode(qrCodeData3);
-                Bitmap qrCodeImage3 = qrCode.GetGraphic(2);
-
-                // Calculate position to center the QR code on the page
-                float qrCodeX3 = e.PageSettings.PrintableArea.Width;
-                float qrCodeWidth3 = qrCodeImage3.Width;
-                float pageWidthHalfS3 = (qrCodeX3 - qrCodeWidth3) / 2;
-                // Draw the QR code on the page at the calculated position
-                e.Graphics.DrawImage(qrCodeImage3, pageWidthHalfS3, yPosItem = yPosItem + 25);
-                yPosItem += 80;
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPosItem = yPosItem + 12));
-
-            }
-            else
-            {
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPosItem = yPosItem + 30));
-            }
-            Font Fontthk = new Font("Calibri", 8, FontStyle.Bold);
-            float widththk = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", Fontthk).Width;
-            float pageWidthHalfthk = (e.PageSettings.PrintableArea.Width - widththk) / 2;
-            int pageAddthk = Convert.ToInt16(pageWidthHalfthk);
-            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(pageAddthk, yPosItem = yPosItem + 15));
-            Font FontNew12 = new Font("Calibri", 7, FontStyle.Bold);
-            float widthNew12 = e.Graphics.MeasureString("Technology Partner Northwind - 1800 000 0000",FontNew12).Width;
-            float pageWidthHalfNew12 = (e.PageSettings.PrintableArea.Width - widthNew12) / 2;
-            int pageAddNew12 = Convert.ToInt16(pageWidthHalfNew12);
-            e.Graphics.DrawString("Technology Partner Northwind - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(pageAddNew12, yPosItem = yPosItem + 20));
-            i = 0; a = 1; yPosItem = 260;
         }
     }
 }
