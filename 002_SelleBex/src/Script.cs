@@ -59,7 +59,7 @@ namespace SelleBex
 
         private static void Tables()
         {
-            // Suppliers. Positional insert of 7 values (Setting/AgentInfo.Designer.cs:145, Purchase/PurchaseEntryGst.2.cs:60); id read by the grid.
+            // Suppliers. Positional insert of 7 values (Setting/AgentInfo.cs:145, Purchase/PurchaseEntryGst.Save.cs:60); id read by the grid.
             Run(@"IF OBJECT_ID('AgentInfo_tbl') IS NULL
                 CREATE TABLE AgentInfo_tbl (
                     id int IDENTITY(1,1) PRIMARY KEY,
@@ -72,7 +72,7 @@ namespace SelleBex
                     agentid nvarchar(255)
                 )");
 
-            // Last supplier number; the next one is the highest serialno + 1 (Setting/AgentInfo.Designer.cs:82).
+            // Last supplier number; the next one is the highest serialno + 1 (Setting/AgentInfo.cs:82).
             Run(@"IF OBJECT_ID('AgentSno_tbl') IS NULL
                 CREATE TABLE AgentSno_tbl (
                     serialno int
@@ -90,7 +90,7 @@ namespace SelleBex
                     type nvarchar(255)
                 )");
 
-            // Positional insert of 5 values (Setting/PrintDetails.2.cs:440); dr[1]..dr[5] read (Setting/PrintDetails.cs:265-269).
+            // Positional insert of 5 values (Setting/PrintDetails.Handlers.cs:440); dr[1]..dr[5] read (Setting/PrintDetails.cs:265-269).
             Run(@"IF OBJECT_ID('BankDetails_tbl') IS NULL
                 CREATE TABLE BankDetails_tbl (
                     id int IDENTITY(1,1) PRIMARY KEY,
@@ -139,8 +139,8 @@ namespace SelleBex
                     place nvarchar(255)
                 )");
 
-            // Positional insert @cat,'0','0','Manual' (Purchase/PurchaseEntryGst.6.cs:251); status 'Manual'/'ProdCode'/'WeightScale'
-            // (Setting/AddProductNew.2.cs:257). Nothing reads the two middle columns by name.
+            // Positional insert @cat,'0','0','Manual' (Purchase/PurchaseEntryGst.ProdClose.cs:251); status 'Manual'/'ProdCode'/'WeightScale'
+            // (Setting/AddProductNew.Edit.cs:257). Nothing reads the two middle columns by name.
             Run(@"IF OBJECT_ID('Category_tbl') IS NULL
                 CREATE TABLE Category_tbl (
                     cat nvarchar(255),
@@ -161,7 +161,7 @@ namespace SelleBex
                     salesprinter nvarchar(255)
                 )");
 
-            // Positional insert @comboName,@productName,@qty (Setting/AddProductNew.3.cs:93/150).
+            // Positional insert @comboName,@productName,@qty (Setting/AddProductNew.ComboAndPaging.cs:93/150).
             Run(@"IF OBJECT_ID('ComboSetting_tbl') IS NULL
                 CREATE TABLE ComboSetting_tbl (
                     id int IDENTITY(1,1) PRIMARY KEY,
@@ -252,15 +252,16 @@ namespace SelleBex
                     totsgst decimal(18,2)
                 )");
 
-            // Last credit note number; order by serialno desc + Convert.ToInt32 (Sales/CreditNote.19.cs:153/187).
+            // Last credit note number; order by serialno desc + Convert.ToInt32 (Sales/CreditNote.CustomerPaymentAndGstHandlers.cs:153/187).
             Run(@"IF OBJECT_ID('CreditNoteSno_tbl') IS NULL
                 CREATE TABLE CreditNoteSno_tbl (
                     serialno int
                 )");
 
             // Read only. Ordinals disagree: 11 readers take dr[3] address, dr[4] contact, dr[9] GST number, dr[10] state
-            // (SalesEntryNew.13/16, CreditNote.8/11, EditGSTBill.10, CreditNoteDetails.5/7, OldBillDetails.10), Report/OldBillDetails.15.cs:179-181
-            // takes dr[4] as GST and dr[9] as mobile, Report/QuotationDetails.4.cs:148-150 dr[4] as GST and dr[6] as mobile.
+            // (the A5 and A5 landscape prints of SalesEntryNew, CreditNote and CreditNoteDetails, EditGSTBill.A5LandscapePrint,
+            // OldBillDetails.A5Print), Report/OldBillDetails.A5LandscapePrint.cs:179-181
+            // takes dr[4] as GST and dr[9] as mobile, Report/QuotationDetails.A5Print.cs:148-150 dr[4] as GST and dr[6] as mobile.
             // The order below follows the 11 (the sales and credit note bills).
             Run(@"IF OBJECT_ID('CustomerCard_tbl') IS NULL
                 CREATE TABLE CustomerCard_tbl (
@@ -294,7 +295,7 @@ namespace SelleBex
                     status nvarchar(255)
                 )");
 
-            // Read only, by name; dr[2] is the status (Sales/CreditNote.2.cs:133).
+            // Read only, by name; dr[2] is the status (Sales/CreditNote.SettingsAndProductEntry.cs:133).
             Run(@"IF OBJECT_ID('CustomizeSetting_tbl') IS NULL
                 CREATE TABLE CustomizeSetting_tbl (
                     id int IDENTITY(1,1) PRIMARY KEY,
@@ -341,13 +342,13 @@ namespace SelleBex
                     doj date
                 )");
 
-            // Read only (Purchase/PurchaseEntryGst.4.cs:765).
+            // Read only (Purchase/PurchaseEntryGst.DiscountPercent.cs:765).
             Run(@"IF OBJECT_ID('GroupSetting_tbl') IS NULL
                 CREATE TABLE GroupSetting_tbl (
                     groupname nvarchar(255)
                 )");
 
-            // Read and updated by group name (Purchase/PurchaseRetrun.4.cs:129/140).
+            // Read and updated by group name (Purchase/PurchaseRetrun.Save.cs:129/140).
             Run(@"IF OBJECT_ID('GroupStock_tbl') IS NULL
                 CREATE TABLE GroupStock_tbl (
                     groupcurstock decimal(18,3),
@@ -381,9 +382,9 @@ namespace SelleBex
                     cat nvarchar(255)
                 )");
 
-            // Products. Positional insert of 25 values (Purchase/PurchaseEntryGst.2.cs:233, Purchase/PurchaseEditfrm.3.cs:326); dr[0] = id
+            // Products. Positional insert of 25 values (Purchase/PurchaseEntryGst.Save.cs:233, Purchase/PurchaseEditfrm.Save.cs:326); dr[0] = id
             // (Setting/AddProductNew.cs:196). status gets 'GST' (27 queries ask status='GST'); the barcode kind 'Manual' goes to itemtype,
-            // although Setting/AddProductNew.2.cs:349 looks for it in status.
+            // although Setting/AddProductNew.Edit.cs:349 looks for it in status.
             Run(@"IF OBJECT_ID('Item_tbl') IS NULL
                 CREATE TABLE Item_tbl (
                     id int IDENTITY(1,1) PRIMARY KEY,
@@ -447,7 +448,7 @@ namespace SelleBex
                     sachet nvarchar(255)
                 )");
 
-            // Positional insert of 36 values (Purchase/PurchaseRetrun.4.cs:109): the grid cells of Purchase/PurchaseRetrun.2.cs:75-143
+            // Positional insert of 36 values (Purchase/PurchaseRetrun.Save.cs:109): the grid cells of Purchase/PurchaseRetrun.ProdClose.cs:75-143
             // in PurchaseDetails_tbl order, cell 25 left out.
             Run(@"IF OBJECT_ID('NewPurchaseReturnDetails_tbl') IS NULL
                 CREATE TABLE NewPurchaseReturnDetails_tbl (
@@ -489,7 +490,7 @@ namespace SelleBex
                     purserialno nvarchar(255)
                 )");
 
-            // Positional insert of 35 values (Purchase/PurchaseRetrun.4.cs:338): PurchaseRound_tbl's first 36 columns without invoiceno.
+            // Positional insert of 35 values (Purchase/PurchaseRetrun.Save.cs:338): PurchaseRound_tbl's first 36 columns without invoiceno.
             Run(@"IF OBJECT_ID('NewPurchaseReturnRound_tbl') IS NULL
                 CREATE TABLE NewPurchaseReturnRound_tbl (
                     serialno nvarchar(255),
@@ -590,7 +591,7 @@ namespace SelleBex
                     cat nvarchar(255)
                 )");
 
-            // Read only: machine name -> pcname, code (LoginFrm.cs:84, Sales/CreditNote.19.cs:164).
+            // Read only: machine name -> pcname, code (LoginFrm.cs:84, Sales/CreditNote.CustomerPaymentAndGstHandlers.cs:164).
             Run(@"IF OBJECT_ID('PcSetting_tbl') IS NULL
                 CREATE TABLE PcSetting_tbl (
                     code nvarchar(255),
@@ -598,7 +599,7 @@ namespace SelleBex
                     pcname nvarchar(255)
                 )");
 
-            // Read only; dr[1] compared with 'true' (Order/OrderFormNew.2.cs:70).
+            // Read only; dr[1] compared with 'true' (Order/OrderFormNew.AddLineDiscountPaid.cs:70).
             Run(@"IF OBJECT_ID('Permissions_tbl') IS NULL
                 CREATE TABLE Permissions_tbl (
                     id int IDENTITY(1,1) PRIMARY KEY,
@@ -623,8 +624,8 @@ namespace SelleBex
                 )");
 
             // Column positions of the 3-inch bill. Shown with select * in a grid whose cells 0..7 are id, ColumnName, DisplayName,
-            // XPosition, Width, IsVisible, DisplayOrder, PrintType (Setting/PrintDetails.2.cs:594-601); updated by id; the bills read
-            // ColumnName, XPosition where IsVisible = 1 and PrintType = '3INCH' (Report/OldBillDetails.16.cs:213). IsVisible is a bit, so
+            // XPosition, Width, IsVisible, DisplayOrder, PrintType (Setting/PrintDetails.Handlers.cs:594-601); updated by id; the bills read
+            // ColumnName, XPosition where IsVisible = 1 and PrintType = '3INCH' (Report/OldBillDetails.Tamil3InchPrint.cs:213). IsVisible is a bit, so
             // both 1 and the grid's 'True' are stored.
             Run(@"IF OBJECT_ID('PrintColumnSettings_tbl') IS NULL
                 CREATE TABLE PrintColumnSettings_tbl (
@@ -638,7 +639,7 @@ namespace SelleBex
                     PrintType nvarchar(255)
                 )");
 
-            // Positional insert of 3 values (Setting/PrintDetails.2.cs:540).
+            // Positional insert of 3 values (Setting/PrintDetails.Handlers.cs:540).
             Run(@"IF OBJECT_ID('PrintContent_tbl') IS NULL
                 CREATE TABLE PrintContent_tbl (
                     printcontent nvarchar(max),
@@ -659,7 +660,7 @@ namespace SelleBex
                     systemname nvarchar(255)
                 )");
 
-            // Positional insert of 38 values (Purchase/PurchaseEntryGst.2.cs:246, Purchase/PurchaseEditfrm.3.cs:348);
+            // Positional insert of 38 values (Purchase/PurchaseEntryGst.Save.cs:246, Purchase/PurchaseEditfrm.Save.cs:348);
             // printstatus gets 'NotPrint', groupstatus 'Product'.
             Run(@"IF OBJECT_ID('PurchaseDetails_tbl') IS NULL
                 CREATE TABLE PurchaseDetails_tbl (
@@ -704,7 +705,7 @@ namespace SelleBex
                     gstmethod nvarchar(255)
                 )");
 
-            // Read and updated (Purchase/PurchaseEditfrm.3.cs:490, Report/DailyReport.cs:130).
+            // Read and updated (Purchase/PurchaseEditfrm.Save.cs:490, Report/DailyReport.cs:130).
             Run(@"IF OBJECT_ID('PurchasePayment_tbl') IS NULL
                 CREATE TABLE PurchasePayment_tbl (
                     agentname nvarchar(255),
@@ -713,14 +714,14 @@ namespace SelleBex
                     serialno nvarchar(255)
                 )");
 
-            // Only updated (Purchase/PurchaseEditfrm.3.cs:478).
+            // Only updated (Purchase/PurchaseEditfrm.Save.cs:478).
             Run(@"IF OBJECT_ID('PurchasePaymentRound_tbl') IS NULL
                 CREATE TABLE PurchasePaymentRound_tbl (
                     billamount decimal(18,2),
                     serialno nvarchar(255)
                 )");
 
-            // Positional insert of 41 values (Purchase/PurchaseEntryGst.2.cs:280) ending 'Credit','0',total,'NotPaid',0.
+            // Positional insert of 41 values (Purchase/PurchaseEntryGst.Save.cs:280) ending 'Credit','0',total,'NotPaid',0.
             Run(@"IF OBJECT_ID('PurchaseRound_tbl') IS NULL
                 CREATE TABLE PurchaseRound_tbl (
                     serialno nvarchar(255),
@@ -773,8 +774,8 @@ namespace SelleBex
                     serialno int
                 )");
 
-            // Positional insert of 20 values (Purchase/PurchaseEntryGst.2.cs:256, Purchase/PurchaseEditfrm.3.cs:391,
-            // Setting/AddProductNew.3.cs:275); expdt holds MM/yy text such as '00/00'.
+            // Positional insert of 20 values (Purchase/PurchaseEntryGst.Save.cs:256, Purchase/PurchaseEditfrm.Save.cs:391,
+            // Setting/AddProductNew.ComboAndPaging.cs:275); expdt holds MM/yy text such as '00/00'.
             Run(@"IF OBJECT_ID('PurchaseStock_tbl') IS NULL
                 CREATE TABLE PurchaseStock_tbl (
                     id int IDENTITY(1,1) PRIMARY KEY,
@@ -810,7 +811,7 @@ namespace SelleBex
                     username nvarchar(255)
                 )");
 
-            // Positional insert of 29 values (Sales/QuotationEdit.4.cs:158); @batchid goes to stockid.
+            // Positional insert of 29 values (Sales/QuotationEdit.Save.cs:158); @batchid goes to stockid.
             Run(@"IF OBJECT_ID('QuotationDetails_tbl') IS NULL
                 CREATE TABLE QuotationDetails_tbl (
                     id int IDENTITY(1,1) PRIMARY KEY,
@@ -894,7 +895,7 @@ namespace SelleBex
                     transport nvarchar(255)
                 )");
 
-            // Last quotation number; order by serialno desc + Convert.ToInt32 (Sales/QuotationEntry.14.cs:22/42).
+            // Last quotation number; order by serialno desc + Convert.ToInt32 (Sales/QuotationEntry.TamilPrintDocument1.cs:22/42).
             Run(@"IF OBJECT_ID('QuotationSno_tbl') IS NULL
                 CREATE TABLE QuotationSno_tbl (
                     serialno int
@@ -920,7 +921,7 @@ namespace SelleBex
                     role nvarchar(255)
                 )");
 
-            // Read, updated and deleted; dr[4], dr[6], dr[8], dr[9], dr[11], dr[14], dr[16], dr[19] (Sales/EditGSTBill.2.cs:361-373)
+            // Read, updated and deleted; dr[4], dr[6], dr[8], dr[9], dr[11], dr[14], dr[16], dr[19] (Sales/EditGSTBill.AddDeleteAndLoadBill.cs:361-373)
             // fit the QuotationDetails_tbl layout.
             Run(@"IF OBJECT_ID('SalesDetails_tbl') IS NULL
                 CREATE TABLE SalesDetails_tbl (
@@ -1115,8 +1116,8 @@ namespace SelleBex
                     balancestock decimal(18,3)
                 )");
 
-            // Held purchase lines. The insert (Purchase/PurchaseEntryGst.4.cs:590) names its values after another grid (grossrate,
-            // costprice, ...) but takes dataGridView1's cells 0..31, the same cells Purchase/PurchaseEntryGst.2.cs:103-161 stores in
+            // Held purchase lines. The insert (Purchase/PurchaseEntryGst.DiscountPercent.cs:590) names its values after another grid (grossrate,
+            // costprice, ...) but takes dataGridView1's cells 0..31, the same cells Purchase/PurchaseEntryGst.Save.cs:103-161 stores in
             // PurchaseDetails_tbl order, and the reader (Purchase/PurchaseEntryGst.cs:356-395) asks for the PurchaseDetails_tbl names.
             // So: PurchaseDetails_tbl's layout without id, printstatus and gstmethod.
             Run(@"IF OBJECT_ID('TempPurchaseDetails_tbl') IS NULL
@@ -1159,7 +1160,7 @@ namespace SelleBex
                     free decimal(18,3)
                 )");
 
-            // Held purchase header; positional insert of 36 values (Purchase/PurchaseEntryGst.4.cs:633) = PurchaseRound_tbl's first 36 columns.
+            // Held purchase header; positional insert of 36 values (Purchase/PurchaseEntryGst.DiscountPercent.cs:633) = PurchaseRound_tbl's first 36 columns.
             Run(@"IF OBJECT_ID('TempPurchaseRound_tbl') IS NULL
                 CREATE TABLE TempPurchaseRound_tbl (
                     serialno nvarchar(255),
@@ -1200,14 +1201,14 @@ namespace SelleBex
                     finaltaxable decimal(18,2)
                 )");
 
-            // Last held purchase number; order by id desc (Purchase/PurchaseEntryGst.Designer.cs:16/40).
+            // Last held purchase number; order by id desc (Purchase/PurchaseEntryGst.CombosAndDelete.cs:16/31).
             Run(@"IF OBJECT_ID('TempPurchaseSerial_tbl') IS NULL
                 CREATE TABLE TempPurchaseSerial_tbl (
                     id int IDENTITY(1,1) PRIMARY KEY,
                     serialno int
                 )");
 
-            // Lines of the held bills in TempSalesRound_tbl: deleted by id (Sales/SalesEntryNew.3.cs:196); the sales entry keeps
+            // Lines of the held bills in TempSalesRound_tbl: deleted by id (Sales/SalesEntryNew.AddLineDiscountPaid.cs:196); the sales entry keeps
             // them laid out like SalesDetails_tbl.
             Run(@"IF OBJECT_ID('TempSalesDetails_tbl') IS NULL
                 CREATE TABLE TempSalesDetails_tbl (
@@ -1257,7 +1258,7 @@ namespace SelleBex
                     status nvarchar(255)
                 )");
 
-            // Positional insert of 2 values (Setting/PrintDetails.2.cs:498); dr[1], dr[2] read.
+            // Positional insert of 2 values (Setting/PrintDetails.Handlers.cs:498); dr[1], dr[2] read.
             Run(@"IF OBJECT_ID('Termsconditions_tbl') IS NULL
                 CREATE TABLE Termsconditions_tbl (
                     id int IDENTITY(1,1) PRIMARY KEY,
@@ -1386,15 +1387,15 @@ namespace SelleBex
             {
                 Execute("insert into BatchSetting_tbl(name,mrp) values(@p0,@p1)", "False", "False");
             }
-            // The quotation screens add a line only while a Permissions_tbl row has qtycheck 'true' (Sales/QuotationEntry.2.cs:70,
-            // Sales/QuotationEdit.2.cs:67); no screen that is built writes one.
+            // The quotation screens add a line only while a Permissions_tbl row has qtycheck 'true' (Sales/QuotationEntry.AddItem.cs:70,
+            // Sales/QuotationEdit.AddItem.cs:67); no screen that is built writes one.
             if (Empty("Permissions_tbl"))
             {
                 Execute("insert into Permissions_tbl(qtycheck) values(@p0)", "true");
             }
             // Each bill screen takes its GST method from the row of its type, as Setting/GstDetails.cs writes them. Without a
-            // row the lines add the tax on top but the totals of Edit Purchase (Purchase/PurchaseEditfrm.5.cs) and of the
-            // quotations (Sales/QuotationEntry.3.cs, Sales/QuotationEdit.3.cs) leave it out: ExcludeGst, as the lines do.
+            // row the lines add the tax on top but the totals of Edit Purchase (Purchase/PurchaseEditfrm.SearchAndDiscountPercent.cs) and of the
+            // quotations (Sales/QuotationEntry.DiscountAndDelete.cs, Sales/QuotationEdit.DiscountAndDelete.cs) leave it out: ExcludeGst, as the lines do.
             if (Empty("GstSetting_tbl"))
             {
                 foreach (string type in new[] { "Sales", "Purchase", "Quotation", "CreditNote", "DebitNote" })
@@ -1408,9 +1409,9 @@ namespace SelleBex
             {
                 Execute("insert into SoftwareVersion_tbl(version,versionname) values(@p0,@p1)", "0", "");
             }
-            // The 3-inch bills place the columns they find here (Report/OldBillDetails.16.cs:213), and the print settings
+            // The 3-inch bills place the columns they find here (Report/OldBillDetails.Tamil3InchPrint.cs:213), and the print settings
             // only update these rows. Positions and captions are those of the fixed 3-inch Tamil bills
-            // (Sales/QuotationEdit.7.cs:213-217, Sales/EditGSTBill.9.cs:138-142).
+            // (Sales/QuotationEdit.ThermalPrint.cs:213-217, Sales/EditGSTBill.ThermalTamil3InchMrp.cs:138-142).
             if (Empty("PrintColumnSettings_tbl"))
             {
                 string insert = "insert into PrintColumnSettings_tbl(ColumnName,DisplayName,XPosition,Width,IsVisible,DisplayOrder,PrintType) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6)";

@@ -46,7 +46,7 @@ namespace SelleBex.Tests
                 cmd.Parameters.AddWithValue(p.Key, p.Value);
             cmd.ExecuteNonQuery();
 
-            // ... read back as the sales bill prints it (Sales/SalesEntryNew.16.cs): 3 address, 4 contact, 9 GSTIN, 10 state.
+            // ... read back as the sales bill prints it (Sales/SalesEntryNew.A5LandscapePrint.cs): 3 address, 4 contact, 9 GSTIN, 10 state.
             var read = new SqlCommand("select * from CustomerCard_tbl where name=@name", DataBase.con);
             read.Parameters.AddWithValue("@name", name);
             using (var dr = read.ExecuteReader())
