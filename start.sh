@@ -9,7 +9,7 @@ DATA=${SELLEBEX_DATA:-$HOME/.sellebex/data}
 mkdir -p "$DATA"
 dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v:q -c Release
 dotnet build stubs/WhatsApp/WhatsApp.csproj -nologo -v:q -c Release
-dotnet build 002_SelleBex/SelleBex.csproj -nologo -v:q
+dotnet build SelleBex/SelleBex.csproj -nologo -v:q
 stubs/Winspool/build.sh
 stubs/Winspool/cups.sh
 if ! (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null; then
@@ -24,6 +24,6 @@ fi
 mkdir -p "$HOME/.mono/registry/CurrentUser/control panel/international"
 export MONO_IOMAP=all LANG=${LANG:-en_US.UTF-8}
 if [ -z "$DISPLAY" ]; then
-  exec xvfb-run -a -s "-screen 0 1366x768x24" mono 002_SelleBex/bin/Debug/net48/SelleBex.exe "$@"
+  exec xvfb-run -a -s "-screen 0 1366x768x24" mono SelleBex/bin/Debug/net48/SelleBex.exe "$@"
 fi
-exec mono 002_SelleBex/bin/Debug/net48/SelleBex.exe "$@"
+exec mono SelleBex/bin/Debug/net48/SelleBex.exe "$@"

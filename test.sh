@@ -3,7 +3,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v:q -c Release
-dotnet build 002_SelleBex/SelleBex.csproj -nologo -v:q
+dotnet build SelleBex/SelleBex.csproj -nologo -v:q
 stubs/Winspool/build.sh
 stubs/Winspool/build.sh "$PWD/tests/SelleBex.Tests/bin/Debug/net48"
 stubs/Winspool/cups.sh
