@@ -14,9 +14,9 @@ namespace SelleBex.Sales
     public partial class CreditNote : Form
     {
         /// <summary>
-        /// Draws the whole credit note on one page, top to bottom. g is the running vertical
+        /// Draws the whole credit note on one page, top to bottom. top is the running vertical
         /// position for the header and yPos takes over at the item lines. Each block moves it down
-        /// with an inline "g = g + n" or "yPos = yPos + n" inside the DrawString call, so the order
+        /// with an inline "top = top + n" or "yPos = yPos + n" inside the DrawString call, so the order
         /// of the blocks fixes the layout. Nothing sets HasMorePages, so content past the page
         /// height is not printed.
         /// </summary>
@@ -26,14 +26,14 @@ namespace SelleBex.Sales
             // else in this method reads it.
             int a = 1;
 
-            int g = 0;
-            string x = "";
-            string y = "";
-            string z = "";
-            // This defaults to "0" so that Convert.ToInt16(mm1) further down still parses when no
-            // logo row exists. That branch runs only when x is "Yes", which cannot happen without
+            int top = 0;
+            string shopNameWithLogo = "";
+            string imageWidth = "";
+            string imageHeight = "";
+            // This defaults to "0" so that Convert.ToInt16(heightAdjust) further down still parses when no
+            // logo row exists. That branch runs only when shopNameWithLogo is "Yes", which cannot happen without
             // a row, but the default keeps the parse valid anyway.
-            string mm1 = "0";
+            string heightAdjust = "0";
             // Only the first row of SalesPrintLogo_tbl is used. If the table is empty, the else
             // branch prints the header with no logo.
             string sql12 = "select * from SalesPrintLogo_tbl ";
@@ -47,17 +47,17 @@ namespace SelleBex.Sales
 
                 // The cast throws if Logo is DBNull, so a row with no image stops the whole page
                 // from printing.
-                byte[] a21 = (byte[])(rd12["Logo"]);
+                byte[] logoBytes = (byte[])(rd12["Logo"]);
 
-                x = ((rd12["Shopnamewithlogo"]).ToString());
-                y = ((rd12["ImgWidth"]).ToString());
-                z = ((rd12["ImgHeight"]).ToString());
-                mm1 = ((rd12["Printheightlogoadjustno"]).ToString());
+                shopNameWithLogo = ((rd12["Shopnamewithlogo"]).ToString());
+                imageWidth = ((rd12["ImgWidth"]).ToString());
+                imageHeight = ((rd12["ImgHeight"]).ToString());
+                heightAdjust = ((rd12["Printheightlogoadjustno"]).ToString());
 
 
                 // GDI+ generally needs the stream that an Image was loaded from to stay open for the
                 // image's lifetime, so the stream is not disposed.
-                var ms = new MemoryStream(a21);
+                var ms = new MemoryStream(logoBytes);
                 {
                     logoimg = Image.FromStream(ms);
                 }
@@ -65,48 +65,48 @@ namespace SelleBex.Sales
                 // ImgWidth is the stored width used only for centring. DrawImage below draws the
                 // bitmap at its own size, so the stored value should match the real image for it
                 // to sit centred.
-                float width = float.Parse(y);
+                float width = float.Parse(imageWidth);
 
                 // This centres the logo horizontally. For example, a printable width of 280 and an
                 // ImgWidth of 180 put the logo at x = 50.
-                float xx0 = ((e.PageSettings.PrintableArea.Width) - width) / 2;
+                float logoX = ((e.PageSettings.PrintableArea.Width) - width) / 2;
                 // Convert.ToInt16 rounds to the nearest whole number and throws if the value is
                 // outside the short range.
-                int xxx = Convert.ToInt16(xx0);
+                int logoLeft = Convert.ToInt16(logoX);
 
 
                 Image img1 = logoimg;
-                e.Graphics.DrawImage(img1, xxx, 10);
+                e.Graphics.DrawImage(img1, logoLeft, 10);
 
 
                 // The header text starts below the logo: 10 for the top margin plus the stored
-                // ImgHeight. For example, an ImgHeight of 90 gives g = 100.
-                g = 10 + Convert.ToInt16(z);
+                // ImgHeight. For example, an ImgHeight of 90 gives top = 100.
+                top = 10 + Convert.ToInt16(imageHeight);
             }
 
             else
             {
                 // These "0" values keep the layout path working when no logo settings row exists.
-                y = "0";
-                z = "0";
+                imageWidth = "0";
+                imageHeight = "0";
 
                 // "No" forces the text shop name to be printed, because there is no logo to carry
                 // it.
-                x = "No";
+                shopNameWithLogo = "No";
 
                 // Without a logo, the header starts 10 units from the top.
-                g = 10;
+                top = 10;
             }
             rd12.Close();
 
 
             // "Yes" means the logo image already contains the shop name, so the text name is
             // skipped. The stored Printheightlogoadjustno value then pulls the next lines up,
-            // which allows for blank space at the bottom of the image. For example, g = 100 with
-            // an adjustment of 20 gives g = 80.
-            if (x == "Yes")
+            // which allows for blank space at the bottom of the image. For example, top = 100 with
+            // an adjustment of 20 gives top = 80.
+            if (shopNameWithLogo == "Yes")
             {
-                g = g - Convert.ToInt16(mm1);
+                top = top - Convert.ToInt16(heightAdjust);
             }
             else
             { if (shopnameE != "")
@@ -117,9 +117,9 @@ namespace SelleBex.Sales
                     Font font14 = new Font("Cambria", 15, FontStyle.Bold);
                     float fontwidth14 = e.Graphics.MeasureString(shopnameE, font14).Width;
                     float abc14 = (e.PageSettings.PrintableArea.Width - fontwidth14) / 2;
-                    int xx14 = Convert.ToInt16(abc14);
+                    int textLeft = Convert.ToInt16(abc14);
 
-                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx14, g));
+                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top));
                 }
                
             }
@@ -131,11 +131,11 @@ namespace SelleBex.Sales
                 Font font5 = new Font("Calibri", 11, FontStyle.Bold);
                 float fontwidth5 = e.Graphics.MeasureString(addressE, font5).Width;
                 float abc5 = (e.PageSettings.PrintableArea.Width - fontwidth5) / 2;
-                int xx5 = Convert.ToInt16(abc5);
+                int textLeft = Convert.ToInt16(abc5);
 
                 // The first line after the logo or shop name adds 20, which leaves room below the
                 // 15pt bold shop name.
-                e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx5, g = g + 20));
+                e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top = top + 20));
             }
 
             if (area2E != "")
@@ -143,9 +143,9 @@ namespace SelleBex.Sales
                 Font font5 = new Font("Calibri", 11, FontStyle.Bold);
                 float fontwidth5 = e.Graphics.MeasureString(area2E, font5).Width;
                 float abc5 = (e.PageSettings.PrintableArea.Width - fontwidth5) / 2;
-                int xx5 = Convert.ToInt16(abc5);
+                int textLeft = Convert.ToInt16(abc5);
 
-                e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx5, g = g + 16));
+                e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top = top + 16));
             }
 
             if (placeE != "")
@@ -153,9 +153,9 @@ namespace SelleBex.Sales
                 Font font6 = new Font("Calibri", 11, FontStyle.Bold);
                 float fontwidth6 = e.Graphics.MeasureString(placeE, font6).Width;
                 float abc6 = (e.PageSettings.PrintableArea.Width - fontwidth6) / 2;
-                int xx6 = Convert.ToInt16(abc6);
+                int textLeft = Convert.ToInt16(abc6);
 
-                e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx6, g = g + 16));
+                e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top = top + 16));
             }
 
             if (shopcontactE != "")
@@ -165,9 +165,9 @@ namespace SelleBex.Sales
                 // prefix, or the centring drifts. The GSTIN line below follows the same rule.
                 float fontwidth7 = e.Graphics.MeasureString("Contact : " + shopcontactE, font7).Width;
                 float abc7 = (e.PageSettings.PrintableArea.Width - fontwidth7) / 2;
-                int xx7 = Convert.ToInt16(abc7);
+                int textLeft = Convert.ToInt16(abc7);
 
-                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx7, g = g + 16));
+                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top = top + 16));
             }
             // Both an empty value and "0" count as "no GSTIN", so a blank setting stored as 0
             // prints nothing.
@@ -180,9 +180,9 @@ namespace SelleBex.Sales
                 Font font8 = new Font("Calibri", 11, FontStyle.Bold);
                 float fontwidth8 = e.Graphics.MeasureString("GSTIN : " + gstnoE, font8).Width;
                 float abc8 = (e.PageSettings.PrintableArea.Width - fontwidth8) / 2;
-                int xx8 = Convert.ToInt16(abc8);
+                int textLeft = Convert.ToInt16(abc8);
 
-                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx8, g = g + 16));
+                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top = top + 16));
 
             }
 
@@ -198,9 +198,9 @@ namespace SelleBex.Sales
                 Font font9 = new Font("Calibri", 11, FontStyle.Bold);
                 float fontwidth9 = e.Graphics.MeasureString(licenseno, font9).Width;
                 float abc9 = (e.PageSettings.PrintableArea.Width - fontwidth9) / 2;
-                int xx9 = Convert.ToInt16(abc9);
+                int textLeft = Convert.ToInt16(abc9);
 
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx9, g = g + 16));
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top = top + 16));
             }
 
             // content is the custom message. Here it is printed only when its position is "Top".
@@ -215,11 +215,11 @@ namespace SelleBex.Sales
                         string text = content;
                         Graphics graphics = e.Graphics;
                         // The message wraps within 240 units. The rectangle's height comes from
-                        // this measurement, so long text grows downward, but g only advances by
+                        // this measurement, so long text grows downward, but top only advances by
                         // the fixed 25. A multi-line message can therefore overlap the separator
                         // below it.
                         SizeF drawingSize = graphics.MeasureString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 240);
-                        graphics.DrawString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, g = g + 25), drawingSize), StringFormat.GenericTypographic);
+                        graphics.DrawString(text, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, top = top + 25), drawingSize), StringFormat.GenericTypographic);
 
 
 
@@ -229,9 +229,9 @@ namespace SelleBex.Sales
                         Font font10 = new Font("Calibri", 11, FontStyle.Bold);
                         float fontwidth10 = e.Graphics.MeasureString(content, font10).Width;
                         float abc10 = (e.PageSettings.PrintableArea.Width - fontwidth10) / 2;
-                        int xx10 = Convert.ToInt16(abc10);
+                        int textLeft = Convert.ToInt16(abc10);
 
-                        e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx10, g = g + 17));
+                        e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top = top + 17));
 
                     }
 
@@ -242,27 +242,27 @@ namespace SelleBex.Sales
 
             // The dash string is longer than any receipt width, so it is clipped at the page edge
             // and fills the full width whatever the paper size.
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, g = g + 10));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, top = top + 10));
 
 
 
-            e.Graphics.DrawString("BillNo :", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(5, g = g + 13));
+            e.Graphics.DrawString("BillNo :", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(5, top = top + 13));
             // The bill number goes on its own line, under its label.
-            e.Graphics.DrawString(serialno, new Font("Calibri", 11, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(5, g = g + 13));
+            e.Graphics.DrawString(serialno, new Font("Calibri", 11, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(5, top = top + 13));
 
 
             DateTime dt1 = DateTime.Now;
             string time = dt1.ToLongTimeString();
-            // This uses g - 12 to put the time on the BillNo label's row, in the right-hand
+            // This uses top - 12 to put the time on the BillNo label's row, in the right-hand
             // column. The time is the moment of printing, not the bill's stored time.
-            e.Graphics.DrawString("Time :" + time, new Font("Calibri", 8, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(170, g - 12));
+            e.Graphics.DrawString("Time :" + time, new Font("Calibri", 8, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(170, top - 12));
 
             // The date comes from the picker's text, so Convert.ToDateTime uses the current
             // culture and throws if the text cannot be parsed.
             DateTime dt = Convert.ToDateTime(dateTimePicker1.Text);
             // The date row is only 3 below the bill number, which keeps the right-hand column
             // close to the left one.
-            e.Graphics.DrawString("Date :" + dt.ToString("dd/MM/yyyy"), new Font("Calibri", 8, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(170, g = g + 3));
+            e.Graphics.DrawString("Date :" + dt.ToString("dd/MM/yyyy"), new Font("Calibri", 8, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(170, top = top + 3));
             string p = "";
             // Both branches take the name from the same text box, so the checkbox has no effect on
             // what is printed.
@@ -279,43 +279,43 @@ namespace SelleBex.Sales
             // number is checked separately, so it can print without a name.
             if (p != "")
             {
-                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, g = g + 13));
-                e.Graphics.DrawString("Name : " + p, new Font("Calibri", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(10, g = g + 18));
+                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, top = top + 13));
+                e.Graphics.DrawString("Name : " + p, new Font("Calibri", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(10, top = top + 18));
 
             }
 
             if (ContactNoComboBox1.Text != "")
             {
-                e.Graphics.DrawString("Contact : " + ContactNoComboBox1.Text, new Font("Calibri", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(10, g = g + 18));
+                e.Graphics.DrawString("Contact : " + ContactNoComboBox1.Text, new Font("Calibri", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(10, top = top + 18));
             }
 
 
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, g = g + 13));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, top = top + 13));
 
             // checkBox5 switches to a five-column layout with MRP in a smaller 7pt font. The x
             // positions of the header row must line up with the value columns in the matching item
             // loop below.
             if (checkBox5.Checked == true)
             {
-                e.Graphics.DrawString("Item", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(10, g = g + 15));
-                e.Graphics.DrawString("MRP", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(120, g));
-                e.Graphics.DrawString("Rate", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(164, g));
-                e.Graphics.DrawString("Qty", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(198, g));
-                e.Graphics.DrawString("Amount", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(233, g));
+                e.Graphics.DrawString("Item", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(10, top = top + 15));
+                e.Graphics.DrawString("MRP", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(120, top));
+                e.Graphics.DrawString("Rate", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(164, top));
+                e.Graphics.DrawString("Qty", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(198, top));
+                e.Graphics.DrawString("Amount", new Font("Tahoma", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(233, top));
             }
             else
             {
-                e.Graphics.DrawString("Item", new Font("Tahoma", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(10, g = g + 15));
-                e.Graphics.DrawString("Qty", new Font("Tahoma", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(110, g));
-                e.Graphics.DrawString("Rate", new Font("Tahoma", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(160, g));
-                e.Graphics.DrawString("Amount", new Font("Tahoma", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(217, g));
+                e.Graphics.DrawString("Item", new Font("Tahoma", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(10, top = top + 15));
+                e.Graphics.DrawString("Qty", new Font("Tahoma", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(110, top));
+                e.Graphics.DrawString("Rate", new Font("Tahoma", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(160, top));
+                e.Graphics.DrawString("Amount", new Font("Tahoma", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(217, top));
             }
 
 
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, g = g + 13));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(0, top = top + 13));
 
-            // yPos takes over from g here. The item loop moves only yPos, and g is not used again.
-            int yPos = g = g + 15;
+            // yPos takes over from top here. The item loop moves only yPos, and top is not used again.
+            int yPos = top = top + 15;
 
             if (checkBox5.Checked == true)
             {
@@ -353,8 +353,8 @@ namespace SelleBex.Sales
 
                     // The line amount is Qty × Price, not the grid's Amount cell. For example, 3 ×
                     // 45.50 prints 136.50.
-                    decimal yy1 = (Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()))) * xfc1;
-                    e.Graphics.DrawString(yy1.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, yPos, format);
+                    decimal lineAmount = (Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()))) * xfc1;
+                    e.Graphics.DrawString(lineAmount.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, yPos, format);
 
                     int itxn = 0;
 
@@ -461,8 +461,8 @@ namespace SelleBex.Sales
                     string ff4 = ff3.ToString("0.00");
 
 
-                    decimal yy = (Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()))) * fc;
-                    e.Graphics.DrawString(yy.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 270, yPos, format);
+                    decimal lineAmount = (Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()))) * fc;
+                    e.Graphics.DrawString(lineAmount.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 270, yPos, format);
 
                     int itxn1 = 0;
                     string tyh = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
@@ -851,8 +851,8 @@ namespace SelleBex.Sales
             Font font15 = new Font("Tahoma", 14, FontStyle.Bold);
             float fontwidth15 = e.Graphics.MeasureString("Total ₹: " + FinalAmount.ToString("0.00"), font15).Width;
             float abc15 = (e.PageSettings.PrintableArea.Width - fontwidth15) / 2;
-            int xx15 = Convert.ToInt16(abc15);
-            e.Graphics.DrawString("Total ₹: " + FinalAmount.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(xx15, yPos = yPos + 33));
+            int totalLeft = Convert.ToInt16(abc15);
+            e.Graphics.DrawString("Total ₹: " + FinalAmount.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(totalLeft, yPos = yPos + 33));
 
 
 
@@ -959,9 +959,9 @@ namespace SelleBex.Sales
                             Font font1 = new Font("Calibri", 11, FontStyle.Bold);
                             float fontwidth1 = e.Graphics.MeasureString(content, font1).Width;
                             float abc1 = (e.PageSettings.PrintableArea.Width - fontwidth1) / 2;
-                            int xx1 = Convert.ToInt16(abc1);
+                            int textLeft = Convert.ToInt16(abc1);
 
-                            e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx1, yPos = yPos + 22));
+                            e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, yPos = yPos + 22));
 
 
                         }
@@ -1024,9 +1024,9 @@ namespace SelleBex.Sales
                             Font font2 = new Font("Calibri", 11, FontStyle.Bold);
                             float fontwidth2 = e.Graphics.MeasureString(content, font2).Width;
                             float abc2 = (e.PageSettings.PrintableArea.Width - fontwidth2) / 2;
-                            int xx2 = Convert.ToInt16(abc2);
+                            int textLeft = Convert.ToInt16(abc2);
 
-                            e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx2, yPos = yPos + 22));
+                            e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, yPos = yPos + 22));
 
 
                         }
