@@ -194,7 +194,7 @@ namespace SelleBex.Sales
                 // and 13.50 becomes "fourteen".
                 String adressss = ConvertNumbertoWords(Convert.ToInt32(first));
                 Graphics G = e.Graphics;
-                SizeF a = G.MeasureString(adressss + " ONLY.",
+                SizeF wordsArea = G.MeasureString(adressss + " ONLY.",
                                new Font(new FontFamily("Calibri"),
                                9, FontStyle.Regular),
                                277);
@@ -202,7 +202,7 @@ namespace SelleBex.Sales
                 G.DrawString(adressss + " ONLY.", new Font(new FontFamily("Calibri"),
                               9, FontStyle.Regular),
                               Brushes.Black,
-                              new RectangleF(new PointF(22, 730), a),
+                              new RectangleF(new PointF(22, 730), wordsArea),
                               StringFormat.GenericTypographic);
             }
             else

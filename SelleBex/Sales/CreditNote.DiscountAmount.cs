@@ -16,7 +16,7 @@ namespace SelleBex.Sales
         {
             try
             {
-                decimal a = 0;
+                decimal afterDiscount = 0;
 
                 if (e.KeyData == Keys.Enter)
                 {
@@ -111,8 +111,8 @@ namespace SelleBex.Sales
                         decimal edfr = aaba / 100;
                         // The net amount subtracts both the entered discount and the redeem amount
                         // from the row total. It is then shown as a whole number.
-                        a = TotalAmt - Convert.ToDecimal(Discount1_txt.Text) - Convert.ToDecimal(Redeem1_txt.Text);
-                        NetAmount1_txt.Text = a.ToString("0");
+                        afterDiscount = TotalAmt - Convert.ToDecimal(Discount1_txt.Text) - Convert.ToDecimal(Redeem1_txt.Text);
+                        NetAmount1_txt.Text = afterDiscount.ToString("0");
                         // The round-off is taken from the rounded net text, not from the unrounded
                         // value.
                         decimal ghijk = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(SubTotal1_txt.Text);
@@ -120,15 +120,15 @@ namespace SelleBex.Sales
                         if (PayType_combo.Text == "Credit")
                         {
                             Paid1_txt.Text = "0";
-                            Remaining1_txt.Text = a.ToString("0.00");
+                            Remaining1_txt.Text = afterDiscount.ToString("0.00");
                         }
                         else
                         {
-                            Paid1_txt.Text = a.ToString("0");
+                            Paid1_txt.Text = afterDiscount.ToString("0");
                             Remaining1_txt.Text = "0";
                         }
 
-                        FinalAmount1_lbl.Text = a.ToString("0");
+                        FinalAmount1_lbl.Text = afterDiscount.ToString("0");
                     }
                     else
                     {
@@ -168,8 +168,8 @@ namespace SelleBex.Sales
                         decimal edfr = aaba / 100;
                         // The final taxable value here is the total taxable minus the discount and
                         // redeem amounts, before tax.
-                        a = fValue - Convert.ToDecimal(Discount1_txt.Text) - Convert.ToDecimal(Redeem1_txt.Text);
-                        FinalTaxable_txt.Text = a.ToString("0.00");
+                        afterDiscount = fValue - Convert.ToDecimal(Discount1_txt.Text) - Convert.ToDecimal(Redeem1_txt.Text);
+                        FinalTaxable_txt.Text = afterDiscount.ToString("0.00");
                     }
 
                     // Each slab is reduced by the same discount percentage. With 5.00% and a 6%
@@ -294,7 +294,7 @@ namespace SelleBex.Sales
 
                         // With GST included, the taxable value is what is left after both tax
                         // totals are taken from the net amount.
-                        decimal taxable = Convert.ToDecimal(a) - Convert.ToDecimal(SGSTTot_txt.Text) - Convert.ToDecimal(CGSTTot_txt.Text);
+                        decimal taxable = Convert.ToDecimal(afterDiscount) - Convert.ToDecimal(SGSTTot_txt.Text) - Convert.ToDecimal(CGSTTot_txt.Text);
                         FinalTaxable_txt.Text = taxable.ToString("0.00");
                         decimal taxableAfterDiscount = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(Discount1_txt.Text);
                     }

@@ -195,23 +195,23 @@ namespace SelleBex.Sales
             DateTime now = Convert.ToDateTime(dateTimePicker1.Text);
             // Date goes in the right column, 3 pixels below the time, level with the bill number.
             e.Graphics.DrawString("Date :" + now.ToString("dd/MM/yyyy"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(230, ypos = ypos + 3));
-            string d1 = "";
+            string customerName = "";
             // Both branches read the same text box, so the checkbox has no effect on which name is
             // printed.
             if (Customer_check.Checked == true)
             {
-                d1 = CustomerName1_txt.Text;
+                customerName = CustomerName1_txt.Text;
             }
             else
             {
-                d1 = CustomerName1_txt.Text;
+                customerName = CustomerName1_txt.Text;
             }
             // The divider and name line appear only when a customer name is present.
-            if (d1 != "")
+            if (customerName != "")
             {
 
                 e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, ypos = ypos + 13));
-                e.Graphics.DrawString("Name : " + d1, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, ypos = ypos + 18));
+                e.Graphics.DrawString("Name : " + customerName, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, ypos = ypos + 18));
             }
             if (ContactNoComboBox1.Text != "")
             {

@@ -115,31 +115,31 @@ namespace SelleBex.Sales
                         // Ordering by curstock descending makes the first row read the batch with
                         // the most stock.
                         String stockQuery = "select * from PurchaseStock_tbl where name=@name   order by curstock desc ";
-                        SqlCommand q = new SqlCommand(stockQuery, DataBase.con);
-                        q.Parameters.AddWithValue("@name", itemname);
-                        SqlDataReader d = q.ExecuteReader();
-                        if (d.Read())
+                        SqlCommand stockCommand = new SqlCommand(stockQuery, DataBase.con);
+                        stockCommand.Parameters.AddWithValue("@name", itemname);
+                        SqlDataReader stockReader = stockCommand.ExecuteReader();
+                        if (stockReader.Read())
                         {
-                            getbatchid = (d["id"].ToString());
-                            getprod = (d["name"].ToString());
-                            ProdId1_txt.Text = (d["barcode"].ToString());
-                            getbatch = (d["batchno"].ToString());
-                            getsalesmount = (d["salesamount"].ToString());
-                            BatchNo_txt.Text = (d["batchno"].ToString());
-                            purchaseamt = (d["unitprice"].ToString());
-                            mrp = (d["mrp"].ToString());
-                            expdts = (d["expdt"].ToString());
+                            getbatchid = (stockReader["id"].ToString());
+                            getprod = (stockReader["name"].ToString());
+                            ProdId1_txt.Text = (stockReader["barcode"].ToString());
+                            getbatch = (stockReader["batchno"].ToString());
+                            getsalesmount = (stockReader["salesamount"].ToString());
+                            BatchNo_txt.Text = (stockReader["batchno"].ToString());
+                            purchaseamt = (stockReader["unitprice"].ToString());
+                            mrp = (stockReader["mrp"].ToString());
+                            expdts = (stockReader["expdt"].ToString());
 
                             // Sales types other than Retail or Wholesale leave the unit price
                             // unchanged from before.
                             if (Salestype_txt.Text == "Retail")
                             {
-                                UnitPrice1_txt.Text = (d["salesamount"].ToString());
+                                UnitPrice1_txt.Text = (stockReader["salesamount"].ToString());
                             }
 
                             else if (Salestype_txt.Text == "Wholesale")
                             {
-                                UnitPrice1_txt.Text = (d["wholesaleamount"].ToString());
+                                UnitPrice1_txt.Text = (stockReader["wholesaleamount"].ToString());
                             }
 
                             // Quantity defaults to 1 before the line total is computed and the
@@ -358,9 +358,9 @@ namespace SelleBex.Sales
 
             decimal taxamt = 0;
             decimal taxable0 = 0;
-            decimal x = 0;
-            decimal y = 0;
-            decimal z = 0;
+            decimal halfTax5 = 0;
+            decimal halfTax12 = 0;
+            decimal halfTax18 = 0;
 
             decimal hj0 = 0;
             decimal hj5 = 0;
@@ -368,7 +368,7 @@ namespace SelleBex.Sales
             decimal hj18 = 0;
             decimal hj28 = 0;
 
-            decimal x0 = 0;
+            decimal halfTax28 = 0;
 
             if (gstmethod == "IncludeGst")
             {
@@ -469,8 +469,8 @@ namespace SelleBex.Sales
                 // Net is the payable amount rounded to whole units with "0". The round-off below
                 // is that rounded value minus the exact value.
                 NetAmount1_txt.Text = taxamt.ToString("0");
-                decimal gfg = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(taxamt);
-                RoundOff1_txt.Text = gfg.ToString("0.00");
+                decimal roundOff = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(taxamt);
+                RoundOff1_txt.Text = roundOff.ToString("0.00");
                 if (PayType_combo.Text == "Credit")
                 {
                     // For credit sales with a zero discount, Paid and Remaining are kept as they
@@ -638,77 +638,77 @@ namespace SelleBex.Sales
                 // redeemed amount is taken off before the tax is worked out. Example: 1050 * 2.5 /
                 // 105 = 25, so taxable5 = 1050 - 50 = 1000.
                 decimal abcf = (Convert.ToDecimal(gst5taxableamt) - (slabtotal == 0 ? 0 : fgh * gst5taxableamt / slabtotal)) * Convert.ToDecimal(percentfive);
-                x = abcf / 105;
-                // x is one half of the slab tax, so it is subtracted twice, once for the state
+                halfTax5 = abcf / 105;
+                // halfTax5 is one half of the slab tax, so it is subtracted twice, once for the state
                 // share and once for the central share.
-                taxable5 = gst5taxableamt - (x + x);
+                taxable5 = gst5taxableamt - (halfTax5 + halfTax5);
             }
             else if (gstmethod == "ExcludeGst")
             {
                 // Tax on top of an exclusive amount for one half of the 5% slab. Example: 1000 *
                 // 2.5 / 100 = 25 per half.
                 decimal z5per = (Convert.ToDecimal(gst5taxableamt) - (slabtotal == 0 ? 0 : fgh * gst5taxableamt / slabtotal)) * Convert.ToDecimal(percentfive);
-                x = z5per / 100;
+                halfTax5 = z5per / 100;
                 taxable5 = gst5taxableamt;
             }
             if (gstmethod == "IncludeGst")
             {
                 decimal abcy = (Convert.ToDecimal(gst12taxableamt) - (slabtotal == 0 ? 0 : fgh * gst12taxableamt / slabtotal)) * Convert.ToDecimal(percenttwelve);
-                y = abcy / 112;
-                taxable12 = gst12taxableamt - (y + y);
+                halfTax12 = abcy / 112;
+                taxable12 = gst12taxableamt - (halfTax12 + halfTax12);
             }
             else if (gstmethod == "ExcludeGst")
             {
                 decimal z12per = (Convert.ToDecimal(gst12taxableamt) - (slabtotal == 0 ? 0 : fgh * gst12taxableamt / slabtotal)) * Convert.ToDecimal(percenttwelve);
-                y = z12per / 100;
+                halfTax12 = z12per / 100;
                 taxable12 = gst12taxableamt;
             }
             if (gstmethod == "IncludeGst")
             {
                 decimal abc = (Convert.ToDecimal(gst18taxableamt) - (slabtotal == 0 ? 0 : fgh * gst18taxableamt / slabtotal)) * Convert.ToDecimal(percenteigth);
-                z = abc / 118;
-                taxable18 = gst18taxableamt - (z + z);
+                halfTax18 = abc / 118;
+                taxable18 = gst18taxableamt - (halfTax18 + halfTax18);
             }
             else if (gstmethod == "ExcludeGst")
             {
                 decimal z18per = (Convert.ToDecimal(gst18taxableamt) - (slabtotal == 0 ? 0 : fgh * gst18taxableamt / slabtotal)) * Convert.ToDecimal(percenteigth);
-                z = z18per / 100;
+                halfTax18 = z18per / 100;
                 taxable18 = gst18taxableamt;
             }
 
             if (gstmethod == "IncludeGst")
             {
                 decimal abcd = (Convert.ToDecimal(gst28taxableamt) - (slabtotal == 0 ? 0 : fgh * gst28taxableamt / slabtotal)) * Convert.ToDecimal(percentweenty);
-                x0 = abcd / 128;
-                taxable28 = gst28taxableamt - (x0 + x0);
+                halfTax28 = abcd / 128;
+                taxable28 = gst28taxableamt - (halfTax28 + halfTax28);
             }
             else if (gstmethod == "ExcludeGst")
             {
                 decimal z28per = (Convert.ToDecimal(gst28taxableamt) - (slabtotal == 0 ? 0 : fgh * gst28taxableamt / slabtotal)) * Convert.ToDecimal(percentweenty);
-                x0 = z28per / 100;
+                halfTax28 = z28per / 100;
                 taxable28 = gst28taxableamt;
             }
 
 
             // This is the sum of the half-taxes over all slabs. It is used as both the SGST total
             // and the CGST total, and it is doubled for IGST.
-            finalsgstamt = (x + y + z + x0);
+            finalsgstamt = (halfTax5 + halfTax12 + halfTax18 + halfTax28);
 
 
             if (!IGST_Check.Checked)
             {
 
                 SGST0_txt.Text = "0.00";
-                SGST6_txt.Text = y.ToString("0.00");
-                SGST14_txt.Text = x0.ToString("0.00");
-                SGST9_txt.Text = z.ToString("0.00");
-                SGST25_txt.Text = x.ToString("0.00");
+                SGST6_txt.Text = halfTax12.ToString("0.00");
+                SGST14_txt.Text = halfTax28.ToString("0.00");
+                SGST9_txt.Text = halfTax18.ToString("0.00");
+                SGST25_txt.Text = halfTax5.ToString("0.00");
 
                 CGST0_txt.Text = "0.00";
-                CGST6_txt.Text = y.ToString("0.00");
-                CGST14_txt.Text = x0.ToString("0.00");
-                CGST9_txt.Text = z.ToString("0.00");
-                CGST25_txt.Text = x.ToString("0.00");
+                CGST6_txt.Text = halfTax12.ToString("0.00");
+                CGST14_txt.Text = halfTax28.ToString("0.00");
+                CGST9_txt.Text = halfTax18.ToString("0.00");
+                CGST25_txt.Text = halfTax5.ToString("0.00");
 
                 IGST0_txt.Text = "0.00";
                 IGST5_txt.Text = "0";
@@ -730,10 +730,10 @@ namespace SelleBex.Sales
                 SGSTTot_txt.Text = "0.00";
 
 
-                decimal xyuz = x * 2;
-                decimal xzyuz = y * 2;
-                decimal zyzz = z * 2;
-                decimal fgsfd = x0 * 2;
+                decimal xyuz = halfTax5 * 2;
+                decimal xzyuz = halfTax12 * 2;
+                decimal zyzz = halfTax18 * 2;
+                decimal fgsfd = halfTax28 * 2;
                 IGST0_txt.Text = "0.00";
                 IGST5_txt.Text = xyuz.ToString("0.00");
                 IGST12_txt.Text = xzyuz.ToString("0.00");
@@ -780,8 +780,8 @@ namespace SelleBex.Sales
 
                 // The round-off is the rounded net minus the exact net. Example: 1049.60 becomes
                 // 1050, so round-off = 0.40.
-                decimal gfg = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(ddww);
-                RoundOff1_txt.Text = gfg.ToString("0.00");
+                decimal roundOff = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(ddww);
+                RoundOff1_txt.Text = roundOff.ToString("0.00");
 
                 if (PayType_combo.Text == "Credit")
                 {

@@ -444,8 +444,8 @@ namespace SelleBex.Sales
 
         private static decimal num(string value)
         {
-            decimal d;
-            return decimal.TryParse(value, out d) ? d : 0;
+            decimal parsed;
+            return decimal.TryParse(value, out parsed) ? parsed : 0;
         }
 
         private static decimal num(DataGridViewRow row, string column)
