@@ -211,16 +211,16 @@ namespace SelleBex.Sales
                 SizeF size = graphics.MeasureString(wrappedName, new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), 122);
                 graphics.DrawString(wrappedName, new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10f, gridY), size), StringFormat.GenericTypographic);
                 nameLength = wrappedName.Length;
-                decimal d4 = Convert.ToDecimal(nameLength);
+                decimal nameLengthValue = Convert.ToDecimal(nameLength);
                 // Row height is estimated from the character count, not from the measured wrapped
                 // height: 30 or more characters advance 50, 20 to 29 advance 30, and shorter names
                 // advance 18. A name that wraps to more lines than this allows will overlap the
                 // next row.
-                if (d4 >= 30m)
+                if (nameLengthValue >= 30m)
                 {
                     gridY += 50;
                 }
-                else if (d4 >= 20m)
+                else if (nameLengthValue >= 20m)
                 {
                     gridY += 30;
                 }
@@ -229,49 +229,49 @@ namespace SelleBex.Sales
                     gridY += 18;
                 }
                 string discountText = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
-                string value2 = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
+                string discountPercText = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
                 decimal rowDiscount = Convert.ToDecimal(discountText);
                 // A discount sub-line prints only for rows with a positive discount amount. It
                 // shows the percentage on the left and the amount with a trailing "-" under the
                 // Amount column, then adds 12 to the cursor.
                 if (rowDiscount > 0m)
                 {
-                    e.Graphics.DrawString("Dis% :" + value2, new Font("Calibri (Body)", 6f, FontStyle.Regular), Brushes.Black, 10f, gridY);
-                    string value3 = rowDiscount.ToString("0.00");
-                    e.Graphics.DrawString(value3 + "-", new Font("Calibri (Body)", 6f, FontStyle.Regular), Brushes.Black, 330f, gridY, format);
+                    e.Graphics.DrawString("Dis% :" + discountPercText, new Font("Calibri (Body)", 6f, FontStyle.Regular), Brushes.Black, 10f, gridY);
+                    string rowDiscountText = rowDiscount.ToString("0.00");
+                    e.Graphics.DrawString(rowDiscountText + "-", new Font("Calibri (Body)", 6f, FontStyle.Regular), Brushes.Black, 330f, gridY, format);
                     gridY += 12;
                 }
             }
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, gridY));
             e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(10, gridY + 15));
-            decimal value4 = 0m;
+            decimal qtyTotal = 0m;
             // Cells are addressed by position here (7, 1, 2) while other code uses names.
             // Reordering the grid columns changes these totals without any error.
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
                 // The sum of column 7 over all rows is printed as T.Qty.
-                value4 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value);
+                qtyTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value);
             }
-            string totalQtyText = value4.ToString();
+            string totalQtyText = qtyTotal.ToString();
             // The round trip through a string keeps the same decimal value. It is only a re-parse.
             decimal totalQty = Convert.ToDecimal(totalQtyText);
             e.Graphics.DrawString("T.Qty -: " + totalQty.ToString(), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(200, gridY + 15));
-            decimal value5 = 0m;
+            decimal mrpTotal = 0m;
             for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
             {
-                // value5 is the sum over rows of column 1 × column 7, and value6 is the sum of
+                // mrpTotal is the sum over rows of column 1 × column 7, and rateTotal is the sum of
                 // column 2 × column 7. Their difference becomes the savings figure further down.
-                value5 += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
+                mrpTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
             }
-            string s6 = value5.ToString();
-            decimal d6 = Convert.ToDecimal(s6);
-            decimal value6 = 0m;
+            string mrpTotalText = mrpTotal.ToString();
+            decimal mrpTotalValue = Convert.ToDecimal(mrpTotalText);
+            decimal rateTotal = 0m;
             for (int l = 0; l < SaleBill1_Grid.Rows.Count; l++)
             {
-                value6 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[7].Value);
+                rateTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[7].Value);
             }
-            string s7 = value6.ToString();
-            decimal d7 = Convert.ToDecimal(s7);
+            string rateTotalText = rateTotal.ToString();
+            decimal rateTotalValue = Convert.ToDecimal(rateTotalText);
             string gstPrint = "";
             string cmdText3 = "select * from GstSetting_tbl where type = 'Sales'";
             SqlCommand sqlCommand3 = new SqlCommand(cmdText3, DataBase.con);
@@ -285,7 +285,7 @@ namespace SelleBex.Sales
             sqlDataReader3.Close();
             // The figure on the count line is the column 2 × column 7 total, printed unformatted,
             // so it keeps whatever decimal places the sum has.
-            e.Graphics.DrawString(d7.ToString(), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 330f, gridY + 15, format);
+            e.Graphics.DrawString(rateTotalValue.ToString(), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 330f, gridY + 15, format);
             // The tax breakdown prints only when the gstprint setting is exactly "True", including
             // case.
             if (gstPrint == "True")
@@ -574,7 +574,7 @@ namespace SelleBex.Sales
             }
             // Savings = Σ(column 1 × qty) − Σ(column 2 × qty). For example, 2 units with values of
             // 50 and 45 give 100 − 90 = 10.00.
-            decimal todaySavings = Convert.ToDecimal(s6) - Convert.ToDecimal(s7);
+            decimal todaySavings = Convert.ToDecimal(mrpTotalText) - Convert.ToDecimal(rateTotalText);
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, gridY += 10));
             decimal itemDiscountTotal = 0m;
             for (int m = 0; m < SaleBill1_Grid.Rows.Count; m++)
@@ -671,11 +671,11 @@ namespace SelleBex.Sales
             }
             else if (qramtstatus == "True")
             {
-                decimal value7 = Convert.ToDecimal(FinalAmount1_lbl.Text);
+                decimal qrAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
                 // The amount is inserted with decimal.ToString() under the current culture. A
                 // culture that uses a comma as the decimal separator would change the encoded
                 // value.
-                QRCoder.QRCode qRCode2 = new QRCoder.QRCode(new QRCoder.QRCodeGenerator().CreateQrCode("upi://pay?pa=" + upi + "&pn=" + MerchantName + "&am=" + value7.ToString() + "&cu=INR", QRCoder.QRCodeGenerator.ECCLevel.Q));
+                QRCoder.QRCode qRCode2 = new QRCoder.QRCode(new QRCoder.QRCodeGenerator().CreateQrCode("upi://pay?pa=" + upi + "&pn=" + MerchantName + "&am=" + qrAmount.ToString() + "&cu=INR", QRCoder.QRCodeGenerator.ECCLevel.Q));
                 Bitmap graphic2 = qRCode2.GetGraphic(2);
                 float pageWidth = e.PageSettings.PrintableArea.Width;
                 float width10 = graphic2.Width;

@@ -25,8 +25,8 @@ namespace SelleBex.Sales
             string HP = "0";
             // Only the first row of SalesPrintLogo_tbl is read. With no row, the else branch
             // prints no logo and falls back to the text shop name.
-            string c = "select * from SalesPrintLogo_tbl ";                    //for logo printing
-            SqlCommand cmdp = new SqlCommand(c, DataBase.con);                 // for 4 inch billing logo
+            string logoQuery = "select * from SalesPrintLogo_tbl ";                    //for logo printing
+            SqlCommand cmdp = new SqlCommand(logoQuery, DataBase.con);                 // for 4 inch billing logo
             // Each reader opened in this handler is closed before later commands run on the same
             // DataBase.con, so the shared connection need not allow several open readers at
             // once.
@@ -146,8 +146,8 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, pos = pos + 10));
             e.Graphics.DrawString("ர.எண் :", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, pos = pos + 13));
             e.Graphics.DrawString(serialno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(5, pos = pos + 13));
-            DateTime t = DateTime.Now;
-            string tim = t.ToLongTimeString();
+            DateTime now = DateTime.Now;
+            string tim = now.ToLongTimeString();
             // The time is drawn 12 units above pos, which puts it on the same row as the number
             // label on the left. The date is then drawn 3 units below the serial number row.
             e.Graphics.DrawString("நேரம் :" + tim, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(230, pos - 12));
@@ -210,8 +210,8 @@ namespace SelleBex.Sales
 
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 218, height1, format);
                 string W4 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                double d4 = Convert.ToDouble(W4);
-                string W5 = d4.ToString("0.00");
+                double rowAmount = Convert.ToDouble(W4);
+                string W5 = rowAmount.ToString("0.00");
                 // The printed line total is recomputed as Qty * Price rather than taken from the
                 // Amount cell. For example, Qty 3 at 12.50 prints 37.50.
                 decimal am = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * rate2;
@@ -288,22 +288,22 @@ namespace SelleBex.Sales
             string w = wei.ToString();
             decimal wei1 = Convert.ToDecimal(w);
             e.Graphics.DrawString("எடை : " + wei1.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(160, height1 + 15));
-            decimal d = 0;
-            // d sums column 1 times column 7, and rt sums column 2 times column 7, row by row. For
-            // example, two rows of (50, 45, 2) and (20, 18, 1) give d = 120 and rt = 108.
+            decimal mrpTotal = 0;
+            // mrpTotal sums column 1 times column 7, and rt sums column 2 times column 7, row by row. For
+            // example, two rows of (50, 45, 2) and (20, 18, 1) give mrpTotal = 120 and rt = 108.
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
-                d = d + (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
+                mrpTotal = mrpTotal + (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
             }
-            string w1 = d.ToString();
-            decimal dis = Convert.ToDecimal(w1);
+            string w1 = mrpTotal.ToString();
+            decimal mrpTotalValue = Convert.ToDecimal(w1);
             decimal rt = 0;
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
                 rt = rt + (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
             }
             string w1r = rt.ToString();
-            decimal dis1 = Convert.ToDecimal(w1r);
+            decimal rateTotalValue = Convert.ToDecimal(w1r);
             string gststatus = "";
             // Only the first Sales row of GstSetting_tbl is read. The tax block is printed only
             // when gstprint reads exactly "True"; any other value, or no row, just adds 12 units
@@ -317,7 +317,7 @@ namespace SelleBex.Sales
             }
             dgsts.Close();
             // The total printed beside the weight is rt, the column 2 based sum.
-            e.Graphics.DrawString(dis1.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, height1 + 15, format);
+            e.Graphics.DrawString(rateTotalValue.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, height1 + 15, format);
             // 4 inch bill printing with gst
             if (gststatus == "True")
             {
@@ -583,9 +583,9 @@ namespace SelleBex.Sales
             {
                 Discount1_txt.Text = "0";
             }
-            // Savings is the gap between those two sums. With d = 120 and rt = 108, the savings
+            // Savings is the gap between those two sums. With mrpTotal = 120 and rt = 108, the savings
             // are 12.00. Nothing is printed when the gap is zero or negative.
-            decimal savings = Convert.ToDecimal(d) - Convert.ToDecimal(rt);
+            decimal savings = Convert.ToDecimal(mrpTotal) - Convert.ToDecimal(rt);
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, height1 = height1 + 15));
             decimal prodiscount = 0;
             // The item discounts are summed from the raw cell values. A null cell counts as 0.
