@@ -223,8 +223,8 @@ namespace SelleBex.Sales
                 // total are fixed to two decimals.
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 192, newYPos, format);
                 string sum1 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                double a = Convert.ToDouble(sum1);
-                string total = a.ToString("0.00");
+                double rowAmount = Convert.ToDouble(sum1);
+                string total = rowAmount.ToString("0.00");
                 var total2 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * (vendor);
                 // The line total printed is Qty × Price, worked out here. The grid's Amount cell
                 // is parsed above but never drawn. For example, a Qty of 1.5 at a Price of 40
