@@ -322,37 +322,37 @@ namespace SelleBex.Report
             // line is printed, so the rows are spaced 35 apart instead of 30.
             if (gstmethod == "ExcludeGst")
             {
-                int z = 852;
-                e.Graphics.DrawString("Sub Total", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, z));
-                e.Graphics.DrawString(TotTaxable_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, z), format);
+                int totalsY = 852;
+                e.Graphics.DrawString("Sub Total", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, totalsY));
+                e.Graphics.DrawString(TotTaxable_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
 
-                e.Graphics.DrawString("(-) Discount Amount", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, z = z + 30));
+                e.Graphics.DrawString("(-) Discount Amount", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, totalsY = totalsY + 30));
 
-                e.Graphics.DrawString(DisCount_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, z), format);
+                e.Graphics.DrawString(DisCount_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
 
-                e.Graphics.DrawString("Tax Amount", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, z = z + 30));
+                e.Graphics.DrawString("Tax Amount", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, totalsY = totalsY + 30));
 
-                e.Graphics.DrawString(totgst.ToString("0.00"), new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, z), format);
+                e.Graphics.DrawString(totgst.ToString("0.00"), new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
                 if (RoundOff1_txt.Text == "")
                 {
                     RoundOff1_txt.Text = "0";
                 }
                 decimal amt = Convert.ToDecimal(RoundOff1_txt.Text);
-                e.Graphics.DrawString("(+/-) Round Off", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, z = z + 30));
+                e.Graphics.DrawString("(+/-) Round Off", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, totalsY = totalsY + 30));
                 if (amt >= 0)
                 {
-                    e.Graphics.DrawString(RoundOff1_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, z), format);
+                    e.Graphics.DrawString(RoundOff1_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
                 }
                 else
                 {
                     // A negative round-off is printed with the sign moved to the end. For example,
                     // "-0.40" is shown as "0.40-". This relies on the minus sign being the first
                     // character of the text.
-                    e.Graphics.DrawString(RoundOff1_txt.Text.Remove(0, 1).ToString() + "-", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, z), format);
+                    e.Graphics.DrawString(RoundOff1_txt.Text.Remove(0, 1).ToString() + "-", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
                 }
 
-                e.Graphics.DrawString("Final Amount", new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(480, z = z + 30));
-                e.Graphics.DrawString(FinalAmount1_lbl.Text, new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(790, z), format);
+                e.Graphics.DrawString("Final Amount", new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(480, totalsY = totalsY + 30));
+                e.Graphics.DrawString(FinalAmount1_lbl.Text, new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
             }
             else
             {
@@ -367,31 +367,31 @@ namespace SelleBex.Report
                 totgstamt1 = Convert.ToString(totgstamt);
                 decimal finalamtgst = Convert.ToDecimal(totgstamt1);
 
-                int z = 852;
-                e.Graphics.DrawString("Sub Total", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, z));
-                e.Graphics.DrawString(finalamtgst.ToString(), new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, z), format);
+                int totalsY = 852;
+                e.Graphics.DrawString("Sub Total", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, totalsY));
+                e.Graphics.DrawString(finalamtgst.ToString(), new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
 
-                e.Graphics.DrawString("(-) Discount Amount", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, z = z + 35));
+                e.Graphics.DrawString("(-) Discount Amount", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, totalsY = totalsY + 35));
 
-                e.Graphics.DrawString(DisCount_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, z), format);
+                e.Graphics.DrawString(DisCount_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
 
                 if (RoundOff1_txt.Text == "")
                 {
                     RoundOff1_txt.Text = "0";
                 }
                 decimal amt = Convert.ToDecimal(RoundOff1_txt.Text);
-                e.Graphics.DrawString("(+/-) Round Off", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, z = z + 35));
+                e.Graphics.DrawString("(+/-) Round Off", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, totalsY = totalsY + 35));
                 if (amt >= 0)
                 {
-                    e.Graphics.DrawString(RoundOff1_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, z), format);
+                    e.Graphics.DrawString(RoundOff1_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
                 }
                 else
                 {
-                    e.Graphics.DrawString(RoundOff1_txt.Text.Remove(0, 1).ToString() + "-", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, z), format);
+                    e.Graphics.DrawString(RoundOff1_txt.Text.Remove(0, 1).ToString() + "-", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
                 }
 
-                e.Graphics.DrawString("Final Amount", new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(480, z = z + 35));
-                e.Graphics.DrawString(FinalAmount1_lbl.Text, new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(790, z), format);
+                e.Graphics.DrawString("Final Amount", new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(480, totalsY = totalsY + 35));
+                e.Graphics.DrawString(FinalAmount1_lbl.Text, new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
             }
 
             //  Last Horizontal Line - Footer

@@ -12,7 +12,7 @@ namespace SelleBex.Report
         /// Draws one A5 landscape page of the credit note. The print engine calls this once per
         /// page for as long as HasMorePages is set. Header, party, totals, tax and QR blocks are
         /// redrawn on every page; only the item rows move on. Row progress is kept in the fields i,
-        /// o and pageno between calls.
+        /// rowSerial and pageno between calls.
         /// </summary>
         private void A5Landscape_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
@@ -545,10 +545,10 @@ namespace SelleBex.Report
                 }
 
                 string sno = SaleBill1_Grid.Rows[i].Cells[0].FormattedValue.ToString();
-                // The serial number comes from the running counter o, not from the grid cell read
-                // just above. Because o is not reset between pages, numbering continues across
+                // The serial number comes from the running counter rowSerial, not from the grid cell read
+                // just above. Because rowSerial is not reset between pages, numbering continues across
                 // pages.
-                e.Graphics.DrawString(o.ToString(), new Font("Calibri", 7, FontStyle.Regular), Brushes.Black, new Point(10, linespace));
+                e.Graphics.DrawString(rowSerial.ToString(), new Font("Calibri", 7, FontStyle.Regular), Brushes.Black, new Point(10, linespace));
 
                 string Item = SaleBill1_Grid.Rows[i].Cells["Item"].FormattedValue.ToString();
                 int j = Item.Length;
@@ -601,7 +601,7 @@ namespace SelleBex.Report
 
                 y = y + 1;
                 i++;
-                o++;
+                rowSerial++;
             }
             // Reached only once every row has been drawn. The counters are reset so the next print
             // or preview starts from the first row, on page zero, with serial number 1. Without
@@ -610,7 +610,7 @@ namespace SelleBex.Report
             i = 0;
             pageno = 0;
             linespace = 208;
-            o = 1;
+            rowSerial = 1;
 
         }
 

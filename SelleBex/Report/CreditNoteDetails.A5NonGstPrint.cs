@@ -29,8 +29,8 @@ namespace SelleBex.Report
 
             if (shopnameE != "")
             {
-                Font f2 = new Font("Cambria", 14, FontStyle.Bold);
-                float ss = e.Graphics.MeasureString(shopnameE, f2).Width;
+                Font lineFont = new Font("Cambria", 14, FontStyle.Bold);
+                float ss = e.Graphics.MeasureString(shopnameE, lineFont).Width;
                 // Centres the text on the page: start = (page width - text width) / 2. For
                 // example, a 300-wide name on an 850-wide page starts at 275.
                 float sp = (e.PageBounds.Width - ss) / 2;
@@ -39,32 +39,32 @@ namespace SelleBex.Report
             }
             if (addressE != "")
             {
-                Font f2 = new Font("Calibri", 10, FontStyle.Bold);
-                float ss = e.Graphics.MeasureString(addressE, f2).Width;
+                Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
+                float ss = e.Graphics.MeasureString(addressE, lineFont).Width;
                 float sp = (e.PageBounds.Width - ss) / 2;
                 int start = Convert.ToInt16(sp);
                 e.Graphics.DrawString(addressE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 20));
             }
             if (area2E != "")
             {
-                Font f2 = new Font("Calibri", 10, FontStyle.Bold);
-                float ss = e.Graphics.MeasureString(area2E, f2).Width;
+                Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
+                float ss = e.Graphics.MeasureString(area2E, lineFont).Width;
                 float sp = (e.PageBounds.Width - ss) / 2;
                 int start = Convert.ToInt16(sp);
                 e.Graphics.DrawString(area2E, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));
             }
             if (placeE != "")
             {
-                Font f3 = new Font("Calibri", 10, FontStyle.Bold);
-                float ss = e.Graphics.MeasureString(placeE, f3).Width;
+                Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
+                float ss = e.Graphics.MeasureString(placeE, lineFont).Width;
                 float sp = (e.PageBounds.Width - ss) / 2;
                 int start = Convert.ToInt16(sp);
                 e.Graphics.DrawString(placeE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));
             }
             if (shopcontactE != "")
             {
-                Font f2 = new Font("Calibri", 10, FontStyle.Bold);
-                float ss = e.Graphics.MeasureString("Contact : " + shopcontactE, f2).Width;
+                Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
+                float ss = e.Graphics.MeasureString("Contact : " + shopcontactE, lineFont).Width;
                 float sp = (e.PageBounds.Width - ss) / 2;
                 int start = Convert.ToInt16(sp);
                 e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));
@@ -77,8 +77,8 @@ namespace SelleBex.Report
             }
             else
             {
-                Font f2 = new Font("Calibri", 10, FontStyle.Bold);
-                float ss = e.Graphics.MeasureString("GSTIN : " + gstnoE, f2).Width;
+                Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
+                float ss = e.Graphics.MeasureString("GSTIN : " + gstnoE, lineFont).Width;
                 float sp = (e.PageBounds.Width - ss) / 2;
                 int start = Convert.ToInt16(sp);
                 e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));
@@ -89,8 +89,8 @@ namespace SelleBex.Report
             }
             else
             {
-                Font f3 = new Font("Calibri", 11, FontStyle.Bold);
-                float ss = e.Graphics.MeasureString(licenseno, f3).Width;
+                Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                float ss = e.Graphics.MeasureString(licenseno, lineFont).Width;
                 float sp = (e.PageBounds.Width - ss) / 2;
                 int start = Convert.ToInt16(sp);
                 e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));

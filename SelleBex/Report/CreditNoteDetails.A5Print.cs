@@ -205,9 +205,9 @@ namespace SelleBex.Report
                 e.Graphics.DrawString("Invoice No  ", new System.Drawing.Font("Cambria", 12, FontStyle.Bold), Brushes.Black, new Point(245, 125));
                 e.Graphics.DrawString(BillNo_txt.Text, new System.Drawing.Font("Cambria", 14, FontStyle.Bold), Brushes.Black, new Point(245, 150));
                 DateTime dt = Convert.ToDateTime(BillDate_txt.Text);
-                string d = dt.ToString("dd/MM/yyyy");
+                string billDateText = dt.ToString("dd/MM/yyyy");
                 e.Graphics.DrawString("Invoice Date  ", new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(245, 182));
-                e.Graphics.DrawString(d, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(325, 182));
+                e.Graphics.DrawString(billDateText, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(325, 182));
                 e.Graphics.DrawString("Time  ", new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(245, 199));
                 e.Graphics.DrawString(BillTime_txt.Text, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(325, 199));
                 // The plain UPI QR, which has no amount, takes precedence. The amount-bearing QR

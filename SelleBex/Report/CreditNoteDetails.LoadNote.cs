@@ -13,10 +13,10 @@ namespace SelleBex.Report
         /// field is sent as an empty string, because AddWithValue with a null value leaves the
         /// parameter unset and the query would fail.
         /// </summary>
-        void AddBillParams(SqlCommand c)
+        void AddBillParams(SqlCommand cmd)
         {
-            c.Parameters.AddWithValue("@bno", bno ?? string.Empty);
-            c.Parameters.AddWithValue("@dat1", dat1 ?? string.Empty);
+            cmd.Parameters.AddWithValue("@bno", bno ?? string.Empty);
+            cmd.Parameters.AddWithValue("@dat1", dat1 ?? string.Empty);
         }
         /// <summary>
         /// Loads one credit note into the form. It fills the item grid from CreditNoteDetails_tbl,

@@ -120,7 +120,7 @@ namespace SelleBex.Report
         int pg = 1;
         int serialno1 = 1;
         int p = 0;
-        int o = 1;
+        int rowSerial = 1;
         int pageno = 0;
         int m = 0;
         int serials = 1;
