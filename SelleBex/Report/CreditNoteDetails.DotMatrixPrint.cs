@@ -19,82 +19,82 @@ namespace SelleBex.Report
 
                 if (shopnameE != "")
                 {
-                    Font mr = new Font("Cambria", 15, FontStyle.Bold);
-                    float m3 = e.Graphics.MeasureString(shopnameE, mr).Width;
-                    float m4 = ((e.PageSettings.PrintableArea.Width - m3) / 2);
+                    Font lineFont = new Font("Cambria", 15, FontStyle.Bold);
+                    float textWidth = e.Graphics.MeasureString(shopnameE, lineFont).Width;
+                    float centredX = ((e.PageSettings.PrintableArea.Width - textWidth) / 2);
                     // Centring uses (printable width − text width) / 2. For example, with a
                     // 300-wide area and a 120-wide text, the text starts at 90. A text wider than
                     // the area gives a negative start. Convert.ToInt16 throws an OverflowException
                     // if the result is outside ±32767.
-                    int m5 = Convert.ToInt16(m4);
+                    int textLeft = Convert.ToInt16(centredX);
                     // Print the personalized data.
-                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(m5, y));
+                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(textLeft, y));
                 }
 
                 if (addressE != "")
                 {
-                    Font mv = new Font("Calibri", 11, FontStyle.Bold);
-                    float m6 = e.Graphics.MeasureString(addressE, mv).Width;
-                    float m7 = ((e.PageSettings.PrintableArea.Width - m6) / 2);
-                    int m8= Convert.ToInt16(m7);
+                    Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                    float textWidth = e.Graphics.MeasureString(addressE, lineFont).Width;
+                    float centredX = ((e.PageSettings.PrintableArea.Width - textWidth) / 2);
+                    int textLeft= Convert.ToInt16(centredX);
                     // Print the personalized data.
-                    e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(m8, y += 20));
+                    e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, y += 20));
                 }
 
                 if (area2E != "")
                 {
-                    Font mw = new Font("Calibri", 11, FontStyle.Bold);
-                    float m9 = e.Graphics.MeasureString(area2E, mw).Width;
-                    float m10= ((e.PageSettings.PrintableArea.Width - m9) / 2);
-                    int m11= Convert.ToInt16(m10);
+                    Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                    float textWidth = e.Graphics.MeasureString(area2E, lineFont).Width;
+                    float centredX= ((e.PageSettings.PrintableArea.Width - textWidth) / 2);
+                    int textLeft= Convert.ToInt16(centredX);
                     // Print the personalized data.
-                    e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(m11, y += 16));
+                    e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, y += 16));
                 }
 
                 if (placeE != "")
                 {
-                    Font mr = new Font("Calibri", 11, FontStyle.Bold);
-                    float m12 = e.Graphics.MeasureString(placeE, mr).Width;
-                    float m23 = ((e.PageSettings.PrintableArea.Width - m12) / 2);
-                    int m34= Convert.ToInt16(m23);
+                    Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                    float textWidth = e.Graphics.MeasureString(placeE, lineFont).Width;
+                    float centredX = ((e.PageSettings.PrintableArea.Width - textWidth) / 2);
+                    int textLeft= Convert.ToInt16(centredX);
                   
                     // Print the personalized data.
-                    e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(m34, y += 16));
+                    e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, y += 16));
                 }
 
                 if (shopcontactE != "")
                 {
-                    Font mr = new Font("Calibri", 11, FontStyle.Bold);
-                    float m12 = e.Graphics.MeasureString("Contact : " + shopcontactE, mr).Width;
-                    float m23 = ((e.PageSettings.PrintableArea.Width - m12) / 2);
-                    int m34 = Convert.ToInt16(m23);
+                    Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                    float textWidth = e.Graphics.MeasureString("Contact : " + shopcontactE, lineFont).Width;
+                    float centredX = ((e.PageSettings.PrintableArea.Width - textWidth) / 2);
+                    int textLeft = Convert.ToInt16(centredX);
 
                     // Print the personalized data.
-                    e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(m34, y += 16));
+                    e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, y += 16));
                 }
 
                 // A stored value of "0" is treated as not set, in the same way as an empty string.
                 if (gstnoE != "" && gstnoE !="0")
                 {
-                    Font ms = new Font("Calibri", 11, FontStyle.Bold);
-                    float m15 = e.Graphics.MeasureString("GSTIN : " + gstnoE, ms).Width;
-                    float m16 = ((e.PageSettings.PrintableArea.Width - m15) / 2);
-                    int m17 = Convert.ToInt16(m16);
+                    Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                    float textWidth = e.Graphics.MeasureString("GSTIN : " + gstnoE, lineFont).Width;
+                    float centredX = ((e.PageSettings.PrintableArea.Width - textWidth) / 2);
+                    int textLeft = Convert.ToInt16(centredX);
                     // Print the personalized data.
-                    e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(m17, y += 16));
+                    e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, y += 16));
                 }
 
                 
                 // A licence value of "0" is also treated as not set.
                 if (licenseno != "" && licenseno != "0")
                 {
-                    Font mt = new Font("Calibri", 11, FontStyle.Bold);
-                    float m18 = e.Graphics.MeasureString(licenseno, mt).Width;
-                    float m19 = ((e.PageSettings.PrintableArea.Width - m18) / 2);
-                    int m22 = Convert.ToInt16(m19);
+                    Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                    float textWidth = e.Graphics.MeasureString(licenseno, lineFont).Width;
+                    float centredX = ((e.PageSettings.PrintableArea.Width - textWidth) / 2);
+                    int textLeft = Convert.ToInt16(centredX);
 
                     // Print the personalized data.
-                    e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(m22, y += 16));
+                    e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, y += 16));
                 }
 
                 e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, y += 12));
@@ -162,12 +162,12 @@ namespace SelleBex.Report
 
                     e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Rate"].FormattedValue.ToString(), new Font("Times New Roman", 8, FontStyle.Bold), Brushes.Black, new Point(r += 55, fp), format);
                     string mqty = SaleBill1_Grid.Rows[i].Cells["qty"].FormattedValue.ToString();
-                    string m100 = SaleBill1_Grid.Rows[i].Cells["rate"].FormattedValue.ToString();
+                    string rateText = SaleBill1_Grid.Rows[i].Cells["rate"].FormattedValue.ToString();
                     // The amount is recomputed from the displayed Qty and Rate text, not read from
                     // a stored column. For example, 2 × 45.50 prints 91.00. Convert.ToDecimal
                     // throws a FormatException on an empty or non-numeric cell, which stops the
                     // whole print.
-                    decimal tmm = (Convert.ToDecimal(mqty) * Convert.ToDecimal(m100));
+                    decimal tmm = (Convert.ToDecimal(mqty) * Convert.ToDecimal(rateText));
                     e.Graphics.DrawString(tmm.ToString("0.00"), new Font("Times New Roman", 8, FontStyle.Bold), Brushes.Black, new Point(r += 70, fp), format);
 
                     string curdis = SaleBill1_Grid.Rows[i].Cells["curdis"].FormattedValue.ToString();
@@ -210,15 +210,15 @@ namespace SelleBex.Report
                     decimal total = Convert.ToDecimal(prqty);
                     e.Graphics.DrawString("T.Qty -: " + total.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(160, fp + 15));
 
-                    decimal sm = 0;
+                    decimal mrpSum = 0;
                     for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
                     {
                         // The MRP total is built from the Mrp cells even when the MRP column is
                         // hidden. It feeds the savings figure below.
-                        sm += (Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells["Qty"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells["Mrp"].Value));
+                        mrpSum += (Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells["Qty"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells["Mrp"].Value));
                     }
 
-                    string prmrp = sm.ToString();
+                    string prmrp = mrpSum.ToString();
                     decimal Mrptotal = Convert.ToDecimal(prmrp);
 
                     decimal ratesm = 0;
@@ -302,43 +302,43 @@ namespace SelleBex.Report
                                 MessageBox.Show("Invalid Vat Percentage..");
                             }
                         }
-                        decimal d1 = 0;
-                        decimal d2 = 0;
-                        decimal d3 = 0;
-                        decimal d4 = 0;
-                        decimal d5 = 0;
-                        decimal d6 = 0;
-                        decimal d7 = 0;
-                        decimal d8 = 0;
-                        decimal d9 = 0;
-                        decimal d10 = 0;
+                        decimal taxAt0 = 0;
+                        decimal taxAt5 = 0;
+                        decimal taxAt12 = 0;
+                        decimal taxAt18 = 0;
+                        decimal taxAt28 = 0;
+                        decimal taxableAt0 = 0;
+                        decimal taxableAt5 = 0;
+                        decimal taxableAt12 = 0;
+                        decimal taxableAt18 = 0;
+                        decimal taxableAt28 = 0;
                         for (int p = 0; p < SaleBill1_Grid.Rows.Count; p++)
                         {
-                            var zz1 = SaleBill1_Grid.Rows[p].Cells["CGSTPerc"].Value.ToString();
-                            if (zz1 == "0")
+                            var cgstRate = SaleBill1_Grid.Rows[p].Cells["CGSTPerc"].Value.ToString();
+                            if (cgstRate == "0")
                             {
-                                d1 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["CGSTAmt"].Value);
-                                d6 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
+                                taxAt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["CGSTAmt"].Value);
+                                taxableAt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
                             }
-                            else if (zz1 == "2.5")
+                            else if (cgstRate == "2.5")
                             {
-                                d2 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
-                                d7 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
+                                taxAt5 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
+                                taxableAt5 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
                             }
-                            else if (zz1 == "6")
+                            else if (cgstRate == "6")
                             {
-                                d3 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
-                                d8 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
+                                taxAt12 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
+                                taxableAt12 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
                             }
-                            else if (zz1 == "9")
+                            else if (cgstRate == "9")
                             {
-                                d4 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
-                                d9 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
+                                taxAt18 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
+                                taxableAt18 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
                             }
-                            else if (zz1 == "14")
+                            else if (cgstRate == "14")
                             {
-                                d5 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
-                                d10 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
+                                taxAt28 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
+                                taxableAt28 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
                             }
                             else
                             {
@@ -348,47 +348,47 @@ namespace SelleBex.Report
                         // Each rate line is printed only when its accumulated amount is non-zero.
                         // So a rate group whose rows carry no tax amount does not appear, even if
                         // it has a taxable value.
-                        if (d1 != 0)
+                        if (taxAt0 != 0)
                         {
                             e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, fp = fp + 25));
 
-                            decimal tot0 = Convert.ToDecimal(d6);
+                            decimal tot0 = Convert.ToDecimal(taxableAt0);
                             e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, fp, format);
-                            e.Graphics.DrawString(d1.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, fp, format);
+                            e.Graphics.DrawString(taxAt0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, fp, format);
                             e.Graphics.DrawString(z1.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, fp, format);
                         }
-                        if (d2 != 0)
+                        if (taxAt5 != 0)
                         {
                             e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, fp = fp + 25));
 
-                            decimal tot5 = Convert.ToDecimal(d7);
+                            decimal tot5 = Convert.ToDecimal(taxableAt5);
                             e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, fp, format);
                             e.Graphics.DrawString(cgstTA5.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, fp, format);
                             e.Graphics.DrawString(cgstTA5.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, fp, format);
                         }
-                        if (d3 != 0)
+                        if (taxAt12 != 0)
                         {
                             e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, fp = fp + 25));
 
-                            decimal tot12 = Convert.ToDecimal(d8);
+                            decimal tot12 = Convert.ToDecimal(taxableAt12);
                             e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, fp, format);
                             e.Graphics.DrawString(cgstTA12.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, fp, format);
                             e.Graphics.DrawString(cgstTA12.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, fp, format);
                         }
-                        if (d4 != 0)
+                        if (taxAt18 != 0)
                         {
                             e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, fp = fp + 25));
 
-                            decimal tot18 = Convert.ToDecimal(d9);
+                            decimal tot18 = Convert.ToDecimal(taxableAt18);
                             e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, fp, format);
                             e.Graphics.DrawString(cgstTA18.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, fp, format);
                             e.Graphics.DrawString(cgstTA18.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, fp, format);
                         }
-                        if (d5 != 0)
+                        if (taxAt28 != 0)
                         {
                             e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, fp = fp + 25));
 
-                            decimal tot28 = Convert.ToDecimal(d10);
+                            decimal tot28 = Convert.ToDecimal(taxableAt28);
                             e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, fp, format);
                             e.Graphics.DrawString(cgstTA28.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, fp, format);
                             e.Graphics.DrawString(cgstTA28.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, fp, format);
@@ -435,7 +435,7 @@ namespace SelleBex.Report
                     // Savings are the MRP total minus the rate total. For example, an MRP total of
                     // 500.00 and a rate total of 450.00 gives 50.00. The line is printed only when
                     // this is above zero and the Print TodaySavings setting is on.
-                    decimal saveamount = Convert.ToDecimal(sm) - Convert.ToDecimal(ratesm);
+                    decimal saveamount = Convert.ToDecimal(mrpSum) - Convert.ToDecimal(ratesm);
 
                     e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, fp = fp + 15));
                         decimal SGSTAmt;
@@ -498,14 +498,14 @@ namespace SelleBex.Report
                     // The printed total is read from the final amount label, so it matches the
                     // screen even when it differs from the item sums.
                     decimal tolamt = Convert.ToDecimal(FinalAmount1_lbl.Text);
-                    Font f8f = new Font("Tahoma" , 14, FontStyle.Bold);
-                    float f8 = e.Graphics.MeasureString("Total ₹: " + tolamt.ToString("0.00"), f8f).Width;
+                    Font totalFont = new Font("Tahoma" , 14, FontStyle.Bold);
+                    float totalWidth = e.Graphics.MeasureString("Total ₹: " + tolamt.ToString("0.00"), totalFont).Width;
                     // This uses the same centring rule as the header, applied to the Tahoma 14
                     // total line.
-                    float f9 = ((e.PageSettings.PrintableArea.Width - f8) / 2);
-                    int f10 = Convert.ToInt16(f9);
+                    float totalX = ((e.PageSettings.PrintableArea.Width - totalWidth) / 2);
+                    int totalLeft = Convert.ToInt16(totalX);
 
-                    e.Graphics.DrawString("Total ₹: " + tolamt.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(f10, fp = fp + 33));
+                    e.Graphics.DrawString("Total ₹: " + tolamt.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalLeft, fp = fp + 33));
 
                     string F4 = "select * from CustomizeSetting_tbl where name ='Print PaidBalance' and status = 'True' ";
                     SqlCommand f5 = new SqlCommand(F4, DataBase.con);
@@ -557,19 +557,19 @@ namespace SelleBex.Report
 
                 e.Graphics.DrawString("---------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, fp = fp + 25));
 
-                    Font f11 = new Font("Calibri", 8, FontStyle.Bold);
-                    float f12 = e.Graphics.MeasureString("*** Thank You Visit Again ***", f11).Width;
-                    float f13 = ((e.PageSettings.PrintableArea.Width - f12) / 2);
-                    int f14 = Convert.ToInt16(f13);
+                    Font thanksFont = new Font("Calibri", 8, FontStyle.Bold);
+                    float thanksWidth = e.Graphics.MeasureString("*** Thank You Visit Again ***", thanksFont).Width;
+                    float thanksX = ((e.PageSettings.PrintableArea.Width - thanksWidth) / 2);
+                    int thanksLeft = Convert.ToInt16(thanksX);
 
-                    e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(f14, fp = fp + 15));
+                    e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksLeft, fp = fp + 15));
 
-                    Font f15 = new Font("Calibri", 7, FontStyle.Bold);
-                    float f16 = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", f15).Width;
-                    float f17 = ((e.PageSettings.PrintableArea.Width - f16) / 2);
-                    int f18 = Convert.ToInt16(f17);
+                    Font partnerFont = new Font("Calibri", 7, FontStyle.Bold);
+                    float partnerWidth = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", partnerFont).Width;
+                    float partnerX = ((e.PageSettings.PrintableArea.Width - partnerWidth) / 2);
+                    int partnerLeft = Convert.ToInt16(partnerX);
 
-                    e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(f18, fp = fp + 20));
+                    e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerLeft, fp = fp + 20));
 
                     // Resetting i, a and serialsno here lets the slip be printed again from row
                     // one; the item loop also sets i to 0 before it starts.
