@@ -16,7 +16,7 @@ namespace SelleBex.Report
     {
         /// <summary>
         /// PrintPage handler for the 4-inch Tamil credit-note receipt. It draws one page top to
-        /// bottom. g is the running y position for the header and n is the one for the item lines
+        /// bottom. top is the running y position for the header and yPos is the one for the item lines
         /// and everything below them. Nothing here sets HasMorePages, so everything has to fit on a
         /// single page.
         /// </summary>
@@ -26,7 +26,7 @@ namespace SelleBex.Report
 
 
 
-            int g = 0;
+            int top = 0;
 
 
 
@@ -82,25 +82,25 @@ namespace SelleBex.Report
                 Image newImage = logoimg;
                 e.Graphics.DrawImage(newImage, xcenter, 10);
 
-                // The header starts below the logo. With ImgHeight 60, g becomes 70.
+                // The header starts below the logo. With ImgHeight 60, top becomes 70.
                 // Convert.ToInt16 throws for values outside the Int16 range.
-                g = 10 + Convert.ToInt16(imgheight);
+                top = 10 + Convert.ToInt16(imgheight);
 
             }
             else
             {
-                imgwidth = "0"; imgheight = "0"; shopnamewithlogo = "No"; g = 10;
+                imgwidth = "0"; imgheight = "0"; shopnamewithlogo = "No"; top = 10;
 
                 
             }
 
             // "Yes" means the logo image already contains the shop name. In that case the text
-            // name is skipped, and g is pulled back by the configured adjustment so the address
+            // name is skipped, and top is pulled back by the configured adjustment so the address
             // sits tighter under the picture. For example, a height of 70 with an adjustment of 15
             // puts the address base at 55 before its own +25 step.
             if (shopnamewithlogo == "Yes")
             {
-                g = g - Convert.ToInt16(printheightlogoadjustno);
+                top = top - Convert.ToInt16(printheightlogoadjustno);
 
             }
             else
@@ -118,7 +118,7 @@ namespace SelleBex.Report
                     float ans = (e.PageBounds.Width - width) / 2;
 
                     int xcenter = Convert.ToInt16(ans);
-                    e.Graphics.DrawString(shopname, new System.Drawing.Font("Cambria", 15, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xcenter, g - 3));
+                    e.Graphics.DrawString(shopname, new System.Drawing.Font("Cambria", 15, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xcenter, top - 3));
                 }
             }
             if (address != "")
@@ -128,9 +128,9 @@ namespace SelleBex.Report
 
                 float ans = (e.PageBounds.Width - width) / 2;
                 int xcenter = Convert.ToInt16(ans);
-                // Each header line moves g forward inside the call. That way a missing field takes
+                // Each header line moves top forward inside the call. That way a missing field takes
                 // up no vertical space: the address steps 25, and the lines after it step 16.
-                e.Graphics.DrawString(address, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xcenter, g = g + 25));
+                e.Graphics.DrawString(address, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xcenter, top = top + 25));
             }
 
             if (area2 != "")
@@ -140,7 +140,7 @@ namespace SelleBex.Report
 
                 float ans = (e.PageBounds.Width - width) / 2;
                 int xcenter = Convert.ToInt16(ans);
-                e.Graphics.DrawString(area2, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xcenter, g = g + 16));
+                e.Graphics.DrawString(area2, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xcenter, top = top + 16));
             }
             if (place != "")
             {
@@ -149,7 +149,7 @@ namespace SelleBex.Report
 
                 float ans = (e.PageBounds.Width - width) / 2;
                 int xcenter = Convert.ToInt16(ans);
-                e.Graphics.DrawString(place, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xcenter, g = g + 16));
+                e.Graphics.DrawString(place, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xcenter, top = top + 16));
             }
 
             if (shopcontact != "")
@@ -160,7 +160,7 @@ namespace SelleBex.Report
 
                 float ans = (e.PageBounds.Width - width) / 2;
                 int xcenter = Convert.ToInt16(ans);
-                e.Graphics.DrawString("Contact : " + shopcontact, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xcenter, g = g + 16));
+                e.Graphics.DrawString("Contact : " + shopcontact, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xcenter, top = top + 16));
             }
             // A GSTIN of "0" is treated the same as an empty one and prints nothing. The license
             // number check below follows the same rule.
@@ -175,7 +175,7 @@ namespace SelleBex.Report
 
                 float ans = (e.PageBounds.Width - width) / 2;
                 int xcenter = Convert.ToInt16(ans);
-                e.Graphics.DrawString("GSTIN : " + gstno, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xcenter, g = g + 16));
+                e.Graphics.DrawString("GSTIN : " + gstno, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xcenter, top = top + 16));
             }
 
             if (licenseno == "" || licenseno == "0")
@@ -189,23 +189,23 @@ namespace SelleBex.Report
 
                 float ans = (e.PageBounds.Width - width) / 2;
                 int xcenter = Convert.ToInt16(ans);
-                e.Graphics.DrawString(licenseno, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xcenter, g = g + 16));
+                e.Graphics.DrawString(licenseno, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xcenter, top = top + 16));
             }
 
 
 
-            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, g = g + 10));
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, top = top + 10));
 
-            e.Graphics.DrawString("ர.எண் :", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(5, g = g + 13));
+            e.Graphics.DrawString("ர.எண் :", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(5, top = top + 13));
             // The bill number goes on the line under its label. The time, drawn next, is placed 12
-            // units above the new g so that it sits level with the label line in the right-hand
+            // units above the new top so that it sits level with the label line in the right-hand
             // column.
-            e.Graphics.DrawString(BillNo_txt.Text, new System.Drawing.Font("Calibri", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(5, g = g + 13));
+            e.Graphics.DrawString(BillNo_txt.Text, new System.Drawing.Font("Calibri", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(5, top = top + 13));
 
             DateTime a1 = DateTime.Now;
             string currentime = a1.ToLongTimeString();
 
-            e.Graphics.DrawString("நேரம் :" + currentime, new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(230, g - 12));
+            e.Graphics.DrawString("நேரம் :" + currentime, new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(230, top - 12));
 
             // dat must be a string that Convert.ToDateTime can read in the current culture.
             // Otherwise printing stops here with a FormatException.
@@ -213,35 +213,35 @@ namespace SelleBex.Report
 
 
 
-            e.Graphics.DrawString("தேதி :" + dt2.ToString("dd/MM/yyyy"), new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(230, g = g + 3));
+            e.Graphics.DrawString("தேதி :" + dt2.ToString("dd/MM/yyyy"), new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(230, top = top + 3));
 
 
 
             if (cusname != "")
             {
-                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, g = g + 13));
-                e.Graphics.DrawString("பெயர் : " + cusname, new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, g = g + 18));
+                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
+                e.Graphics.DrawString("பெயர் : " + cusname, new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, top = top + 18));
 
             }
             if (ContactNoComboBox1.Text != "")
             {
-                e.Graphics.DrawString("தொலைபேசி : " + ContactNoComboBox1.Text, new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, g = g + 18));
+                e.Graphics.DrawString("தொலைபேசி : " + ContactNoComboBox1.Text, new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, top = top + 18));
 
             }
 
-            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, g = g + 13));
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
 
-            e.Graphics.DrawString("விபரம்", new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(10, g = g + 15));
-            e.Graphics.DrawString("அ.வி", new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(150, g));
-            e.Graphics.DrawString("எடை", new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(194, g));
-            e.Graphics.DrawString("விலை", new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(235, g));
-            e.Graphics.DrawString("ரூ.பை", new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(293, g));
+            e.Graphics.DrawString("விபரம்", new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(10, top = top + 15));
+            e.Graphics.DrawString("அ.வி", new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(150, top));
+            e.Graphics.DrawString("எடை", new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(194, top));
+            e.Graphics.DrawString("விலை", new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(235, top));
+            e.Graphics.DrawString("ரூ.பை", new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(293, top));
 
-            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, g = g + 13));
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
 
-            // n takes over from g as the running y position for the item rows and everything
+            // yPos takes over from top as the running y position for the item rows and everything
             // printed below them.
-            int n = g = g + 15;
+            int yPos = top = top + 15;
             // i is the class-level row cursor; it is set to 0 here so every print starts from the
             // first grid row. This loop stops when the cursor reaches the row count. An empty grid
             // therefore prints only the heading, the rules and the totals.
@@ -252,9 +252,9 @@ namespace SelleBex.Report
                 // The numeric columns are drawn at fixed x positions (168, 214, 270 and 330) with
                 // the shared format. The grid's FormattedValue is printed as it is, except for the
                 // amount, which is re-formatted to two decimals.
-                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["mrp"].FormattedValue.ToString(), new System.Drawing.Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, 168, n, format);
-                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["qty"].FormattedValue.ToString(), new System.Drawing.Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, 214, n, format);
-                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells[1].FormattedValue.ToString(), new System.Drawing.Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, 270, n, format);
+                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["mrp"].FormattedValue.ToString(), new System.Drawing.Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, 168, yPos, format);
+                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["qty"].FormattedValue.ToString(), new System.Drawing.Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, 214, yPos, format);
+                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells[1].FormattedValue.ToString(), new System.Drawing.Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, 270, yPos, format);
 
 
 
@@ -264,7 +264,7 @@ namespace SelleBex.Report
                 double amt5 = System.Convert.ToDouble(amount1);
 
                 string amt6 = amt5.ToString("0.00");
-                e.Graphics.DrawString(amt6, new System.Drawing.Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, 330, n, format);
+                e.Graphics.DrawString(amt6, new System.Drawing.Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, 330, yPos, format);
 
 
                 int len9 = 0;
@@ -278,25 +278,25 @@ namespace SelleBex.Report
                     SqlDataReader dr2 = com2.ExecuteReader();
                     if (dr2.Read())
                     {
-                        string a10 = dr2[0].ToString();
+                        string tamilName = dr2[0].ToString();
 
-                        Graphics x = e.Graphics;
+                        Graphics nameGraphics = e.Graphics;
                         // The measure uses a layout width of 115, so the text wraps inside that
                         // width. The returned height sizes the rectangle, and the text is drawn
                         // inside it. Drawing with the same font and width keeps the wrapped lines
                         // in step with the row advance worked out below.
-                        SizeF size = x.MeasureString(a10, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 115);
-                        x.DrawString(a10, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, n), size), StringFormat.GenericTypographic);
-                        len9 = a10.Length;
+                        SizeF size = nameGraphics.MeasureString(tamilName, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 115);
+                        nameGraphics.DrawString(tamilName, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos), size), StringFormat.GenericTypographic);
+                        len9 = tamilName.Length;
                     }
                     else
                     {
-                        string item4 = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
+                        string gridItemName = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
 
-                        Graphics x = e.Graphics;
-                        SizeF size = x.MeasureString(item4, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 115);
-                        x.DrawString(item4, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, n), size), StringFormat.GenericTypographic);
-                        len9 = item4.Length;
+                        Graphics nameGraphics = e.Graphics;
+                        SizeF size = nameGraphics.MeasureString(gridItemName, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 115);
+                        nameGraphics.DrawString(gridItemName, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos), size), StringFormat.GenericTypographic);
+                        len9 = gridItemName.Length;
 
 
                     }
@@ -311,28 +311,28 @@ namespace SelleBex.Report
                 // the Tamil name when one exists. Names of 25 or more characters get 50 units,
                 // which leaves room for the wrap inside the 115-wide box. Names of 16 to 24
                 // characters get 30 units, and shorter names get 18. For example, a 20-character
-                // name moves n from 200 to 230.
+                // name moves yPos from 200 to 230.
                 if (val9 >= 25)
                 {
 
-                    n = n + 50;
+                    yPos = yPos + 50;
                 }
                 else if (val9 >= 16)
                 {
-                    n = n + 30;
+                    yPos = yPos + 30;
 
 
                 }
                 else
                 {
-                    n = n + 18;
+                    yPos = yPos + 18;
                 }
             }
 
-            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, n));
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, yPos));
 
-            e.Graphics.DrawString(finamnt, new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 330, n + 15, format);
-            e.Graphics.DrawString("எண் : " + NoOfItem1_lbl.Text, new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(10, n + 15));
+            e.Graphics.DrawString(finamnt, new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 330, yPos + 15, format);
+            e.Graphics.DrawString("எண் : " + NoOfItem1_lbl.Text, new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(10, yPos + 15));
 
             decimal qty1 = default(decimal);
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i = i + 1)
@@ -346,7 +346,7 @@ namespace SelleBex.Report
             string qty2 = qty1.ToString();
             decimal qty3 = Convert.ToDecimal(qty2);
 
-            e.Graphics.DrawString("எடை : " + qty3.ToString(), new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(200, n + 15));
+            e.Graphics.DrawString("எடை : " + qty3.ToString(), new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(200, yPos + 15));
 
             decimal totalfm = default(decimal);
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i = i + 1)
@@ -384,7 +384,7 @@ namespace SelleBex.Report
 
             if (a5 == "True")
             {
-                e.Graphics.DrawString("TaxableAmt", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 140, n = n + 35, format);
+                e.Graphics.DrawString("TaxableAmt", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 140, yPos = yPos + 35, format);
 
 
                 // The heading is drawn once for each row at the same y position. The last row
@@ -395,14 +395,14 @@ namespace SelleBex.Report
                     string igstRate = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
                     if (igstRate != "0")
                     {
-                        e.Graphics.DrawString("IGST", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 250, n, format);
+                        e.Graphics.DrawString("IGST", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 250, yPos, format);
 
                     }
 
                     else
                     {
-                        e.Graphics.DrawString("CGST", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 230, n, format);
-                        e.Graphics.DrawString("SGST", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 330, n, format);
+                        e.Graphics.DrawString("CGST", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 230, yPos, format);
+                        e.Graphics.DrawString("SGST", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 330, yPos, format);
                     }
                 }
                 decimal gst10 = default(decimal), gst12 = default(decimal), gst18 = default(decimal), gst28 = default(decimal), gst0 = default(decimal), sgst0taxableamt = default(decimal), sgst10taxableamt = default(decimal), sgst12taxableamt = default(decimal), sgst18taxableamt = default(decimal), sgst28taxableamt = default(decimal);
@@ -576,7 +576,7 @@ namespace SelleBex.Report
                 if (cgst0taxableamt != 0)
                 {
 
-                    e.Graphics.DrawString("SALES 0% ", new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(10, n = n + 25));
+                    e.Graphics.DrawString("SALES 0% ", new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(10, yPos = yPos + 25));
                     var cgsttotaltax = System.Convert.ToDecimal(cgst0taxableamt);
 
 
@@ -584,62 +584,62 @@ namespace SelleBex.Report
                     // collected in the loops above. The "0.00" format is used only on the taxable
                     // column and the 0% line, so the other CGST/SGST cells print in their default
                     // decimal format.
-                    e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 120, n, format);
-                    e.Graphics.DrawString(cgstTA0.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 230, n, format);
+                    e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 120, yPos, format);
+                    e.Graphics.DrawString(cgstTA0.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 230, yPos, format);
                   
                     // The same CGST value is drawn in both the CGST and SGST columns, at x = 230
                     // and x = 330.
-                    e.Graphics.DrawString(cgstTA0.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 330, n, format);
+                    e.Graphics.DrawString(cgstTA0.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 330, yPos, format);
 
                    
                 }
 
                 if (gst10aii != 0)
                 {
-                    // Each slab line moves n down by 25 before drawing. Slabs with nothing in them
+                    // Each slab line moves yPos down by 25 before drawing. Slabs with nothing in them
                     // take up no space.
-                    e.Graphics.DrawString("SALES 5% ", new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(10, n = n + 25));
+                    e.Graphics.DrawString("SALES 5% ", new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(10, yPos = yPos + 25));
                     var cgsttotaltax = System.Convert.ToDecimal(cgst10itaxableamt);
 
                     
-                    e.Graphics.DrawString(taxable5.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 120, n, format);
-                    e.Graphics.DrawString(cgstTA5.ToString() , new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 230, n, format);
-                    e.Graphics.DrawString(cgstTA5.ToString(), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 330, n, format);
+                    e.Graphics.DrawString(taxable5.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 120, yPos, format);
+                    e.Graphics.DrawString(cgstTA5.ToString() , new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 230, yPos, format);
+                    e.Graphics.DrawString(cgstTA5.ToString(), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 330, yPos, format);
                 }
                 if (gst12ii != 0)
                 {
-                    e.Graphics.DrawString("SALES 12% ", new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(10, n = n + 25));
+                    e.Graphics.DrawString("SALES 12% ", new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(10, yPos = yPos + 25));
                     var cgsttotaltax = System.Convert.ToDecimal(cgst12itaxableamt);
 
-                    e.Graphics.DrawString(taxable12.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 120, n, format);
-                    e.Graphics.DrawString(cgstTA12.ToString(), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 230, n, format);
-                    e.Graphics.DrawString(cgstTA12.ToString(), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 330, n, format);
+                    e.Graphics.DrawString(taxable12.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 120, yPos, format);
+                    e.Graphics.DrawString(cgstTA12.ToString(), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 230, yPos, format);
+                    e.Graphics.DrawString(cgstTA12.ToString(), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 330, yPos, format);
                 }
                 if (gst18ii != 0)
                 {
-                    e.Graphics.DrawString("SALES 18% ", new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(10, n = n + 25));
+                    e.Graphics.DrawString("SALES 18% ", new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(10, yPos = yPos + 25));
                     var cgsttotaltax = System.Convert.ToDecimal(cgst18itaxableamt);
 
-                    e.Graphics.DrawString(taxable18.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 120, n, format);
-                    e.Graphics.DrawString(cgstTA18.ToString(), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 230, n, format);
-                    e.Graphics.DrawString(cgstTA18.ToString(), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 330, n, format);
+                    e.Graphics.DrawString(taxable18.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 120, yPos, format);
+                    e.Graphics.DrawString(cgstTA18.ToString(), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 230, yPos, format);
+                    e.Graphics.DrawString(cgstTA18.ToString(), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 330, yPos, format);
                 }
                 if (gst28ii != 0)
                 {
-                    e.Graphics.DrawString("SALES 28% ", new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(10, n = n + 25));
+                    e.Graphics.DrawString("SALES 28% ", new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(10, yPos = yPos + 25));
                     var cgsttotaltax = System.Convert.ToDecimal(cgst28itaxableamt);
 
-                    e.Graphics.DrawString(taxable28.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 120, n, format);
-                    e.Graphics.DrawString(cgstTA28.ToString(), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 230, n, format);
-                    e.Graphics.DrawString(cgstTA28.ToString(), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 330, n, format);
+                    e.Graphics.DrawString(taxable28.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 120, yPos, format);
+                    e.Graphics.DrawString(cgstTA28.ToString(), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 230, yPos, format);
+                    e.Graphics.DrawString(cgstTA28.ToString(), new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 330, yPos, format);
                 }
 
 
 
-                e.Graphics.DrawString("----------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, 140, n = n + 25, format);
+                e.Graphics.DrawString("----------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, 140, yPos = yPos + 25, format);
 
-                e.Graphics.DrawString("----------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, 240, n, format);
-                e.Graphics.DrawString("----------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, 330, n, format);
+                e.Graphics.DrawString("----------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, 240, yPos, format);
+                e.Graphics.DrawString("----------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, 330, yPos, format);
                 decimal cgsttotalalltaxanmtamt = default(decimal);
 
 
@@ -663,15 +663,15 @@ namespace SelleBex.Report
                 }
                 // The totals line prints the form's final taxable text as it is, followed by
                 // totcgst in both tax columns.
-                e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, 120, n = n + 25, format);
+                e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, 120, yPos = yPos + 25, format);
             
-                e.Graphics.DrawString(totcgst.ToString("0.00"), new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, 230, n, format);
-                e.Graphics.DrawString(totcgst.ToString("0.00"), new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, 330, n, format);
+                e.Graphics.DrawString(totcgst.ToString("0.00"), new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, 230, yPos, format);
+                e.Graphics.DrawString(totcgst.ToString("0.00"), new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, 330, yPos, format);
             
 
             }
             else
-            { n = n + 12; }
+            { yPos = yPos + 12; }
 
 
             // An empty discount box is written back as "0" on the form itself. This lets
@@ -684,7 +684,7 @@ namespace SelleBex.Report
             // 90 + 5 = 20. It is not printed.
             decimal aa = Convert.ToDecimal(totalfm) - Convert.ToDecimal(tax) + Convert.ToDecimal(DisCount_txt.Text);
 
-            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, n = n + 25));
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, yPos = yPos + 25));
 
 
 
@@ -697,24 +697,24 @@ namespace SelleBex.Report
             }
             if (valdis > 0)
             {
-                e.Graphics.DrawString("பொருள் தள்ளுபடி  -: " + valdis.ToString("0.00"), new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(5, n = n + 25));
+                e.Graphics.DrawString("பொருள் தள்ளுபடி  -: " + valdis.ToString("0.00"), new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(5, yPos = yPos + 25));
             }
             if (DisCount_txt.Text != "" && DisCount_txt.Text != "0")
             {
                 decimal discount = Convert.ToDecimal(DisCount_txt.Text);
-                e.Graphics.DrawString("தள்ளுபடி      -: " + discount.ToString("0.00"), new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(5, n = n + 25));
+                e.Graphics.DrawString("தள்ளுபடி      -: " + discount.ToString("0.00"), new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(5, yPos = yPos + 25));
             }
 
             // The grand total is read from the final-amount label's text. It must parse as a
             // decimal, and it is centred using the width measured in the same Tahoma 14 bold font
             // used to draw it.
-            decimal t10 = Convert.ToDecimal(FinalAmount1_lbl.Text);
+            decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
 
-            Font f1 = new Font("Tahoma", 14, FontStyle.Bold);
-            float w = e.Graphics.MeasureString("மொத்தம் ₹: " + t10.ToString("0.00"), f1).Width;
+            Font totalFont = new Font("Tahoma", 14, FontStyle.Bold);
+            float w = e.Graphics.MeasureString("மொத்தம் ₹: " + finalAmount.ToString("0.00"), totalFont).Width;
             float ans1 = (e.PageBounds.Width - w) / 2;
             int totalX = Convert.ToInt16(ans1);
-            e.Graphics.DrawString("மொத்தம் ₹: " + t10.ToString("0.00"), new System.Drawing.Font("Tahoma", 14, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(totalX, n = n + 33));
+            e.Graphics.DrawString("மொத்தம் ₹: " + finalAmount.ToString("0.00"), new System.Drawing.Font("Tahoma", 14, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(totalX, yPos = yPos + 33));
 
 
             // The paid and balance lines depend on a single settings row named "Print PaidBalance"
@@ -727,8 +727,8 @@ namespace SelleBex.Report
             {
                 decimal paid11 = Convert.ToDecimal(Paid1_txt.Text);
                 decimal bal = Convert.ToDecimal(Remaining1_txt.Text);
-                e.Graphics.DrawString("செலுத்தியது -: " + paid11.ToString("0.00"), new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(5, n = n + 35));
-                e.Graphics.DrawString("மீதம் -: " + bal.ToString("0.00"), new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(5, n = n + 20));
+                e.Graphics.DrawString("செலுத்தியது -: " + paid11.ToString("0.00"), new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(5, yPos = yPos + 35));
+                e.Graphics.DrawString("மீதம் -: " + bal.ToString("0.00"), new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(5, yPos = yPos + 20));
 
             }
             // The notes block is printed when either description is non-empty. Each non-empty note
@@ -737,25 +737,25 @@ namespace SelleBex.Report
             {
 
 
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new System.Drawing.Font("Courier New", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, n = n + 26));
-                e.Graphics.DrawString("குறிப்பு  ", new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(10, n = n + 22));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new System.Drawing.Font("Courier New", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, yPos = yPos + 26));
+                e.Graphics.DrawString("குறிப்பு  ", new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(10, yPos = yPos + 22));
 
                 if (Description1 != "")
                 {
-                    e.Graphics.DrawString("• ", new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(15, n = n + 28));
+                    e.Graphics.DrawString("• ", new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(15, yPos = yPos + 28));
                     Graphics x = e.Graphics;
                     // Notes wrap within a width of 250 starting at x = 45. The step to the next
                     // bullet is fixed at 28, so a note that wraps onto more than about one extra
                     // line will run into what follows it.
                     SizeF size = x.MeasureString(Description1, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
-                    x.DrawString(Description1, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, n), size), StringFormat.GenericTypographic);
+                    x.DrawString(Description1, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, yPos), size), StringFormat.GenericTypographic);
                 }
                 if (Description2 != "")
                 {
-                    e.Graphics.DrawString("• ", new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(15, n = n + 28));
+                    e.Graphics.DrawString("• ", new System.Drawing.Font("Calibri", 12, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(15, yPos = yPos + 28));
                     Graphics x = e.Graphics;
                     SizeF size = x.MeasureString(Description2, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
-                    x.DrawString(Description2, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, n), size), StringFormat.GenericTypographic);
+                    x.DrawString(Description2, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, yPos), size), StringFormat.GenericTypographic);
                 }
 
             }
@@ -782,10 +782,10 @@ namespace SelleBex.Report
                 float widht3 = (widht1 - widht2) / 2;
                 // The QR is centred using the printable-area width, the same width used for the
                 // logo.
-                e.Graphics.DrawImage(qrCodeImage, widht3, (n = n + 20));
+                e.Graphics.DrawImage(qrCodeImage, widht3, (yPos = yPos + 20));
 
-                n = n + 77;
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new System.Drawing.Font("Courier New", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, n = n + 12));
+                yPos = yPos + 77;
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new System.Drawing.Font("Courier New", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, yPos = yPos + 12));
 
             }
             else if (qramtstatus == "True")
@@ -806,28 +806,28 @@ namespace SelleBex.Report
                 float widht3 = (widht1 - widht2) / 2;
 
 
-                e.Graphics.DrawImage(qrCodeImage, widht3, (n = n + 25));
+                e.Graphics.DrawImage(qrCodeImage, widht3, (yPos = yPos + 25));
 
 
-                n = n + 80;
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new System.Drawing.Font("Courier New", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, n = n + 12));
+                yPos = yPos + 80;
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new System.Drawing.Font("Courier New", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, yPos = yPos + 12));
             }
             else
             {
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new System.Drawing.Font("Courier New", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, n = n + 30));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new System.Drawing.Font("Courier New", 10, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(0, yPos = yPos + 30));
             }
-            Font f2 = new Font("Calibri", 8, FontStyle.Bold);
-            float w1 = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", f2).Width;
+            Font thanksFont = new Font("Calibri", 8, FontStyle.Bold);
+            float w1 = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", thanksFont).Width;
             float ans2 = (e.PageBounds.Width - w1) / 2;
             int thanksX = Convert.ToInt16(ans2);
-            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(thanksX, n = n + 15));
+            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new System.Drawing.Font("Calibri", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(thanksX, yPos = yPos + 15));
 
 
-            Font f3 = new Font("Calibri", 7, FontStyle.Bold);
-            float w2 = e.Graphics.MeasureString("Technology Partner Northwind - 1800 555 0100", f3).Width;
+            Font partnerFont = new Font("Calibri", 7, FontStyle.Bold);
+            float w2 = e.Graphics.MeasureString("Technology Partner Northwind - 1800 555 0100", partnerFont).Width;
             float ans3 = (e.PageBounds.Width - w2) / 2;
             int partnerX = Convert.ToInt16(ans3);
-            e.Graphics.DrawString("Technology Partner Northwind - 1800 555 0100", new System.Drawing.Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(partnerX, n = n + 20));
+            e.Graphics.DrawString("Technology Partner Northwind - 1800 555 0100", new System.Drawing.Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(partnerX, yPos = yPos + 20));
 
             // Resets the row index after the last row; the item loop also sets it to 0 before it
             // starts.
