@@ -47,13 +47,13 @@ namespace SelleBex.Report
                 // area and a 200-unit logo gives an x of 40.
                 float postitionlogo = (e.PageSettings.PrintableArea.Width - ww) / 2;
 
-                int xxll = Convert.ToInt16(postitionlogo);
+                int logoLeft = Convert.ToInt16(postitionlogo);
 
 
 
                 Image img = logoimg;
 
-                e.Graphics.DrawImage(img, xxll, 10);
+                e.Graphics.DrawImage(img, logoLeft, 10);
 
 
                 // The running y position starts below the logo, which is drawn at y 10, so the
@@ -257,9 +257,9 @@ namespace SelleBex.Report
 
                 string amount = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
 
-                double dd = Convert.ToDouble(amount);
+                double rowAmount = Convert.ToDouble(amount);
 
-                string dd1 = dd.ToString("0.00");
+                string rowAmountText = rowAmount.ToString("0.00");
 
                 // The Amount column shows quantity times the rate in cell 1, recomputed rather
                 // than read from the grid's Amount cell, so it ignores any per-line discount; for
@@ -759,8 +759,8 @@ namespace SelleBex.Report
 
             float totalWidthh = (e.PageBounds.Width - headingWidthh) / 2;
 
-            int xx = Convert.ToInt16(totalWidthh);
-            e.Graphics.DrawString("Total ₹: " + finalamount.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(xx, linecount = linecount + 33));
+            int totalLeft = Convert.ToInt16(totalWidthh);
+            e.Graphics.DrawString("Total ₹: " + finalamount.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalLeft, linecount = linecount + 33));
 
 
             string chartColor = "select * from CustomizeSetting_tbl where name ='Print PaidBalance' and status = 'True' ";

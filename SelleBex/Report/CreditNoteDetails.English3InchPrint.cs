@@ -279,7 +279,7 @@ namespace SelleBex.Report
                     e.Graphics.DrawString(ms12.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, Y10, format);
 
                     int y1 = 0;
-                    var item1 = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
+                    var itemName = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
                     var item1string = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
 
 

@@ -201,10 +201,10 @@ namespace SelleBex.Report
                 e.Graphics.DrawString(subamnt1, new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 315, printcnt1, format);
 
                 int length1 = 0;
-                string item1 = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
+                string itemName = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
                 string itemquery = "select tamil from item_tbl where name=@name";
                 SqlCommand itemcmd = new SqlCommand(itemquery, DataBase.con);
-                itemcmd.Parameters.AddWithValue("@name", item1);
+                itemcmd.Parameters.AddWithValue("@name", itemName);
                 SqlDataReader itemdr = itemcmd.ExecuteReader();
                 if (itemdr.Read())
                 {

@@ -179,17 +179,17 @@ namespace SelleBex.Report
 				SizeF layoutRectangle = graphics.MeasureString(productName, new Font(new FontFamily("Calibri"), 7f, FontStyle.Bold), 115);
 				graphics.DrawString(productName, new Font(new FontFamily("Calibri"), 7f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10f, gridY), layoutRectangle), StringFormat.GenericTypographic);
 				nameLength = productName.Length;
-				decimal d = Convert.ToDecimal(nameLength);
+				decimal nameLengthValue = Convert.ToDecimal(nameLength);
 				i++;
 			   a++;
 				// Row spacing follows the character count of the name. 25 or more characters
 				// advance 50, 16 to 24 advance 30, and anything shorter advances 18. For example,
 				// a 20-character name moves the next row down by 30.
-				if (d >= 25m)
+				if (nameLengthValue >= 25m)
 				{
 					gridY += 50;
 				}
-				else if (d >= 16m)
+				else if (nameLengthValue >= 16m)
 				{
 					gridY += 30;
 				}
