@@ -194,10 +194,10 @@ namespace SelleBex.Report
                 // anchor for each column under it.
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["qty"].FormattedValue.ToString(), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 160, i2, format);
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells[1].FormattedValue.ToString(), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 245, i2, format);
-                string dt = (SaleBill1_Grid.Rows[i].Cells["amount"].FormattedValue.ToString());
-                double d1 = System.Convert.ToDouble(dt);
-                String date = d1.ToString("0.00");
-                e.Graphics.DrawString(date, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 330, i2, format);
+                string amountText = (SaleBill1_Grid.Rows[i].Cells["amount"].FormattedValue.ToString());
+                double rowAmount = System.Convert.ToDouble(amountText);
+                String rowAmountText = rowAmount.ToString("0.00");
+                e.Graphics.DrawString(rowAmountText, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 330, i2, format);
                 int content = 0;
 
 
@@ -261,24 +261,24 @@ namespace SelleBex.Report
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, i2));
             e.Graphics.DrawString(finamnt, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, i2 + 15, format);
             e.Graphics.DrawString("எண் : " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, i2 + 15));
-            decimal q1 = 0;
+            decimal qtySum = 0;
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
                 // The totals loops read raw cell Values. An empty cell converts to 0, and
                 // non-numeric text throws.
-                q1 = q1 + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                qtySum = qtySum + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
             }
-            string q = q1.ToString();
-            decimal q2 = System.Convert.ToDecimal(q);
-            e.Graphics.DrawString("எடை : " + q2.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(125, i2 + 15));
+            string qtySumText = qtySum.ToString();
+            decimal totalQty = System.Convert.ToDecimal(qtySumText);
+            e.Graphics.DrawString("எடை : " + totalQty.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(125, i2 + 15));
 
-            decimal a1 = 0;
+            decimal mrpSum = 0;
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
-                a1 = a1 + (System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrp"].Value) * System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value));
+                mrpSum = mrpSum + (System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrp"].Value) * System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value));
             }
-            string a = a1.ToString();
-            decimal mrpTotal = System.Convert.ToDecimal(a);
+            string mrpSumText = mrpSum.ToString();
+            decimal mrpTotal = System.Convert.ToDecimal(mrpSumText);
             string gsts = "";
             string gstsa = "select * from GstSetting_tbl where type = 'Sales'";
             SqlCommand cmdddsq = new SqlCommand(gstsa, DataBase.con);
@@ -583,8 +583,8 @@ namespace SelleBex.Report
                 // so that the conversions below do not throw.
                 DisCount_txt.Text = "0";
             }
-            // For example, a = 500, sumrate = 480 and discount = 10 gives f = 30.
-            decimal f = (System.Convert.ToDecimal(a) - System.Convert.ToDecimal(sumrate) + System.Convert.ToDecimal(DisCount_txt.Text));
+            // For example, mrpSumText = 500, sumrate = 480 and discount = 10 gives f = 30.
+            decimal f = (System.Convert.ToDecimal(mrpSumText) - System.Convert.ToDecimal(sumrate) + System.Convert.ToDecimal(DisCount_txt.Text));
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, i2 = i2 + 25));
 
 
@@ -639,10 +639,10 @@ namespace SelleBex.Report
             if (dr5.Read())
             {
 
-                decimal d11 = System.Convert.ToDecimal(Paid1_txt.Text);
-                decimal d12 = System.Convert.ToDecimal(Remaining1_txt.Text);
-                e.Graphics.DrawString("செலுத்தியது -: " + d11.ToString("0.00"), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(5, i2 = i2 + 35));
-                e.Graphics.DrawString("மீதம் -: " + d12.ToString("0.00"), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(5, i2 = i2 + 20));
+                decimal paidAmount = System.Convert.ToDecimal(Paid1_txt.Text);
+                decimal remainingAmount = System.Convert.ToDecimal(Remaining1_txt.Text);
+                e.Graphics.DrawString("செலுத்தியது -: " + paidAmount.ToString("0.00"), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(5, i2 = i2 + 35));
+                e.Graphics.DrawString("மீதம் -: " + remainingAmount.ToString("0.00"), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(5, i2 = i2 + 20));
             }
 
             //----destcription------------
