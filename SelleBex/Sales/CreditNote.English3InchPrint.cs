@@ -114,10 +114,10 @@ namespace SelleBex.Sales
                     // The font is measured first and then drawn with an identical new Font, so the
                     // text is centred. The same measure-then-centre pattern repeats for every
                     // centred line below.
-                    Font font14 = new Font("Cambria", 15, FontStyle.Bold);
-                    float fontwidth14 = e.Graphics.MeasureString(shopnameE, font14).Width;
-                    float abc14 = (e.PageSettings.PrintableArea.Width - fontwidth14) / 2;
-                    int textLeft = Convert.ToInt16(abc14);
+                    Font lineFont = new Font("Cambria", 15, FontStyle.Bold);
+                    float textWidth = e.Graphics.MeasureString(shopnameE, lineFont).Width;
+                    float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                    int textLeft = Convert.ToInt16(centredX);
 
                     e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top));
                 }
@@ -128,10 +128,10 @@ namespace SelleBex.Sales
             // by 20 and the later lines by 16, so skipped lines leave no gap.
             if (addressE != "")
             {
-                Font font5 = new Font("Calibri", 11, FontStyle.Bold);
-                float fontwidth5 = e.Graphics.MeasureString(addressE, font5).Width;
-                float abc5 = (e.PageSettings.PrintableArea.Width - fontwidth5) / 2;
-                int textLeft = Convert.ToInt16(abc5);
+                Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(addressE, lineFont).Width;
+                float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
 
                 // The first line after the logo or shop name adds 20, which leaves room below the
                 // 15pt bold shop name.
@@ -140,32 +140,32 @@ namespace SelleBex.Sales
 
             if (area2E != "")
             {
-                Font font5 = new Font("Calibri", 11, FontStyle.Bold);
-                float fontwidth5 = e.Graphics.MeasureString(area2E, font5).Width;
-                float abc5 = (e.PageSettings.PrintableArea.Width - fontwidth5) / 2;
-                int textLeft = Convert.ToInt16(abc5);
+                Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(area2E, lineFont).Width;
+                float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
 
                 e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top = top + 16));
             }
 
             if (placeE != "")
             {
-                Font font6 = new Font("Calibri", 11, FontStyle.Bold);
-                float fontwidth6 = e.Graphics.MeasureString(placeE, font6).Width;
-                float abc6 = (e.PageSettings.PrintableArea.Width - fontwidth6) / 2;
-                int textLeft = Convert.ToInt16(abc6);
+                Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(placeE, lineFont).Width;
+                float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
 
                 e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top = top + 16));
             }
 
             if (shopcontactE != "")
             {
-                Font font7 = new Font("Calibri", 11, FontStyle.Bold);
+                Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
                 // The measured string must be exactly the drawn string, including the "Contact : "
                 // prefix, or the centring drifts. The GSTIN line below follows the same rule.
-                float fontwidth7 = e.Graphics.MeasureString("Contact : " + shopcontactE, font7).Width;
-                float abc7 = (e.PageSettings.PrintableArea.Width - fontwidth7) / 2;
-                int textLeft = Convert.ToInt16(abc7);
+                float textWidth = e.Graphics.MeasureString("Contact : " + shopcontactE, lineFont).Width;
+                float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
 
                 e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top = top + 16));
             }
@@ -177,10 +177,10 @@ namespace SelleBex.Sales
             }
             else
             {
-                Font font8 = new Font("Calibri", 11, FontStyle.Bold);
-                float fontwidth8 = e.Graphics.MeasureString("GSTIN : " + gstnoE, font8).Width;
-                float abc8 = (e.PageSettings.PrintableArea.Width - fontwidth8) / 2;
-                int textLeft = Convert.ToInt16(abc8);
+                Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString("GSTIN : " + gstnoE, lineFont).Width;
+                float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
 
                 e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top = top + 16));
 
@@ -195,10 +195,10 @@ namespace SelleBex.Sales
             else
             {
 
-                Font font9 = new Font("Calibri", 11, FontStyle.Bold);
-                float fontwidth9 = e.Graphics.MeasureString(licenseno, font9).Width;
-                float abc9 = (e.PageSettings.PrintableArea.Width - fontwidth9) / 2;
-                int textLeft = Convert.ToInt16(abc9);
+                Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(licenseno, lineFont).Width;
+                float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
 
                 e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top = top + 16));
             }
@@ -226,10 +226,10 @@ namespace SelleBex.Sales
                     }
                     else if (centerleft == "Center")
                     {
-                        Font font10 = new Font("Calibri", 11, FontStyle.Bold);
-                        float fontwidth10 = e.Graphics.MeasureString(content, font10).Width;
-                        float abc10 = (e.PageSettings.PrintableArea.Width - fontwidth10) / 2;
-                        int textLeft = Convert.ToInt16(abc10);
+                        Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                        float textWidth = e.Graphics.MeasureString(content, lineFont).Width;
+                        float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                        int textLeft = Convert.ToInt16(centredX);
 
                         e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, top = top + 17));
 
@@ -848,10 +848,10 @@ namespace SelleBex.Sales
             // The grand total comes from the form label, not from the sums above, and it must
             // parse as a decimal.
             decimal FinalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
-            Font font15 = new Font("Tahoma", 14, FontStyle.Bold);
-            float fontwidth15 = e.Graphics.MeasureString("Total ₹: " + FinalAmount.ToString("0.00"), font15).Width;
-            float abc15 = (e.PageSettings.PrintableArea.Width - fontwidth15) / 2;
-            int totalLeft = Convert.ToInt16(abc15);
+            Font totalFont = new Font("Tahoma", 14, FontStyle.Bold);
+            float totalWidth = e.Graphics.MeasureString("Total ₹: " + FinalAmount.ToString("0.00"), totalFont).Width;
+            float totalX = (e.PageSettings.PrintableArea.Width - totalWidth) / 2;
+            int totalLeft = Convert.ToInt16(totalX);
             e.Graphics.DrawString("Total ₹: " + FinalAmount.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(totalLeft, yPos = yPos + 33));
 
 
@@ -928,16 +928,16 @@ namespace SelleBex.Sales
 
 
 
-                float xy01 = (e.PageSettings.PrintableArea.Width);
+                float pageWidth = (e.PageSettings.PrintableArea.Width);
 
-                float xy1 = qrCodeImage.Width;
+                float qrWidth = qrCodeImage.Width;
                 // This centres the QR code. For example, a printable width of 280 and a QR width
                 // of 66 put it at x = 107.
-                float zy1 = (xy01 - xy1) / 2;
+                float qrX = (pageWidth - qrWidth) / 2;
 
 
 
-                e.Graphics.DrawImage(qrCodeImage, zy1, yPos = yPos + 20);
+                e.Graphics.DrawImage(qrCodeImage, qrX, yPos = yPos + 20);
                 yPos = yPos + 77;
 
                 if (content != null)
@@ -956,10 +956,10 @@ namespace SelleBex.Sales
                         }
                         else if (centerleft == "Center")
                         {
-                            Font font1 = new Font("Calibri", 11, FontStyle.Bold);
-                            float fontwidth1 = e.Graphics.MeasureString(content, font1).Width;
-                            float abc1 = (e.PageSettings.PrintableArea.Width - fontwidth1) / 2;
-                            int textLeft = Convert.ToInt16(abc1);
+                            Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                            float textWidth = e.Graphics.MeasureString(content, lineFont).Width;
+                            float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                            int textLeft = Convert.ToInt16(centredX);
 
                             e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, yPos = yPos + 22));
 
@@ -996,12 +996,12 @@ namespace SelleBex.Sales
 
 
 
-                float xy001 = (e.PageSettings.PrintableArea.Width);
+                float pageWidth = (e.PageSettings.PrintableArea.Width);
 
-                float xy11 = qrCodeImage.Width;
-                float zy11 = (xy001 - xy11) / 2;
+                float qrWidth = qrCodeImage.Width;
+                float qrX = (pageWidth - qrWidth) / 2;
 
-                e.Graphics.DrawImage(qrCodeImage, zy11, yPos = yPos + 25);
+                e.Graphics.DrawImage(qrCodeImage, qrX, yPos = yPos + 25);
 
                 yPos = yPos + 80;
 
@@ -1021,10 +1021,10 @@ namespace SelleBex.Sales
                         }
                         else if (centerleft == "Center")
                         {
-                            Font font2 = new Font("Calibri", 11, FontStyle.Bold);
-                            float fontwidth2 = e.Graphics.MeasureString(content, font2).Width;
-                            float abc2 = (e.PageSettings.PrintableArea.Width - fontwidth2) / 2;
-                            int textLeft = Convert.ToInt16(abc2);
+                            Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                            float textWidth = e.Graphics.MeasureString(content, lineFont).Width;
+                            float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                            int textLeft = Convert.ToInt16(centredX);
 
                             e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, yPos = yPos + 22));
 
@@ -1060,12 +1060,12 @@ namespace SelleBex.Sales
                         }
                         else if (centerleft == "Center")
                         {
-                            Font font3 = new Font("Calibri", 11, FontStyle.Bold);
-                            float fontwidth3 = e.Graphics.MeasureString(content, font3).Width;
-                            float abc3 = (e.PageSettings.PrintableArea.Width - fontwidth3) / 2;
-                            int xx3 = Convert.ToInt16(abc3);
+                            Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                            float textWidth = e.Graphics.MeasureString(content, lineFont).Width;
+                            float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                            int textLeft = Convert.ToInt16(centredX);
 
-                            e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(xx3, yPos = yPos + 22));
+                            e.Graphics.DrawString(content, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(textLeft, yPos = yPos + 22));
 
 
                         }
@@ -1080,23 +1080,23 @@ namespace SelleBex.Sales
 
 
 
-            Font font4 = new Font("Calibri", 8, FontStyle.Bold);
-            float fontwidth4 = e.Graphics.MeasureString("*** Thank You Visit Again ***", font4).Width;
-            float abc4 = (e.PageSettings.PrintableArea.Width - fontwidth4) / 2;
-            int xx4 = Convert.ToInt16(abc4);
+            Font thanksFont = new Font("Calibri", 8, FontStyle.Bold);
+            float thanksWidth = e.Graphics.MeasureString("*** Thank You Visit Again ***", thanksFont).Width;
+            float thanksX = (e.PageSettings.PrintableArea.Width - thanksWidth) / 2;
+            int thanksLeft = Convert.ToInt16(thanksX);
 
-            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(xx4, yPos = yPos + 15));
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(thanksLeft, yPos = yPos + 15));
 
 
-            Font font = new Font("Calibri", 7, FontStyle.Bold);
+            Font partnerFont = new Font("Calibri", 7, FontStyle.Bold);
             // The measured string must stay identical to the drawn string for the line to centre.
-            float fontwidth = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 555 0100", font).Width;
-            float abc = (e.PageSettings.PrintableArea.Width - fontwidth) / 2;
-            int xx = Convert.ToInt16(abc);
+            float partnerWidth = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 555 0100", partnerFont).Width;
+            float partnerX = (e.PageSettings.PrintableArea.Width - partnerWidth) / 2;
+            int partnerLeft = Convert.ToInt16(partnerX);
 
 
 
-            e.Graphics.DrawString("Technology Partner Velnomex - 1800 555 0100", new Font("Calibri", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(xx, yPos = yPos + 20));
+            e.Graphics.DrawString("Technology Partner Velnomex - 1800 555 0100", new Font("Calibri", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(partnerLeft, yPos = yPos + 20));
 
             // Resets the class field i; the item loops also set it to 0 before they start.
             i = 0;

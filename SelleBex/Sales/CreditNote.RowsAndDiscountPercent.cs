@@ -362,11 +362,11 @@ namespace SelleBex.Sales
             decimal halfTax12 = 0;
             decimal halfTax18 = 0;
 
-            decimal hj0 = 0;
-            decimal hj5 = 0;
-            decimal hj12 = 0;
-            decimal hj18 = 0;
-            decimal hj28 = 0;
+            decimal slabAmount0 = 0;
+            decimal slabAmount5 = 0;
+            decimal slabAmount12 = 0;
+            decimal slabAmount18 = 0;
+            decimal slabAmount28 = 0;
 
             decimal halfTax28 = 0;
 
@@ -383,27 +383,27 @@ namespace SelleBex.Sales
                         string gettypefromgrid = SaleBill1_Grid.Rows[i].Cells[17].Value.ToString();
                         if (gettypefromgrid == "0")
                         {
-                            hj0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabAmount0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
 
                         }
                         else if (gettypefromgrid == "5")
                         {
-                            hj5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabAmount5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
 
                         }
                         else if (gettypefromgrid == "12")
                         {
-                            hj12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabAmount12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
 
                         }
                         else if (gettypefromgrid == "18")
                         {
-                            hj18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabAmount18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
 
                         }
                         else if (gettypefromgrid == "28")
                         {
-                            hj28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabAmount28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
 
                         }
                         else
@@ -423,27 +423,27 @@ namespace SelleBex.Sales
                         string getcgstpercfromgrid = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
                         if (getcgstpercfromgrid == "0")
                         {
-                            hj0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabAmount0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
 
                         }
                         else if (getcgstpercfromgrid == "2.5")
                         {
-                            hj5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabAmount5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
 
                         }
                         else if (getcgstpercfromgrid == "6")
                         {
-                            hj12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabAmount12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
 
                         }
                         else if (getcgstpercfromgrid == "9")
                         {
-                            hj18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabAmount18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
 
                         }
                         else if (getcgstpercfromgrid == "14")
                         {
-                            hj28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabAmount28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
 
                         }
                         else
@@ -504,27 +504,27 @@ namespace SelleBex.Sales
                         string gettypefromgrid = SaleBill1_Grid.Rows[i].Cells[17].Value.ToString();
                         if (gettypefromgrid == "0")
                         {
-                            hj0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabAmount0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                         }
                         else if (gettypefromgrid == "5")
                         {
-                            hj5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabAmount5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                         }
                         else if (gettypefromgrid == "12")
                         {
-                            hj12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabAmount12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                         }
                         else if (gettypefromgrid == "18")
                         {
-                            hj18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabAmount18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                         }
                         else if (gettypefromgrid == "28")
                         {
-                            hj28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabAmount28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                         }
                         else
@@ -541,27 +541,27 @@ namespace SelleBex.Sales
                         string getcgstpercfromgrid = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
                         if (getcgstpercfromgrid == "0")
                         {
-                            hj0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabAmount0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                         }
                         else if (getcgstpercfromgrid == "2.5")
                         {
-                            hj5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabAmount5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                         }
                         else if (getcgstpercfromgrid == "6")
                         {
-                            hj12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabAmount12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                         }
                         else if (getcgstpercfromgrid == "9")
                         {
-                            hj18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabAmount18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                         }
                         else if (getcgstpercfromgrid == "14")
                         {
-                            hj28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabAmount28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                         }
                         else
@@ -587,21 +587,21 @@ namespace SelleBex.Sales
 
             // Each slab sum is reduced by the same discount percentage, so the discount is spread
             // across slabs in proportion to their value.
-            decimal taxab0 = Convert.ToDecimal(hj0);
+            decimal taxab0 = Convert.ToDecimal(slabAmount0);
             decimal twoper = taxab0 * discper;
 
             decimal gst0per = twoper / 100;
             gst0taxableamt = taxab0 - gst0per;
 
 
-            decimal taxab5 = Convert.ToDecimal(hj5);
+            decimal taxab5 = Convert.ToDecimal(slabAmount5);
             decimal fiveper = taxab5 * discper;
 
 
             decimal gst5per = fiveper / 100;
             gst5taxableamt = taxab5 - gst5per;
 
-            decimal taxab12 = Convert.ToDecimal(hj12);
+            decimal taxab12 = Convert.ToDecimal(slabAmount12);
             decimal twelveper = taxab12 * discper;
 
 
@@ -609,13 +609,13 @@ namespace SelleBex.Sales
             gst12taxableamt = taxab12 - gst12per;
 
 
-            decimal taxab18 = Convert.ToDecimal(hj18);
+            decimal taxab18 = Convert.ToDecimal(slabAmount18);
             decimal eightper = taxab18 * discper;
 
             decimal gst18per = eightper / 100;
             gst18taxableamt = taxab18 - gst18per;
 
-            decimal taxab28 = Convert.ToDecimal(hj28);
+            decimal taxab28 = Convert.ToDecimal(slabAmount28);
             decimal twentyper = taxab28 * discper;
 
 
@@ -624,7 +624,7 @@ namespace SelleBex.Sales
 
             // The redeemed amount is split between slabs in proportion to their value before each
             // slab's tax calculation below, so an empty slab takes no share.
-            decimal fgh = Convert.ToDecimal(Redeem1_txt.Text);
+            decimal redeem = Convert.ToDecimal(Redeem1_txt.Text);
             decimal slabtotal = gst0taxableamt + gst5taxableamt + gst12taxableamt + gst18taxableamt + gst28taxableamt;
 
             string percentfive = "2.5";
@@ -637,7 +637,7 @@ namespace SelleBex.Sales
                 // Tax contained in a tax-inclusive amount, for one half of the 5% slab. The
                 // redeemed amount is taken off before the tax is worked out. Example: 1050 * 2.5 /
                 // 105 = 25, so taxable5 = 1050 - 50 = 1000.
-                decimal abcf = (Convert.ToDecimal(gst5taxableamt) - (slabtotal == 0 ? 0 : fgh * gst5taxableamt / slabtotal)) * Convert.ToDecimal(percentfive);
+                decimal abcf = (Convert.ToDecimal(gst5taxableamt) - (slabtotal == 0 ? 0 : redeem * gst5taxableamt / slabtotal)) * Convert.ToDecimal(percentfive);
                 halfTax5 = abcf / 105;
                 // halfTax5 is one half of the slab tax, so it is subtracted twice, once for the state
                 // share and once for the central share.
@@ -647,44 +647,44 @@ namespace SelleBex.Sales
             {
                 // Tax on top of an exclusive amount for one half of the 5% slab. Example: 1000 *
                 // 2.5 / 100 = 25 per half.
-                decimal z5per = (Convert.ToDecimal(gst5taxableamt) - (slabtotal == 0 ? 0 : fgh * gst5taxableamt / slabtotal)) * Convert.ToDecimal(percentfive);
+                decimal z5per = (Convert.ToDecimal(gst5taxableamt) - (slabtotal == 0 ? 0 : redeem * gst5taxableamt / slabtotal)) * Convert.ToDecimal(percentfive);
                 halfTax5 = z5per / 100;
                 taxable5 = gst5taxableamt;
             }
             if (gstmethod == "IncludeGst")
             {
-                decimal abcy = (Convert.ToDecimal(gst12taxableamt) - (slabtotal == 0 ? 0 : fgh * gst12taxableamt / slabtotal)) * Convert.ToDecimal(percenttwelve);
+                decimal abcy = (Convert.ToDecimal(gst12taxableamt) - (slabtotal == 0 ? 0 : redeem * gst12taxableamt / slabtotal)) * Convert.ToDecimal(percenttwelve);
                 halfTax12 = abcy / 112;
                 taxable12 = gst12taxableamt - (halfTax12 + halfTax12);
             }
             else if (gstmethod == "ExcludeGst")
             {
-                decimal z12per = (Convert.ToDecimal(gst12taxableamt) - (slabtotal == 0 ? 0 : fgh * gst12taxableamt / slabtotal)) * Convert.ToDecimal(percenttwelve);
+                decimal z12per = (Convert.ToDecimal(gst12taxableamt) - (slabtotal == 0 ? 0 : redeem * gst12taxableamt / slabtotal)) * Convert.ToDecimal(percenttwelve);
                 halfTax12 = z12per / 100;
                 taxable12 = gst12taxableamt;
             }
             if (gstmethod == "IncludeGst")
             {
-                decimal abc = (Convert.ToDecimal(gst18taxableamt) - (slabtotal == 0 ? 0 : fgh * gst18taxableamt / slabtotal)) * Convert.ToDecimal(percenteigth);
+                decimal abc = (Convert.ToDecimal(gst18taxableamt) - (slabtotal == 0 ? 0 : redeem * gst18taxableamt / slabtotal)) * Convert.ToDecimal(percenteigth);
                 halfTax18 = abc / 118;
                 taxable18 = gst18taxableamt - (halfTax18 + halfTax18);
             }
             else if (gstmethod == "ExcludeGst")
             {
-                decimal z18per = (Convert.ToDecimal(gst18taxableamt) - (slabtotal == 0 ? 0 : fgh * gst18taxableamt / slabtotal)) * Convert.ToDecimal(percenteigth);
+                decimal z18per = (Convert.ToDecimal(gst18taxableamt) - (slabtotal == 0 ? 0 : redeem * gst18taxableamt / slabtotal)) * Convert.ToDecimal(percenteigth);
                 halfTax18 = z18per / 100;
                 taxable18 = gst18taxableamt;
             }
 
             if (gstmethod == "IncludeGst")
             {
-                decimal abcd = (Convert.ToDecimal(gst28taxableamt) - (slabtotal == 0 ? 0 : fgh * gst28taxableamt / slabtotal)) * Convert.ToDecimal(percentweenty);
+                decimal abcd = (Convert.ToDecimal(gst28taxableamt) - (slabtotal == 0 ? 0 : redeem * gst28taxableamt / slabtotal)) * Convert.ToDecimal(percentweenty);
                 halfTax28 = abcd / 128;
                 taxable28 = gst28taxableamt - (halfTax28 + halfTax28);
             }
             else if (gstmethod == "ExcludeGst")
             {
-                decimal z28per = (Convert.ToDecimal(gst28taxableamt) - (slabtotal == 0 ? 0 : fgh * gst28taxableamt / slabtotal)) * Convert.ToDecimal(percentweenty);
+                decimal z28per = (Convert.ToDecimal(gst28taxableamt) - (slabtotal == 0 ? 0 : redeem * gst28taxableamt / slabtotal)) * Convert.ToDecimal(percentweenty);
                 halfTax28 = z28per / 100;
                 taxable28 = gst28taxableamt;
             }
@@ -722,23 +722,23 @@ namespace SelleBex.Sales
             {
                 // Inter-state tax is the full slab rate, so each half-tax is doubled. Example: 25
                 // becomes 50 for the 5% slab.
-                decimal xyz = finalsgstamt * 2;
-                IGSTTot = xyz.ToString("0.00");
+                decimal totalIgst = finalsgstamt * 2;
+                IGSTTot = totalIgst.ToString("0.00");
 
-                TotIgst_txt.Text = xyz.ToString("0.00");
+                TotIgst_txt.Text = totalIgst.ToString("0.00");
                 CGSTTot_txt.Text = "0.00";
                 SGSTTot_txt.Text = "0.00";
 
 
-                decimal xyuz = halfTax5 * 2;
-                decimal xzyuz = halfTax12 * 2;
-                decimal zyzz = halfTax18 * 2;
-                decimal fgsfd = halfTax28 * 2;
+                decimal igst5 = halfTax5 * 2;
+                decimal igst12 = halfTax12 * 2;
+                decimal igst18 = halfTax18 * 2;
+                decimal igst28 = halfTax28 * 2;
                 IGST0_txt.Text = "0.00";
-                IGST5_txt.Text = xyuz.ToString("0.00");
-                IGST12_txt.Text = xzyuz.ToString("0.00");
-                IGST18_txt.Text = zyzz.ToString("0.00");
-                IGST28_txt.Text = fgsfd.ToString("0.00");
+                IGST5_txt.Text = igst5.ToString("0.00");
+                IGST12_txt.Text = igst12.ToString("0.00");
+                IGST18_txt.Text = igst18.ToString("0.00");
+                IGST28_txt.Text = igst28.ToString("0.00");
 
                 SGST0_txt.Text = "0";
                 SGST6_txt.Text = "0";
@@ -761,8 +761,8 @@ namespace SelleBex.Sales
             {
                 // Tax-inclusive taxable total = amount after discount and redemption, minus both
                 // tax halves.
-                decimal ddww = Convert.ToDecimal(taxamt) - Convert.ToDecimal(finalsgstamt) - Convert.ToDecimal(finalsgstamt);
-                FinalTaxable_txt.Text = ddww.ToString("0.00");
+                decimal finalTaxable = Convert.ToDecimal(taxamt) - Convert.ToDecimal(finalsgstamt) - Convert.ToDecimal(finalsgstamt);
+                FinalTaxable_txt.Text = finalTaxable.ToString("0.00");
 
                 if (RoundOff1_txt.Text == "")
                 {
@@ -775,12 +775,12 @@ namespace SelleBex.Sales
 
                 // Tax-exclusive net = taxable after discount and redemption, plus both tax halves.
                 // The net is rounded to whole units, and the difference is shown as round-off.
-                decimal ddww = Convert.ToDecimal(FinalTaxable_txt.Text) + Convert.ToDecimal(finalsgstamt) +Convert.ToDecimal(finalsgstamt);
-                NetAmount1_txt.Text = ddww.ToString("0");
+                decimal igstNetAmount = Convert.ToDecimal(FinalTaxable_txt.Text) + Convert.ToDecimal(finalsgstamt) +Convert.ToDecimal(finalsgstamt);
+                NetAmount1_txt.Text = igstNetAmount.ToString("0");
 
                 // The round-off is the rounded net minus the exact net. Example: 1049.60 becomes
                 // 1050, so round-off = 0.40.
-                decimal roundOff = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(ddww);
+                decimal roundOff = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(igstNetAmount);
                 RoundOff1_txt.Text = roundOff.ToString("0.00");
 
                 if (PayType_combo.Text == "Credit")
@@ -791,7 +791,7 @@ namespace SelleBex.Sales
                     else
                     {
                         Paid1_txt.Text = "0";
-                        Remaining1_txt.Text = ddww.ToString("0.00");
+                        Remaining1_txt.Text = igstNetAmount.ToString("0.00");
                     }
                 }
                 else if (PayType_combo.Text == "Other")
@@ -799,11 +799,11 @@ namespace SelleBex.Sales
                 }
                 else
                 {
-                    Paid1_txt.Text = ddww.ToString("0");
+                    Paid1_txt.Text = igstNetAmount.ToString("0");
                     Remaining1_txt.Text = "0";
                 }
 
-                FinalAmount1_lbl.Text = ddww.ToString("0");
+                FinalAmount1_lbl.Text = igstNetAmount.ToString("0");
 
             }
 
