@@ -37,8 +37,8 @@ namespace SelleBex.Sales
                         // / 1000 = 5.00.
                         string fValue = totalAmount.ToString();
                         decimal TotalAmt = Convert.ToDecimal(fValue);
-                        decimal abv = Convert.ToDecimal(Discount1_txt.Text) * 100;
-                        decimal traner = abv / Convert.ToDecimal(TotalAmt);
+                        decimal discountTimes100 = Convert.ToDecimal(Discount1_txt.Text) * 100;
+                        decimal traner = discountTimes100 / Convert.ToDecimal(TotalAmt);
                         DiscountPerc_txt.Text = traner.ToString("0.00");
                     }
                     else
@@ -107,8 +107,8 @@ namespace SelleBex.Sales
                         string fValue = totalAmount.ToString();
                         decimal TotalAmt = Convert.ToDecimal(fValue);
 
-                        decimal aaba = Convert.ToDecimal(TotalAmt) * Convert.ToDecimal(DiscountPerc_txt.Text);
-                        decimal edfr = aaba / 100;
+                        decimal scaledDiscount = Convert.ToDecimal(TotalAmt) * Convert.ToDecimal(DiscountPerc_txt.Text);
+                        decimal discountAmount = scaledDiscount / 100;
                         // The net amount subtracts both the entered discount and the redeem amount
                         // from the row total. It is then shown as a whole number.
                         afterDiscount = TotalAmt - Convert.ToDecimal(Discount1_txt.Text) - Convert.ToDecimal(Redeem1_txt.Text);
@@ -164,8 +164,8 @@ namespace SelleBex.Sales
                         }
                         decimal fValue = Convert.ToDecimal(TotTaxable_txt.Text);
 
-                        decimal aaba = Convert.ToDecimal(fValue) * Convert.ToDecimal(DiscountPerc_txt.Text);
-                        decimal edfr = aaba / 100;
+                        decimal scaledDiscount = Convert.ToDecimal(fValue) * Convert.ToDecimal(DiscountPerc_txt.Text);
+                        decimal discountAmount = scaledDiscount / 100;
                         // The final taxable value here is the total taxable minus the discount and
                         // redeem amounts, before tax.
                         afterDiscount = fValue - Convert.ToDecimal(Discount1_txt.Text) - Convert.ToDecimal(Redeem1_txt.Text);

@@ -186,10 +186,10 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("BillNo :", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, ypos = ypos + 13));
             e.Graphics.DrawString(serialno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(5, ypos = ypos + 13));
             var time = DateTime.Now;
-            string tt = time.ToLongTimeString();
+            string timeText = time.ToLongTimeString();
             // Time is drawn 12 pixels above the current line, which puts it beside the bill-number
             // label in the right column. It is the time of printing, not a stored value.
-            e.Graphics.DrawString("Time :" + tt, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(230, ypos - 12));
+            e.Graphics.DrawString("Time :" + timeText, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(230, ypos - 12));
             // The date comes from the picker's displayed text. That text must parse as a date
             // under the current culture, or Convert.ToDateTime throws.
             DateTime now = Convert.ToDateTime(dateTimePicker1.Text);
@@ -251,30 +251,30 @@ namespace SelleBex.Sales
                 hsnreader1.Close();
                 // Price is converted with Convert.ToDecimal on the cell's formatted text. An empty
                 // or non-numeric cell throws.
-                decimal sinp = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                string sin = sinp.ToString("0.00");
+                decimal price = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
+                string priceText = price.ToString("0.00");
                 // format is a form-level StringFormat. The numeric columns use x as their
                 // alignment anchor, so its alignment setting decides where the figures land.
-                e.Graphics.DrawString(sin, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 245, ypos11, format);
-                decimal sp = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
-                string mrpText = sp.ToString("0.00");
+                e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 245, ypos11, format);
+                decimal mrp = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
+                string mrpText = mrp.ToString("0.00");
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 170, ypos11, format);
-                string amta22 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();//for amountpr double value
-                double amta = System.Convert.ToDouble(amta22);
-                string amta11 = amta.ToString("0.00");
+                string amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();//for amountpr double value
+                double rowAmount = System.Convert.ToDouble(amountText);
+                string amta11 = rowAmount.ToString("0.00");
                 // The printed row amount is recomputed as Qty × Price rather than taken from the
                 // Amount cell. For example, 3 × 45.50 prints as 136.50.
-                decimal amt21 = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * sinp;
+                decimal amt21 = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * price;
                 e.Graphics.DrawString(amt21.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, ypos11, format);
                 int len = 0;
-                string test = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 Graphics g = e.Graphics;
 
                 // The product name wraps inside a box 128 pixels wide, so long names run onto
                 // extra lines within the item column.
-                SizeF size = g.MeasureString(test, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 128);
-                g.DrawString(test, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, ypos11), size), StringFormat.GenericTypographic);
-                len = test.Length;
+                SizeF size = g.MeasureString(productName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 128);
+                g.DrawString(productName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, ypos11), size), StringFormat.GenericTypographic);
+                len = productName.Length;
                 decimal length = System.Convert.ToDecimal(len);
 
                 // Row height is chosen from character count, not from the measured wrap height. 30
@@ -294,33 +294,33 @@ namespace SelleBex.Sales
                     ypos11 += 18;
                 }
                 string amt = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
-                string dp = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
+                string discountPercText = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
                 decimal amtchk = System.Convert.ToDecimal(amt);
                 // The discount line is added only for rows whose discount amount is positive. It
                 // takes 12 pixels more: the percentage on the left and the amount with a trailing
                 // "-" in the amount column.
                 if (amtchk > 0)
                 {
-                    e.Graphics.DrawString("Dis% :" + dp, new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, ypos11);
-                    string dec = amtchk.ToString("0.00");
-                    e.Graphics.DrawString(dec + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 330, ypos11, format);
+                    e.Graphics.DrawString("Dis% :" + discountPercText, new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, ypos11);
+                    string rowDiscountText = amtchk.ToString("0.00");
+                    e.Graphics.DrawString(rowDiscountText + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 330, ypos11, format);
                     ypos11 += 12;
                 }
             }
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, ypos11));
             e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, ypos11 + 15));
-            decimal ans;
-            ans = 0;
+            decimal qtyTotal;
+            qtyTotal = 0;
             // Column index 7 is read as the quantity in the totals below. Reordering the grid
             // columns changes these sums.
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
                 // Convert.ToDecimal turns a null cell value into 0.
-                ans += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value);
+                qtyTotal += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value);
             }
 
-            string ans1 = ans.ToString();
-            decimal ansstring = System.Convert.ToDecimal(ans1);
+            string qtyTotalText = qtyTotal.ToString();
+            decimal ansstring = System.Convert.ToDecimal(qtyTotalText);
             e.Graphics.DrawString("T.Qty -: " + ansstring.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(145, ypos11 + 15));
 
             decimal totalamountnew;
