@@ -30,43 +30,43 @@ namespace SelleBex.Report
             if (shopnameE != "")
             {
                 Font lineFont = new Font("Cambria", 14, FontStyle.Bold);
-                float ss = e.Graphics.MeasureString(shopnameE, lineFont).Width;
+                float textWidth = e.Graphics.MeasureString(shopnameE, lineFont).Width;
                 // Centres the text on the page: start = (page width - text width) / 2. For
                 // example, a 300-wide name on an 850-wide page starts at 275.
-                float sp = (e.PageBounds.Width - ss) / 2;
-                int start = Convert.ToInt16(sp);
+                float centredX = (e.PageBounds.Width - textWidth) / 2;
+                int start = Convert.ToInt16(centredX);
                 e.Graphics.DrawString(shopnameE, new Font("Cambria", 14, FontStyle.Bold), Brushes.Black, new Point(start, top));
             }
             if (addressE != "")
             {
                 Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
-                float ss = e.Graphics.MeasureString(addressE, lineFont).Width;
-                float sp = (e.PageBounds.Width - ss) / 2;
-                int start = Convert.ToInt16(sp);
+                float textWidth = e.Graphics.MeasureString(addressE, lineFont).Width;
+                float centredX = (e.PageBounds.Width - textWidth) / 2;
+                int start = Convert.ToInt16(centredX);
                 e.Graphics.DrawString(addressE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 20));
             }
             if (area2E != "")
             {
                 Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
-                float ss = e.Graphics.MeasureString(area2E, lineFont).Width;
-                float sp = (e.PageBounds.Width - ss) / 2;
-                int start = Convert.ToInt16(sp);
+                float textWidth = e.Graphics.MeasureString(area2E, lineFont).Width;
+                float centredX = (e.PageBounds.Width - textWidth) / 2;
+                int start = Convert.ToInt16(centredX);
                 e.Graphics.DrawString(area2E, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));
             }
             if (placeE != "")
             {
                 Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
-                float ss = e.Graphics.MeasureString(placeE, lineFont).Width;
-                float sp = (e.PageBounds.Width - ss) / 2;
-                int start = Convert.ToInt16(sp);
+                float textWidth = e.Graphics.MeasureString(placeE, lineFont).Width;
+                float centredX = (e.PageBounds.Width - textWidth) / 2;
+                int start = Convert.ToInt16(centredX);
                 e.Graphics.DrawString(placeE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));
             }
             if (shopcontactE != "")
             {
                 Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
-                float ss = e.Graphics.MeasureString("Contact : " + shopcontactE, lineFont).Width;
-                float sp = (e.PageBounds.Width - ss) / 2;
-                int start = Convert.ToInt16(sp);
+                float textWidth = e.Graphics.MeasureString("Contact : " + shopcontactE, lineFont).Width;
+                float centredX = (e.PageBounds.Width - textWidth) / 2;
+                int start = Convert.ToInt16(centredX);
                 e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));
             }
             // A GSTIN of empty or "0" counts as absent and prints no line. The licence number
@@ -78,9 +78,9 @@ namespace SelleBex.Report
             else
             {
                 Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
-                float ss = e.Graphics.MeasureString("GSTIN : " + gstnoE, lineFont).Width;
-                float sp = (e.PageBounds.Width - ss) / 2;
-                int start = Convert.ToInt16(sp);
+                float textWidth = e.Graphics.MeasureString("GSTIN : " + gstnoE, lineFont).Width;
+                float centredX = (e.PageBounds.Width - textWidth) / 2;
+                int start = Convert.ToInt16(centredX);
                 e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));
             }
             if (licenseno == "" || licenseno == "0")
@@ -90,30 +90,30 @@ namespace SelleBex.Report
             else
             {
                 Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
-                float ss = e.Graphics.MeasureString(licenseno, lineFont).Width;
-                float sp = (e.PageBounds.Width - ss) / 2;
-                int start = Convert.ToInt16(sp);
+                float textWidth = e.Graphics.MeasureString(licenseno, lineFont).Width;
+                float centredX = (e.PageBounds.Width - textWidth) / 2;
+                int start = Convert.ToInt16(centredX);
                 e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(start, top += 16));
             }
             e.Graphics.DrawString("Party Details:", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(20, 145));
 
 
-            string cus = "";
+            string customerName = "";
             if (checkBox5.Checked)
             {
-                cus = CustomerNm_txt.Text;
+                customerName = CustomerNm_txt.Text;
             }
             else
             {
-                cus = CustomerNm_txt.Text;
+                customerName = CustomerNm_txt.Text;
             }
-            e.Graphics.DrawString(cus, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(35, 165));
+            e.Graphics.DrawString(customerName, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(35, 165));
 
             // When checkBox5 is checked, the address is looked up by the customer's name. The
             // first matching row wins, and no match prints an empty address.
             if (checkBox5.Checked)
             {
-                string cusadd = "";
+                string customerAddress = "";
                 string cuscontact = "";
 
                 string csscus = "select * from CustomerCard_tbl where name=@name";
@@ -124,16 +124,16 @@ namespace SelleBex.Report
 
                 if (sdose.Read())
                 {
-                    cusadd = sdose["addres"].ToString();
+                    customerAddress = sdose["addres"].ToString();
                     cuscontact = sdose["contact"].ToString();
                 }
                 sdose.Close();
                 Graphics gp = e.Graphics;
                 // Measuring with a width of 280 lets the address wrap within a 280-wide box under
                 // the name.
-                SizeF sp1 = gp.MeasureString(cusadd, new System.Drawing.Font(new FontFamily("Cambria"), 8, System.Drawing.FontStyle.Bold), 280);
-                gp.DrawString(cusadd, new System.Drawing.Font(new FontFamily("Cambria"), 8, System.Drawing.FontStyle.Bold), Brushes.Black,
-                new RectangleF(new PointF(37, 180), sp1), System.Drawing.StringFormat.GenericTypographic);
+                SizeF addressArea = gp.MeasureString(customerAddress, new System.Drawing.Font(new FontFamily("Cambria"), 8, System.Drawing.FontStyle.Bold), 280);
+                gp.DrawString(customerAddress, new System.Drawing.Font(new FontFamily("Cambria"), 8, System.Drawing.FontStyle.Bold), Brushes.Black,
+                new RectangleF(new PointF(37, 180), addressArea), System.Drawing.StringFormat.GenericTypographic);
             }
 
 
@@ -156,9 +156,9 @@ namespace SelleBex.Report
             {
                 netqty += Convert.ToDecimal(SaleBill1_Grid.Rows[ss].Cells["Qty"].Value);
             }
-            string nett = netqty.ToString();
-            decimal plss = Convert.ToDecimal(nett);
-            e.Graphics.DrawString("Total Qty : " + plss.ToString("0.00"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(250, 676));
+            string totalQtyText = netqty.ToString();
+            decimal totalQty = Convert.ToDecimal(totalQtyText);
+            e.Graphics.DrawString("Total Qty : " + totalQty.ToString("0.00"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(250, 676));
 
             // An empty final amount is set to "0" so the decimal conversion below does not throw.
             // This also changes the label shown on the form.
@@ -168,98 +168,98 @@ namespace SelleBex.Report
             }
             if (CustomerNm_txt.Text == "")
             {
-                decimal y = Convert.ToDecimal(FinalAmount1_lbl.Text);
+                decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
                 e.Graphics.DrawString("Amount In Words ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(20, 707));
                 // Convert.ToInt32 rounds to the nearest even integer, so 100.50 becomes "100" in
                 // words and 101.50 becomes "102". Paise are never spelled out.
-                string amountInWords = ConvertNumbertoWords(Convert.ToInt32(y));
+                string amountInWords = ConvertNumbertoWords(Convert.ToInt32(finalAmount));
                 Graphics gp = e.Graphics;
-                SizeF sp = gp.MeasureString(amountInWords + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), 277);
+                SizeF wordsArea = gp.MeasureString(amountInWords + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), 277);
                 gp.DrawString(amountInWords + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), Brushes.Black,
-                new RectangleF(new PointF(22, 730), sp), System.Drawing.StringFormat.GenericTypographic);
+                new RectangleF(new PointF(22, 730), wordsArea), System.Drawing.StringFormat.GenericTypographic);
             }
             else
             {
                 // For a named customer, the opening amount, credit-note total and payments are
-                // read and combined into cfg. Empty or NULL results fall back to "0" so the
+                // read and combined into customerBalance. Empty or NULL results fall back to "0" so the
                 // conversions succeed. Only FinalAmount1_lbl feeds the words printed here.
-                string bas = "";
-                string SSs = "select * from CustomerCard_tbl where name=@name";
-                SqlCommand bass = new SqlCommand(SSs, DataBase.con);
-                bass.Parameters.AddWithValue("@name", CustomerNm_txt.Text);
+                string openingBalance = "";
+                string cardQuery = "select * from CustomerCard_tbl where name=@name";
+                SqlCommand cardCmd = new SqlCommand(cardQuery, DataBase.con);
+                cardCmd.Parameters.AddWithValue("@name", CustomerNm_txt.Text);
 
-                SqlDataReader sds = bass.ExecuteReader();
+                SqlDataReader cardReader = cardCmd.ExecuteReader();
 
-                if (sds.Read())
+                if (cardReader.Read())
                 {
-                    bas = sds["opnamnt"].ToString();
+                    openingBalance = cardReader["opnamnt"].ToString();
                 }
-                sds.Close();
-                if (bas == "")
+                cardReader.Close();
+                if (openingBalance == "")
                 {
-                    bas = "0";
+                    openingBalance = "0";
                 }
 
-                string bqst = "";
-                string qwqs = "select * from CreditNoteRound_tbl where cusname=@cusname";
-                SqlCommand qwqss = new SqlCommand(qwqs, DataBase.con);
-                qwqss.Parameters.AddWithValue("@cusname", CustomerNm_txt.Text);
+                string lastNoteId = "";
+                string noteQuery = "select * from CreditNoteRound_tbl where cusname=@cusname";
+                SqlCommand noteCmd = new SqlCommand(noteQuery, DataBase.con);
+                noteCmd.Parameters.AddWithValue("@cusname", CustomerNm_txt.Text);
 
-                SqlDataReader qqwsqq = qwqss.ExecuteReader();
+                SqlDataReader noteReader = noteCmd.ExecuteReader();
 
-                if (qqwsqq.Read())
+                if (noteReader.Read())
                 {
-                    bqst = qqwsqq["id"].ToString();
+                    lastNoteId = noteReader["id"].ToString();
                 }
-                qqwsqq.Close();
-                if (bqst == "")
+                noteReader.Close();
+                if (lastNoteId == "")
                 {
-                    bqst = "0";
+                    lastNoteId = "0";
                 }
-                string rdss = "";
-                string sqosaq = "select sum(finalamount) from CreditNoteRound_tbl where cusname=@cusname and cashtype='Credit' ";
-                SqlCommand hhss = new SqlCommand(sqosaq, DataBase.con);
-                hhss.Parameters.AddWithValue("@cusname", CustomerNm_txt.Text);
+                string creditTotal = "";
+                string creditQuery = "select sum(finalamount) from CreditNoteRound_tbl where cusname=@cusname and cashtype='Credit' ";
+                SqlCommand creditCmd = new SqlCommand(creditQuery, DataBase.con);
+                creditCmd.Parameters.AddWithValue("@cusname", CustomerNm_txt.Text);
 
-                SqlDataReader nass = hhss.ExecuteReader();
+                SqlDataReader creditReader = creditCmd.ExecuteReader();
 
-                if (nass.Read())
+                if (creditReader.Read())
                 {
-                    rdss = nass[0].ToString();
+                    creditTotal = creditReader[0].ToString();
                 }
-                nass.Close();
-                if (rdss == "")
+                creditReader.Close();
+                if (creditTotal == "")
                 {
-                    rdss = "0";
+                    creditTotal = "0";
                 }
-                string bcls = "";
+                string paymentsTotal = "";
 
-                string bdas = "select sum(amount) from SalesPayment_tbl where name=@name";
-                SqlCommand aass = new SqlCommand(bdas, DataBase.con);
-                aass.Parameters.AddWithValue("@name", CustomerNm_txt.Text);
+                string paymentQuery = "select sum(amount) from SalesPayment_tbl where name=@name";
+                SqlCommand paymentCmd = new SqlCommand(paymentQuery, DataBase.con);
+                paymentCmd.Parameters.AddWithValue("@name", CustomerNm_txt.Text);
 
-                SqlDataReader bdsc = aass.ExecuteReader();
+                SqlDataReader paymentReader = paymentCmd.ExecuteReader();
 
-                if (bdsc.Read())
+                if (paymentReader.Read())
                 {
-                    bcls = bdsc[0].ToString();
+                    paymentsTotal = paymentReader[0].ToString();
                 }
-                bdsc.Close();
-                if (bcls == "")
+                paymentReader.Close();
+                if (paymentsTotal == "")
                 {
-                    bcls = "0";
+                    paymentsTotal = "0";
                 }
 
                 // For example, credit notes 5000 plus opening 1000 minus payments 4500 gives 1500.
-                decimal cfg = Convert.ToDecimal(rdss) + Convert.ToDecimal(bas) - Convert.ToDecimal(bcls);
+                decimal customerBalance = Convert.ToDecimal(creditTotal) + Convert.ToDecimal(openingBalance) - Convert.ToDecimal(paymentsTotal);
 
-                decimal y = Convert.ToDecimal(FinalAmount1_lbl.Text);
+                decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
                 e.Graphics.DrawString("Amount In Words ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(20, 707));
-                string amountInWords = ConvertNumbertoWords(Convert.ToInt32(y));
+                string amountInWords = ConvertNumbertoWords(Convert.ToInt32(finalAmount));
                 Graphics gp = e.Graphics;
-                SizeF sp = gp.MeasureString(amountInWords + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), 277);
+                SizeF wordsArea = gp.MeasureString(amountInWords + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), 277);
                 gp.DrawString(amountInWords + " ONLY.", new System.Drawing.Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), Brushes.Black,
-                new RectangleF(new PointF(22, 730), sp), System.Drawing.StringFormat.GenericTypographic);
+                new RectangleF(new PointF(22, 730), wordsArea), System.Drawing.StringFormat.GenericTypographic);
             }
 
             e.Graphics.DrawString("Taxable ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(360, 707));
