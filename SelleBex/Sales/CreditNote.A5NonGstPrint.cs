@@ -138,7 +138,7 @@ namespace SelleBex.Sales
                 Graphics G1 = e.Graphics;
                 // The address wraps within 260 units of width, starting at y 180, so a long
                 // address can run into the contact line at y 195.
-                SizeF a1 = G1.MeasureString(adress,
+                SizeF addressArea = G1.MeasureString(adress,
                                new Font(new FontFamily("Cambria"),
                                8, FontStyle.Bold),
                                260);
@@ -146,7 +146,7 @@ namespace SelleBex.Sales
                 G1.DrawString(adress, new Font(new FontFamily("Cambria"),
                               8, FontStyle.Bold),
                               Brushes.Black,
-                              new RectangleF(new PointF(37, 180), a1),
+                              new RectangleF(new PointF(37, 180), addressArea),
                               StringFormat.GenericTypographic);
 
                 e.Graphics.DrawString(contact, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(35, 195));
@@ -170,11 +170,11 @@ namespace SelleBex.Sales
                 totalQty = totalQty + Convert.ToDecimal(SaleBill1_Grid.Rows[i1].Cells["Qty"].Value);
 
             }
-            string pppp = totalQty.ToString();
-            decimal ppp = Convert.ToDecimal(pppp);
+            string totalQtyText = totalQty.ToString();
+            decimal totalQtyValue = Convert.ToDecimal(totalQtyText);
             // The total quantity is always printed with two decimals. For example, 3 items of 1.5
             // print as 4.50.
-            e.Graphics.DrawString("Total Qty : " + ppp.ToString("0.00"), new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(250, 676));
+            e.Graphics.DrawString("Total Qty : " + totalQtyValue.ToString("0.00"), new System.Drawing.Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(250, 676));
             // This writes "0" into the on-screen label as well as using it for printing, so the
             // Convert.ToDecimal below has a number to parse.
             if (FinalAmount1_lbl.Text == "")
@@ -325,9 +325,9 @@ namespace SelleBex.Sales
                 }
                 sdr2.Close();
 
-                string name1 = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
-                string name2 = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
-                string name4 = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                string qtyText = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
+                string priceText = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
+                string amountText = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
                 string tttt = "0";
                 string rtamount = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
 
@@ -337,21 +337,21 @@ namespace SelleBex.Sales
                 int count = productname1.Length;
 
                 Graphics G3 = e.Graphics;
-                SizeF a3 = G3.MeasureString(productname1,
+                SizeF nameArea = G3.MeasureString(productname1,
                                new Font(new FontFamily("Calibri"),
                                8, FontStyle.Bold),
                                180);
                 G3.DrawString(productname1, new Font(new FontFamily("Calibri"),
                               8, FontStyle.Bold),
                               Brushes.Black,
-                              new RectangleF(new PointF(50, y2), a3),
+                              new RectangleF(new PointF(50, y2), nameArea),
                               StringFormat.GenericTypographic);
 
                 // The HSN comes from the first Item_tbl row whose name matches the product name.
                 // If there is no such row, the HSN stays empty.
                 e.Graphics.DrawString(hsn, new System.Drawing.Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 285, y2, format);
-                e.Graphics.DrawString(name1, new System.Drawing.Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 350, y2, format);
-                e.Graphics.DrawString(name2, new Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 420, y2, format);
+                e.Graphics.DrawString(qtyText, new System.Drawing.Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 350, y2, format);
+                e.Graphics.DrawString(priceText, new Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 420, y2, format);
                 // This column always prints "0".
                 e.Graphics.DrawString(tttt, new Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 485, y2, format);
                 e.Graphics.DrawString(rtamount, new Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 570, y2, format);
