@@ -181,31 +181,31 @@ namespace SelleBex.Sales
                                     // CurDis_txt is a percentage taken off the amount before tax
                                     // is backed out. For example, 118 at 10% gives a discount of
                                     // 11.80 and leaves 106.20.
-                                    decimal dd = Convert.ToDecimal(amt2) * Convert.ToDecimal(CurDis_txt.Text);
-                                    decimal di = dd / 100;
-                                    decimal pp = Convert.ToDecimal(amt2) - di;
+                                    decimal amountTimesDiscPerc = Convert.ToDecimal(amt2) * Convert.ToDecimal(CurDis_txt.Text);
+                                    decimal di = amountTimesDiscPerc / 100;
+                                    decimal discountedAmount = Convert.ToDecimal(amt2) - di;
                                     SaleBill1_Grid.Rows[newRowIndex].Cells["discountamt"].Value = di.ToString("0.00");
-                                    decimal gg = Convert.ToDecimal(getcgstperc) * pp;
-                                    decimal cg = gg / (100 + gstfinep);
+                                    decimal cgstRateTimesAmount = Convert.ToDecimal(getcgstperc) * discountedAmount;
+                                    decimal cg = cgstRateTimesAmount / (100 + gstfinep);
                                     SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value = cg.ToString("0.000");
-                                    decimal ss = Convert.ToDecimal(getsgstperc) * pp;
-                                    decimal sg = ss / (100 + gstfinep);
+                                    decimal sgstRateTimesAmount = Convert.ToDecimal(getsgstperc) * discountedAmount;
+                                    decimal sg = sgstRateTimesAmount / (100 + gstfinep);
                                     SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value = sg.ToString("0.000");
-                                    decimal ii = Convert.ToDecimal(getigstperc) * pp;
-                                    decimal ig = ii / (100 + gstfinep);
+                                    decimal igstRateTimesAmount = Convert.ToDecimal(getigstperc) * discountedAmount;
+                                    decimal ig = igstRateTimesAmount / (100 + gstfinep);
                                     SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value = ig.ToString("0.000");
-                                    decimal fg = Convert.ToDecimal(getcessperc) * pp;
-                                    decimal cd = fg / (100 + gstfinep);
-                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value = cd.ToString("0.000");
+                                    decimal cessRateTimesAmount = Convert.ToDecimal(getcessperc) * discountedAmount;
+                                    decimal cessAmt = cessRateTimesAmount / (100 + gstfinep);
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value = cessAmt.ToString("0.000");
                                     // The taxable value is worked from the tax amounts already
                                     // rounded to three places, so taxable plus taxes adds back to
-                                    // pp to within rounding.
-                                    decimal TAXABLEamt = (Convert.ToDecimal(pp) - (Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value)));
+                                    // discountedAmount to within rounding.
+                                    decimal TAXABLEamt = (Convert.ToDecimal(discountedAmount) - (Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value)));
                                     SaleBill1_Grid.Rows[newRowIndex].Cells["taxable"].Value = TAXABLEamt.ToString("0.00");
-                                    decimal ff = pp;
+                                    decimal discountedAmountCopy = discountedAmount;
                                     // Amount1_txt is overwritten with the discounted amount. The
                                     // grid cell keeps the undiscounted amt2.
-                                    Amount1_txt.Text = ff.ToString("0.00");
+                                    Amount1_txt.Text = discountedAmountCopy.ToString("0.00");
                                     // All three GST amounts are computed first, and then only the
                                     // set that applies is kept. IGST is used when the box is
                                     // checked; otherwise CGST and SGST are used.
@@ -227,18 +227,18 @@ namespace SelleBex.Sales
                                     // With tax added on top, each share is amount × rate ÷ 100.
                                     // Example: 100 at 9% gives 9.00. CGST, SGST and cess are
                                     // rounded to two places here, while IGST is rounded to three.
-                                    decimal a = Convert.ToDecimal(amt2) * Convert.ToDecimal(getcgstperc);
-                                    decimal b = a / 100;
-                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value = b.ToString("0.00");
-                                    decimal c = Convert.ToDecimal(amt2) * Convert.ToDecimal(getsgstperc);
-                                    decimal d = c / 100;
-                                    SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value = d.ToString("0.00");
-                                    decimal e1 = Convert.ToDecimal(amt2) * Convert.ToDecimal(getigstperc);
-                                    decimal f = e1 / 100;
-                                    SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value = f.ToString("0.000");
-                                    decimal h = Convert.ToDecimal(amt2) * Convert.ToDecimal(getcessperc);
-                                    decimal j = h / 100;
-                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value = j.ToString("0.00");
+                                    decimal cgstRateTimesAmount = Convert.ToDecimal(amt2) * Convert.ToDecimal(getcgstperc);
+                                    decimal cgstAmount = cgstRateTimesAmount / 100;
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value = cgstAmount.ToString("0.00");
+                                    decimal sgstRateTimesAmount = Convert.ToDecimal(amt2) * Convert.ToDecimal(getsgstperc);
+                                    decimal sgstAmount = sgstRateTimesAmount / 100;
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value = sgstAmount.ToString("0.00");
+                                    decimal igstRateTimesAmount = Convert.ToDecimal(amt2) * Convert.ToDecimal(getigstperc);
+                                    decimal igstAmount = igstRateTimesAmount / 100;
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value = igstAmount.ToString("0.000");
+                                    decimal cessRateTimesAmount = Convert.ToDecimal(amt2) * Convert.ToDecimal(getcessperc);
+                                    decimal cessAmount = cessRateTimesAmount / 100;
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value = cessAmount.ToString("0.00");
                                     //----------------------------------------
                                     decimal TAXABLEa = Convert.ToDecimal(amt2);
                                     SaleBill1_Grid.Rows[newRowIndex].Cells["taxable"].Value = TAXABLEa.ToString("0.00");
@@ -246,8 +246,8 @@ namespace SelleBex.Sales
                                     // amounts are read back from the cells, so the displayed
                                     // rounding carries into the total.
                                     SaleBill1_Grid.Rows[newRowIndex].Cells["amount"].Value = (Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["taxable"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value) + Convert.ToDecimal(SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value)).ToString("0.00");
-                                    decimal ee = Convert.ToDecimal(purchaseamt) + (Convert.ToDecimal(b) + Convert.ToDecimal(d) + Convert.ToDecimal(j));
-                                    SaleBill1_Grid.Rows[newRowIndex].Cells["purprice"].Value = ee.ToString("0.00");
+                                    decimal purchasePriceWithTax = Convert.ToDecimal(purchaseamt) + (Convert.ToDecimal(cgstAmount) + Convert.ToDecimal(sgstAmount) + Convert.ToDecimal(cessAmount));
+                                    SaleBill1_Grid.Rows[newRowIndex].Cells["purprice"].Value = purchasePriceWithTax.ToString("0.00");
                                     // The kept tax amounts are zeroed only after the amount above
                                     // is totalled. The line amount therefore still includes
                                     // whatever total tax rates the item had.
@@ -367,49 +367,49 @@ namespace SelleBex.Sales
                             decimal gstfinep = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc) + Convert.ToDecimal(getigstperc) + Convert.ToDecimal(getcessperc);
                             // The discount here comes from the row's own Discountperc, not from
                             // CurDis_txt.
-                            decimal pp = Convert.ToDecimal(amounttot) - dispe;//---------------shopping---------------------
-                            SaleBill1_Grid.Rows[rowIndex].Cells["amount"].Value = pp.ToString("0.00");
+                            decimal discountedAmount = Convert.ToDecimal(amounttot) - dispe;//---------------shopping---------------------
+                            SaleBill1_Grid.Rows[rowIndex].Cells["amount"].Value = discountedAmount.ToString("0.00");
                             SaleBill1_Grid.Columns["amount"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                             //-------------------------------------------------------------------------------------
-                            decimal gg = Convert.ToDecimal(getcgstperc) * pp;
-                            decimal cg = gg / (100 + gstfinep);
+                            decimal cgstRateTimesAmount = Convert.ToDecimal(getcgstperc) * discountedAmount;
+                            decimal cg = cgstRateTimesAmount / (100 + gstfinep);
                             newRow.Cells["cgstamount"].Value = cg.ToString("0.000");
-                            decimal ss = Convert.ToDecimal(getsgstperc) * pp;
-                            decimal sg = ss / (100 + gstfinep);
+                            decimal sgstRateTimesAmount = Convert.ToDecimal(getsgstperc) * discountedAmount;
+                            decimal sg = sgstRateTimesAmount / (100 + gstfinep);
                             newRow.Cells["sgstamount"].Value = sg.ToString("0.000");
-                            decimal ii = Convert.ToDecimal(getigstperc) * pp;
-                            decimal ig = ii / (100 + gstfinep);
+                            decimal igstRateTimesAmount = Convert.ToDecimal(getigstperc) * discountedAmount;
+                            decimal ig = igstRateTimesAmount / (100 + gstfinep);
                             newRow.Cells["igstamount"].Value = ig.ToString("0.000");
-                            decimal fg = Convert.ToDecimal(getcessperc) * pp;
-                            decimal cd = fg / (100 + gstfinep);
-                            newRow.Cells["cessamount"].Value = cd.ToString("0.000");
+                            decimal cessRateTimesAmount = Convert.ToDecimal(getcessperc) * discountedAmount;
+                            decimal cessAmt = cessRateTimesAmount / (100 + gstfinep);
+                            newRow.Cells["cessamount"].Value = cessAmt.ToString("0.000");
                             //----------------------------------------
-                            decimal TAXABLEamt = (Convert.ToDecimal(pp) - (Convert.ToDecimal(newRow.Cells["cgstamount"].Value) + Convert.ToDecimal(newRow.Cells["sgstamount"].Value) + Convert.ToDecimal(newRow.Cells["cessamount"].Value) + Convert.ToDecimal(newRow.Cells["igstamount"].Value)));
+                            decimal TAXABLEamt = (Convert.ToDecimal(discountedAmount) - (Convert.ToDecimal(newRow.Cells["cgstamount"].Value) + Convert.ToDecimal(newRow.Cells["sgstamount"].Value) + Convert.ToDecimal(newRow.Cells["cessamount"].Value) + Convert.ToDecimal(newRow.Cells["igstamount"].Value)));
                             newRow.Cells["taxable"].Value = TAXABLEamt.ToString("0.00");
-                            decimal ff = pp;
-                            Amount1_txt.Text = ff.ToString("0.00");
+                            decimal discountedAmountCopy = discountedAmount;
+                            Amount1_txt.Text = discountedAmountCopy.ToString("0.00");
                         }
                         else
                         {
                             decimal TAXABLEa = Convert.ToDecimal(amounttot) - Convert.ToDecimal(dispe);//-------------shopping------------
                             newRow.Cells["taxable"].Value = TAXABLEa.ToString("0.00");
-                            decimal a = Convert.ToDecimal(TAXABLEa) * Convert.ToDecimal(getcgstperc);
-                            decimal b = a / 100;
-                            newRow.Cells["cgstamount"].Value = b.ToString("0.00");
-                            decimal c = Convert.ToDecimal(TAXABLEa) * Convert.ToDecimal(getsgstperc);
-                            decimal d = c / 100;
-                            newRow.Cells["sgstamount"].Value = d.ToString("0.00");
-                            decimal e1 = Convert.ToDecimal(TAXABLEa) * Convert.ToDecimal(getigstperc);
-                            decimal f = e1 / 100;
-                            newRow.Cells["igstamount"].Value = f.ToString("0.000");
-                            decimal h = Convert.ToDecimal(TAXABLEa) * Convert.ToDecimal(getcessperc);
-                            decimal j = h / 100;
-                            newRow.Cells["cessamount"].Value = j.ToString("0.00");
+                            decimal cgstRateTimesAmount = Convert.ToDecimal(TAXABLEa) * Convert.ToDecimal(getcgstperc);
+                            decimal cgstAmount = cgstRateTimesAmount / 100;
+                            newRow.Cells["cgstamount"].Value = cgstAmount.ToString("0.00");
+                            decimal sgstRateTimesAmount = Convert.ToDecimal(TAXABLEa) * Convert.ToDecimal(getsgstperc);
+                            decimal sgstAmount = sgstRateTimesAmount / 100;
+                            newRow.Cells["sgstamount"].Value = sgstAmount.ToString("0.00");
+                            decimal igstRateTimesAmount = Convert.ToDecimal(TAXABLEa) * Convert.ToDecimal(getigstperc);
+                            decimal igstAmount = igstRateTimesAmount / 100;
+                            newRow.Cells["igstamount"].Value = igstAmount.ToString("0.000");
+                            decimal cessRateTimesAmount = Convert.ToDecimal(TAXABLEa) * Convert.ToDecimal(getcessperc);
+                            decimal cessAmount = cessRateTimesAmount / 100;
+                            newRow.Cells["cessamount"].Value = cessAmount.ToString("0.00");
                             //------------------------------------------
                             decimal cgssgstc = Convert.ToDecimal(newRow.Cells["taxable"].Value) + Convert.ToDecimal(newRow.Cells["cgstamount"].Value) + Convert.ToDecimal(newRow.Cells["sgstamount"].Value) + Convert.ToDecimal(newRow.Cells["cessamount"].Value) + Convert.ToDecimal(newRow.Cells["igstamount"].Value);
                             newRow.Cells["amount"].Value = cgssgstc.ToString("0.00");
-                            decimal ee = Convert.ToDecimal(purchaseamt) + (Convert.ToDecimal(b) + Convert.ToDecimal(d) + Convert.ToDecimal(j));
-                            newRow.Cells["purprice"].Value = ee.ToString("0.00");
+                            decimal purchasePriceWithTax = Convert.ToDecimal(purchaseamt) + (Convert.ToDecimal(cgstAmount) + Convert.ToDecimal(sgstAmount) + Convert.ToDecimal(cessAmount));
+                            newRow.Cells["purprice"].Value = purchasePriceWithTax.ToString("0.00");
                         }
                         SaleBill1_Grid.Rows[rowIndex].Cells["box"].Value = 0;
                         SaleBill1_Grid.Columns["box"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
@@ -430,20 +430,20 @@ namespace SelleBex.Sales
                 {
                     qtyTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
                 }
-                string ft = qtyTotal.ToString();
-                decimal f3 = Convert.ToDecimal(ft);
-                TotQty_txt.Text = f3.ToString("0.00");
+                string qtyTotalText = qtyTotal.ToString();
+                decimal qtyTotalParsed = Convert.ToDecimal(qtyTotalText);
+                TotQty_txt.Text = qtyTotalParsed.ToString("0.00");
                 //--------------------------------------
                 decimal TAXABLEa2 = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
                     TAXABLEa2 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                string ft2 = TAXABLEa2.ToString();
-                decimal f29 = Convert.ToDecimal(ft2);
-                TotTaxable_txt.Text = f29.ToString("0.00");
+                string taxableTotalText = TAXABLEa2.ToString();
+                decimal taxableTotalParsed = Convert.ToDecimal(taxableTotalText);
+                TotTaxable_txt.Text = taxableTotalParsed.ToString("0.00");
                 //-------------------------------------
-                FinalTaxable_txt.Text = f29.ToString("0.00");
+                FinalTaxable_txt.Text = taxableTotalParsed.ToString("0.00");
                 // Adding an item resets the bill-level discount to zero, so any discount entered
                 // earlier has to be applied again.
                 DiscountPerc_txt.Text = "0";
@@ -454,27 +454,27 @@ namespace SelleBex.Sales
                 {
                     sgstTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                 }
-                string f5 = sgstTotal.ToString();
-                decimal f6 = Convert.ToDecimal(f5);
-                SGSTTot_txt.Text = f6.ToString("0.00");
+                string sgstTotalText = sgstTotal.ToString();
+                decimal sgstTotalParsed = Convert.ToDecimal(sgstTotalText);
+                SGSTTot_txt.Text = sgstTotalParsed.ToString("0.00");
                 //-----------------------------------------
                 decimal cgstTotal = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
                     cgstTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                 }
-                string f7 = cgstTotal.ToString();
-                decimal f8 = Convert.ToDecimal(f7);
-                CGSTTot_txt.Text = f8.ToString("0.00");
+                string cgstTotalText = cgstTotal.ToString();
+                decimal cgstTotalParsed = Convert.ToDecimal(cgstTotalText);
+                CGSTTot_txt.Text = cgstTotalParsed.ToString("0.00");
                 //-----------------------------------------
                 decimal igstTotal = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
                     igstTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["igstamount"].Value);
                 }
-                string f9 = igstTotal.ToString();
-                decimal f10 = Convert.ToDecimal(f9);
-                TotIgst_txt.Text = f10.ToString("0.00");
+                string igstTotalText = igstTotal.ToString();
+                decimal igstTotalParsed = Convert.ToDecimal(igstTotalText);
+                TotIgst_txt.Text = igstTotalParsed.ToString("0.00");
                 //--------------------------------------------
                 if (SubTotal1_txt.Text == "")
                 {
@@ -485,16 +485,16 @@ namespace SelleBex.Sales
                 {
                     amountTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                 }
-                string f2 = amountTotal.ToString();
-                decimal f1 = Convert.ToDecimal(f2);
-                SubTotal1_txt.Text = f1.ToString("0.00");
+                string amountTotalText = amountTotal.ToString();
+                decimal subTotalParsed = Convert.ToDecimal(amountTotalText);
+                SubTotal1_txt.Text = subTotalParsed.ToString("0.00");
                 // The net amount is the subtotal rounded to a whole number by the "0" format, and
                 // the round-off is that value minus the exact subtotal. For example, a subtotal of
                 // 236.40 gives a net of 236 and a round-off of -0.40.
-                NetAmount1_txt.Text = f1.ToString("0");
-                FinalAmount1_lbl.Text = f1.ToString("0");
+                NetAmount1_txt.Text = subTotalParsed.ToString("0");
+                FinalAmount1_lbl.Text = subTotalParsed.ToString("0");
                 //RoundOff
-                decimal RoundOff1 = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(f1);
+                decimal RoundOff1 = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(subTotalParsed);
                 RoundOff1_txt.Text = RoundOff1.ToString("0.00");
                 // This MRP × quantity total is built up but never shown or stored.
                 double QtyTemp = 0;
