@@ -15,9 +15,9 @@ namespace SelleBex.Sales
         {
             try
             {
-                string test = "0";
-                string test1 = "";
-                string test2 = "";
+                string matchFound = "0";
+                string matchedQty = "";
+                string matchedAmountCell = "";
                 decimal quan = 0;
                 // Every row is assumed to have non-null ProductName, Price, ExpDt and BatchID
                 // cells. If any is null, ToString throws and the catch below reports it.
@@ -32,13 +32,13 @@ namespace SelleBex.Sales
                     // Price is compared as text, so "10" and "10.00" count as different lines.
                     if (prd == getprod && prc == UnitPrice1_txt.Text && bno == getbatchid)
                     {
-                        test = "1";
+                        matchFound = "1";
                         rowIndex = add.Index;
                         gridsignal = "yes";
-                        test1 = add.Cells["Qty"].Value.ToString();
-                        // This reads the cell object itself, not its Value, and test2 is not used
+                        matchedQty = add.Cells["Qty"].Value.ToString();
+                        // This reads the cell object itself, not its Value, and matchedAmountCell is not used
                         // after this.
-                        test2 = add.Cells["Amount"].ToString();
+                        matchedAmountCell = add.Cells["Amount"].ToString();
                     }
                     // This match also needs the expiry to agree, not the product name, so quan can
                     // count rows that the test above did not match. A product is on the quotation
@@ -58,9 +58,9 @@ namespace SelleBex.Sales
                 }
                 string getsp = "";
 
-                // When test is still "0", no row matched, so a new line is added. Otherwise the
+                // When matchFound is still "0", no row matched, so a new line is added. Otherwise the
                 // quantity of the row at rowIndex is raised.
-                if (test == "0")
+                if (matchFound == "0")
                 {
                     //----Quantity Check-------
                     string qtycheckstr = "";

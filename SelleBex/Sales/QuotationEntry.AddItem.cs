@@ -23,9 +23,9 @@ namespace SelleBex.Sales
         {
             try
             {
-                // t becomes "1" when a matching row is found, and that switches the method from
+                // matchFound becomes "1" when a matching row is found, and that switches the method from
                 // adding a new row to updating an existing one.
-                string t = "0", Qts = "", tst = "";
+                string matchFound = "0", matchedQty = "", matchedAmountCell = "";
                 decimal totalStck = 0;
                 // Every cell read below uses Value.ToString(), so each row must have non-null
                 // ProductName, Price, ExpDt and BatchID values. An empty cell throws here and ends
@@ -33,24 +33,24 @@ namespace SelleBex.Sales
                 foreach (DataGridViewRow row in SaleBill1_Grid.Rows)
                 {
                     string pr = row.Cells["ProductName"].Value.ToString();
-                    string il = row.Cells["Price"].Value.ToString();
+                    string rowPrice = row.Cells["Price"].Value.ToString();
                     string exp = row.Cells["ExpDt"].Value.ToString();
-                    string hjkl = row.Cells["BatchID"].Value.ToString();
+                    string rowBatchId = row.Cells["BatchID"].Value.ToString();
                     // The match compares the price cell's text with the text box. A row whose
                     // price is stored as a decimal only matches when both format to the same
                     // string. For example, 50 and "50.00" do not match, and a new row is added
                     // instead.
-                    if (pr == getprod && il == UnitPrice1_txt.Text && hjkl == getbatchid)
+                    if (pr == getprod && rowPrice == UnitPrice1_txt.Text && rowBatchId == getbatchid)
                     {
                         // If more than one row matches, the last one wins, because rowIndex is
                         // overwritten on every match.
-                        t = "1"; rowIndex = row.Index; gridsignal = "yes";
-                        Qts = row.Cells["Qty"].Value.ToString();
-                        tst = row.Cells["Amount"].ToString();
+                        matchFound = "1"; rowIndex = row.Index; gridsignal = "yes";
+                        matchedQty = row.Cells["Qty"].Value.ToString();
+                        matchedAmountCell = row.Cells["Amount"].ToString();
                     }
                     // This matches on expiry date rather than product name, so it sums quantities
                     // already entered for the same batch and price.
-                    if (hjkl == getbatchid && il == UnitPrice1_txt.Text && exp == expdts)
+                    if (rowBatchId == getbatchid && rowPrice == UnitPrice1_txt.Text && exp == expdts)
                     {
 
                         totalStck += Convert.ToDecimal(row.Cells["Qty"].Value);
@@ -58,12 +58,12 @@ namespace SelleBex.Sales
                 }
                 if (PurStockVal == "") { PurStockVal = "0"; }
                 if (Amount1_txt.Text == "") { Amount1_txt.Text = "0"; }
-                string x = "";
+                string hsnCode = "";
 
                 // This is the new-line path. A row is only added when a Permissions_tbl row with
                 // qtycheck = 'true' exists and the product is found in Item_tbl. If either is
                 // missing, nothing is added, yet the totals and field clearing below still run.
-                if (t == "0")
+                if (matchFound == "0")
                 {
 
                     string Allow = "";
@@ -89,7 +89,7 @@ namespace SelleBex.Sales
                                 // later check that sets an empty box to "0" runs too late to
                                 // prevent that.
                                 decimal theShachetVal = Convert.ToDecimal(ShachetQty_txt.Text);
-                                x = dritm["hsn"].ToString();
+                                hsnCode = dritm["hsn"].ToString();
                                 decimal phanrAmt = Convert.ToDecimal(Amount1_txt.Text);
                                 // This rejects an empty product, a quantity of "0" or an amount of
                                 // zero or less. The message is shown and no row is added.
@@ -171,7 +171,7 @@ namespace SelleBex.Sales
                                         // inclusive branch.
                                         SaleBill1_Grid.Rows[newRowIndex].Cells["Discountperc"].Value = "0";
                                         SaleBill1_Grid.Rows[newRowIndex].Cells["discountamt"].Value = "0";
-                                        SaleBill1_Grid.Rows[newRowIndex].Cells["hsn"].Value = x;
+                                        SaleBill1_Grid.Rows[newRowIndex].Cells["hsn"].Value = hsnCode;
 
                                         // For a non-GST line, every tax percent and amount is
                                         // zeroed, and the taxable value is the full price ×
@@ -328,13 +328,13 @@ namespace SelleBex.Sales
 
                                 string pr = row.Cells["ProductName"].Value.ToString();
                                 string pr1 = row.Cells["ProductName"].Value.ToString();
-                                string il = row.Cells["Price"].Value.ToString();
+                                string rowPrice = row.Cells["Price"].Value.ToString();
                                 string exp = row.Cells["ExpDt"].Value.ToString();
-                                string hjkl = row.Cells["BatchID"].Value.ToString();
+                                string rowBatchId = row.Cells["BatchID"].Value.ToString();
                                 // Unlike the first scan, this also requires the expiry date to
                                 // match. If nothing matches here, qtytot and amounttot keep their
                                 // earlier field values while the row at rowIndex is still updated.
-                                if (pr1 == getprod && il == UnitPrice1_txt.Text && hjkl == getbatchid && exp == expdts)
+                                if (pr1 == getprod && rowPrice == UnitPrice1_txt.Text && rowBatchId == getbatchid && exp == expdts)
                                 {
                                     string Qtss = row.Cells["Qty"].Value.ToString();
                                     // The new quantity is the old quantity plus the entered
@@ -498,18 +498,18 @@ namespace SelleBex.Sales
                 {
                     TotQty += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
                 }
-                string sm = TotQty.ToString();
-                decimal xv = Convert.ToDecimal(sm);
-                TotQty_txt.Text = xv.ToString("0.00");
+                string qtyTotalText = TotQty.ToString();
+                decimal qtyTotalParsed = Convert.ToDecimal(qtyTotalText);
+                TotQty_txt.Text = qtyTotalParsed.ToString("0.00");
                 decimal taxableTotal = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
                     taxableTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                string sm4 = taxableTotal.ToString();
-                decimal sm4v = Convert.ToDecimal(sm4);
-                TotTaxable_txt.Text = sm4v.ToString("0.00");
-                FinalTaxable_txt.Text = sm4v.ToString("0.00");
+                string taxableTotalText = taxableTotal.ToString();
+                decimal taxableTotalParsed = Convert.ToDecimal(taxableTotalText);
+                TotTaxable_txt.Text = taxableTotalParsed.ToString("0.00");
+                FinalTaxable_txt.Text = taxableTotalParsed.ToString("0.00");
                 // The bill-level discount is reset to zero whenever a line is added, so any
                 // discount entered earlier has to be entered again.
                 DiscountPerc_txt.Text = "0";
@@ -521,18 +521,18 @@ namespace SelleBex.Sales
                 {
                     totalsgstbil += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                 }
-                string fvf = totalsgstbil.ToString();
-                decimal ytgg = Convert.ToDecimal(fvf);
-                SGSTTot_txt.Text = ytgg.ToString("0.00");
+                string sgstTotalText = totalsgstbil.ToString();
+                decimal sgstTotalParsed = Convert.ToDecimal(sgstTotalText);
+                SGSTTot_txt.Text = sgstTotalParsed.ToString("0.00");
 
                 decimal totalcgstbil = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
                     totalcgstbil += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                 }
-                string vybv = totalcgstbil.ToString();
-                decimal exb = Convert.ToDecimal(vybv);
-                CGSTTot_txt.Text = exb.ToString("0.00");
+                string cgstTotalText = totalcgstbil.ToString();
+                decimal cgstTotalParsed = Convert.ToDecimal(cgstTotalText);
+                CGSTTot_txt.Text = cgstTotalParsed.ToString("0.00");
 
                 decimal SgstTot = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
@@ -554,18 +554,18 @@ namespace SelleBex.Sales
                 {
                     amountTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                 }
-                string sm3 = amountTotal.ToString();
-                decimal sm3v = Convert.ToDecimal(sm3);
-                SubTotal1_txt.Text = sm3v.ToString("0.00");
+                string amountTotalText = amountTotal.ToString();
+                decimal subTotalParsed = Convert.ToDecimal(amountTotalText);
+                SubTotal1_txt.Text = subTotalParsed.ToString("0.00");
                 // The net amount is the subtotal rounded to whole units. "0" formatting rounds
                 // half away from zero, so 123.50 becomes 124.
-                NetAmount1_txt.Text = sm3v.ToString("0");
-                FinalAmount1_lbl.Text = sm3v.ToString("0");
+                NetAmount1_txt.Text = subTotalParsed.ToString("0");
+                FinalAmount1_lbl.Text = subTotalParsed.ToString("0");
 
 
                 // The round-off is net minus exact. For example, 124 − 123.50 gives 0.50, and a
                 // subtotal of 123.40 gives −0.40.
-                decimal Roundoff = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(sm3v);
+                decimal Roundoff = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(subTotalParsed);
                 RoundOff1_txt.Text = Roundoff.ToString("0.00");
 
                 guna2CustomGradientPanel2.Visible = false;
