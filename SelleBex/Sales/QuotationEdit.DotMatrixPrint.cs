@@ -21,7 +21,7 @@ namespace SelleBex.Sales
 
         private void DotMatrixPrint_PrintPage(object sender, PrintPageEventArgs e)
         {
-            int a = 1;
+            int rowNumber = 1;
 
 
             ShopInfo();
@@ -107,21 +107,21 @@ namespace SelleBex.Sales
 
             DateTime n = DateTime.Now;
             string time = n.ToLongTimeString();
-            string t55 = "";
+            string customerName = "";
             // Both branches read the same box, so the checkbox does not change the printed name.
             // The Name line and its separator appear only when the box has text.
             if (Customer_check.Checked)
             {
-                t55  = CustomerName1_txt.Text;
+                customerName  = CustomerName1_txt.Text;
             }
             else
             {
-                t55 =CustomerName1_txt.Text;
+                customerName =CustomerName1_txt.Text;
             }
-            if (t55 != "")
+            if (customerName != "")
             {
                 e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, Yposition = Yposition + 13));
-                e.Graphics.DrawString("Name : " + t55, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, Yposition = Yposition + 18));
+                e.Graphics.DrawString("Name : " + customerName, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, Yposition = Yposition + 18));
 
             }
          
@@ -143,8 +143,8 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("Qty", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(headerX =headerX+ 243, Yposition));
 
             String showMrpColumn = "";
-            string g2 = "select * from KitchenPrinter_tbl where mrp='True' and type = 'Quotation' ";
-            SqlCommand cmmm1 = new SqlCommand(g2, DataBase.con);
+            string kitchenPrinterQuery = "select * from KitchenPrinter_tbl where mrp='True' and type = 'Quotation' ";
+            SqlCommand cmmm1 = new SqlCommand(kitchenPrinterQuery, DataBase.con);
             // This reader and the later ones are never closed. On one connection without multiple
             // active result sets, the next ExecuteReader throws while an earlier reader is still
             // open.
@@ -198,8 +198,8 @@ namespace SelleBex.Sales
                 // The printed amount is qty × Price, taken from the formatted cell text. Any
                 // discount is not taken off, so qty 3 at 40.00 prints 120.00 even with a discount.
                 // Text that does not parse as a decimal throws here.
-                decimal dd = Convert.ToDecimal(ss1) * Convert.ToDecimal(ss2);
-                e.Graphics.DrawString(dd.ToString("0.00"), new Font("Times New Roman", 8, FontStyle.Bold), Brushes.Black, new Point(xy = xy + 70, ly), format);
+                decimal rowAmount = Convert.ToDecimal(ss1) * Convert.ToDecimal(ss2);
+                e.Graphics.DrawString(rowAmount.ToString("0.00"), new Font("Times New Roman", 8, FontStyle.Bold), Brushes.Black, new Point(xy = xy + 70, ly), format);
 
 
                 string discperc = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
@@ -221,7 +221,7 @@ namespace SelleBex.Sales
                 // no rows, pw stays 0.
                 pw = xy;
                 i++;
-                a++;
+                rowNumber++;
                 serialsno++;
                 ly =ly+15;
             }
@@ -232,17 +232,17 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, ly));
 
             e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, ly + 15));
-            decimal d3 = 0;
+            decimal qtyTotal = 0;
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
-                d3 = d3 + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Qty"].Value);
+                qtyTotal = qtyTotal + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Qty"].Value);
 
             }
 
            
             // The string round trip leaves the value unchanged. The sum prints with the decimal's
             // own scale, for example 3.000 if the quantities carry three decimal places.
-            string totalQtyText = d3.ToString();
+            string totalQtyText = qtyTotal.ToString();
             decimal ss3 = Convert.ToDecimal(totalQtyText);
             e.Graphics.DrawString("T.Qty -: " + ss3, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(160, ly + 15));
             decimal total12 = 0;
@@ -267,23 +267,23 @@ namespace SelleBex.Sales
             }
 
             string priceTotalText = total1.ToString();
-            decimal ss = Convert.ToDecimal(priceTotalText);
+            decimal priceTotal = Convert.ToDecimal(priceTotalText);
 
-            string ggg = "";
-            string ggg1 = "select * from GstSetting_tbl where type = 'Quotation'";
-            SqlCommand cmmm = new SqlCommand(ggg1, DataBase.con);
+            string gstPrintSetting = "";
+            string gstSettingQuery = "select * from GstSetting_tbl where type = 'Quotation'";
+            SqlCommand cmmm = new SqlCommand(gstSettingQuery, DataBase.con);
             SqlDataReader rrrr = cmmm.ExecuteReader();
             if (rrrr.Read())
             {
-                ggg = rrrr["gstprint"].ToString();
+                gstPrintSetting = rrrr["gstprint"].ToString();
             }
 
 
-            e.Graphics.DrawString(ss.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, pw , ly + 15, format);
+            e.Graphics.DrawString(priceTotal.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, pw , ly + 15, format);
         
             // The GST block appears only when GstSetting_tbl has a Quotation row with gstprint set
             // to True. Otherwise a 12-unit gap takes its place.
-            if (ggg == "True")
+            if (gstPrintSetting == "True")
             {
                 e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, ly = ly + 28));
                 e.Graphics.DrawString("TaxbleAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 170, ly = ly + 22, format);
@@ -297,16 +297,16 @@ namespace SelleBex.Sales
 
 
                 }
-                decimal t = 0;
-                decimal t1 = 0;
-                decimal t2 = 0;
-                decimal t3 = 0;
-                decimal t4 = 0;
-                decimal t5 = 0;
-                decimal t6 = 0;
-                decimal t7 = 0;
-                decimal t8 = 0;
-                decimal t9 = 0;
+                decimal sgstAt0 = 0;
+                decimal sgstAt2point5 = 0;
+                decimal sgstAt6 = 0;
+                decimal sgstAt9 = 0;
+                decimal taxableAt0 = 0;
+                decimal taxableAt2point5 = 0;
+                decimal taxableAt6 = 0;
+                decimal taxableAt9 = 0;
+                decimal sgstAt14 = 0;
+                decimal taxableAt14 = 0;
                 // Group SGST amounts and taxable values by the row's sgstperc text. The match is
                 // exact string equality, so "2.50" or "9.0" falls to the else branch and shows a
                 // message box in the middle of printing.
@@ -316,32 +316,32 @@ namespace SelleBex.Sales
                     String Des = (SaleBill1_Grid.Rows[i].Cells["sgstperc"].Value.ToString());
                     if (Des == "0")
                     {
-                        t = t + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
-                        t4 = t4 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                        sgstAt0 = sgstAt0 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                        taxableAt0 = taxableAt0 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                     }
                     else if (Des == "2.5")
                     {
-                        t1 = t1 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
-                        t5 = t5 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                        sgstAt2point5 = sgstAt2point5 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                        taxableAt2point5 = taxableAt2point5 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                     }
                     else if (Des == "6")
                     {
-                        t2 = t2 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
-                        t6 = t6 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                        sgstAt6 = sgstAt6 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                        taxableAt6 = taxableAt6 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                     }
                     else if (Des == "9")
                     {
 
-                        t3 = t3 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
-                        t7 = t7 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                        sgstAt9 = sgstAt9 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                        taxableAt9 = taxableAt9 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                     }
                     else if (Des == "14")
                     {
-                        t8 = t8 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
-                        t9 = t9 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                        sgstAt14 = sgstAt14 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                        taxableAt14 = taxableAt14 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                     }
                     else
@@ -411,7 +411,7 @@ namespace SelleBex.Sales
                     var slabTaxable = Convert.ToDecimal(gst0taxable);
                     e.Graphics.DrawString((gst0taxableamt).ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, ly, format);
                     e.Graphics.DrawString(gst0sgst.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, ly, format);
-                    e.Graphics.DrawString(t.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, ly, format);
+                    e.Graphics.DrawString(sgstAt0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, ly, format);
 
                 }
                 if (gst5sgst != 0)
@@ -459,32 +459,32 @@ namespace SelleBex.Sales
 
 
 
-                decimal u1 = 0;
+                decimal cgstTotal = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
 
-                    u1 = u1 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
+                    cgstTotal = cgstTotal + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
 
 
                 }
-                decimal u2 = 0;
+                decimal sgstTotal = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
 
-                    u2 = u2 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                    sgstTotal = sgstTotal + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
 
 
                 }
-                decimal u3 = 0;
+                decimal taxableTotal = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
 
-                    u3 = u3 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                    taxableTotal = taxableTotal + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
 
                 }
                 // The totals row uses FinalTaxable_txt and finalsgstamt for both the CGST and SGST
-                // columns, not u1, u2 and u3.
+                // columns, not cgstTotal, sgstTotal and taxableTotal.
                 e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 170, ly = ly + 20, format);
 
 
@@ -590,10 +590,10 @@ namespace SelleBex.Sales
                 // nearest whole number and throws if the value falls outside the short range.
                 float strWidth = e.Graphics.MeasureString("Total ₹: " + tot.ToString("0.00"), prFont).Width;
 
-                float m = ((e.PageSettings.PrintableArea.Width) - strWidth) / 2;
+                float totalCentredX = ((e.PageSettings.PrintableArea.Width) - strWidth) / 2;
 
-                int i = Convert.ToInt16(m);
-                e.Graphics.DrawString("Total ₹: " + tot.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(i, ly = ly + 33));
+                int totalLeft = Convert.ToInt16(totalCentredX);
+                e.Graphics.DrawString("Total ₹: " + tot.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalLeft, ly = ly + 33));
 
             }
 
@@ -650,26 +650,26 @@ namespace SelleBex.Sales
 
             float strWidth1 = e.Graphics.MeasureString("*** Thank You Visit Again ***", prFont1).Width;
 
-            float m1 = ((e.PageSettings.PrintableArea.Width) - strWidth1) / 2;
+            float thanksCentredX = ((e.PageSettings.PrintableArea.Width) - strWidth1) / 2;
 
-            int i1 = Convert.ToInt16(m1);
-            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(i1, ly = ly + 15));
+            int thanksLeft = Convert.ToInt16(thanksCentredX);
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksLeft, ly = ly + 15));
 
 
             Font prFont2 = new Font("Calibri", 7, FontStyle.Bold);
 
             float strWidth2 = e.Graphics.MeasureString("Technology Partner Northwind Labs - 0000 000 0000", prFont2).Width;
 
-            float m2 = ((e.PageSettings.PrintableArea.Width) - strWidth2) / 2;
+            float partnerCentredX = ((e.PageSettings.PrintableArea.Width) - strWidth2) / 2;
 
-            int i2 = Convert.ToInt16(m2);
-            e.Graphics.DrawString("Technology Partner Northwind Labs - 0000 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(i2, ly = ly + 20));
+            int partnerLeft = Convert.ToInt16(partnerCentredX);
+            e.Graphics.DrawString("Technology Partner Northwind Labs - 0000 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerLeft, ly = ly + 20));
 
 
             // Reset the row index, the local counter and the serial number, so the next print
             // starts again from the first row with serial 1.
             i = 0;
-            a = 1;
+            rowNumber = 1;
 
             serialsno = 1;
 
