@@ -369,8 +369,8 @@ namespace SelleBex.Sales
                 // The round trip through a string leaves the sum unchanged. Only the "0.00" format
                 // shapes the displayed text.
                 string QTY = sumQty.ToString();
-                decimal value = Convert.ToDecimal(QTY);
-                TotQty_txt.Text = value.ToString("0.00");
+                decimal qtyTotalParsed = Convert.ToDecimal(QTY);
+                TotQty_txt.Text = qtyTotalParsed.ToString("0.00");
 
 
                 decimal sumTaxable = 0;
@@ -384,39 +384,39 @@ namespace SelleBex.Sales
 
                 string Taxable = sumTaxable.ToString();
 
-                decimal value1 = Convert.ToDecimal(Taxable);
-                TotTaxable_txt.Text = value1.ToString("0.00");
+                decimal taxableTotalParsed = Convert.ToDecimal(Taxable);
+                TotTaxable_txt.Text = taxableTotalParsed.ToString("0.00");
                 // FinalTaxable starts equal to TotTaxable because the bill-level discount is reset
                 // to 0 on every line edit.
-                FinalTaxable_txt.Text = value1.ToString("0.00");
+                FinalTaxable_txt.Text = taxableTotalParsed.ToString("0.00");
                 // Any bill-level discount entered earlier is cleared whenever a line changes, so
                 // it must be re-entered after edits.
                 DiscountPerc_txt.Text = "0";
                 Discount1_txt.Text = "0";
 
-                decimal sum1 = 0;
+                decimal sumSgst = 0;
 
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    sum1 +=Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                    sumSgst +=Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                 }
 
-                string sg1 = sum1.ToString();
+                string sg1 = sumSgst.ToString();
 
-                decimal value2 = Convert.ToDecimal(sg1);
-                SGSTTot_txt.Text = value2.ToString("0.00");
+                decimal sgstTotalParsed = Convert.ToDecimal(sg1);
+                SGSTTot_txt.Text = sgstTotalParsed.ToString("0.00");
 
-                decimal sum4 = 0;
+                decimal sumCgst = 0;
 
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    sum4 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
+                    sumCgst += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                 }
 
-                string cg1 = sum4.ToString();
+                string cg1 = sumCgst.ToString();
 
-                decimal value3 = Convert.ToDecimal(cg1);
-                CGSTTot_txt.Text = value3.ToString("0.00");
+                decimal cgstTotalParsed = Convert.ToDecimal(cg1);
+                CGSTTot_txt.Text = cgstTotalParsed.ToString("0.00");
 
                 decimal sumIgst = 0;
 
@@ -427,10 +427,10 @@ namespace SelleBex.Sales
                     sumIgst += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Igstamount"].Value);
                 }
 
-                string sgst = sumIgst.ToString();
+                string igstTotalText = sumIgst.ToString();
 
-                decimal value4 = Convert.ToDecimal(sgst);
-                TotIgst_txt.Text = value4.ToString("0.00");
+                decimal igstTotalParsed = Convert.ToDecimal(igstTotalText);
+                TotIgst_txt.Text = igstTotalParsed.ToString("0.00");
 
                 
 

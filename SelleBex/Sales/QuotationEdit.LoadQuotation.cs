@@ -165,10 +165,10 @@ namespace SelleBex.Sales
                 {
                     sum += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
                 }
-                string k = sum.ToString();
+                string qtyTotalText = sum.ToString();
                 // The value is parsed back from text before formatting with two decimals.
-                decimal z = Convert.ToDecimal(k);
-                TotQty_txt.Text = z.ToString("0.00");
+                decimal qtyTotalParsed = Convert.ToDecimal(qtyTotalText);
+                TotQty_txt.Text = qtyTotalParsed.ToString("0.00");
                 ValueChanged = "True";
             }
             else
