@@ -22,44 +22,44 @@ namespace SelleBex.Sales
     {
         private void print4InchTamil_PrintPage(object sender, PrintPageEventArgs e)
         {
-            int a = 1;
+            int rowNumber = 1;
             ShopInfo();
             int yPos = 0;
-            string ss = "";
-            string q = "";
-            string r = "";
-            string v = "0";
+            string shopNameWithLogo = "";
+            string imgWidth = "";
+            string imgHeight = "";
+            string logoHeightAdjust = "0";
             string selectQry = "select * from SalesPrintLogo_tbl ";
             SqlCommand cmd = new SqlCommand(selectQry, DataBase.con);
             SqlDataReader dr = cmd.ExecuteReader();
             if (dr.Read())
             {
                 byte[] images = (byte[])dr["Logo"];
-                ss = dr["Shopnamewithlogo"].ToString();
-                q = dr["ImgWidth"].ToString();
-                r = dr["ImgHeight"].ToString();
-                v = dr["Printheightlogoadjustno"].ToString();
+                shopNameWithLogo = dr["Shopnamewithlogo"].ToString();
+                imgWidth = dr["ImgWidth"].ToString();
+                imgHeight = dr["ImgHeight"].ToString();
+                logoHeightAdjust = dr["Printheightlogoadjustno"].ToString();
                 using (var ms = new MemoryStream(images))
                 {
                     using (Image logoSrc = Image.FromStream(ms)) logoimg = new Bitmap(logoSrc);
                 }
-                float width = float.Parse(q);
+                float width = float.Parse(imgWidth);
                 float pageWidthHalf = (e.PageSettings.PrintableArea.Width - width) / 2;
                 int pageAdd = Convert.ToInt16(pageWidthHalf);
                 Image theImage = logoimg;
                 e.Graphics.DrawImage(theImage, pageAdd, 10); //LOGO DESIGN-PNG;
-                yPos = 10 + Convert.ToInt16(r);
+                yPos = 10 + Convert.ToInt16(imgHeight);
             }
             else
             {
-                q = "0";
-                r = "0";
-                ss = "No";
+                imgWidth = "0";
+                imgHeight = "0";
+                shopNameWithLogo = "No";
                 yPos = 10;
             }
-            if (ss == "Yes")
+            if (shopNameWithLogo == "Yes")
             {
-                yPos -= Convert.ToInt16(v);
+                yPos -= Convert.ToInt16(logoHeightAdjust);
             }
             else
             {
@@ -155,7 +155,7 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPos = yPos + 13));
             int yPosItem = yPos = yPos + 15;
             string shsn = "";
-            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, rowNumber++)
             {
                 string pname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string qryname = "select hsn from item_tbl where name=@name";
@@ -319,28 +319,28 @@ namespace SelleBex.Sales
                 decimal txbleamountv11 = 0;
                 for (int g2 = 0; g2 < SaleBill1_Grid.Rows.Count; ++g2)
                 {
-                    string ck = SaleBill1_Grid.Rows[g2].Cells["cgstperc"].Value.ToString();
-                    if (ck == "0")
+                    string cgstPerc = SaleBill1_Grid.Rows[g2].Cells["cgstperc"].Value.ToString();
+                    if (cgstPerc == "0")
                     {
                         cgstpercv23 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
                         txbleamountv15 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
                     }
-                    else if (ck == "2.5")
+                    else if (cgstPerc == "2.5")
                     {
                         cgstpercv22 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
                         txbleamountv13 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
                     }
-                    else if (ck == "6")
+                    else if (cgstPerc == "6")
                     {
                         cgstpercv21 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
                         txbleamountv14 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
                     }
-                    else if (ck == "9")
+                    else if (cgstPerc == "9")
                     {
                         cgstpercv24 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
                         txbleamountv12 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
                     }
-                    else if (ck == "14")
+                    else if (cgstPerc == "14")
                     {
                         cgstpercv25 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
                         txbleamountv11 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
@@ -353,8 +353,8 @@ namespace SelleBex.Sales
                 if (cgstpercv23 != 0)
                 {
                     e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal r12 = Convert.ToDecimal(txbleamountv15);
-                    e.Graphics.DrawString(r12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
+                    decimal slabTaxable = Convert.ToDecimal(txbleamountv15);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
                     e.Graphics.DrawString("0%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
                     e.Graphics.DrawString(cgstpercv23.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
                     e.Graphics.DrawString("0%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, yPosItem));
@@ -363,8 +363,8 @@ namespace SelleBex.Sales
                 if (cgstpercv22 != 0)
                 {
                     e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal r13 = Convert.ToDecimal(txbleamountv13);
-                    e.Graphics.DrawString(r13.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
+                    decimal slabTaxable = Convert.ToDecimal(txbleamountv13);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
                     e.Graphics.DrawString("2.5%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
                     e.Graphics.DrawString(cgstpercv22.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
                     e.Graphics.DrawString("2.5%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, yPosItem));
@@ -373,8 +373,8 @@ namespace SelleBex.Sales
                 if (cgstpercv21 != 0)
                 {
                     e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal r14 = Convert.ToDecimal(txbleamountv14);
-                    e.Graphics.DrawString(r14.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
+                    decimal slabTaxable = Convert.ToDecimal(txbleamountv14);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
                     e.Graphics.DrawString("6%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
                     e.Graphics.DrawString(cgstpercv21.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
                     e.Graphics.DrawString("6%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, yPosItem));
@@ -383,8 +383,8 @@ namespace SelleBex.Sales
                 if (cgstpercv24 != 0)
                 {
                     e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal r15 = Convert.ToDecimal(txbleamountv12);
-                    e.Graphics.DrawString(r15.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
+                    decimal slabTaxable = Convert.ToDecimal(txbleamountv12);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
                     e.Graphics.DrawString("9%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
                     e.Graphics.DrawString(cgstpercv24.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
                     e.Graphics.DrawString("9%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, yPosItem));
@@ -393,8 +393,8 @@ namespace SelleBex.Sales
                 if (cgstpercv25 != 0)
                 {
                     e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal r16 = Convert.ToDecimal(txbleamountv11);
-                    e.Graphics.DrawString(r16.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
+                    decimal slabTaxable = Convert.ToDecimal(txbleamountv11);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
                     e.Graphics.DrawString("14%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
                     e.Graphics.DrawString(cgstpercv25.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
                     e.Graphics.DrawString("14%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, yPosItem));
@@ -518,7 +518,7 @@ namespace SelleBex.Sales
             float pageWidthHalfNew12 = (e.PageSettings.PrintableArea.Width - widthNew12) / 2;
             int pageAddNew12 = Convert.ToInt16(pageWidthHalfNew12);
             e.Graphics.DrawString("Technology Partner Northwind - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(pageAddNew12, yPosItem = yPosItem + 20));
-            i = 0; a = 1; yPosItem = 260;
+            i = 0; rowNumber = 1; yPosItem = 260;
         }
     }
 }
