@@ -38,7 +38,7 @@ namespace SelleBex.Sales
             // Runs before anything is drawn, because the header below reads shopname, address,
             // area2, place, shopcontact, gstno and licenseno.
             ShopInfo();
-            int r = 0;
+            int top = 0;
             string logo = "";
             string imgwidth = "";
             string imgheight = "";
@@ -66,25 +66,25 @@ namespace SelleBex.Sales
                 int logocenteradjustamount = Convert.ToInt16(pagecenteradjust);
                 Image image = logoimg;
                 e.Graphics.DrawImage(image, logocenteradjustamount, 10);
-                // r is the running y position for the header. It continues from the bottom of the
+                // top is the running y position for the header. It continues from the bottom of the
                 // logo, using the stored ImgHeight.
-                r = 10 + Convert.ToInt16(imgheight);
+                top = 10 + Convert.ToInt16(imgheight);
             }
             else
             {
                 imgwidth = "0"; imgheight = "0";
                 logo = "No";
-                r = 10;
+                top = 10;
             }
             adapt.Close();
             // "Yes" means the logo image already carries the shop name. The name text is skipped
-            // and r is pulled back up by Printheightlogoadjustno, so the address sits closer to
+            // and top is pulled back up by Printheightlogoadjustno, so the address sits closer to
             // the image.
             if (logo == "Yes")
             {
                 // Convert.ToInt16 throws if Printheightlogoadjustno is empty or not a whole
                 // number.
-                r = r - Convert.ToInt16(logoheight);
+                top = top - Convert.ToInt16(logoheight);
             }
             else
             {
@@ -95,9 +95,9 @@ namespace SelleBex.Sales
                     float widtha = stringsizea.Width;
                     float pagecentera = (e.PageSettings.PrintableArea.Width - widtha) / 2;
                     int pagecenteradjustamounta = Convert.ToInt16(pagecentera);
-                    // Printed 3 units above r so the larger 15-point name lines up with the logo
+                    // Printed 3 units above top so the larger 15-point name lines up with the logo
                     // gap.
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(pagecenteradjustamounta, r - 3));
+                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(pagecenteradjustamounta, top - 3));
                 }
             }
             if (address != "")
@@ -107,10 +107,10 @@ namespace SelleBex.Sales
                 float widtha = stringsizea.Width;
                 float pagecentera = (e.PageSettings.PrintableArea.Width - widtha) / 2;
                 int pagecenteradjustamounta = Convert.ToInt16(pagecentera);
-                // The assignment inside the argument moves r down first and then draws at the new
-                // value. Each header line only advances r when it is drawn, so empty fields leave
+                // The assignment inside the argument moves top down first and then draws at the new
+                // value. Each header line only advances top when it is drawn, so empty fields leave
                 // no blank gap.
-                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pagecenteradjustamounta, r = r + 25));
+                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pagecenteradjustamounta, top = top + 25));
 
 
             }
@@ -121,7 +121,7 @@ namespace SelleBex.Sales
                 float widtha = stringsizea.Width;
                 float pagecentera = (e.PageSettings.PrintableArea.Width - widtha) / 2;
                 int pagecenteradjustamounta = Convert.ToInt16(pagecentera);
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pagecenteradjustamounta, r = r + 16));
+                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pagecenteradjustamounta, top = top + 16));
 
             }
             if (place != "")
@@ -131,7 +131,7 @@ namespace SelleBex.Sales
                 float widtha = stringsizea.Width;
                 float pagecentera = (e.PageSettings.PrintableArea.Width - widtha) / 2;
                 int pagecenteradjustamounta = Convert.ToInt16(pagecentera);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pagecenteradjustamounta, r = r + 16));
+                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pagecenteradjustamounta, top = top + 16));
 
             }
             if (shopcontact != "")
@@ -141,7 +141,7 @@ namespace SelleBex.Sales
                 float widtha = stringsizea.Width;
                 float pagecentera = (e.PageSettings.PrintableArea.Width - widtha) / 2;
                 int pagecenteradjustamounta = Convert.ToInt16(pagecentera);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pagecenteradjustamounta, r = r + 16));
+                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pagecenteradjustamounta, top = top + 16));
             }
             // "0" counts as not set, the same as an empty value, so a zeroed setting prints no
             // GSTIN line.
@@ -152,7 +152,7 @@ namespace SelleBex.Sales
                 float widtha = stringsizea.Width;
                 float pagecentera = (e.PageSettings.PrintableArea.Width - widtha) / 2;
                 int pagecenteradjustamounta = Convert.ToInt16(pagecentera);
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pagecenteradjustamounta, r = r + 16));
+                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pagecenteradjustamounta, top = top + 16));
             } 
             // The same rule applies here: empty or "0" suppresses the line.
             if (licenseno != "" && licenseno != "0")
@@ -162,13 +162,13 @@ namespace SelleBex.Sales
                 float widtha = stringsizea.Width;
                 float pagecentera = (e.PageSettings.PrintableArea.Width - widtha) / 2;
                 int pagecenteradjustamounta = Convert.ToInt16(pagecentera);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pagecenteradjustamounta, r = r + 16));
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pagecenteradjustamounta, top = top + 16));
             }
             // The dash run is longer than the paper on purpose. It is clipped at the page edge, so
             // one string works for any roll width.
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, r = r + 10));
-            e.Graphics.DrawString("ர.எண் : " + Billno_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, r = r + 13));
-            e.Graphics.DrawString("தேதி    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, r = r + 18));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 10));
+            e.Graphics.DrawString("ர.எண் : " + Billno_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 13));
+            e.Graphics.DrawString("தேதி    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 18));
             DateTime regtimes = DateTime.Now;
             string actualtimes = regtimes.ToLongTimeString();
 
@@ -187,32 +187,32 @@ namespace SelleBex.Sales
             // The customer block and its separator appear only when a name was entered.
             if (customername != "")
             {
-                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, r = r + 13));
+                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
 
-                e.Graphics.DrawString("பெயர் : " + customername, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(0, r = r + 18));
+                e.Graphics.DrawString("பெயர் : " + customername, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 18));
             }
             if (ContactNoComboBox1.Text != "")
             {
 
-                e.Graphics.DrawString("தொலைபேசி : " + ContactNoComboBox1.Text, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(0, r = r + 18));
+                e.Graphics.DrawString("தொலைபேசி : " + ContactNoComboBox1.Text, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 18));
             }
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, r = r + 13));
-            e.Graphics.DrawString("விபரம்", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(10, r = r + 15));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
+            e.Graphics.DrawString("விபரம்", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 15));
 
-            e.Graphics.DrawString("அ.வி", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(120, r));
-            e.Graphics.DrawString("எடை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(154, r));
-            e.Graphics.DrawString("விலை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(188, r));
-            e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(233, r));
+            e.Graphics.DrawString("அ.வி", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(120, top));
+            e.Graphics.DrawString("எடை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(154, top));
+            e.Graphics.DrawString("விலை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(188, top));
+            e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(233, top));
 
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, r = r + 13));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
 
-            // From here on, height is the y cursor for item lines and totals, and r is no longer
+            // From here on, height is the y cursor for item lines and totals, and top is no longer
             // moved.
-            int height = r = r + 15;
+            int height = top = top + 15;
 
-            int a = 1;
+            int rowNumber = 1;
             // The loop sets the field i to 0, so every print starts from the first grid row.
-            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, rowNumber++)
             {
                 string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string stat = "select hsn from item_tbl where name=@name";
@@ -221,20 +221,20 @@ namespace SelleBex.Sales
                 // Runs one lookup per item row on the shared connection while the page is being
                 // drawn.
                 SqlDataReader adap = hsncmd.ExecuteReader();
-                string v = "0";
+                string hsnCode = "0";
                 if (adap.Read())
                 {
-                    v = adap["hsn"].ToString();
+                    hsnCode = adap["hsn"].ToString();
                 }
                 adap.Close();
                 // Price is the selling rate, and mrprate is the printed MRP. Both are parsed from
                 // the grid's formatted text, so a blank cell throws here.
-                decimal p = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                string mrp = p.ToString();
-                e.Graphics.DrawString(mrp, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 223, height, format);
-                decimal srate = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
-                string srat = srate.ToString("0.00");
-                e.Graphics.DrawString(srat, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 148, height, format);
+                decimal price = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
+                string priceText = price.ToString();
+                e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 223, height, format);
+                decimal mrpRate = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
+                string mrpRateText = mrpRate.ToString("0.00");
+                e.Graphics.DrawString(mrpRateText, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 148, height, format);
 
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 174, height, format);
                 string total = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
@@ -242,7 +242,7 @@ namespace SelleBex.Sales
                 string roundoff1 = tot.ToString("0.00");
                 // The line amount is recomputed as Qty × Price rather than taken from the Amount
                 // cell. For example, 2 × 45.50 = 91.00.
-                decimal mul = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * p;
+                decimal mul = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * price;
                 e.Graphics.DrawString(mul.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, height, format);
 
                 int stringlength = 0;
@@ -674,7 +674,7 @@ namespace SelleBex.Sales
             // Resets the row cursor and counter so the next print, or the next page event, starts
             // from the first grid row.
             i = 0;
-            a = 1;
+            rowNumber = 1;
 
             // height is also a field that the next print starts from, so it is set back to its
             // starting value here.
