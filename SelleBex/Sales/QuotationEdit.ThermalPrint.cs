@@ -21,15 +21,15 @@ namespace SelleBex.Sales
     {
         /// <summary>
         /// Draws the whole receipt on one page. HasMorePages is never set, so every row has to fit
-        /// on that page. A running y position moves down the page: p is used for the header and sp
-        /// for the rest. Most draw calls advance the position inside their own argument (p = p +
+        /// on that page. A running y position moves down the page: top is used for the header and sp
+        /// for the rest. Most draw calls advance the position inside their own argument (top = top +
         /// 16), so the gap is added before that line is drawn.
         /// </summary>
         private void ThermalPrint_PrintPage(object sender, PrintPageEventArgs e)
         {
-            int a = 1;
+            int rowNumber = 1;
             ShopInfo();
-            int p = 0;
+            int top = 0;
             string logo = ""; string widthimg = ""; string heightimg = ""; string adjustheight = "0";
             string sqlStr = "select * from SalesPrintLogo_tbl ";
             SqlCommand cmd0 = new SqlCommand(sqlStr, DataBase.con);
@@ -64,7 +64,7 @@ namespace SelleBex.Sales
                 // The header starts below the logo, using the stored height. For example, an
                 // ImgHeight of 80 puts the next line at y = 90. ImgHeight and the adjust value
                 // must be whole numbers, or Convert.ToInt16 throws.
-                p = 10 + Convert.ToInt16(heightimg);
+                top = 10 + Convert.ToInt16(heightimg);
             }
             else
             {
@@ -73,15 +73,15 @@ namespace SelleBex.Sales
                 widthimg = "0";
                 heightimg = "0";
                 logo = "No";
-                p = 10;
+                top = 10;
 
             }
             // "Yes" means the logo image already shows the shop name, so no text name is drawn.
-            // The adjust value moves the address up into the space under the logo. For example, p
+            // The adjust value moves the address up into the space under the logo. For example, top
             // = 90 with an adjust value of 15 gives 75.
             if (logo == "Yes")
             {
-                p -= Convert.ToInt16(adjustheight);
+                top -= Convert.ToInt16(adjustheight);
             }
             else
             {
@@ -93,10 +93,10 @@ namespace SelleBex.Sales
                     // printable width. For example, 280 − 120 gives x = 80.
                     float center = (e.PageSettings.PrintableArea.Width - StringLength) / 2;
                     int textLeft = Convert.ToInt16(center);
-                    // Drawn 3 px above p so the 15 pt name sits close to the top. The first
+                    // Drawn 3 px above top so the 15 pt name sits close to the top. The first
                     // address line then adds 25 to clear the large font. Later header lines add
                     // 16.
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(textLeft, p - 3));
+                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(textLeft, top - 3));
 
                 }
 
@@ -109,7 +109,7 @@ namespace SelleBex.Sales
                 float StringLength = e.Graphics.MeasureString(address, nFont).Width;
                 float center = (e.PageSettings.PrintableArea.Width - StringLength) / 2;
                 int textLeft = Convert.ToInt16(center);
-                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, p = p + 25));
+                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 25));
             }
             if (area2 != "")
             {
@@ -117,7 +117,7 @@ namespace SelleBex.Sales
                 float StringLength = e.Graphics.MeasureString(area2, nFont).Width;
                 float center = (e.PageSettings.PrintableArea.Width - StringLength) / 2;
                 int textLeft = Convert.ToInt16(center);
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, p = p + 16));
+                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
 
             }
             if (place != "")
@@ -126,7 +126,7 @@ namespace SelleBex.Sales
                 float StringLength = e.Graphics.MeasureString(place, nFont).Width;
                 float center = (e.PageSettings.PrintableArea.Width - StringLength) / 2;
                 int textLeft = Convert.ToInt16(center);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, p = p + 16));
+                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
             }
             if (shopcontact != "")
             {
@@ -134,7 +134,7 @@ namespace SelleBex.Sales
                 float StringLength = e.Graphics.MeasureString("Contact : " + shopcontact, nFont).Width;
                 float center = (e.PageSettings.PrintableArea.Width - StringLength) / 2;
                 int textLeft = Convert.ToInt16(center);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, p = p + 16));
+                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
 
 
             }
@@ -150,7 +150,7 @@ namespace SelleBex.Sales
                 float StringLength = e.Graphics.MeasureString("GSTIN : " + gstno, nFont).Width;
                 float center = (e.PageSettings.PrintableArea.Width - StringLength) / 2;
                 int textLeft = Convert.ToInt16(center);
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, p = p + 16));
+                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
 
                
             }
@@ -166,15 +166,15 @@ namespace SelleBex.Sales
                 float StringLength = e.Graphics.MeasureString(licenseno, nFont).Width;
                 float center = (e.PageSettings.PrintableArea.Width - StringLength) / 2;
                 int textLeft = Convert.ToInt16(center);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, p = p + 16));
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
 
             }
            
             // The dash run is longer than any receipt width. Whatever goes past the printable area
             // is cut off, so the rule always reaches the right edge.
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, p = p + 10));
-            e.Graphics.DrawString("ர.எண் : " + Billno_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, p = p + 13));
-            e.Graphics.DrawString("தேதி    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, p = p + 18));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 10));
+            e.Graphics.DrawString("ர.எண் : " + Billno_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 13));
+            e.Graphics.DrawString("தேதி    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 18));
 
 
             string Customer1Storenm = "";
@@ -193,45 +193,45 @@ namespace SelleBex.Sales
             // line below is checked on its own, so it can print without a name.
             if (Customer1Storenm != "")
             {
-                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, p = p + 13));
-                e.Graphics.DrawString("பெயர் : " + Customer1Storenm, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(10, p = p + 18));
+                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
+                e.Graphics.DrawString("பெயர் : " + Customer1Storenm, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 18));
             }
             if (ContactNoComboBox1.Text != "")
             {
-                e.Graphics.DrawString("தொலைபேசி : " + ContactNoComboBox1.Text, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(10, p = p + 18));
+                e.Graphics.DrawString("தொலைபேசி : " + ContactNoComboBox1.Text, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 18));
             }
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, p = p + 13));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
             // The column headings must line up with the x positions used by the matching layout in
             // the item loop below. Moving a value column without moving its heading puts them out
             // of line.
             if (MRP_Check.Checked == true)
             {
-                e.Graphics.DrawString("விபரம்", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(10, p = p + 15));
-                e.Graphics.DrawString("அ.வி", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(120, p));
-                e.Graphics.DrawString("எடை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(154, p));
-                e.Graphics.DrawString("விலை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(188, p));
-                e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(233, p));
+                e.Graphics.DrawString("விபரம்", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 15));
+                e.Graphics.DrawString("அ.வி", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(120, top));
+                e.Graphics.DrawString("எடை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(154, top));
+                e.Graphics.DrawString("விலை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(188, top));
+                e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(233, top));
             }
             else { 
-            e.Graphics.DrawString("விபரம்", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(10, p = p + 15));
-            e.Graphics.DrawString("எடை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(143, p));
-            e.Graphics.DrawString("விலை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(183, p));
-            e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(233, p));
+            e.Graphics.DrawString("விபரம்", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 15));
+            e.Graphics.DrawString("எடை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(143, top));
+            e.Graphics.DrawString("விலை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(183, top));
+            e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(233, top));
             }
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, p = p + 13));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
 
-            int sp = p = p + 15;
+            int sp = top = top + 15;
 
             if (MRP_Check.Checked == true)
             {
                 // The loop sets the field i to 0, so every print starts from the first grid row.
-                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, rowNumber++)
                 {
                     // In the MRP layout the price is printed as stored, without the fixed two
                     // decimals used in the other layout.
                     decimal prc = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                    string nn = prc.ToString();
-                    e.Graphics.DrawString(nn, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 221, sp, format);
+                    string priceText = prc.ToString();
+                    e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 221, sp, format);
 
                     decimal mrp = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
                     string mrprate = mrp.ToString("0.00");
@@ -240,8 +240,8 @@ namespace SelleBex.Sales
 
                     e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 170, sp, format);
                     string Amtt = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                    double dd = Convert.ToDouble(Amtt);
-                    string kk = dd.ToString("0.00");
+                    double lineAmount = Convert.ToDouble(Amtt);
+                    string lineAmountText = lineAmount.ToString("0.00");
 
                     // The line amount is worked out again as quantity × price rather than read
                     // from the Amount cell. For example, 2.5 × 40 prints 100.00. So the printed
@@ -266,13 +266,13 @@ namespace SelleBex.Sales
 
                         pname1 = drhsn["Tamil"].ToString();
                         string ProductName1 = pname1;
-                        Graphics l;
-                        l = e.Graphics;
+                        Graphics itemGraphics;
+                        itemGraphics = e.Graphics;
 
-                        var size1 = l.MeasureString(ProductName1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 100);
+                        var size1 = itemGraphics.MeasureString(ProductName1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 100);
 
 
-                        l.DrawString(ProductName1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, sp), size1), StringFormat.GenericTypographic);
+                        itemGraphics.DrawString(ProductName1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, sp), size1), StringFormat.GenericTypographic);
 
                         int height = (int)Math.Ceiling(size1.Height);
                         sp = sp + height + 3;
@@ -283,14 +283,14 @@ namespace SelleBex.Sales
                     string disp = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
 
 
-                    decimal hh = Convert.ToDecimal(dissectamt);
+                    decimal discountAmt = Convert.ToDecimal(dissectamt);
                     // The discount line appears only for a positive discount amount. It moves the
                     // next row down 12 px.
-                    if (hh > 0)
+                    if (discountAmt > 0)
                     {
                         e.Graphics.DrawString("தள்ளுபடி% :" + disp, new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, sp);
-                        string  ss = hh.ToString("0.00");
-                        e.Graphics.DrawString(ss + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 271, sp, format);
+                        string  discountAmtText = discountAmt.ToString("0.00");
+                        e.Graphics.DrawString(discountAmtText + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 271, sp, format);
                         sp += 12;
                     }
 
@@ -301,7 +301,7 @@ namespace SelleBex.Sales
             {
 
 
-                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, rowNumber++)
                 {
                     string pname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 
@@ -315,8 +315,8 @@ namespace SelleBex.Sales
                         pname = drhsn["hsn"].ToString();
                     }
                     decimal prc = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                    string nn = prc.ToString("0.00");
-                    e.Graphics.DrawString(nn, new Font("Calibri (Body)", 7, FontStyle.Bold), Brushes.Black, 221, sp, format);
+                    string priceText = prc.ToString("0.00");
+                    e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 7, FontStyle.Bold), Brushes.Black, 221, sp, format);
 
                     decimal mrp = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
                     string mrprate = mrp.ToString("0.00");
@@ -324,8 +324,8 @@ namespace SelleBex.Sales
 
                     e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Bold), Brushes.Black, 170, sp, format);
                     string Amtt = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                    double dd = Convert.ToDouble(Amtt);
-                    string kk = dd.ToString("0.00");
+                    double lineAmount = Convert.ToDouble(Amtt);
+                    string lineAmountText = lineAmount.ToString("0.00");
 
                     decimal totalamt = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * Convert.ToDecimal(prc);
                     e.Graphics.DrawString(totalamt.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Bold), Brushes.Black, 271, sp, format);
@@ -342,16 +342,16 @@ namespace SelleBex.Sales
 
                         pname1 = drhsn1["Tamil"].ToString();
                         string ProductName1 = pname1;
-                        Graphics l;
-                        l = e.Graphics;
+                        Graphics itemGraphics;
+                        itemGraphics = e.Graphics;
 
                         // Names wrap at 120 px here, against 100 px in the MRP layout. That is
                         // because this layout has no MRP column, so the name has more room before
                         // the quantity column.
-                        var size1 = l.MeasureString(ProductName1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 120);
+                        var size1 = itemGraphics.MeasureString(ProductName1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 120);
 
 
-                        l.DrawString(ProductName1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, sp), size1), StringFormat.GenericTypographic);
+                        itemGraphics.DrawString(ProductName1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, sp), size1), StringFormat.GenericTypographic);
 
                         JaaCount = ProductName1.Length;
                         int height = (int)Math.Ceiling(size1.Height);
@@ -361,14 +361,14 @@ namespace SelleBex.Sales
                     string dissectamt = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
                     string disp = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
 
-                    decimal hh = Convert.ToDecimal(dissectamt);
-                    if (hh > 0)
+                    decimal discountAmt = Convert.ToDecimal(dissectamt);
+                    if (discountAmt > 0)
                     {
                         // The discount line is pulled up 2 px and then moved down 12, so it sits
                         // 10 px below the name. In the MRP layout the same line adds a full 12.
                         e.Graphics.DrawString("தள்ளுபடி: " + disp + "%", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, sp = sp - 2);
-                        string ss = hh.ToString("0.00");
-                        e.Graphics.DrawString(ss + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 271, sp, format);
+                        string discountAmtText = discountAmt.ToString("0.00");
+                        e.Graphics.DrawString(discountAmtText + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 271, sp, format);
                         sp += 12;
                     }
 
@@ -398,12 +398,12 @@ namespace SelleBex.Sales
             string mrpTotalText = MRPTotalAmt.ToString(); decimal MRPAmt = Convert.ToDecimal(mrpTotalText);
             string totalQtyText = TotalQty.ToString();
 
-            decimal t = Convert.ToDecimal(totalQtyText);
+            decimal totalQty = Convert.ToDecimal(totalQtyText);
             string priceTotalText = gTotalAmt.ToString();
             decimal total = Convert.ToDecimal(priceTotalText);
 
 
-            e.Graphics.DrawString("எடை : " + t.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(100, sp + 15));
+            e.Graphics.DrawString("எடை : " + totalQty.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(100, sp + 15));
             e.Graphics.DrawString(total.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, sp + 15, format);
 
             string gst = "";
@@ -446,8 +446,8 @@ namespace SelleBex.Sales
                     // IGST it must also be positive, so a negative amount prints no row.
                     if (gst0taxableamt != 0)
                     {
-                        decimal v0 = Convert.ToDecimal(gst0taxableamt);
-                        if (v0 > 0)
+                        decimal slabTaxable = Convert.ToDecimal(gst0taxableamt);
+                        if (slabTaxable > 0)
                         {
                             e.Graphics.DrawString("IGST 0%", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, sp = sp + 20));
 
@@ -475,8 +475,8 @@ namespace SelleBex.Sales
                 // Convert.ToDecimal throws on empty or non-numeric input.
                 if (Convert.ToDecimal(IGST5_txt.Text) != 0)
                 {
-                    decimal v5 = Convert.ToDecimal(IGST5_txt.Text);
-                    if (v5 > 0)
+                    decimal slabIgst = Convert.ToDecimal(IGST5_txt.Text);
+                    if (slabIgst > 0)
                     {
                         e.Graphics.DrawString("IGST 5%", new Font("Calibri ", 9, FontStyle.Bold), Brushes.Black, new Point(10, sp = sp + 20));
                         e.Graphics.DrawString(IGST5_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 270, sp, format);
@@ -494,8 +494,8 @@ namespace SelleBex.Sales
 
                 if (Convert.ToDecimal(IGST12_txt.Text) != 0)
                 {
-                    decimal v12 = Convert.ToDecimal(IGST12_txt.Text);
-                    if (v12 > 0)
+                    decimal slabIgst = Convert.ToDecimal(IGST12_txt.Text);
+                    if (slabIgst > 0)
                     {
                         e.Graphics.DrawString("IGST 12% ", new Font("Calibri ", 9, FontStyle.Bold), Brushes.Black, new Point(10, sp = sp + 20));
                         e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, sp, format);
@@ -512,8 +512,8 @@ namespace SelleBex.Sales
                 }
                 if (Convert.ToDecimal(IGST18_txt.Text) != 0)
                 {
-                    decimal v18 = Convert.ToDecimal(IGST18_txt.Text);
-                    if (v18 > 0)
+                    decimal slabIgst = Convert.ToDecimal(IGST18_txt.Text);
+                    if (slabIgst > 0)
                     {
                         e.Graphics.DrawString("IGST 18% ", new Font("Calibri ", 9, FontStyle.Bold), Brushes.Black, new Point(10, sp = sp + 20));
                         e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, sp, format);
@@ -529,8 +529,8 @@ namespace SelleBex.Sales
                 }
                 if (Convert.ToDecimal(IGST28_txt.Text) != 0)
                 {
-                    decimal v28 = Convert.ToDecimal(IGST28_txt.Text);
-                    if (v28 > 0)
+                    decimal slabIgst = Convert.ToDecimal(IGST28_txt.Text);
+                    if (slabIgst > 0)
                     {
                         // This row is placed at x = 20 and moves down 25, unlike the other IGST
                         // rows, which use x = 10 and 20.
@@ -725,8 +725,8 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerLeft, sp = sp + 20));
 
             // Restores the shared print state for the next PrintPage call. The value 260 for sp
-            // does not matter here, because sp is set again from p before the items are drawn.
-            i = 0; a = 1; sp = 260;
+            // does not matter here, because sp is set again from top before the items are drawn.
+            i = 0; rowNumber = 1; sp = 260;
         }
     }
     }
