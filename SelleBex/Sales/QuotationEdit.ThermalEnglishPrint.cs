@@ -17,12 +17,12 @@ namespace SelleBex.Sales
     {
         private void TermalEnglishPrint_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            // Draws one quotation receipt top to bottom, with y and later k as the running
+            // Draws one quotation receipt top to bottom, with y and later top as the running
             // vertical position in page units. Each block moves the position down by a fixed step
-            // before drawing, so a block's spacing lives in its own "y = y + n" or "k = k + n".
+            // before drawing, so a block's spacing lives in its own "y = y + n" or "top = top + n".
             // Shop details come from ShopInfo and the settings tables, and the lines come from
             // SaleBill1_Grid.
-            int a = 1;
+            int rowNumber = 1;
             // ShopInfo has to run first because it fills shopnameE, addressE, gstnoE and the other
             // fields the header reads.
             ShopInfo();
@@ -207,40 +207,40 @@ namespace SelleBex.Sales
                 string v4 = "Amount"; e.Graphics.DrawString(v4, new Font("Tahoma", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(217, y));
             }
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, y = y + 13));
-            // From here on k tracks the position. k and y start equal, and y is not used again.
-            int k = y = y + 15;
+            // From here on top tracks the position. top and y start equal, and y is not used again.
+            int top = y = y + 15;
             if (MRP_Check.Checked)
             {
                 // The loop sets the field i to 0, so every print starts from the first row.
-                for (i = 0; i < SaleBill1_Grid.Rows.Count; ++i, a++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; ++i, rowNumber++)
                 {
-                    decimal o;
+                    decimal price;
                     string priceText;
-                    o = 0;
+                    price = 0;
                     // Every numeric cell is parsed from its formatted text, so the grid's display
                     // format must be something Convert.ToDecimal can read in the current culture.
-                    o = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                    priceText = o.ToString();
+                    price = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
+                    priceText = price.ToString();
 
-                    e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 7, FontStyle.Regular), System.Drawing.Brushes.Black, 223, k, format);
-                    decimal dd;
+                    e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 7, FontStyle.Regular), System.Drawing.Brushes.Black, 223, top, format);
+                    decimal mrpRate;
                     string textprint3, textprint2, textprint4, textprint51, textprint, textprintjj2, textprintrate;
-                    dd = 0;
+                    mrpRate = 0;
                     string textprint1 = "";
-                    dd = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
-                    textprint3 = dd.ToString("0.00");
+                    mrpRate = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
+                    textprint3 = mrpRate.ToString("0.00");
 
-                    e.Graphics.DrawString(textprint3, new Font("Calibri (Body)", 7, FontStyle.Regular), System.Drawing.Brushes.Black, 148, k, format);
+                    e.Graphics.DrawString(textprint3, new Font("Calibri (Body)", 7, FontStyle.Regular), System.Drawing.Brushes.Black, 148, top, format);
                     textprint1 = SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString();
-                    e.Graphics.DrawString(textprint1, new Font("Calibri (Body)", 7, FontStyle.Regular), System.Drawing.Brushes.Black, 174, k, format);
+                    e.Graphics.DrawString(textprint1, new Font("Calibri (Body)", 7, FontStyle.Regular), System.Drawing.Brushes.Black, 174, top, format);
                     textprint2 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
                     double textprintvalue = Convert.ToDouble(textprint2);
                     textprint = textprintvalue.ToString("0.00");
                     // The Amount column is printed as Qty × Price, not from the grid's Amount
                     // cell. For example, qty 3 at 12.50 prints 37.50.
-                    decimal textprint3mrp = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * o;
-                    e.Graphics.DrawString(textprint3mrp.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), System.Drawing.Brushes.Black, 270, k, format);
-                    int q = 0;
+                    decimal textprint3mrp = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * price;
+                    e.Graphics.DrawString(textprint3mrp.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), System.Drawing.Brushes.Black, 270, top, format);
+                    int nameLength = 0;
                     textprintjj2 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                     string textprintjj1 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                     System.Drawing.Graphics graph = e.Graphics;
@@ -248,24 +248,24 @@ namespace SelleBex.Sales
                     // The product name wraps inside a box 100 units wide, and the measured size
                     // gives the drawing rectangle its height.
                     textSize = graph.MeasureString(textprintjj1, new System.Drawing.Font(new System.Drawing.FontFamily("Calibri"), 7, System.Drawing.FontStyle.Bold), 100);
-                    graph.DrawString(textprintjj1, new System.Drawing.Font(new System.Drawing.FontFamily("Calibri"), 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.RectangleF(new System.Drawing.PointF(10, k), textSize), System.Drawing.StringFormat.GenericTypographic);
-                    q = textprintjj1.Length;
-                    decimal r = Convert.ToDecimal(q);
+                    graph.DrawString(textprintjj1, new System.Drawing.Font(new System.Drawing.FontFamily("Calibri"), 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.RectangleF(new System.Drawing.PointF(10, top), textSize), System.Drawing.StringFormat.GenericTypographic);
+                    nameLength = textprintjj1.Length;
+                    decimal nameLengthValue = Convert.ToDecimal(nameLength);
                     // The row height is picked from the name's character count, not from the
                     // measured height. 25 or more characters reserve 50 units, 16 to 24 reserve
                     // 30, and anything shorter reserves 18. A long name that wraps to more lines
                     // than this allows will overlap the next row.
-                    if (r >= 25)
+                    if (nameLengthValue >= 25)
                     {
-                        k = k + 50;
+                        top = top + 50;
                     }
-                    else if (r >= 16)
+                    else if (nameLengthValue >= 16)
                     {
-                        k = k + 30;
+                        top = top + 30;
                     }
                     else
                     {
-                        k = k + 18;
+                        top = top + 18;
                     }
 
                     textprintrate = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
@@ -276,49 +276,49 @@ namespace SelleBex.Sales
                     // at the Amount column, and takes 12 more units.
                     if (dismountrate > 0)
                     {
-                        e.Graphics.DrawString("Dis% :" + percentage, new System.Drawing.Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 10, k);
+                        e.Graphics.DrawString("Dis% :" + percentage, new System.Drawing.Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 10, top);
                         string textprintrate2 = dismountrate.ToString("0.00");
-                        e.Graphics.DrawString(textprintrate2 + "-", new System.Drawing.Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 270, k, format);
-                        k = k + 12;
+                        e.Graphics.DrawString(textprintrate2 + "-", new System.Drawing.Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 270, top, format);
+                        top = top + 12;
                     }
                 }
             }
             else
             {
-                for (i = 0; i < SaleBill1_Grid.Rows.Count; ++i, a++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; ++i, rowNumber++)
                 {
-                    string gg3, gg4, textprint4hsn;
-                    decimal dd;
+                    string hsnCode, gg4, textprint4hsn;
+                    decimal price;
                     string textprint3, textprint2, textprint4, textprint51, textprint, textprintjj2, textprintrate;
                     // Without MRP the hsn code is looked up for each row by product name. A name
-                    // with no match in item_tbl simply leaves gg3 unset.
+                    // with no match in item_tbl simply leaves hsnCode unset.
                     string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
-                    string gg = "select hsn from item_tbl where name=@name";
-                    SqlCommand gg2 = new SqlCommand(gg, DataBase.con);
-                    gg2.Parameters.AddWithValue("@name", productName);
-                    SqlDataReader gg1 = gg2.ExecuteReader();
-                    if (gg1.Read())
+                    string hsnQuery = "select hsn from item_tbl where name=@name";
+                    SqlCommand hsnCmd = new SqlCommand(hsnQuery, DataBase.con);
+                    hsnCmd.Parameters.AddWithValue("@name", productName);
+                    SqlDataReader hsnReader = hsnCmd.ExecuteReader();
+                    if (hsnReader.Read())
                     {
-                        gg3 = gg1["hsn"].ToString();
+                        hsnCode = hsnReader["hsn"].ToString();
                     }
-                    dd = 0;
+                    price = 0;
                     string textprint1 = "";
-                    dd = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                    textprint3 = dd.ToString("0.00");
-                    e.Graphics.DrawString(textprint3, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, k, format);
+                    price = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
+                    textprint3 = price.ToString("0.00");
+                    e.Graphics.DrawString(textprint3, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, top, format);
 
                     decimal mrpdd = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
                     textprint3 = mrpdd.ToString("0.00");
                     textprint1 = SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString();
-                    e.Graphics.DrawString(textprint1, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 135, k, format);
+                    e.Graphics.DrawString(textprint1, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 135, top, format);
                     textprint2 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
                     double textprintvalue = Convert.ToDouble(textprint2);
                     textprint = textprintvalue.ToString("0.00");
                     // Without MRP the Amount column is again Qty × Price, the same rule as in MRP
                     // mode.
-                    decimal textprint3mrp = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * dd;
-                    e.Graphics.DrawString(textprint3mrp.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, k, format);
-                    int q = 0;
+                    decimal textprint3mrp = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * price;
+                    e.Graphics.DrawString(textprint3mrp.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, top, format);
+                    int nameLength = 0;
                     textprintjj2 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                     string textprintjj1 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                     System.Drawing.Graphics graph = e.Graphics;
@@ -326,20 +326,20 @@ namespace SelleBex.Sales
                     // The name wraps at 114 units here, a little wider than in MRP mode because
                     // there is no MRP column. The same length-based row heights apply.
                     textSize = graph.MeasureString(textprintjj1, new System.Drawing.Font(new System.Drawing.FontFamily("Calibri"), 9, System.Drawing.FontStyle.Bold), 114);
-                    graph.DrawString(textprintjj1, new System.Drawing.Font(new System.Drawing.FontFamily("Calibri"), 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.RectangleF(new System.Drawing.PointF(10, k), textSize), System.Drawing.StringFormat.GenericTypographic);
-                    q = textprintjj1.Length;
-                    decimal r = Convert.ToDecimal(q);
-                    if (r >= 25)
+                    graph.DrawString(textprintjj1, new System.Drawing.Font(new System.Drawing.FontFamily("Calibri"), 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.RectangleF(new System.Drawing.PointF(10, top), textSize), System.Drawing.StringFormat.GenericTypographic);
+                    nameLength = textprintjj1.Length;
+                    decimal nameLengthValue = Convert.ToDecimal(nameLength);
+                    if (nameLengthValue >= 25)
                     {
-                        k = k + 50;
+                        top = top + 50;
                     }
-                    else if (r >= 16)
+                    else if (nameLengthValue >= 16)
                     {
-                        k = k + 30;
+                        top = top + 30;
                     }
                     else
                     {
-                        k = k + 18;
+                        top = top + 18;
                     }
 
                     textprintrate = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
@@ -347,17 +347,17 @@ namespace SelleBex.Sales
                     decimal dismountrate = Convert.ToDecimal(textprintrate);
                     if (dismountrate > 0)
                     {
-                        e.Graphics.DrawString("Dis% :" + percentage, new System.Drawing.Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 10, k);
+                        e.Graphics.DrawString("Dis% :" + percentage, new System.Drawing.Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 10, top);
                         string textprintrate2 = dismountrate.ToString("0.00");
-                        e.Graphics.DrawString(textprintrate2 + "-", new System.Drawing.Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 270, k, format);
-                        k = k + 12;
+                        e.Graphics.DrawString(textprintrate2 + "-", new System.Drawing.Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 270, top, format);
+                        top = top + 12;
                     }
                 }
             }
-            // The footer block is placed relative to k, so it always sits under the last printed
+            // The footer block is placed relative to top, so it always sits under the last printed
             // row.
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, k));
-            e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(10, k + 15));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, top));
+            e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(10, top + 15));
             decimal tqty, tamoutm, mrpamt;
             tqty = 0;
             tamoutm = 0;
@@ -375,8 +375,8 @@ namespace SelleBex.Sales
             decimal mrp = Convert.ToDecimal(mrpTotalText);
             totalQtyText = tqty.ToString();
             decimal reprintqty = Convert.ToDecimal(totalQtyText);
-            e.Graphics.DrawString("T.Qty -: " + reprintqty.ToString(), new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(120, k + 15));
-            e.Graphics.DrawString(tamoutm.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 270, k + 15, format);
+            e.Graphics.DrawString("T.Qty -: " + reprintqty.ToString(), new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(120, top + 15));
+            e.Graphics.DrawString(tamoutm.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 270, top + 15, format);
 
             string gstprintstatus;
             gstprintstatus = "";
@@ -391,19 +391,19 @@ namespace SelleBex.Sales
             }
             if (gstprintstatus == "True")
             {
-                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, k = k + 28));
+                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, top = top + 28));
                 // IGST bills show two columns, taxable and IGST. Otherwise there are three
                 // columns: taxable, CGST and SGST.
                 if (IGST_Check.Checked)
                 {
-                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 180, k = k + 22, format);
-                    e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 270, k, format);
+                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 180, top = top + 22, format);
+                    e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 270, top, format);
                 }
                 else
                 {
-                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 140, k = k + 22, format);
-                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 200, k, format);
-                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 260, k, format);
+                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 140, top = top + 22, format);
+                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 200, top, format);
+                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, 260, top, format);
                 }
                 if (IGST_Check.Checked)
                 {
@@ -413,9 +413,9 @@ namespace SelleBex.Sales
                         if (x > 0)
                         {
                             string Zero = "IGST 0%";
-                            e.Graphics.DrawString(Zero, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, k = k + 20));
-                            e.Graphics.DrawString(IGST0_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, k, format);
-                            e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, k, format);
+                            e.Graphics.DrawString(Zero, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, top = top + 20));
+                            e.Graphics.DrawString(IGST0_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, top, format);
+                            e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, top, format);
 
                         }
                     }
@@ -428,10 +428,10 @@ namespace SelleBex.Sales
                     if (gst0taxableamt != 0)
                     {
                         string Zero = "SALES 0% ";
-                        e.Graphics.DrawString(Zero, new Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, k = k + 25));
-                        e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, k, format);
-                        e.Graphics.DrawString(CGST0_txt.Text, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, k, format);
-                        e.Graphics.DrawString(CGST0_txt.Text, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, k, format);
+                        e.Graphics.DrawString(Zero, new Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, top = top + 25));
+                        e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, top, format);
+                        e.Graphics.DrawString(CGST0_txt.Text, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, top, format);
+                        e.Graphics.DrawString(CGST0_txt.Text, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, top, format);
                     }
                 }
 
@@ -446,18 +446,18 @@ namespace SelleBex.Sales
                     if (x > 0)
                     {
                         string Zero = "IGST 5%";
-                        e.Graphics.DrawString(Zero, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, k = k + 20));
-                        e.Graphics.DrawString(IGST5_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, k, format);
-                        e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, k, format);
+                        e.Graphics.DrawString(Zero, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, top = top + 20));
+                        e.Graphics.DrawString(IGST5_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, top, format);
+                        e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, top, format);
                     }
                 }
                 else if (Convert.ToDecimal(SGST25_txt.Text) != 0)
                 {
                     string Zero = "SALES 5% ";
-                    e.Graphics.DrawString(Zero, new Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, k = k + 25));
-                    e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, k, format);
-                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, k, format);
-                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, k, format);
+                    e.Graphics.DrawString(Zero, new Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, top = top + 25));
+                    e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, top, format);
+                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, top, format);
+                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, top, format);
                 }
 
                 if (Convert.ToDecimal(IGST12_txt.Text) != 0)
@@ -466,18 +466,18 @@ namespace SelleBex.Sales
                     if (x > 0)
                     {
                         string Zero = "IGST 12% ";
-                        e.Graphics.DrawString(Zero, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, k = k + 20));
-                        e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, k, format);
-                        e.Graphics.DrawString(IGST12_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, k, format);
+                        e.Graphics.DrawString(Zero, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, top = top + 20));
+                        e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, top, format);
+                        e.Graphics.DrawString(IGST12_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, top, format);
                     }
                 }
                 else if (Convert.ToDecimal(CGST6_txt.Text) != 0)
                 {
                     string Zero = "SALES 12% ";
-                    e.Graphics.DrawString(Zero, new Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, k = k + 25));
-                    e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, k, format);
-                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, k, format);
-                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, k, format);
+                    e.Graphics.DrawString(Zero, new Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, top = top + 25));
+                    e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, top, format);
+                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, top, format);
+                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, top, format);
                 }
 
                 if (Convert.ToDecimal(IGST18_txt.Text) != 0)
@@ -486,18 +486,18 @@ namespace SelleBex.Sales
                     if (x > 0)
                     {
                         string Zero = "IGST 18% ";
-                        e.Graphics.DrawString(Zero, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, k = k + 20));
-                        e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, k, format);
-                        e.Graphics.DrawString(IGST18_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, k, format);
+                        e.Graphics.DrawString(Zero, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, top = top + 20));
+                        e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, top, format);
+                        e.Graphics.DrawString(IGST18_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, top, format);
                     }
                 }
                 else if (Convert.ToDecimal(SGST9_txt.Text) != 0)
                 {
                     string Zero = "SALES 18% ";
-                    e.Graphics.DrawString(Zero, new Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, k = k + 25));
-                    e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, k, format);
-                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, k, format);
-                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, k, format);
+                    e.Graphics.DrawString(Zero, new Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, top = top + 25));
+                    e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, top, format);
+                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, top, format);
+                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, top, format);
                 }
 
                 if (Convert.ToDecimal(IGST28_txt.Text) != 0)
@@ -508,42 +508,42 @@ namespace SelleBex.Sales
                         string Zero = "IGST 28% ";
                         // This row starts at x = 20 and steps 25, while the other IGST rows start
                         // at 10 and step 20.
-                        e.Graphics.DrawString(Zero, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(20, k = k + 25));
-                        e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, k, format);
-                        e.Graphics.DrawString(IGST28_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, k, format);
+                        e.Graphics.DrawString(Zero, new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(20, top = top + 25));
+                        e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 180, top, format);
+                        e.Graphics.DrawString(IGST28_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 270, top, format);
                     }
                 }
                 else if (Convert.ToDecimal(SGST14_txt.Text) != 0)
                 {
                     string Zero = "SALES 28% ";
-                    e.Graphics.DrawString(Zero, new Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, k = k + 25));
-                    e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, k, format);
-                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, k, format);
-                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, k, format);
+                    e.Graphics.DrawString(Zero, new Font("Calibri", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(10, top = top + 25));
+                    e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 120, top, format);
+                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 200, top, format);
+                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 260, top, format);
                 }
                 if (IGST_Check.Checked)
                 {
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 180, k = k + 25, format);
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 280, k, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 180, top = top + 25, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 280, top, format);
                     // In the IGST layout the closing row prints the taxable and IGST totals as
                     // they stand in the text boxes.
-                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 180, k = k + 25, format);
-                    e.Graphics.DrawString(TotIgst_txt.Text, new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 270, k, format);
+                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 180, top = top + 25, format);
+                    e.Graphics.DrawString(TotIgst_txt.Text, new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 270, top, format);
                 }
                 else
                 {
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 120, k = k + 25, format);
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 200, k, format);
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 270, k, format);
-                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 120, k = k + 25, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 120, top = top + 25, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 200, top, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 270, top, format);
+                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 120, top = top + 25, format);
                     // In the split layout finalsgstamt fills both the CGST and SGST total columns.
-                    e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 200, k, format);
-                    e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 260, k, format);
+                    e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 200, top, format);
+                    e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, 260, top, format);
                 }
             }
             else
             {
-                k = k + 12;
+                top = top + 12;
             }
             // An empty discount box is written back to the form as "0", so the conversions below
             // see a number. This changes what the form shows after printing.
@@ -555,7 +555,7 @@ namespace SelleBex.Sales
             // The savings figure is the MRP total minus the price total. For example, 2 units with
             // an MRP of 50 sold at 45 save 100 − 90 = 10.
             toadaysaving = Convert.ToDecimal(mrpamt) - Convert.ToDecimal(tamoutm);
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, k = k + 25));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, top = top + 25));
             decimal itmdis;
             itmdis = 0;
             // The item discount shown is the sum of the per-row discountamt values, printed only
@@ -567,14 +567,14 @@ namespace SelleBex.Sales
             if (itmdis > 0)
             {
                 decimal diss = Convert.ToDecimal(Discount1_txt.Text);
-                e.Graphics.DrawString("ItemDiscount  -: " + itmdis.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(5, k = k + 20));
+                e.Graphics.DrawString("ItemDiscount  -: " + itmdis.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(5, top = top + 20));
             }
             // The bill-level discount line is skipped for "0" and "0.00". Any other zero spelling,
             // such as "0.0", still prints.
             if (Discount1_txt.Text != "" && Discount1_txt.Text != "0" && Discount1_txt.Text != "0.00")
             {
                 decimal diss = Convert.ToDecimal(Discount1_txt.Text);
-                e.Graphics.DrawString("Discount      -: " + diss.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(5, k = k + 20));
+                e.Graphics.DrawString("Discount      -: " + diss.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(5, top = top + 20));
             }
             // The savings line needs both a positive saving and an enabled 'Print TodaySavings'
             // row in CustomizeSetting_tbl.
@@ -585,7 +585,7 @@ namespace SelleBex.Sales
                 SqlDataReader rdts = cmdts.ExecuteReader();
                 if (rdts.Read())
                 {
-                    e.Graphics.DrawString("TodaySavings ₹: " + toadaysaving.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(5, k = k + 20));
+                    e.Graphics.DrawString("TodaySavings ₹: " + toadaysaving.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(5, top = top + 20));
                 }
             }
             // The grand total comes from the FinalAmount1_lbl text, not from the sums above, and
@@ -595,33 +595,33 @@ namespace SelleBex.Sales
             var GBfontWidth = e.Graphics.MeasureString("Total ₹: " + signgta.ToString("0.00"), GBfont).Width;
             var GBPosX = (e.PageSettings.PrintableArea.Width - GBfontWidth) / 2;
             Int16 GBxx = Convert.ToInt16(GBPosX);
-            e.Graphics.DrawString("Total ₹: "+ signgta.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(GBxx, k = k + 33));
+            e.Graphics.DrawString("Total ₹: "+ signgta.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(GBxx, top = top + 33));
 
             // The terms heading is printed once if either description is set. Each description
             // then gets its own bullet.
             if (Description1 != "" || Description2 != "")
             {
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, k = k + 26));
-                e.Graphics.DrawString("Terms & Conditions  ", new Font("Calibri", 12, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(10, k = k + 22));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, top = top + 26));
+                e.Graphics.DrawString("Terms & Conditions  ", new Font("Calibri", 12, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(10, top = top + 22));
             }
             if (Description1 != "")
             {
-                e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(15, k = k + 28));
+                e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(15, top = top + 28));
                 System.Drawing.Graphics graph = e.Graphics;
                 SizeF textSize = new SizeF();
-                // Each term wraps at 250 units and starts at x = 45, next to its bullet. k moves
+                // Each term wraps at 250 units and starts at x = 45, next to its bullet. top moves
                 // only 28 per term, so a term that wraps onto several lines can run into the next
                 // block.
                 textSize = graph.MeasureString(Description1, new System.Drawing.Font(new System.Drawing.FontFamily("Calibri"), 9, System.Drawing.FontStyle.Bold), 250);
-                graph.DrawString(Description1, new System.Drawing.Font(new System.Drawing.FontFamily("Calibri"), 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new RectangleF(new PointF(45, k), textSize), System.Drawing.StringFormat.GenericTypographic);
+                graph.DrawString(Description1, new System.Drawing.Font(new System.Drawing.FontFamily("Calibri"), 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new RectangleF(new PointF(45, top), textSize), System.Drawing.StringFormat.GenericTypographic);
             }
             if (Description2 != "")
             {
-                e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(15, k = k + 28));
+                e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(15, top = top + 28));
                 System.Drawing.Graphics graph = e.Graphics;
                 SizeF textSize = new SizeF();
                 textSize = graph.MeasureString(Description2, new System.Drawing.Font(new System.Drawing.FontFamily("Calibri"), 9, System.Drawing.FontStyle.Bold), 250);
-                graph.DrawString(Description2, new System.Drawing.Font(new System.Drawing.FontFamily("Calibri"), 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new RectangleF(new PointF(45, k), textSize), System.Drawing.StringFormat.GenericTypographic);
+                graph.DrawString(Description2, new System.Drawing.Font(new System.Drawing.FontFamily("Calibri"), 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new RectangleF(new PointF(45, top), textSize), System.Drawing.StringFormat.GenericTypographic);
             }
             // A plain UPI QR code, with payee and name only, takes precedence over the amount QR
             // code. With neither enabled, only a divider is printed.
@@ -630,15 +630,15 @@ namespace SelleBex.Sales
                 QRCodeGenerator qrGenerator = new QRCodeGenerator();
                 QRCodeData qrCodeData = qrGenerator.CreateQrCode(@"upi://pay?pa=" + upi + "&pn=" + MerchantName + " ", QRCodeGenerator.ECCLevel.Q);
                 QRCode qrCode = new QRCode(qrCodeData);
-                // GetGraphic(2) draws each QR module as 2 pixels. The following k steps of 77 and
+                // GetGraphic(2) draws each QR module as 2 pixels. The following top steps of 77 and
                 // 80 are fixed and do not follow the bitmap's real height.
                 Bitmap qrCodeImage = qrCode.GetGraphic(2);
                 var PosX = e.PageSettings.PrintableArea.Width;
                 var PosX2 = qrCodeImage.Width;
                 var Posf = (PosX - PosX2) / 2;
-                e.Graphics.DrawImage(qrCodeImage, Posf, k = k + 20);
-                k = k + 77;
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, k = k + 12));
+                e.Graphics.DrawImage(qrCodeImage, Posf, top = top + 20);
+                top = top + 77;
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, top = top + 12));
             }
             else if (qramtstatus == "True")
             {
@@ -652,28 +652,28 @@ namespace SelleBex.Sales
                 var PosX = e.PageSettings.PrintableArea.Width;
                 var PosX2 = qrCodeImage.Width;
                 var Posf = (PosX - PosX2) / 2;
-                e.Graphics.DrawImage(qrCodeImage, Posf, k = k + 25);
-                k = k + 80;
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, k = k + 12));
+                e.Graphics.DrawImage(qrCodeImage, Posf, top = top + 25);
+                top = top + 80;
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, top = top + 12));
             }
             else
             {
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, k = k + 30));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(0, top = top + 30));
             }
             Font bfont = new Font("Calibri", 8, FontStyle.Bold);
             var bfontWidth = e.Graphics.MeasureString("*** Thank You Visit Again ***", bfont).Width;
             var BPosX = (e.PageSettings.PrintableArea.Width - bfontWidth) / 2;
             Int16 bxx = Convert.ToInt16(BPosX);
-            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(bxx, k = k + 15));
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(bxx, top = top + 15));
             Font ffont = new Font("Calibri", 7, FontStyle.Bold);
             var ffontWidth = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", ffont).Width;
             var FPosX = (e.PageSettings.PrintableArea.Width - ffontWidth) / 2;
             Int16 fxx = Convert.ToInt16(FPosX);
-            e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(fxx, k = k + 20));
+            e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(fxx, top = top + 20));
             // Resets the row index so the next print of this form starts from the first grid row.
             i = 0;
-            a = 1;
-            k = 260;
+            rowNumber = 1;
+            top = 260;
         }
     }
 }
