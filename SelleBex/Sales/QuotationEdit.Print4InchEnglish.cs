@@ -24,7 +24,7 @@ namespace SelleBex.Sales
             int SlNo = 1;
             ShopInfo();
 
-            int pp = 0;
+            int top = 0;
             string lpic = "";
             string ImgWidth = "";
             string ImgHeight = "";
@@ -41,9 +41,9 @@ namespace SelleBex.Sales
                 ImgHeight = clread["ImgHeight"].ToString();
                 printheightlogoadjustno = clread["Printheightlogoadjustno"].ToString();
 
-                var mm = new MemoryStream(img);
+                var logoStream = new MemoryStream(img);
                 {
-                    logoimg = System.Drawing.Image.FromStream(mm);
+                    logoimg = System.Drawing.Image.FromStream(logoStream);
 
                 }
                 // The logo is centred using the stored ImgWidth, not the decoded image's width,
@@ -58,7 +58,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawImage(imgage, xfinalpos, 10);
 
                 // The header text starts below the logo, at 10 plus the stored ImgHeight.
-                pp = 10 + Convert.ToInt16(ImgHeight);
+                top = 10 + Convert.ToInt16(ImgHeight);
             }
             else
             {
@@ -67,7 +67,7 @@ namespace SelleBex.Sales
                 ImgWidth = "0";
                 ImgHeight = "0";
                 lpic = "No";
-                pp = 10;
+                top = 10;
             }
 
             // When the logo already contains the shop name, the text name is not drawn. The cursor
@@ -75,7 +75,7 @@ namespace SelleBex.Sales
             // logo.
             if (lpic == "Yes")
             {
-                pp = pp - Convert.ToInt16(printheightlogoadjustno);
+                top = top - Convert.ToInt16(printheightlogoadjustno);
             }
             else
             {
@@ -85,7 +85,7 @@ namespace SelleBex.Sales
                     float wth = e.Graphics.MeasureString(shopnameE, Shp).Width;
                     float locpos = (e.PageSettings.PrintableArea.Width - wth) / 2;
                     int finalpos = Convert.ToInt16(locpos);
-                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(finalpos, pp));
+                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(finalpos, top));
                 }
             }
 
@@ -98,7 +98,7 @@ namespace SelleBex.Sales
                 // Header lines are drawn only when their text is not empty. Each drawn line
                 // advances the cursor by its own step (20 for the address, 16 for the others), so
                 // skipped lines leave no gap.
-                e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(finalpos, pp = pp + 20));
+                e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(finalpos, top = top + 20));
             }
             if (area2E != "")
             {
@@ -106,7 +106,7 @@ namespace SelleBex.Sales
                 float arewit = e.Graphics.MeasureString(area2E, area2).Width;
                 float locpos = (e.PageSettings.PrintableArea.Width - arewit) / 2;
                 int finalpos = Convert.ToInt16(locpos);
-                e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(finalpos, pp = pp + 16));
+                e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(finalpos, top = top + 16));
             }
             if (placeE != "")
             {
@@ -114,7 +114,7 @@ namespace SelleBex.Sales
                 float wiplac = e.Graphics.MeasureString(placeE, plac).Width;
                 float placepos = (e.PageSettings.PrintableArea.Width - wiplac) / 2;
                 int finalplacepos = Convert.ToInt16(placepos);
-                e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(finalplacepos, pp = pp + 16));
+                e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(finalplacepos, top = top + 16));
             }
             if (shopcontactE != "")
             {
@@ -122,7 +122,7 @@ namespace SelleBex.Sales
                 float wthlocasl = e.Graphics.MeasureString("Contact : " + shopcontactE, con).Width;
                 float locasllocpos = (e.PageSettings.PrintableArea.Width - wthlocasl) / 2;
                 int locpos = Convert.ToInt16(locasllocpos);
-                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(locpos, pp = pp + 16));
+                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(locpos, top = top + 16));
             }
             // The GSTIN line is omitted when the number is empty or "0", and the same rule applies
             // to the licence number below.
@@ -136,7 +136,7 @@ namespace SelleBex.Sales
                 float wthgst = e.Graphics.MeasureString("GSTIN : " + gstnoE, gst).Width;
                 float gstlocpos = (e.PageSettings.PrintableArea.Width - wthgst) / 2;
                 int gstpos = Convert.ToInt16(gstlocpos);
-                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(gstpos, pp = pp + 16));
+                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(gstpos, top = top + 16));
             }
             if (licenseno == "" || licenseno == "0")
             {
@@ -148,15 +148,15 @@ namespace SelleBex.Sales
                 float with = e.Graphics.MeasureString(licenseno, lice).Width;
                 float liclocpos = (e.PageSettings.PrintableArea.Width - with) / 2;
                 int licpos = Convert.ToInt16(liclocpos);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(licpos, pp = pp + 16));
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(licpos, top = top + 16));
             }
 
-            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, pp = pp + 10));
+            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 10));
 
-            e.Graphics.DrawString("BillNo : " + Billno_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, pp = pp + 13));
+            e.Graphics.DrawString("BillNo : " + Billno_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 13));
             // The date is re-parsed from the picker's text and printed as day-month-year,
             // regardless of the picker's display format.
-            e.Graphics.DrawString("Date    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, pp = pp + 18));
+            e.Graphics.DrawString("Date    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 18));
 
             var dt2 = DateTime.Now;
             string Time = dt2.ToLongTimeString();
@@ -173,24 +173,24 @@ namespace SelleBex.Sales
             }
             if (Customer != "")
             {
-                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, pp = pp + 13));
-                e.Graphics.DrawString("Name : " + Customer, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, pp = pp + 18));
+                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
+                e.Graphics.DrawString("Name : " + Customer, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 18));
             }
 
-            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, pp = pp + 13));
+            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
 
             // The Qty, Rate and Amount header positions line up with the values drawn at 170, 245
             // and 330 in the item loop.
-            e.Graphics.DrawString("Item", new Font("Tahoma", 8, FontStyle.Bold), Brushes.Black, new Point(10, pp = pp + 16));
-            e.Graphics.DrawString("Qty", new Font("Tahoma", 8, FontStyle.Bold), Brushes.Black, new Point(148, pp));
-            e.Graphics.DrawString("Rate", new Font("Tahoma", 8, FontStyle.Bold), Brushes.Black, new Point(210, pp));
-            e.Graphics.DrawString("Amount", new Font("Tahoma", 8, FontStyle.Bold), Brushes.Black, new Point(280, pp));
+            e.Graphics.DrawString("Item", new Font("Tahoma", 8, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 16));
+            e.Graphics.DrawString("Qty", new Font("Tahoma", 8, FontStyle.Bold), Brushes.Black, new Point(148, top));
+            e.Graphics.DrawString("Rate", new Font("Tahoma", 8, FontStyle.Bold), Brushes.Black, new Point(210, top));
+            e.Graphics.DrawString("Amount", new Font("Tahoma", 8, FontStyle.Bold), Brushes.Black, new Point(280, top));
 
-            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, pp = pp + 13));
+            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
 
             // From here, ppn is the vertical cursor for the item rows and everything below them.
-            // pp is no longer used after this line.
-            int ppn = (pp = pp + 15);
+            // top is no longer used after this line.
+            int ppn = (top = top + 15);
             // The row index is the field i, not a local; it is set to 0 here so every print starts
             // from the first row.
             for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, SlNo++)
@@ -479,25 +479,25 @@ namespace SelleBex.Sales
 
                 // These totals cover every row, including rows whose percent matched no rate line,
                 // so they can exceed the sum of the lines printed above.
-                decimal t19 = 0;
+                decimal cgstTotal = 0;
                 for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
                 {
-                    t19 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["cgstamount"].Value);
+                    cgstTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["cgstamount"].Value);
                 }
-                decimal t20 = 0;
+                decimal sgstTotal = 0;
                 for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
                 {
-                    t20 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["sgstamount"].Value);
+                    sgstTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["sgstamount"].Value);
                 }
-                decimal t2 = 0;
+                decimal taxableTotal = 0;
                 for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
                 {
-                    t2 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
+                    taxableTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                 }
 
-                e.Graphics.DrawString(t2.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, ppn = ppn + 25, format);
-                e.Graphics.DrawString(t19.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, ppn, format);
-                e.Graphics.DrawString(t20.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, ppn, format);
+                e.Graphics.DrawString(taxableTotal.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, ppn = ppn + 25, format);
+                e.Graphics.DrawString(cgstTotal.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, ppn, format);
+                e.Graphics.DrawString(sgstTotal.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, ppn, format);
 
             }
             else
@@ -540,8 +540,8 @@ namespace SelleBex.Sales
             }
             if (last111 > 0)
             {
-                string r51 = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
-                SqlCommand cmt1 = new SqlCommand(r51, DataBase.con);
+                string todaySavingsQuery = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
+                SqlCommand cmt1 = new SqlCommand(todaySavingsQuery, DataBase.con);
                 SqlDataReader dr1 = cmt1.ExecuteReader();
                 if (dr1.Read())
                 {
@@ -552,8 +552,8 @@ namespace SelleBex.Sales
             // from the grid rows.
             decimal last11 = Convert.ToDecimal(FinalAmount1_lbl.Text);
 
-            Font f1111 = new Font("Tahoma", 14, FontStyle.Bold);
-            float wth1 = e.Graphics.MeasureString("Total ₹: " + last11.ToString("0.00"), f1111).Width;
+            Font totalFont = new Font("Tahoma", 14, FontStyle.Bold);
+            float wth1 = e.Graphics.MeasureString("Total ₹: " + last11.ToString("0.00"), totalFont).Width;
             float locpos1 = (e.PageSettings.PrintableArea.Width - wth1) / 2;
             int finalpos1 = Convert.ToInt16(locpos1);
             e.Graphics.DrawString("Total ₹: " + last11.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(finalpos1, ppn = ppn + 33));

@@ -11,7 +11,7 @@ namespace SelleBex.Sales
         {
             // Line counter moved forward once per item row and reset to 1 at the end. Nothing in
             // this handler reads it.
-            int a = 1;
+            int rowNumber = 1;
             ShopInfo();
             int offset = 0;
             string logostatus = "";
@@ -176,7 +176,7 @@ namespace SelleBex.Sales
             // The row index is the form field i, not a local. It is set to 0 here so every print
             // starts from the first grid row. Each grid row is drawn on this one page, because the
             // handler never sets HasMorePages.
-            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, rowNumber++)
             {
                 string productnameforhsn = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string hsnQuery = "select hsn from item_tbl where name=@name";
@@ -588,7 +588,7 @@ namespace SelleBex.Sales
             // values so the next print begins from the first grid row. These resets run only if
             // every step above finishes without throwing.
             i = 0;
-            a = 1;
+            rowNumber = 1;
             pos = 260;
         }
     }

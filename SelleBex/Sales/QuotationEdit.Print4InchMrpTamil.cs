@@ -19,7 +19,7 @@ namespace SelleBex.Sales
     public partial class QuotationEdit : Form
     {
         /// <summary>
-        /// Draws the whole quotation receipt on a single page. y, and later xxx, is the running
+        /// Draws the whole quotation receipt on a single page. y, and later top, is the running
         /// vertical cursor in page units. Every block advances it before drawing, so the order of
         /// the blocks is the order on paper. The row index i is a field, not a local; the item loop
         /// sets it to 0.
@@ -185,8 +185,8 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 8, FontStyle.Bold), Brushes.Black, 289, y);
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y = y + 13));
 
-            // From here on, xxx is the cursor. y is no longer advanced.
-            int xxx = y = y + 15;
+            // From here on, top is the cursor. y is no longer advanced.
+            int top = y = y + 15;
             // The loop sets the field i to 0, so every print starts from the first grid row.
             for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, serialNo++)
             {
@@ -208,12 +208,12 @@ namespace SelleBex.Sales
                 string mrpa = mrp.ToString("0.00");
                 // The column x positions here line up with the header captions drawn above: price
                 // under விலை, MRP under அ.வி, quantity under எடை, and the line total at the right.
-                e.Graphics.DrawString(mrpa, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, xxx, format);
+                e.Graphics.DrawString(mrpa, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, top, format);
                 decimal mrp1 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
                 string mrpa1 = mrp1.ToString("0.00");
 
-                e.Graphics.DrawString(mrpa1, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 183, xxx, format);
-                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 218, xxx, format);
+                e.Graphics.DrawString(mrpa1, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 183, top, format);
+                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 218, top, format);
 
                 string amountaa = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
                 Double amount1 = Convert.ToDouble(amountaa);
@@ -222,7 +222,7 @@ namespace SelleBex.Sales
                 // row-level discount is not taken off here. That discount is shown on its own line
                 // below.
                 decimal toqty = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * mrp;
-                e.Graphics.DrawString(toqty.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 330, xxx, format);
+                e.Graphics.DrawString(toqty.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 330, top, format);
                 int schk = 0;
                 string itm11 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string togs12 = "select tamil from item_tbl where name=@name";
@@ -238,7 +238,7 @@ namespace SelleBex.Sales
                     // The width limit of 130 makes the name wrap inside the description column, so
                     // it stays clear of the numbers that start near x 150.
                     SizeF newSize11 = glf.MeasureString(stamil1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 130);
-                    glf.DrawString(stamil1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, xxx), newSize11), StringFormat.GenericTypographic);
+                    glf.DrawString(stamil1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, top), newSize11), StringFormat.GenericTypographic);
                     schk = stamil1.Length;
 
                 }
@@ -247,7 +247,7 @@ namespace SelleBex.Sales
                     string itm2 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                     Graphics glf = e.Graphics;
                     SizeF newSize111 = glf.MeasureString(itm2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 130);
-                    glf.DrawString(itm2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, xxx), newSize111), StringFormat.GenericTypographic);
+                    glf.DrawString(itm2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, top), newSize111), StringFormat.GenericTypographic);
                     schk = itm2.Length;
 
                 }
@@ -260,15 +260,15 @@ namespace SelleBex.Sales
                 // shorter gets 18. For example, a 25-character name moves the cursor down 30.
                 if (stname >= 30)
                 {
-                    xxx = xxx + 50;
+                    top = top + 50;
                 }
                 else if (stname >= 20)
                 {
-                    xxx = xxx + 30;
+                    top = top + 30;
                 }
                 else
                 {
-                    xxx = xxx + 18;
+                    top = top + 18;
                 }
 
                 #endregion
@@ -284,10 +284,10 @@ namespace SelleBex.Sales
                     // The discount line is pulled up 2 units toward its item and then followed by
                     // a 12-unit gap. Each discounted row therefore takes 10 units more than an
                     // undiscounted one.
-                    e.Graphics.DrawString("தள்ளுபடி: " + discountperc + "%", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, xxx = xxx - 2);
+                    e.Graphics.DrawString("தள்ளுபடி: " + discountperc + "%", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, top = top - 2);
                     string discountamt2 = discountamt1.ToString("0.00");
-                    e.Graphics.DrawString(discountamt2 + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 330, xxx, format);
-                    xxx = xxx + 12;
+                    e.Graphics.DrawString(discountamt2 + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 330, top, format);
+                    top = top + 12;
                 }
 
 
@@ -298,9 +298,9 @@ namespace SelleBex.Sales
             #region Item Count
 
 
-            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, (xxx)));
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, (top)));
 
-            e.Graphics.DrawString("எண் : " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, (xxx) + 15));
+            e.Graphics.DrawString("எண் : " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, (top) + 15));
 
             decimal tots = 0;
             for (int a = 0; a < SaleBill1_Grid.Rows.Count; a++)
@@ -311,7 +311,7 @@ namespace SelleBex.Sales
             }
             string myCol1 = tots.ToString();
             decimal qtycount = Convert.ToDecimal(myCol1);
-            e.Graphics.DrawString("எடை : " + qtycount.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(160, (xxx) + 15));
+            e.Graphics.DrawString("எடை : " + qtycount.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(160, (top) + 15));
 
             #endregion
 
@@ -347,7 +347,7 @@ namespace SelleBex.Sales
             if (drast.Read()) { tgrs = drast["gstprint"].ToString(); }
             // The amount total is Price times Qty summed over the rows. It is not the bill's final
             // amount, which is printed later from FinalAmount1_lbl.
-            e.Graphics.DrawString(amountt.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, (xxx) + 15, format);
+            e.Graphics.DrawString(amountt.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, (top) + 15, format);
 
 
 
@@ -357,15 +357,15 @@ namespace SelleBex.Sales
 
             if (tgrs == "True")
             {
-                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, (xxx = (xxx) + 28)));
+                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, (top = (top) + 28)));
 
 
-                e.Graphics.DrawString("TaxbleAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 150, (xxx = xxx + 22), format);
+                e.Graphics.DrawString("TaxbleAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 150, (top = top + 22), format);
 
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 230, xxx, format);
-                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, xxx, format);
+                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, top, format);
 
                 }
                 decimal sgst0 = 0, sgst2 = 0, sgst6 = 0, sgst9 = 0, sgst14 = 0;
@@ -451,13 +451,13 @@ namespace SelleBex.Sales
                 // adds up to zero prints nothing.
                 if (cgst0per != 0)
                 {
-                    e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (xxx = xxx + 25)));
+                    e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (top = top + 25)));
                     decimal slabTaxable = Convert.ToDecimal(totCntaxs0);
-                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
-                    e.Graphics.DrawString("0%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, xxx));
-                    e.Graphics.DrawString(cgst0per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, xxx, format);
-                    e.Graphics.DrawString("0%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, xxx));
-                    e.Graphics.DrawString(sgst0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, xxx, format);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, top, format);
+                    e.Graphics.DrawString("0%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, top));
+                    e.Graphics.DrawString(cgst0per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString("0%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, top));
+                    e.Graphics.DrawString(sgst0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
 
                 }
 
@@ -465,53 +465,53 @@ namespace SelleBex.Sales
                 {
                     // The slab label gives the combined rate and each half is shown separately.
                     // For example, SALES 5% is 2.5% CGST plus 2.5% SGST.
-                    e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (xxx = xxx + 25)));
+                    e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (top = top + 25)));
                     decimal slabTaxable = Convert.ToDecimal(totCntaxs2);
-                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
-                    e.Graphics.DrawString("2.5%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, xxx));
-                    e.Graphics.DrawString(cgst2per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, xxx, format);
-                    e.Graphics.DrawString("2.5%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, xxx));
-                    e.Graphics.DrawString(sgst2.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, xxx, format);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, top, format);
+                    e.Graphics.DrawString("2.5%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, top));
+                    e.Graphics.DrawString(cgst2per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString("2.5%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, top));
+                    e.Graphics.DrawString(sgst2.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
                 }
 
                 if (cgst6per != 0)
                 {
-                    e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (xxx = xxx + 25)));
+                    e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (top = top + 25)));
                     decimal slabTaxable = Convert.ToDecimal(totCntaxs6);
-                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
-                    e.Graphics.DrawString("6%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, xxx));
-                    e.Graphics.DrawString(cgst6per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, xxx, format);
-                    e.Graphics.DrawString("6%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, xxx));
-                    e.Graphics.DrawString(sgst6.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, xxx, format);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, top, format);
+                    e.Graphics.DrawString("6%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, top));
+                    e.Graphics.DrawString(cgst6per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString("6%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, top));
+                    e.Graphics.DrawString(sgst6.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
 
                 }
                 if (cgst9per != 0)
                 {
-                    e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (xxx = xxx + 25)));
+                    e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (top = top + 25)));
                     decimal slabTaxable = Convert.ToDecimal(totCntaxs9);
-                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
-                    e.Graphics.DrawString("9%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, xxx));
-                    e.Graphics.DrawString(cgst9per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, xxx, format);
-                    e.Graphics.DrawString("9%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, xxx));
-                    e.Graphics.DrawString(sgst9.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, xxx, format);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, top, format);
+                    e.Graphics.DrawString("9%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, top));
+                    e.Graphics.DrawString(cgst9per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString("9%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, top));
+                    e.Graphics.DrawString(sgst9.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
                 }
 
 
                 if (cgst14per != 0)
                 {
-                    e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (xxx = xxx + 25)));
+                    e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, (top = top + 25)));
                     decimal slabTaxable = Convert.ToDecimal(totCntaxs14);
-                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, xxx, format);
-                    e.Graphics.DrawString("14%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, xxx));
-                    e.Graphics.DrawString(cgst14per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, xxx, format);
-                    e.Graphics.DrawString("14%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, xxx));
-                    e.Graphics.DrawString(sgst14.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, xxx, format);
+                    e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, top, format);
+                    e.Graphics.DrawString("14%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, top));
+                    e.Graphics.DrawString(cgst14per.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString("14%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(250, top));
+                    e.Graphics.DrawString(sgst14.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
 
                 }
 
-                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 240, (xxx = xxx + 25), format);
-                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, xxx, format);
-                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, xxx, format);
+                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 240, (top = top + 25), format);
+                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, top, format);
+                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, top, format);
                 decimal totalcgst = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
@@ -532,13 +532,13 @@ namespace SelleBex.Sales
                 }
                 // These totals add up every row, whatever its rate. Rows outside the five buckets
                 // therefore still count here, even though no slab line shows them.
-                e.Graphics.DrawString(totaltaxP15.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, (xxx = xxx + 25), format);
-                e.Graphics.DrawString(totalcgst.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, xxx, format);
-                e.Graphics.DrawString(totalsgst.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, xxx, format);
+                e.Graphics.DrawString(totaltaxP15.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, (top = top + 25), format);
+                e.Graphics.DrawString(totalcgst.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, top, format);
+                e.Graphics.DrawString(totalsgst.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, top, format);
             }
             else
             {
-                xxx = xxx + 12;
+                top = top + 12;
 
             }
 
@@ -553,16 +553,16 @@ namespace SelleBex.Sales
             // 240 and a price total of 200 give 40. Only a positive result is printed.
             decimal todi = Convert.ToDecimal(mrpT) - Convert.ToDecimal(amount);
 
-            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, (xxx = xxx + 15)));
-            decimal dis1 = 0;
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, (top = top + 15)));
+            decimal itemDiscountTotal = 0;
             for (int a = 0; a < SaleBill1_Grid.Rows.Count; a++)
             {
-                dis1 += Convert.ToDecimal(SaleBill1_Grid.Rows[a].Cells["discountamt"].Value);
+                itemDiscountTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[a].Cells["discountamt"].Value);
             }
 
-            if (dis1 > 0)
+            if (itemDiscountTotal > 0)
             {
-                e.Graphics.DrawString("பொருள் தள்ளுபடி -: " + dis1.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, (xxx = xxx + 20)));
+                e.Graphics.DrawString("பொருள் தள்ளுபடி -: " + itemDiscountTotal.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, (top = top + 20)));
             }
 
             // The bill-level discount is shown as entered. It is skipped when the text is "0" or
@@ -570,7 +570,7 @@ namespace SelleBex.Sales
             if (Discount1_txt.Text != "" && Discount1_txt.Text != "0" && Discount1_txt.Text != "0.00")
             {
                 decimal disPer = Convert.ToDecimal(Discount1_txt.Text);
-                e.Graphics.DrawString("தள்ளுபடி      -: " + disPer.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, (xxx = xxx + 20)));
+                e.Graphics.DrawString("தள்ளுபடி      -: " + disPer.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, (top = top + 20)));
             }
 
 
@@ -584,7 +584,7 @@ namespace SelleBex.Sales
                 using (SqlDataReader dr1f = ctotf.ExecuteReader())
                 if (dr1f.Read())
                 {
-                    e.Graphics.DrawString("சேமிப்பு ₹: " + todi.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, (xxx = xxx + 20)));
+                    e.Graphics.DrawString("சேமிப்பு ₹: " + todi.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(5, (top = top + 20)));
 
 
                 }
@@ -605,7 +605,7 @@ namespace SelleBex.Sales
             float strWidt = e.Graphics.MeasureString(head3, font0).Width;
             float oneEndPoint0 = (e.PageSettings.PrintableArea.Width - strWidt) / 2;
             int point0 = Convert.ToInt16(oneEndPoint0);
-            e.Graphics.DrawString(head3, new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(point0, xxx = xxx + 33));
+            e.Graphics.DrawString(head3, new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(point0, top = top + 33));
 
 
             #region QR Code Related Code
@@ -626,12 +626,12 @@ namespace SelleBex.Sales
                 float qrWidth = qrPic.Width;
                 float pointnn = (pageWidth - qrWidth) / 2;
 
-                e.Graphics.DrawImage(qrPic, pointnn, xxx = xxx + 20);
+                e.Graphics.DrawImage(qrPic, pointnn, top = top + 20);
 
                 // This moves the cursor past the QR image. A longer link gives a larger image,
                 // which can overlap the separator drawn next.
-                xxx = xxx + 77;
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, (xxx = xxx + 12)));
+                top = top + 77;
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, (top = top + 12)));
 
             }
             else if (qramtstatus == "True")
@@ -649,15 +649,15 @@ namespace SelleBex.Sales
                 float qrWidth = qrPic.Width;
                 float pointnn = (pageWidth - qrWidth) / 2;
 
-                e.Graphics.DrawImage(qrPic, pointnn, xxx = xxx + 25);
-                xxx = xxx + 80;
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, (xxx = xxx + 12)));
+                e.Graphics.DrawImage(qrPic, pointnn, top = top + 25);
+                top = top + 80;
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, (top = top + 12)));
 
 
             }
             else
             {
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, (xxx = xxx + 30)));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, (top = top + 30)));
             }
 
 
@@ -670,13 +670,13 @@ namespace SelleBex.Sales
             int point1 = Convert.ToInt16(oneEndPoint1);
             // The footer lines are centred by measuring their own text against the printable
             // width.
-            e.Graphics.DrawString(head4, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(point1, xxx = xxx + 15));
+            e.Graphics.DrawString(head4, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(point1, top = top + 15));
             string head5 = "Technology Partner Velnomex - 1800 555 0100";
             var font2 = new Font("Calibri", 7, FontStyle.Bold);
             float strWidt2 = e.Graphics.MeasureString(head5, font2).Width;
             float oneEndPoint2 = (e.PageSettings.PrintableArea.Width - strWidt2) / 2;
             int point2 = Convert.ToInt16(oneEndPoint2);
-            e.Graphics.DrawString(head5, new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(point2, xxx = xxx + 20));
+            e.Graphics.DrawString(head5, new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(point2, top = top + 20));
             // Resets the row index and the serial counter so the next PrintPage call starts again
             // at the first grid row.
             i = 0; serialNo = 1;

@@ -18,7 +18,7 @@ namespace SelleBex.Sales
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
             // a counts printed item lines alongside i. It is reset at the end together with i.
-            int a = 1;
+            int rowNumber = 1;
             // Loads the shop fields used below (shopname, address, area2, place, shopcontact,
             // gstno, licenseno). It must run before any of them is tested.
             ShopInfo();
@@ -47,13 +47,13 @@ namespace SelleBex.Sales
                 }
                 // ImgWidth is used only to centre the logo. The image itself is drawn at its
                 // natural size.
-                float w = float.Parse(wid);
+                float logoWidth = float.Parse(wid);
                 // Centres the logo horizontally. For example, a printable width of 280 and a logo
                 // width of 100 give x = 90.
-                float cc = (e.PageSettings.PrintableArea.Width - w) / 2;
+                float logoCentredX = (e.PageSettings.PrintableArea.Width - logoWidth) / 2;
                 // Convert.ToInt16 rounds to the nearest value and throws above 32767, which a
                 // receipt width never reaches.
-                int addlen = Convert.ToInt16(cc);
+                int addlen = Convert.ToInt16(logoCentredX);
 
                 Image logo = logoimg;
                 e.Graphics.DrawImage(logo, addlen, 10);
@@ -199,7 +199,7 @@ namespace SelleBex.Sales
             // line is positioned from end.
             int end = y = y + 15;
             // The loop sets the field i to 0, so every print starts from the first grid row.
-            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, rowNumber++)
             {
                 string hsnno = "";
                 string productname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
@@ -573,10 +573,10 @@ namespace SelleBex.Sales
                 // must cover the resulting height, or the next line will overlap it.
                 Bitmap qrCodeAsBitmap = qrCode.GetGraphic(2);
 
-                float x = e.PageSettings.PrintableArea.Width;
-                float co = qrCodeAsBitmap.Width;
-                float dfg = (x - co) / 2;
-                e.Graphics.DrawImage(qrCodeAsBitmap, dfg, (end = end + 20));
+                float pageWidth = e.PageSettings.PrintableArea.Width;
+                float qrWidth = qrCodeAsBitmap.Width;
+                float qrLeft = (pageWidth - qrWidth) / 2;
+                e.Graphics.DrawImage(qrCodeAsBitmap, qrLeft, (end = end + 20));
                 end = end + 77;
 
                 e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, end = end + 12));
@@ -593,10 +593,10 @@ namespace SelleBex.Sales
                 QRCoder.QRCode qrCode = new QRCoder.QRCode(qrCodeData);
                 Bitmap qrCodeAsBitmap = qrCode.GetGraphic(2);
 
-                float x = e.PageSettings.PrintableArea.Width;
-                float co = qrCodeAsBitmap.Width;
-                float dfg = (x - co) / 2;
-                e.Graphics.DrawImage(qrCodeAsBitmap, dfg, (end = end + 25));
+                float pageWidth = e.PageSettings.PrintableArea.Width;
+                float qrWidth = qrCodeAsBitmap.Width;
+                float qrLeft = (pageWidth - qrWidth) / 2;
+                e.Graphics.DrawImage(qrCodeAsBitmap, qrLeft, (end = end + 25));
                 end = end + 80;
                 e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, end = end + 12));
 
@@ -622,7 +622,7 @@ namespace SelleBex.Sales
             // Resets the row cursor and counter so that the next PrintPage call starts from the
             // first row again.
             i = 0;
-            a = 1;
+            rowNumber = 1;
             end = 260;
         }
     }
