@@ -24,12 +24,12 @@ namespace SelleBex.Sales
             if (shopnameE != "")
             {
                 Font printFont = new Font("Cambria", 14, System.Drawing.FontStyle.Bold);
-                float a = printFont.Size;
+                float fontSize = printFont.Size;
                 float fontWidths = e.Graphics.MeasureString(shopnameE, printFont).Width;
                 // Centres the text across the printable width. With a width of 583 and text 200
                 // wide, the result is 191.5, and Convert.ToInt16 rounds that half to the even 192.
-                float xxx = (e.PageSettings.PrintableArea.Width - fontWidths) / 2;
-                int xPos = Convert.ToInt16(xxx);
+                float centredX = (e.PageSettings.PrintableArea.Width - fontWidths) / 2;
+                int xPos = Convert.ToInt16(centredX);
                 e.Graphics.DrawString(shopnameE, new Font("Cambria", 14, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(xPos, yPos));
             }
             if (addressE != "")

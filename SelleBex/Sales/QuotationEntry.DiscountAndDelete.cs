@@ -51,9 +51,9 @@ namespace SelleBex.Sales
                     }
                     // The percentage is stored to two decimals, so Discperc can land a few paise
                     // away from the flat discount typed in.
-                    var by = Convert.ToDecimal(Discount1_txt.Text) * 100;
-                    var a = by / Convert.ToDecimal(GrossAmt);
-                    DiscountPerc_txt.Text = a.ToString("0.00");
+                    var discountTimes100 = Convert.ToDecimal(Discount1_txt.Text) * 100;
+                    var discountPerc = discountTimes100 / Convert.ToDecimal(GrossAmt);
+                    DiscountPerc_txt.Text = discountPerc.ToString("0.00");
                     Discperc();
                     Save1_btn.Focus();
                 }
@@ -73,7 +73,7 @@ namespace SelleBex.Sales
         /// </summary>
         private void Discperc()
         {
-            decimal a = 0;
+            decimal discountedAmount = 0;
             // An empty box, or one that holds no number such as ".", counts as no discount, so
             // the Convert below does not throw.
             if (!decimal.TryParse(DiscountPerc_txt.Text, out _))
@@ -174,16 +174,16 @@ namespace SelleBex.Sales
                 // In inclusive mode the net payable is the gross less the flat discount. The tax
                 // is only split out of it afterwards, so the tax does not change the payable
                 // amount.
-                a = GrossAmt - Convert.ToDecimal(Discount1_txt.Text);
-                SubTotal1_txt.Text = a.ToString("0.00");
+                discountedAmount = GrossAmt - Convert.ToDecimal(Discount1_txt.Text);
+                SubTotal1_txt.Text = discountedAmount.ToString("0.00");
                 // Formatting a decimal with "0" rounds to the nearest whole unit, with halves
                 // going away from zero. Example: 1234.56 shows as 1235 with a round-off of 0.44.
                 // Reading the rounded text back gives that difference.
-                NetAmount1_txt.Text = a.ToString("0");
-                var differ = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(a);
+                NetAmount1_txt.Text = discountedAmount.ToString("0");
+                var differ = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(discountedAmount);
                 RoundOff1_txt.Text = differ.ToString("0.00");
-                NetAmount1_txt.Text = a.ToString("0");
-                FinalAmount1_lbl.Text = a.ToString("0");
+                NetAmount1_txt.Text = discountedAmount.ToString("0");
+                FinalAmount1_lbl.Text = discountedAmount.ToString("0");
             }
             else
             {
@@ -253,8 +253,8 @@ namespace SelleBex.Sales
                 // In exclusive mode the discount is taken from the taxable total, and the taxable
                 // box is set here before the tax totals are added to it at the end of the method.
                 decimal.TryParse(TotTaxable_txt.Text, out GrossAmt);
-                a = GrossAmt - Convert.ToDecimal(Discount1_txt.Text);
-                FinalTaxable_txt.Text = a.ToString("0.00");
+                discountedAmount = GrossAmt - Convert.ToDecimal(Discount1_txt.Text);
+                FinalTaxable_txt.Text = discountedAmount.ToString("0.00");
             }
             decimal calcprice0 = Convert.ToDecimal(microsoftcashcollect0);
             // Example: a slab base of 200 with a 5% discount gives 200 - 200 * 5 / 100 = 190.
@@ -443,7 +443,7 @@ namespace SelleBex.Sales
             {
                 // Taxable = discounted payable amount minus all tax, so taxable plus tax always
                 // equals the payable amount.
-                var microsoftcashcollect32141424 = Convert.ToDecimal(a) - Convert.ToDecimal(sgstvalue) - Convert.ToDecimal(sgstvalue) - Convert.ToDecimal(igstvalue);
+                var microsoftcashcollect32141424 = Convert.ToDecimal(discountedAmount) - Convert.ToDecimal(sgstvalue) - Convert.ToDecimal(sgstvalue) - Convert.ToDecimal(igstvalue);
                 FinalTaxable_txt.Text = microsoftcashcollect32141424.ToString("0.00");
             }
             else

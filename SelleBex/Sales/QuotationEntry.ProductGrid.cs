@@ -96,8 +96,8 @@ namespace SelleBex.Sales
                             // Same merge as on barcode entry: cgst and sgst become one
                             // IGST rate, and the halves are zeroed.
                             getigstperc = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
-                            var a = getigstperc.ToString("0.##");
-                            getigstperc = Convert.ToDecimal(a);
+                            var igstPercText = getigstperc.ToString("0.##");
+                            getigstperc = Convert.ToDecimal(igstPercText);
                             getcgstperc = "0";
                             getsgstperc = "0";
                         }
@@ -541,8 +541,8 @@ namespace SelleBex.Sales
                             // e.g. cgst 6 + sgst 6 gives igst 12. CGST
                             // and SGST are then zeroed so no row carries both kinds of tax.
                             getigstperc = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
-                            var a = getigstperc.ToString("0.##");
-                            getigstperc = Convert.ToDecimal(a);
+                            var igstPercText = getigstperc.ToString("0.##");
+                            getigstperc = Convert.ToDecimal(igstPercText);
                             getcgstperc = "0";
                             getsgstperc = "0";
                         }

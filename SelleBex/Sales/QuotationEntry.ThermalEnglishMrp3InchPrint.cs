@@ -30,7 +30,7 @@ namespace SelleBex.Sales
         {
 
             // Counts alongside the row index i in the item loop and is set back to 1 at the end.
-            int a = 1;
+            int rowNumber = 1;
             ShopInfo();
             int X = 0;
             int Y = 0;
@@ -233,7 +233,7 @@ namespace SelleBex.Sales
             // the loop.
             int YT = Y = Y + 15;
             // The loop sets the field i to 0, so every print starts at the first grid row.
-            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, rowNumber++)
             {
 
                 string Pro_nameLengthCount = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
@@ -771,7 +771,7 @@ namespace SelleBex.Sales
             // These reset the row index and counter so the next print starts from the first item.
             // Y is reset too, although every call sets it again from the top.
             i = 0;
-            a = 1;
+            rowNumber = 1;
             Y = 260;
 
         }
