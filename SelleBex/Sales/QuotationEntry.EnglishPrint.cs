@@ -346,18 +346,18 @@ namespace SelleBex.Sales
 
                 e.Graphics.DrawString(newrate.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, top + 15, format);
           
-            var f = "";
+            var printTaxBlock = "";
             // Any method text other than exactly "NonGst" prints the tax block.
             if (GstMethod_txt.Text == "NonGst")
             {
-                f = "False";
+                printTaxBlock = "False";
             }
             else
             {
-                f = "True";
+                printTaxBlock = "True";
             }
 
-            if (f == "True")
+            if (printTaxBlock == "True")
             {
                 e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 28));
                 // IGST uses two columns, taxable amount and IGST. Otherwise three columns are
@@ -540,7 +540,7 @@ namespace SelleBex.Sales
             // counts as 0.
             if (bb1 > 0)
             {
-                decimal dis1 = Convert.ToDecimal(Discount1_txt.Text);
+                decimal billDiscount = Convert.ToDecimal(Discount1_txt.Text);
                 e.Graphics.DrawString("Item Discount -: " + bb1.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
               
             }
@@ -548,8 +548,8 @@ namespace SelleBex.Sales
             // decimal.
             if (Discount1_txt.Text != "" && Discount1_txt.Text != "0" && Discount1_txt.Text != "0.00")
             {
-                decimal dis1 = Convert.ToDecimal(Discount1_txt.Text);
-                e.Graphics.DrawString("Discount      -: " + dis1.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
+                decimal billDiscount = Convert.ToDecimal(Discount1_txt.Text);
+                e.Graphics.DrawString("Discount      -: " + billDiscount.ToString("0.00"), new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
             }
             if (TodaySavings > 0)
             {
@@ -566,12 +566,12 @@ namespace SelleBex.Sales
             }
             // FinalAmount1_lbl must hold a decimal. The same label supplies the amount in the
             // payment QR.
-            decimal tt = Convert.ToDecimal(FinalAmount1_lbl.Text);
-            Font f1 = new Font("Tahoma", 14, FontStyle.Bold);
-            var size10 = e.Graphics.MeasureString("Total ₹: " + tt.ToString("0.00") + "", f1);
+            decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
+            Font totalFont = new Font("Tahoma", 14, FontStyle.Bold);
+            var size10 = e.Graphics.MeasureString("Total ₹: " + finalAmount.ToString("0.00") + "", totalFont);
             float center10 = (e.PageSettings.PrintableArea.Width - size10.Width) / 2;
             int Centeraddress10 = Convert.ToInt16(center10);
-            e.Graphics.DrawString("Total ₹: " + tt.ToString("0.00") + "", new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(Centeraddress10, top = top + 33));
+            e.Graphics.DrawString("Total ₹: " + finalAmount.ToString("0.00") + "", new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(Centeraddress10, top = top + 33));
                 // The QR appears only when some bank row has a non-empty Upi. The link itself is
                 // built from the upi and MerchantName fields, not from this row.
                 string strbank = "select * from BankDetails_tbl where Upi != '' ";
@@ -623,14 +623,14 @@ namespace SelleBex.Sales
                 top = top - 25;
             }
             e.Graphics.DrawString("---------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 25));
-            Font f2 = new Font("Calibri", 8, FontStyle.Bold);
+            Font thanksFont = new Font("Calibri", 8, FontStyle.Bold);
             // Footer lines are centred by measuring each one with the same font used to draw it.
-            var size20 = e.Graphics.MeasureString("*** Thank You Visit Again ***", f2);
+            var size20 = e.Graphics.MeasureString("*** Thank You Visit Again ***", thanksFont);
             float center2 = (e.PageSettings.PrintableArea.Width - size20.Width) / 2;
             int Centeraddress12 = Convert.ToInt16(center2);
             e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(Centeraddress12, top = top + 15));
-            Font f3 = new Font("Calibri", 7, FontStyle.Bold);
-            var size30 = e.Graphics.MeasureString("Technology Partner Contoso - 1800 000 0000", f3);
+            Font partnerFont = new Font("Calibri", 7, FontStyle.Bold);
+            var size30 = e.Graphics.MeasureString("Technology Partner Contoso - 1800 000 0000", partnerFont);
             float center3 = (e.PageSettings.PrintableArea.Width - size30.Width) / 2;
             int Centeraddress145 = Convert.ToInt16(center3);
             e.Graphics.DrawString("Technology Partner Contoso - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(Centeraddress145, top = top + 20));
