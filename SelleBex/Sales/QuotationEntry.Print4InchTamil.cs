@@ -85,15 +85,15 @@ namespace SelleBex.Sales
                 if (shopname != "")
                 {
                     Font drawFontt2 = new Font("Cambria", 15, FontStyle.Bold);
-                    float al;
-                    float aky;
-                    int aly;
+                    float textWidth;
+                    float centredX;
+                    int textLeft;
                     // Each header line is centred as (printable width − text width) / 2. For
                     // example, on a width of 280 with text 200 wide, x is 40.
-                    al = e.Graphics.MeasureString(shopname, drawFontt2).Width;
-                    aky = (e.PageSettings.PrintableArea.Width - al) / 2;
-                    aly = Convert.ToInt16(aky);
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(aly, fp - 3));
+                    textWidth = e.Graphics.MeasureString(shopname, drawFontt2).Width;
+                    centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                    textLeft = Convert.ToInt16(centredX);
+                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(textLeft, fp - 3));
 
 
 
@@ -103,49 +103,49 @@ namespace SelleBex.Sales
             if (address != "")
             {
                 Font drawFontt2 = new Font("Calibri", 9, FontStyle.Bold);
-                float am;
-                float amy;
-                int amz;
-                am = e.Graphics.MeasureString(address, drawFontt2).Width;
-                amy = (e.PageSettings.PrintableArea.Width - am) / 2;
-                amz = Convert.ToInt16(amy);
+                float textWidth;
+                float centredX;
+                int textLeft;
+                textWidth = e.Graphics.MeasureString(address, drawFontt2).Width;
+                centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                textLeft = Convert.ToInt16(centredX);
                 // The fp = fp + n inside the call advances the cursor first and then draws at the
                 // new position. Address lines step 25, and the lines after it step 16.
-                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(amz, fp = fp + 25));
+                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, fp = fp + 25));
 
             }
             if (area2 != "")
             {
                 Font drawFontt2 = new Font("Calibri", 9, FontStyle.Bold);
-                float am;
-                float amy;
-                int amz;
-                am = e.Graphics.MeasureString(area2, drawFontt2).Width;
-                amy = (e.PageSettings.PrintableArea.Width - am) / 2;
-                amz = Convert.ToInt16(amy);
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(amz, fp = fp + 16));
+                float textWidth;
+                float centredX;
+                int textLeft;
+                textWidth = e.Graphics.MeasureString(area2, drawFontt2).Width;
+                centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, fp = fp + 16));
             }
             if (place != "")
             {
                 Font drawFontt2 = new Font("Calibri", 9, FontStyle.Bold);
-                float an;
-                float any;
-                int anz;
-                an = e.Graphics.MeasureString(place, drawFontt2).Width;
-                any = (e.PageSettings.PrintableArea.Width - an) / 2;
-                anz = Convert.ToInt16(any);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(anz, fp = fp + 16));
+                float textWidth;
+                float centredX;
+                int textLeft;
+                textWidth = e.Graphics.MeasureString(place, drawFontt2).Width;
+                centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, fp = fp + 16));
             }
             if (shopcontact != "")
             {
                 Font drawFontt2 = new Font("Calibri", 9, FontStyle.Bold);
-                float ao;
-                float aoy;
-                int aoz;
-                ao = e.Graphics.MeasureString("Contact : " + shopcontact, drawFontt2).Width;
-                aoy = (e.PageSettings.PrintableArea.Width - ao) / 2;
-                aoz = Convert.ToInt16(aoy);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(aoz, fp = fp + 16));
+                float textWidth;
+                float centredX;
+                int textLeft;
+                textWidth = e.Graphics.MeasureString("Contact : " + shopcontact, drawFontt2).Width;
+                centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, fp = fp + 16));
             }
             // A GSTIN of "0" is treated the same as blank and is not printed. The licence line
             // below follows the same rule.
@@ -155,13 +155,13 @@ namespace SelleBex.Sales
             else
             {
                 Font drawFontt2 = new Font("Calibri", 9, FontStyle.Bold);
-                float ap;
-                float apy;
-                int apz;
-                ap = e.Graphics.MeasureString("GSTIN : " + gstno, drawFontt2).Width;
-                apy = (e.PageSettings.PrintableArea.Width - ap) / 2;
-                apz = Convert.ToInt16(apy);
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(apz, fp = fp + 16));
+                float textWidth;
+                float centredX;
+                int textLeft;
+                textWidth = e.Graphics.MeasureString("GSTIN : " + gstno, drawFontt2).Width;
+                centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, fp = fp + 16));
             }
             if (licenseno == "" || licenseno == "0")
             {
@@ -169,13 +169,13 @@ namespace SelleBex.Sales
             else
             {
                 Font drawFontt2 = new Font("Calibri", 9, FontStyle.Bold);
-                float aq;
-                float aqy;
-                int aqz;
-                aq = e.Graphics.MeasureString(licenseno, drawFontt2).Width;
-                aqy = (e.PageSettings.PrintableArea.Width - aq) / 2;
-                aqz = Convert.ToInt16(aqy);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(aqz, fp = fp + 16));
+                float textWidth;
+                float centredX;
+                int textLeft;
+                textWidth = e.Graphics.MeasureString(licenseno, drawFontt2).Width;
+                centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, fp = fp + 16));
             }
 
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, fp = fp + 10));
@@ -247,7 +247,7 @@ namespace SelleBex.Sales
             decimal pAmount = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
 
             e.Graphics.DrawString(pAmount.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 330, fp, format);
-            int tam = 0;
+            int nameLength = 0;
             String getitemname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 
             // If item_tbl has a Tamil name for the product it is printed; otherwise the grid name
@@ -266,7 +266,7 @@ namespace SelleBex.Sales
 
                 g1.DrawString(ProductName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, fp), textSize), StringFormat.GenericTypographic);
 
-                tam = ProductName.Length;
+                nameLength = ProductName.Length;
             }
             else
             {
@@ -276,18 +276,18 @@ namespace SelleBex.Sales
 
                 g1.DrawString(ProductName1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, fp), textSize), StringFormat.GenericTypographic);
 
-                tam = ProductName1.Length;
+                nameLength = ProductName1.Length;
             }
 
             // The row height is chosen from the character count, not the measured height. Names of
             // 30 or more characters get 50 units, 20–29 get 30, and shorter names get 18.
-            decimal dd = Convert.ToDecimal(tam);
+            decimal nameLengthValue = Convert.ToDecimal(nameLength);
 
-            if (dd >= 30)
+            if (nameLengthValue >= 30)
             {
                 fp = fp + 50;
             }
-            else if (dd >= 20)
+            else if (nameLengthValue >= 20)
             {
                 fp = fp + 30;
             }
@@ -302,7 +302,7 @@ namespace SelleBex.Sales
             // The discount cell is parsed as a decimal, so a blank cell would make
             // Convert.ToDecimal throw.
             string discountchk = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
-            string p2 = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
+            string discountPercText = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
 
 
 
@@ -312,7 +312,7 @@ namespace SelleBex.Sales
             {
                 // The discount line is nudged up 2 units to sit close under the item. Its
                 // percentage comes from the Discountperc cell as displayed.
-                e.Graphics.DrawString("தள்ளுபடி: " + p2 + "%", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, fp = fp - 2);
+                e.Graphics.DrawString("தள்ளுபடி: " + discountPercText + "%", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, fp = fp - 2);
 
                 string discountText = disc.ToString("0.00");
                 // The trailing "-" marks the row discount as a deduction from the printed amount.
@@ -345,24 +345,24 @@ namespace SelleBex.Sales
 
 
 
-            decimal gg = new decimal();
+            decimal mrpTotal = new decimal();
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; ++i)
             {
-                // gg is the MRP total, Σ mrprate × qty, and it is used only to work out savings.
-                gg += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                // mrpTotal is the MRP total, Σ mrprate × qty, and it is used only to work out savings.
+                mrpTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
             }
-            string gg1 = gg.ToString();
-            decimal gg2 = Convert.ToDecimal(gg1);
+            string mrpTotalText = mrpTotal.ToString();
+            decimal mrpTotalParsed = Convert.ToDecimal(mrpTotalText);
 
-            decimal ggg = new decimal();
+            decimal priceTotal = new decimal();
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; ++i)
             {
-                // ggg is the selling total, Σ price × qty. It is printed as the subtotal before
+                // priceTotal is the selling total, Σ price × qty. It is printed as the subtotal before
                 // discounts and tax lines.
-                ggg += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                priceTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
             }
-            string ggg1 = ggg.ToString();
-            decimal ggg2 = Convert.ToDecimal(ggg1);
+            string priceTotalText = priceTotal.ToString();
+            decimal priceTotalParsed = Convert.ToDecimal(priceTotalText);
 
             string ggst = "";
             // The tax breakdown prints only when the Sales GST setting's gstprint value reads
@@ -374,7 +374,7 @@ namespace SelleBex.Sales
             {
                 ggst = GSTgetdr["gstprint"].ToString();
             }
-            e.Graphics.DrawString(ggg2.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, fp + 15, format);
+            e.Graphics.DrawString(priceTotalParsed.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, fp + 15, format);
             if (ggst == "True")
             {
                 e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, fp = fp + 28));
@@ -616,7 +616,7 @@ namespace SelleBex.Sales
 
             // Savings is MRP total minus selling total. For example, MRP 120 and price 100 at qty
             // 2 gives 40.00. It is printed only when positive and the TodaySavings setting is on.
-            decimal savings = Convert.ToDecimal(gg) - Convert.ToDecimal(ggg);
+            decimal savings = Convert.ToDecimal(mrpTotal) - Convert.ToDecimal(priceTotal);
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, fp = fp + 15));
           
 
@@ -657,14 +657,14 @@ namespace SelleBex.Sales
             decimal netamt = Convert.ToDecimal(FinalAmount1_lbl.Text);
 
             Font drawFontt1 = new Font("Tahoma", 14, FontStyle.Bold);
-            float at;
-            float aty;
-            int atz;
+            float totalWidth;
+            float totalCentredX;
+            int totalLeft;
             // The total is centred in large type, 33 units below the previous line.
-            at = e.Graphics.MeasureString("மொத்தம் ₹: " + netamt.ToString("0.00"), drawFontt1).Width;
-            aty = (e.PageSettings.PrintableArea.Width - at) / 2;
-            atz = Convert.ToInt16(aty);
-            e.Graphics.DrawString("மொத்தம் ₹: " + netamt.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(atz, fp = fp + 33));
+            totalWidth = e.Graphics.MeasureString("மொத்தம் ₹: " + netamt.ToString("0.00"), drawFontt1).Width;
+            totalCentredX = (e.PageSettings.PrintableArea.Width - totalWidth) / 2;
+            totalLeft = Convert.ToInt16(totalCentredX);
+            e.Graphics.DrawString("மொத்தம் ₹: " + netamt.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalLeft, fp = fp + 33));
 
             // A plain UPI QR, without an amount, takes priority. The amount QR is used only when
             // the plain one is off.
@@ -719,23 +719,23 @@ namespace SelleBex.Sales
             
 
             Font drawFontt4 = new Font("Calibri", 8, FontStyle.Bold);
-            float au;
-            float auy;
-            int auz;
-            au = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", drawFontt4).Width;
-            auy = (e.PageSettings.PrintableArea.Width - au) / 2;
-            auz = Convert.ToInt16(auy);
-            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(auz, fp = fp + 15));
+            float thanksWidth;
+            float thanksCentredX;
+            int thanksLeft;
+            thanksWidth = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", drawFontt4).Width;
+            thanksCentredX = (e.PageSettings.PrintableArea.Width - thanksWidth) / 2;
+            thanksLeft = Convert.ToInt16(thanksCentredX);
+            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksLeft, fp = fp + 15));
 
 
             Font drawFontt3 = new Font("Calibri", 7, FontStyle.Bold);
-            float av;
-            float avy;
-            int avz;
-            av = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", drawFontt3).Width;
-            avy = (e.PageSettings.PrintableArea.Width - av) / 2;
-            avz = Convert.ToInt16(avy);
-            e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(avz, fp = fp + 20));
+            float partnerWidth;
+            float partnerCentredX;
+            int partnerLeft;
+            partnerWidth = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", drawFontt3).Width;
+            partnerCentredX = (e.PageSettings.PrintableArea.Width - partnerWidth) / 2;
+            partnerLeft = Convert.ToInt16(partnerCentredX);
+            e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerLeft, fp = fp + 20));
             // Resetting the row index, line counter and cursor lets the next print job start from
             // the first row and the top.
             i = 0;
