@@ -259,10 +259,10 @@ namespace SelleBex.Sales
                 // Column X positions come from the database for the 3-inch layout. A column that
                 // is missing or not visible is left out of both the header and the item rows. If a
                 // name repeats, the last row read wins.
-                string q = @"SELECT ColumnName, XPosition 
+                string columnPositionQuery = @"SELECT ColumnName, XPosition 
                   FROM PrintColumnSettings_tbl
                   WHERE IsVisible = 1 AND PrintType = '3INCH'";
-                SqlCommand cmd = new SqlCommand(q, DataBase.con);
+                SqlCommand cmd = new SqlCommand(columnPositionQuery, DataBase.con);
                 SqlDataReader dr = cmd.ExecuteReader();
 
                 while (dr.Read())
@@ -305,8 +305,8 @@ namespace SelleBex.Sales
                 {
                     // Each row's values are parsed from their displayed text. A cell that is empty
                     // or not numeric throws and stops the print.
-                    decimal pp = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                    string b = pp.ToString("0.00");
+                    decimal price = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
+                    string priceText = price.ToString("0.00");
 
                     string totalamount = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
                     double tota = Convert.ToDouble(totalamount);
@@ -314,7 +314,7 @@ namespace SelleBex.Sales
 
                     // All print items, inside correct loop:
                     if (colPositions.ContainsKey("Rate"))
-                        e.Graphics.DrawString(b, new Font("Calibri (Body)", 7, FontStyle.Regular),
+                        e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 7, FontStyle.Regular),
                             Brushes.Black, colPositions["Rate"] + 37, Height, format);
 
                     if (colPositions.ContainsKey("Mrp"))
@@ -331,7 +331,7 @@ namespace SelleBex.Sales
 
                     // The printed amount is qty × price taken from the grid cells, not the grid's
                     // Amount cell. For example, 1.5 × 40.00 prints 60.00.
-                    decimal total = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * pp;
+                    decimal total = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * price;
                     if (colPositions.ContainsKey("Amount"))
                         e.Graphics.DrawString(total.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular),
                             Brushes.Black, colPositions["Amount"] + 40, Height, format);

@@ -8,16 +8,16 @@ namespace SelleBex.Sales
     public partial class QuotationEntry : Form
     {
         /// <summary>
-        /// Draws one receipt page top to bottom. b tracks the header's vertical position, and sno
+        /// Draws one receipt page top to bottom. top tracks the header's vertical position, and sno
         /// tracks it from the column headings down. Most DrawString calls move the cursor inside
-        /// their own argument, as in b = b + 16, before drawing at that spot.
+        /// their own argument, as in top = top + 16, before drawing at that spot.
         /// </summary>
         private void ThermalPrint_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            int C = 1;
+            int rowNumber = 1;
 
             ShopInfo();
-            int b = 0;
+            int top = 0;
 
             string falogo = "";
             string ImgWidth = "0";
@@ -48,37 +48,37 @@ namespace SelleBex.Sales
                 // of 200, x = (280 - 200) / 2 = 40. Convert.ToInt16 rounds to the nearest value. A
                 // logo wider than the printable area gives a negative x, and the left edge is cut
                 // off.
-                float w = float.Parse(ImgWidth);
+                float logoWidth = float.Parse(ImgWidth);
 
-                float centre4 = (e.PageSettings.PrintableArea.Width - w) / 2;
+                float centre4 = (e.PageSettings.PrintableArea.Width - logoWidth) / 2;
                 int yPos4 = Convert.ToInt16(centre4);
 
 
                 Image img = logoimg;
                 e.Graphics.DrawImage(img, yPos4, 10);
 
-                // The text below the logo starts under the image: with an image height of 80, b =
+                // The text below the logo starts under the image: with an image height of 80, top =
                 // 10 + 80 = 90.
-                b = 10 + Convert.ToInt16(ImgHeight);
+                top = 10 + Convert.ToInt16(ImgHeight);
             }
             else
             {
                 ImgWidth = "0";
                 ImgHeight = "0";
                 falogo = "No";
-                b = 10;
+                top = 10;
             }
             drnew.Close();
 
 
             // A value of "Yes" means the logo image already carries the shop name. In that case
             // the text name is skipped and the cursor is pulled up by Printheightlogoadjustno, so
-            // the address sits closer to the logo. With a logo 80 high and an adjustment of 20, b
+            // the address sits closer to the logo. With a logo 80 high and an adjustment of 20, top
             // = 10 + 80 - 20 = 70.
             if (falogo == "Yes")
             {
 
-                b = b - Convert.ToInt16(aheight);
+                top = top - Convert.ToInt16(aheight);
             }
             else
             {
@@ -86,7 +86,7 @@ namespace SelleBex.Sales
 
 
 
-                // The shop name is drawn 3 above b so it sits close to the logo or the top margin.
+                // The shop name is drawn 3 above top so it sits close to the logo or the top margin.
                 // The address line that follows then adds 25.
                 if (shopname != "")
                 {
@@ -96,8 +96,8 @@ namespace SelleBex.Sales
                     // off.
                     float stringWidth = e.Graphics.MeasureString(shopname, font).Width;
                     float centre = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
-                    int yPos = Convert.ToInt16(centre);
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(yPos, b - 3));
+                    int textLeft = Convert.ToInt16(centre);
+                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(textLeft, top - 3));
 
                 }
             }
@@ -107,8 +107,8 @@ namespace SelleBex.Sales
                 Font font = new Font("Calibri", 9, FontStyle.Bold);
                 float stringWidth = e.Graphics.MeasureString(address, font).Width;
                 float centre = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
-                int yPos = Convert.ToInt16(centre);
-                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(yPos, b = b + 25));
+                int textLeft = Convert.ToInt16(centre);
+                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 25));
             }
 
             if (area2 != "")
@@ -116,16 +116,16 @@ namespace SelleBex.Sales
                 Font font = new Font("Calibri", 9, FontStyle.Bold);
                 float stringWidth = e.Graphics.MeasureString(area2, font).Width;
                 float centre = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
-                int yPos = Convert.ToInt16(centre);
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(yPos, b = b + 16));
+                int textLeft = Convert.ToInt16(centre);
+                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
             }
             if (place != "")
             {
                 Font font = new Font("Calibri", 9, FontStyle.Bold);
                 float stringWidth = e.Graphics.MeasureString(place, font).Width;
                 float centre = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
-                int yPos = Convert.ToInt16(centre);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(yPos, b = b + 16));
+                int textLeft = Convert.ToInt16(centre);
+                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
             }
 
             if (shopcontact != "")
@@ -135,8 +135,8 @@ namespace SelleBex.Sales
                 // part of the drawn text.
                 float stringWidth = e.Graphics.MeasureString("Contact : " + shopcontact, font).Width;
                 float centre = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
-                int yPos = Convert.ToInt16(centre);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(yPos, b = b + 16));
+                int textLeft = Convert.ToInt16(centre);
+                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
             }
 
             // A GST number of "0" counts as empty and prints no GSTIN line.
@@ -145,25 +145,25 @@ namespace SelleBex.Sales
                 Font font = new Font("Calibri", 9, FontStyle.Bold);
                 float stringWidth = e.Graphics.MeasureString("GSTIN : " + gstno, font).Width;
                 float centre = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
-                int yPos = Convert.ToInt16(centre);
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(yPos, b = b + 16));
+                int textLeft = Convert.ToInt16(centre);
+                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
             }
             if (licenseno != "" && licenseno != "0")
             {
                 Font font = new Font("Calibri", 9, FontStyle.Bold);
                 float stringWidth = e.Graphics.MeasureString(licenseno, font).Width;
                 float centre = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
-                int yPos = Convert.ToInt16(centre);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(yPos, b = b + 16));
+                int textLeft = Convert.ToInt16(centre);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, top = top + 16));
             }
 
             // The dash line is longer than the paper, so it is clipped at the page edge. It
             // therefore fills the full width on any roll size.
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, b = b + 10));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 10));
 
-            e.Graphics.DrawString("ர.எண் : " + Billno_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, b = b + 13));
+            e.Graphics.DrawString("ர.எண் : " + Billno_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 13));
 
-            e.Graphics.DrawString("தேதி    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, b = b + 18));
+            e.Graphics.DrawString("தேதி    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 18));
 
 
             DateTime workingDate = DateTime.Now;
@@ -186,46 +186,46 @@ namespace SelleBex.Sales
             // Otherwise the cursor does not move for them.
             if (CustomerName != "")
             {
-                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, b = b + 13));
-                e.Graphics.DrawString("பெயர் : " + CustomerName, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(0, b = b + 18));
+                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
+                e.Graphics.DrawString("பெயர் : " + CustomerName, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 18));
             }
 
             if (ContactNoComboBox1.Text != "")
             {
-                e.Graphics.DrawString("தொலைபேசி : " + ContactNoComboBox1.Text, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(0, b = b + 18));
+                e.Graphics.DrawString("தொலைபேசி : " + ContactNoComboBox1.Text, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 18));
             }
 
 
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, b = b + 13));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
 
             // With MRP shown, the column headings include the MRP column and the weight and price
             // headings shift to make room. The x values here should match the x values of the item
             // rows below.
             if (MRP_Check.Checked == true)
             {
-                e.Graphics.DrawString("விபரம்", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(10, b = b + 15));
-                e.Graphics.DrawString("அ.வி", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(120, b));
-                e.Graphics.DrawString("எடை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(154, b));
-                e.Graphics.DrawString("விலை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(188, b));
-                e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(233, b));
+                e.Graphics.DrawString("விபரம்", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 15));
+                e.Graphics.DrawString("அ.வி", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(120, top));
+                e.Graphics.DrawString("எடை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(154, top));
+                e.Graphics.DrawString("விலை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(188, top));
+                e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(233, top));
             }
             else
             {
-                e.Graphics.DrawString("விபரம்", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(10, b = b + 15));
-                e.Graphics.DrawString("எடை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(150, b));
-                e.Graphics.DrawString("விலை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(185, b));
-                e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(233, b));
+                e.Graphics.DrawString("விபரம்", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 15));
+                e.Graphics.DrawString("எடை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(150, top));
+                e.Graphics.DrawString("விலை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(185, top));
+                e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(233, top));
             }
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, b = b + 13));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
 
-            // sno starts where b ends, and from here on only sno moves.
-            int sno = b = b + 15;
+            // sno starts where top ends, and from here on only sno moves.
+            int sno = top = top + 15;
 
             if (MRP_Check.Checked == true)
             {
                 // The row index i is a field, not a local. It is set to 0 here so every print
                 // starts from the first grid row.
-                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, C++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, rowNumber++)
                 {
 
 
@@ -311,7 +311,7 @@ namespace SelleBex.Sales
             {
                 // The non-MRP layout uses bold figures, a wrap width of 120 for names and slightly
                 // different column x values.
-                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, C++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, rowNumber++)
                 {
                     string productname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 
@@ -786,7 +786,7 @@ namespace SelleBex.Sales
             // Reset the row index so that the next PrintPage call prints every grid row again
             // instead of starting past the last one.
             i = 0;
-            C = 1;
+            rowNumber = 1;
             sno = 260;
 
         }
