@@ -30,10 +30,10 @@ namespace SelleBex.Sales
         private void A4Print_PrintPage(object sender, PrintPageEventArgs e)
         {
             customerDetails();
-            // i is the Y position of the next item row and l is the Y position of the next shop
+            // i is the Y position of the next item row and top is the Y position of the next shop
             // header line. Both are locals, so every page starts them fresh.
             int i = 355;
-            int l = 25;
+            int top = 25;
             Pen p = new Pen(Color.Black, 1);
             PointF point1 = new PointF(20f, 20f);
             PointF point2 = new PointF(800f, 20f);
@@ -88,12 +88,12 @@ namespace SelleBex.Sales
 
                 }
 
-                float f1 = float.Parse(imgHeight);
+                float logoHeight = float.Parse(imgHeight);
                 // The logo is centred in the 156-unit header band above the customer box. For
                 // example, an image 100 high gives (156 - 100) / 2 = 28 as its top Y.
-                float f2 = (156 - f1) / 2;
+                float logoTop = (156 - logoHeight) / 2;
                 // Convert.ToInt16 rounds the value and throws if it falls outside the short range.
-                int newY = Convert.ToInt16(f2);
+                int newY = Convert.ToInt16(logoTop);
 
                 Image newImage = logoimg;
 
@@ -124,13 +124,13 @@ namespace SelleBex.Sales
             {
             }
 
-            // Each address line below is drawn only when its text is non-empty. The l = l + n
+            // Each address line below is drawn only when its text is non-empty. The top = top + n
             // inside each call moves the cursor down only for lines that are actually printed, so
             // no blank gaps are left.
             if (shopname != "")
             {
                 e.Graphics.DrawString(shopname, new Font("Cambria", 16, FontStyle.Bold),
-                    Brushes.Black, new Point(nameX, l));
+                    Brushes.Black, new Point(nameX, top));
             }
             // These three branches cover the door number and address together, each on its own,
             // and neither; at most one of them draws.
@@ -138,40 +138,40 @@ namespace SelleBex.Sales
             {
 
                 e.Graphics.DrawString(doorno + ", " + address, new Font("Calibri", 11, FontStyle.Bold),
-                    Brushes.Black, new Point(nameX, l = l + 28));
+                    Brushes.Black, new Point(nameX, top = top + 28));
 
             }
             if (doorno != "" && address == "")
             {
 
                 e.Graphics.DrawString(doorno, new Font("Calibri", 11, FontStyle.Bold),
-            Brushes.Black, new Point(nameX, l = l + 28));
+            Brushes.Black, new Point(nameX, top = top + 28));
             }
             if (doorno == "" && address != "")
             {
 
                 e.Graphics.DrawString(address, new Font("Calibri", 11, FontStyle.Bold),
-            Brushes.Black, new Point(nameX, l = l + 28));
+            Brushes.Black, new Point(nameX, top = top + 28));
             }
             if (area2 != "")
             {
 
                 e.Graphics.DrawString(area2, new Font("Calibri", 11, FontStyle.Bold),
-            Brushes.Black, new Point(nameX, l = l + 18));
+            Brushes.Black, new Point(nameX, top = top + 18));
             }
             // Either part alone is enough to print this line, so it can appear as "place - " or "
             // - pincode".
             if (place != "" || pincode != "")
             {
                 e.Graphics.DrawString(place + " - " + pincode, new Font("Calibri", 11, FontStyle.Bold),
-                    Brushes.Black, new Point(nameX, l = l + 18));
+                    Brushes.Black, new Point(nameX, top = top + 18));
             }
 
             if (shopcontact != "")
             {
 
                 e.Graphics.DrawString("Contact :" + shopcontact, new Font("Calibri", 11, FontStyle.Bold),
-            Brushes.Black, new Point(nameX, l = l + 18));
+            Brushes.Black, new Point(nameX, top = top + 18));
             }
             // An empty GSTIN or "0" counts as no GSTIN. The value is drawn with the shared format
             // field at X 780; because X 780 is the right border of the header text, format

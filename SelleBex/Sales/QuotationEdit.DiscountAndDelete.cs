@@ -65,7 +65,7 @@ namespace SelleBex.Sales
         {
             decimal result = 0;
             if (DiscountPerc_txt.Text == "") { DiscountPerc_txt.Text = "0"; }
-            decimal my = Convert.ToDecimal(DiscountPerc_txt.Text);
+            decimal discountPerc = Convert.ToDecimal(DiscountPerc_txt.Text);
 
             decimal total = 0;
             decimal excluderate5 = 0;
@@ -191,25 +191,25 @@ namespace SelleBex.Sales
                 {
                     if (IGST_Check.Checked == false)
                     {
-                        string ss = SaleBill1_Grid.Rows[j].Cells["cgstperc"].Value.ToString();
-                        if (ss == "0")
+                        string cgstPercText = SaleBill1_Grid.Rows[j].Cells["cgstperc"].Value.ToString();
+                        if (cgstPercText == "0")
                         {
                             excluderate0 = excluderate0 + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                         }
-                        else if (ss == "2.5")
+                        else if (cgstPercText == "2.5")
                         {
                             excluderate5 = excluderate5 + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                         }
-                        else if (ss == "6")
+                        else if (cgstPercText == "6")
                         {
                             excluderate12 = excluderate12 + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                         }
 
-                        else if (ss == "9")
+                        else if (cgstPercText == "9")
                         {
                             excluderate18 = excluderate18 + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                         }
-                        else if (ss == "14")
+                        else if (cgstPercText == "14")
                         {
                             excluderate28 = excluderate28 + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
 
@@ -221,25 +221,25 @@ namespace SelleBex.Sales
                     }
                     else
                     {
-                        string ss = SaleBill1_Grid.Rows[j].Cells["igstperc"].Value.ToString();
-                        if (ss == "0")
+                        string igstPercText = SaleBill1_Grid.Rows[j].Cells["igstperc"].Value.ToString();
+                        if (igstPercText == "0")
                         {
                             excluderate0 = excluderate0 + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                         }
-                        else if (ss == "5")
+                        else if (igstPercText == "5")
                         {
                             excluderate5 = excluderate5 + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                         }
-                        else if (ss == "12")
+                        else if (igstPercText == "12")
                         {
                             excluderate12 = excluderate12 + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                         }
 
-                        else if (ss == "18")
+                        else if (igstPercText == "18")
                         {
                             excluderate18 = excluderate18 + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                         }
-                        else if (ss == "28")
+                        else if (igstPercText == "28")
                         {
                             excluderate28 = excluderate28 + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
 
@@ -259,40 +259,40 @@ namespace SelleBex.Sales
             exctax0 = Convert.ToDecimal(excluderate0);
             // The per-slab discount is the slab sum times the percentage over 100. For example, a
             // slab of 1000 at 10% becomes 900.
-            decimal discamt0 = exctax0 * my / 100;
+            decimal discamt0 = exctax0 * discountPerc / 100;
             gst0taxableamt = exctax0 - discamt0;
             exctax5 = Convert.ToDecimal(excluderate5);
-            decimal discamt5 = exctax5 * my / 100;
+            decimal discamt5 = exctax5 * discountPerc / 100;
             gst5taxableamt = exctax5 - discamt5;
             exctax12 = Convert.ToDecimal(excluderate12);
-            decimal discamt12 = exctax12 * my / 100;
+            decimal discamt12 = exctax12 * discountPerc / 100;
             gst12taxableamt = exctax12 - discamt12;
             exctax18 = Convert.ToDecimal(excluderate18);
-            decimal discamt18 = exctax18 * my / 100;
+            decimal discamt18 = exctax18 * discountPerc / 100;
             gst18taxableamt = exctax18 - discamt18;
             exctax28 = Convert.ToDecimal(excluderate28);
-            decimal discamt28 = exctax28 * my / 100;
+            decimal discamt28 = exctax28 * discountPerc / 100;
             gst28taxableamt = exctax28 - discamt28;
-            string my1 = "";
-            string my2 = "";
-            string my3 = "";
-            string my4 = "";
+            string slab5Rate = "";
+            string slab12Rate = "";
+            string slab18Rate = "";
+            string slab28Rate = "";
 
-            // my1 to my4 hold the rate applied to each slab. CGST and SGST each take half the slab
+            // slab5Rate to slab28Rate hold the rate applied to each slab. CGST and SGST each take half the slab
             // rate, while IGST takes the whole rate.
             if (IGST_Check.Checked == false)
             {
-                my1 = "2.5";
-                my2 = "6";
-                my3 = "9";
-                my4 = "14";
+                slab5Rate = "2.5";
+                slab12Rate = "6";
+                slab18Rate = "9";
+                slab28Rate = "14";
             }
             else
             {
-                my1 = "5";
-                my2 = "12";
-                my3 = "18";
-                my4 = "28";
+                slab5Rate = "5";
+                slab12Rate = "12";
+                slab18Rate = "18";
+                slab28Rate = "28";
             }
 
 
@@ -303,7 +303,7 @@ namespace SelleBex.Sales
                     // Inclusive CGST is amount * half rate / (100 + full rate). For example, 1050
                     // in the 5% slab gives 1050 * 2.5 / 105 = 25 CGST plus 25 SGST, which leaves
                     // 1000 taxable.
-                    decimal grp5 = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(my1);
+                    decimal grp5 = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(slab5Rate);
                     excgstper25 = grp5 / 105;
                     // Both CGST and SGST come out of the inclusive amount, so the one half-rate
                     // tax figure is subtracted twice.
@@ -311,7 +311,7 @@ namespace SelleBex.Sales
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal grp5 = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(my1);
+                    decimal grp5 = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(slab5Rate);
                     // Exclusive CGST is taxable * half rate / 100. For example, 1000 in the 5%
                     // slab gives 25, and the taxable value stays 1000.
                     excgstper25 = grp5 / 100;
@@ -319,37 +319,37 @@ namespace SelleBex.Sales
                 }
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal grp12 = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(my2);
+                    decimal grp12 = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(slab12Rate);
                     excgstper6 = grp12 / 112;
                     taxable12 = gst12taxableamt - (excgstper6 + excgstper6);
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal grp12 = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(my2);
+                    decimal grp12 = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(slab12Rate);
                     excgstper6 = grp12 / 100;
                     taxable12 = gst12taxableamt;
                 }
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal grp18 = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(my3);
+                    decimal grp18 = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(slab18Rate);
                     excgstper9 = grp18 / 118;
                     taxable18 = gst18taxableamt - (excgstper9 + excgstper9);
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal grp18 = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(my3);
+                    decimal grp18 = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(slab18Rate);
                     excgstper9 = grp18 / 100;
                     taxable18 = gst18taxableamt;
                 }
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal grp28 = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(my4);
+                    decimal grp28 = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(slab28Rate);
                     excgstper14 = grp28 / 128;
                     taxable28 = gst28taxableamt - (excgstper14 + excgstper14);
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal grp28 = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(my4);
+                    decimal grp28 = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(slab28Rate);
                     excgstper14 = grp28 / 100;
                     taxable28 = gst28taxableamt;
                 }
@@ -358,7 +358,7 @@ namespace SelleBex.Sales
             {
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal grp5 = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(my1);
+                    decimal grp5 = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(slab5Rate);
                     // Inclusive IGST takes the full rate once. For example, 1050 in the 5% slab
                     // gives 1050 * 5 / 105 = 50 IGST and leaves 1000 taxable.
                     excigstper5 = grp5 / 105;
@@ -366,43 +366,43 @@ namespace SelleBex.Sales
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal grp5 = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(my1);
+                    decimal grp5 = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(slab5Rate);
                     excigstper5 = grp5 / 100;
                     taxable5 = gst5taxableamt;
                 }
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal grp12 = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(my2);
+                    decimal grp12 = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(slab12Rate);
                     excigstper12 = grp12 / 112;
                     taxable12 = gst12taxableamt - excigstper12;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal grp12 = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(my2);
+                    decimal grp12 = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(slab12Rate);
                     excigstper12 = grp12 / 100;
                     taxable12 = gst12taxableamt;
                 }
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal grp18 = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(my3);
+                    decimal grp18 = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(slab18Rate);
                     excigstper18 = grp18 / 118;
                     taxable18 = gst18taxableamt - excigstper18;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal grp18 = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(my3);
+                    decimal grp18 = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(slab18Rate);
                     excigstper18 = grp18 / 100;
                     taxable18 = gst18taxableamt;
                 }
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal grp28 = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(my4);
+                    decimal grp28 = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(slab28Rate);
                     excigstper28 = grp28 / 128;
                     taxable28 = gst28taxableamt - excigstper28;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal grp28 = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(my4);
+                    decimal grp28 = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(slab28Rate);
                     excigstper28 = grp28 / 100;
                     taxable28 = gst28taxableamt;
                 }

@@ -31,7 +31,7 @@ namespace SelleBex.Sales
             
             int Topmargin = 0;
 
-            string Is = "";
+            string shopNameWithLogo = "";
             string imgwidth = "";
             string imgheight = "";
             string Heightadjust = "0";
@@ -43,7 +43,7 @@ namespace SelleBex.Sales
             if (logord.Read())
             {
                 var logog = (byte[])logord["Logo"];
-                Is = logord["Shopnamewithlogo"].ToString();
+                shopNameWithLogo = logord["Shopnamewithlogo"].ToString();
                 imgwidth = logord["ImgWidth"].ToString();
                 imgheight = logord["ImgHeight"].ToString();
                 Heightadjust = logord["Printheightlogoadjustno"].ToString();
@@ -71,14 +71,14 @@ namespace SelleBex.Sales
             {
                 imgwidth = "0";
                 imgheight = "0";
-                Is = "No";
+                shopNameWithLogo = "No";
                 Topmargin = 10;
             }
 
             // When the shop name is part of the logo image, the name is not drawn as text. The
             // stored adjust value is subtracted so the address moves up toward the logo. A larger
             // adjust value moves the text higher.
-            if (Is == "Yes") //if print with logo is checked
+            if (shopNameWithLogo == "Yes") //if print with logo is checked
             {
                 Topmargin -= Convert.ToInt16(Heightadjust);
             }
@@ -418,18 +418,18 @@ namespace SelleBex.Sales
             // gt is the sum of quantities, which is printed under the weight label. tot is the sum
             // of price times quantity, and tot1 is the sum of rate times quantity. These come from
             // the cell values, not from the formatted text used in the rows.
-            decimal gt = 0;
+            decimal qtyTotal = 0;
             decimal tot = 0;
             decimal tot1 = 0;
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; ++i)
             {
-                gt += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                qtyTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
                 tot += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
                 tot1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
             }
              string pdr1 = tot1.ToString();
              decimal pdr11 = Convert.ToDecimal(pdr1);
-             string pdr = gt.ToString();
+             string pdr = qtyTotal.ToString();
              decimal pdr22 = Convert.ToDecimal(pdr);
              string pdr2 = tot.ToString();
              decimal pdr33 = Convert.ToDecimal(pdr2);

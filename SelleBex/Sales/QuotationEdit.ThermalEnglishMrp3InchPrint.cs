@@ -637,9 +637,9 @@ namespace SelleBex.Sales
             // The payable total is read from the label's text, not recomputed here, so it can
             // differ from the grand sum above after discounts.
             decimal totalpayableAmt = Convert.ToDecimal(FinalAmount1_lbl.Text);
-            System.Drawing.Font ff = new System.Drawing.Font("Tahoma", 14, FontStyle.Bold);
+            System.Drawing.Font totalFont = new System.Drawing.Font("Tahoma", 14, FontStyle.Bold);
             // The total is measured and drawn in the same font so that it centres correctly.
-            float width = e.Graphics.MeasureString("Total ₹: " + totalpayableAmt.ToString("0.00"), ff).Width;
+            float width = e.Graphics.MeasureString("Total ₹: " + totalpayableAmt.ToString("0.00"), totalFont).Width;
             float xPos =
                    (e.PageSettings.PrintableArea.Width - width) / 2;
             int totalLeft = Convert.ToInt16(xPos);

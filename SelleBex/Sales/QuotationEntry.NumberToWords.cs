@@ -111,12 +111,12 @@ namespace SelleBex.Sales
         {
             if (e.KeyData == Keys.Return)
             {
-                decimal d, roundOff;
+                decimal netAmount, roundOff;
                 // An empty or incomplete round-off such as "-" or "." counts as 0.
                 decimal.TryParse(RoundOff1_txt.Text, out roundOff);
-                d = Convert.ToDecimal(SubTotal1_txt.Text) + roundOff;
-                NetAmount1_txt.Text = d.ToString("0.00");
-                FinalAmount1_lbl.Text = d.ToString("0.00");
+                netAmount = Convert.ToDecimal(SubTotal1_txt.Text) + roundOff;
+                NetAmount1_txt.Text = netAmount.ToString("0.00");
+                FinalAmount1_lbl.Text = netAmount.ToString("0.00");
             }
         }
 

@@ -319,14 +319,14 @@ namespace SelleBex.Sales
 
             e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, fp + 15));
 
-            decimal gt = 0;
+            decimal qtyTotal = 0;
             int inde = 0;
             // Total quantity reads each cell's raw Value, while the item rows print
             // FormattedValue.
             for (inde = 0; inde < SaleBill1_Grid.Rows.Count; ++inde)
-                gt += System.Convert.ToDecimal(SaleBill1_Grid.Rows[inde].Cells["Qty"].Value);
+                qtyTotal += System.Convert.ToDecimal(SaleBill1_Grid.Rows[inde].Cells["Qty"].Value);
 
-            String buy = (gt).ToString();
+            String buy = (qtyTotal).ToString();
 
             decimal buyy = System.Convert.ToDecimal(buy);
             e.Graphics.DrawString("T.Qty -: " + (buyy).ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(145, fp + 15));
