@@ -41,7 +41,7 @@ namespace SelleBex.Sales
 
                 // The stream stays open for as long as the image uses it.
                 System.IO.MemoryStream ms = new System.IO.MemoryStream(logo);
-                logoimg = System.Drawing.Image.FromStream((System.IO.Stream)ms);
+                logoimg = System.Drawing.Image.FromStream(ms);
 
 
                 // Centre the logo horizontally. With a printable width of 280 and an image width
