@@ -91,14 +91,14 @@ namespace SelleBex.Sales
         private void printPreviewDialog4_Load(object sender, EventArgs e)
         {
             int tcout = 0;
-            z = 180 + 60;
+            paperHeight = 180 + 60;
             if (CustomerName1_txt.Text != "")
             {
-                z += 25;
+                paperHeight += 25;
             }
             if (ContactNoComboBox1.Text != "")
             {
-                z += 25;
+                paperHeight += 25;
             }
             decimal valOrg; valOrg = 0;
             while (tcout < SaleBill1_Grid.Rows.Count)
@@ -107,27 +107,27 @@ namespace SelleBex.Sales
                 decimal discPerctxt = System.Convert.ToDecimal(cashh);
                 if (discPerctxt != 0)
                 {
-                    z += 30;
+                    paperHeight += 30;
                     valOrg = valOrg + discPerctxt;
                 }
                 tcout += 1;
-                z += 30;
+                paperHeight += 30;
             }
-            z += 200;
+            paperHeight += 200;
             decimal roundOff1;
             decimal.TryParse(RoundOff1_txt.Text, out roundOff1);
             decimal discountperc = Convert.ToDecimal(DiscountPerc_txt.Text);
             if (roundOff1 != 0)
             {
-                z += 20;
+                paperHeight += 20;
             }
             if (discountperc != 0)
             {
-                z += 20;
+                paperHeight += 20;
             }
             if (valOrg != 0)
             {
-                z += 20;
+                paperHeight += 20;
             }
 
             var setting = "select * from CustomizeSetting_tbl ";
@@ -139,12 +139,12 @@ namespace SelleBex.Sales
                 string isCash = drsetting["name"].ToString();
                 if (status == "True" && ((isCash == "Print TodaySavings") || (isCash == "Print PaidBalance") || (isCash == "Print RedeemPoints")))
                 {
-                    z += 40;
+                    paperHeight += 40;
                 }
             }
             drsetting.Close();
 
-            PaperSize ps = new PaperSize("First custom size", 500, z);
+            PaperSize ps = new PaperSize("First custom size", 500, paperHeight);
             DotMatrixPrint.DefaultPageSettings.PaperSize = ps;
         }
 

@@ -213,7 +213,7 @@ namespace SelleBex.Sales
         int pg = 1;
         int i = 0;
         int pgno = 1;
-        int z;
+        int paperHeight;
         int serialsno = 1;
         string pointfin = "", gstmethod = "", ValueChanged = "False", gststste = "true";
         System.ComponentModel.IContainer components = null;

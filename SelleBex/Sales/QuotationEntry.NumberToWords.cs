@@ -136,20 +136,20 @@ namespace SelleBex.Sales
         }
 
         /// <summary>
-        /// Page height z grows with what the receipt prints. Example: customer name set, three rows
+        /// Page height paperHeight grows with what the receipt prints. Example: customer name set, three rows
         /// with one discounted, no other extras: 240 + 25 + 3*30 + 30 + 200 = 585.
         /// </summary>
         private void printPreviewDialog4_Load(object sender, EventArgs e)
         {
             int x = 0;
-            z = 240;
+            paperHeight = 240;
             if (CustomerName1_txt.Text != "")
             {
-                z += 25;
+                paperHeight += 25;
             }
             if (ContactNoComboBox1.Text != "")
             {
-                z += 25;
+                paperHeight += 25;
             }
             decimal tot_so;
             tot_so = 0;
@@ -161,28 +161,28 @@ namespace SelleBex.Sales
                 decimal discle = Convert.ToDecimal(disc);
                 if (discle != 0)
                 {
-                    z += 30;
+                    paperHeight += 30;
                     tot_so = tot_so + discle;
                 }
                 x = x + 1;
-                z += 30;
+                paperHeight += 30;
             }
             // 200 is added for the footer after all item rows are counted.
-            z = z + 200;
+            paperHeight = paperHeight + 200;
             decimal Roundoff1;
             decimal.TryParse(RoundOff1_txt.Text, out Roundoff1);
             decimal disper = Convert.ToDecimal(DiscountPerc_txt.Text);
             if (Roundoff1 != 0)
             {
-                z += 20;
+                paperHeight += 20;
             }
             if (disper != 0)
             {
-                z += 20;
+                paperHeight += 20;
             }
             if (tot_so != 0)
             {
-                z += 20;
+                paperHeight += 20;
             }
             string query1 = "select * from CustomizeSetting_tbl ";
             SqlCommand cmd1 = new SqlCommand(query1, DataBase.con);
@@ -195,13 +195,13 @@ namespace SelleBex.Sales
                 // status is compared as the text "True".
                 if (stats == "True" && (settname == "Print TodaySavings" || settname == "Print PaidBalance" || settname == "Print RedeemPoints"))
                 {
-                    z += 40;
+                    paperHeight += 40;
                 }
             }
             dr1.Close();
             // PaperSize takes hundredths of an inch, so the width is 5 inches and the height
-            // follows z.
-            System.Drawing.Printing.PaperSize psize = new System.Drawing.Printing.PaperSize("First custom size", 500, z);
+            // follows paperHeight.
+            System.Drawing.Printing.PaperSize psize = new System.Drawing.Printing.PaperSize("First custom size", 500, paperHeight);
             DotMatrixPrint.DefaultPageSettings.PaperSize = psize;
 
         }

@@ -278,7 +278,7 @@ namespace SelleBex.Sales
         private int pg = 1;
         private int i = 0;
         private int pgno = 1;
-        private int z = 0;
+        private int paperHeight = 0;
         private int serialsno = 1;
         private string gststste = "true";
         private Font FTitle = new Font("Cambria", 15f, FontStyle.Bold);
