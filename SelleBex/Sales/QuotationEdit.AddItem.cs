@@ -500,11 +500,11 @@ namespace SelleBex.Sales
                 double QtyTemp = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    string mmm = SaleBill1_Grid.Rows[i].Cells["mrprate"].Value.ToString();
-                    if (mmm == "") { mmm = "0"; };
-                    double rqc = Convert.ToDouble(mmm);
-                    double qqsd = rqc * Convert.ToDouble(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
-                    QtyTemp += qqsd;
+                    string mrpRateText = SaleBill1_Grid.Rows[i].Cells["mrprate"].Value.ToString();
+                    if (mrpRateText == "") { mrpRateText = "0"; };
+                    double mrpRate = Convert.ToDouble(mrpRateText);
+                    double mrpTimesQty = mrpRate * Convert.ToDouble(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                    QtyTemp += mrpTimesQty;
                 }
 
                 guna2CustomGradientPanel2.Visible = false;

@@ -562,8 +562,8 @@ namespace SelleBex.Sales
             // 'Print TodaySavings' row in CustomizeSetting_tbl.
             if (savings > 0)
             {
-                string tr = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
-                SqlCommand ytr = new SqlCommand(tr, DataBase.con);
+                string todaySavingsQuery = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
+                SqlCommand ytr = new SqlCommand(todaySavingsQuery, DataBase.con);
                 SqlDataReader uio = ytr.ExecuteReader();
                 if (uio.Read())
                 {

@@ -255,13 +255,13 @@ namespace SelleBex.Sales
 
                 string dis = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
                 string disperc = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
-                decimal wakdis = Convert.ToDecimal(dis);
+                decimal discountAmt = Convert.ToDecimal(dis);
                 // A discount sub-line is printed under the item only when its discount amount is
                 // above zero, and it adds 12 to the row cursor.
-                if (wakdis > 0)
+                if (discountAmt > 0)
                 {
                     e.Graphics.DrawString("Dis% :" + disperc, new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, ppn);
-                    string dist = wakdis.ToString("0.00");
+                    string dist = discountAmt.ToString("0.00");
                     e.Graphics.DrawString(dist + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 330, ppn, format);
                     ppn = (ppn = ppn + 12);
                 }
@@ -604,8 +604,8 @@ namespace SelleBex.Sales
             float locpos2 = ((e.PageSettings.PrintableArea.Width - wth2) / 2);
             int finalpos2 = Convert.ToInt16(locpos2);
             e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(finalpos2, ppn = ppn + 15));
-            Font velnomex = new Font("Calibri", 7, FontStyle.Bold);
-            float wth3 = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", velnomex).Width;
+            Font partnerFont = new Font("Calibri", 7, FontStyle.Bold);
+            float wth3 = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", partnerFont).Width;
             float locpos3 = ((e.PageSettings.PrintableArea.Width - wth3) / 2);
             int finalpos3 = Convert.ToInt16(locpos3);
             e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(finalpos3, ppn = ppn + 20));

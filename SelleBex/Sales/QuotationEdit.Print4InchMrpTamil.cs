@@ -579,8 +579,8 @@ namespace SelleBex.Sales
                 // The savings line also needs a CustomizeSetting_tbl row named 'Print
                 // TodaySavings' with status 'True'. Without that row, nothing is printed even when
                 // savings exist.
-                string tttf = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
-                SqlCommand ctotf = new SqlCommand(tttf, DataBase.con);
+                string todaySavingsQuery = "select * from CustomizeSetting_tbl where name ='Print TodaySavings' and status = 'True'";
+                SqlCommand ctotf = new SqlCommand(todaySavingsQuery, DataBase.con);
                 using (SqlDataReader dr1f = ctotf.ExecuteReader())
                 if (dr1f.Read())
                 {

@@ -597,9 +597,9 @@ namespace SelleBex.Sales
 
 
 
-            string qrq = "select * from BankDetails_tbl where Upi != '' ";
+            string upiQuery = "select * from BankDetails_tbl where Upi != '' ";
 
-            SqlCommand hscmdqr = new SqlCommand(qrq, DataBase.con);
+            SqlCommand hscmdqr = new SqlCommand(upiQuery, DataBase.con);
             SqlDataReader readqr = hscmdqr.ExecuteReader();
             // The QR block prints only when BankDetails_tbl has a row with a non-empty Upi value.
             if (readqr.Read())

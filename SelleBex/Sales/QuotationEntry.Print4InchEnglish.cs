@@ -259,15 +259,15 @@ namespace SelleBex.Sales
 
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 170,fp, format);// This shows data of Qty column
 
-                string am = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                double iamm = System.Convert.ToDouble(am);
-                string pamm = iamm.ToString("0.00");
+                string amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
+                double amountValue = System.Convert.ToDouble(amountText);
+                string amountValueText = amountValue.ToString("0.00");
 
                 // The Amount column prints quantity times price, not the grid's Amount cell; for
                 // example, quantity 3 at price 12.50 prints 37.50.
-                decimal damm = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * unitPrice;
+                decimal rowAmount = System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * unitPrice;
 
-                e.Graphics.DrawString(damm.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, fp, format);// This shows data of Amount column
+                e.Graphics.DrawString(rowAmount.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, fp, format);// This shows data of Amount column
 
                 int namelen = 0;
                 String sPrintName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
