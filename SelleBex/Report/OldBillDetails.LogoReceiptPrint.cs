@@ -14,9 +14,9 @@ namespace SelleBex.Report
         /// </summary>
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
-            // g is the y position of the first item row, just below the column header rule at 180.
+            // top is the y position of the first item row, just below the column header rule at 180.
             // Each row advances it by 25.
-            int serial = 1, g = 190;
+            int serial = 1, top = 190;
             Bitmap bm = SelleBex.Properties.Resources.RaldariaSR;
             Image im = bm;
             e.Graphics.DrawImage(im, 150, 2, im.Width, im.Height);
@@ -57,23 +57,23 @@ namespace SelleBex.Report
                 // Once y passes 1075 the page is full. It asks for another page and returns. The
                 // next call redraws the whole header and continues from row i, since i was not
                 // reset.
-                if (g > 1075)
+                if (top > 1075)
                 {
                     e.HasMorePages = true;
-                    g = 50;
+                    top = 50;
                     return;
                 }
-                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["mrp"].FormattedValue.ToString(), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, (float)260, (float)g, format);
-                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["qty"].FormattedValue.ToString(), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, (float)210, (float)g, format);
+                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["mrp"].FormattedValue.ToString(), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, (float)260, (float)top, format);
+                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["qty"].FormattedValue.ToString(), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, (float)210, (float)top, format);
                 // Column index 1 is read by position rather than by name. Reordering the grid
                 // columns changes what prints under Rate.
-                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells[1].FormattedValue.ToString(), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, (float)330, (float)g, format);
+                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells[1].FormattedValue.ToString(), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, (float)330, (float)top, format);
                 string amountText = SaleBill1_Grid.Rows[i].Cells["amount"].FormattedValue.ToString();
                 // The amount cell's display text is parsed again so it prints with exactly two
                 // decimals, e.g. "120.5" becomes "120.50". Text that is not numeric throws here.
                 double amountValue = Convert.ToDouble(amountText);
                 string amount = amountValue.ToString("0.00");
-                e.Graphics.DrawString(amount, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, (float)390, (float)g, format);
+                e.Graphics.DrawString(amount, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, (float)390, (float)top, format);
 
                 string itemname = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
                 // One lookup per printed row. Rows with no match in item_tbl get a blank name
@@ -91,28 +91,28 @@ namespace SelleBex.Report
                     string tamil = qry[0].ToString();
                     // The local name is cut to 15 characters so it ends before the Qty column at x
                     // 190. A shorter name prints in full.
-                    e.Graphics.DrawString(tamil.Substring(0, Math.Min(15, tamil.Length)), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, g));
+                    e.Graphics.DrawString(tamil.Substring(0, Math.Min(15, tamil.Length)), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top));
                 }
                 qry.Close();
 
                 i++;
                 serial++;
-                g = g + 25;
+                top = top + 25;
             }
 
 
-            // The footer below ends at most 270 below g (35 + five slab lines of 25 + 25 + 25 + 25 +
+            // The footer below ends at most 270 below top (35 + five slab lines of 25 + 25 + 25 + 25 +
             // 25 + 10). If that passes the same 1075 limit used for rows, and rows were drawn on this
             // page, the footer moves to the next page, where the loop above draws nothing.
-            if (g > 190 && g + 270 > 1075)
+            if (top > 190 && top + 270 > 1075)
             {
                 e.HasMorePages = true;
                 return;
             }
-            e.Graphics.DrawString("---------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, g));
-            e.Graphics.DrawString(FinalAmount1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (float)390, (float)g + 15, format);
-            e.Graphics.DrawString("-------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(350, g + 25));
-            e.Graphics.DrawString("Items -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, g + 15));
+            e.Graphics.DrawString("---------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top));
+            e.Graphics.DrawString(FinalAmount1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (float)390, (float)top + 15, format);
+            e.Graphics.DrawString("-------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(350, top + 25));
+            e.Graphics.DrawString("Items -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, top + 15));
 
             Decimal QtyCnt = 0;
             // Total quantity across all rows. Convert.ToDecimal turns a null cell into 0, so empty
@@ -123,7 +123,7 @@ namespace SelleBex.Report
             }
             string mj = QtyCnt + "";
             decimal mj1 = Convert.ToDecimal(mj);
-            e.Graphics.DrawString("Qty -: " + mj1, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(150, g + 15));
+            e.Graphics.DrawString("Qty -: " + mj1, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(150, top + 15));
 
             decimal amtcnt = 0;
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
@@ -134,8 +134,8 @@ namespace SelleBex.Report
             }
             string mrpTotalText = amtcnt + "";
             decimal mrpTotal = Convert.ToDecimal(mrpTotalText);
-            e.Graphics.DrawString(mrpTotal + "", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(230, g + 15));
-            e.Graphics.DrawString("TaxbleAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (float)150, (float)(g = g + 35), format);
+            e.Graphics.DrawString(mrpTotal + "", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(230, top + 15));
+            e.Graphics.DrawString("TaxbleAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (float)150, (float)(top = top + 35), format);
 
             // Every row draws its label at the same spot. Only the text (IGST or CGST/SGST) is
             // decided per row, so mixed rows overprint each other.
@@ -144,12 +144,12 @@ namespace SelleBex.Report
                 string igstPercent = SaleBill1_Grid.Rows[j].Cells["igstperc"].Value.ToString();
                 if (igstPercent != "0")
                 {
-                    e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (float)250, (float)g, format);
+                    e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (float)250, (float)top, format);
                 }
                 else
                 {
-                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (float)250, (float)g, format);
-                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (float)350, (float)g, format);
+                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (float)250, (float)top, format);
+                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, (float)350, (float)top, format);
                 }
             }
             decimal totsal = 0;
@@ -296,108 +296,108 @@ namespace SelleBex.Report
             }
             if (totalgst7 == 0)
             {
-                e.Graphics.DrawString("IGST : 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(25, g = g + 25));
+                e.Graphics.DrawString("IGST : 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(25, top = top + 25));
                 decimal igst1 = Convert.ToDecimal(totalgst7);
-                e.Graphics.DrawString(totalgst7.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)g, format);
+                e.Graphics.DrawString(totalgst7.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)top, format);
                 decimal igst2 = Convert.ToDecimal(totalgst);
-                e.Graphics.DrawString(totalgst.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)g, format);
+                e.Graphics.DrawString(totalgst.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)top, format);
             }
             else if (totalcgst != 0)
             {
-                e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, g = g + 25));
+                e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                 decimal totsal6a = Convert.ToDecimal(totalcgst7);
-                e.Graphics.DrawString(totalcgst7.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)g, format);
-                e.Graphics.DrawString("0%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(170, g));
-                e.Graphics.DrawString(totalcgst.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)g, format);
-                e.Graphics.DrawString("0%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(290, g));
-                e.Graphics.DrawString(totsal.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)380, (float)g, format);
+                e.Graphics.DrawString(totalcgst7.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)top, format);
+                e.Graphics.DrawString("0%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(170, top));
+                e.Graphics.DrawString(totalcgst.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)top, format);
+                e.Graphics.DrawString("0%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(290, top));
+                e.Graphics.DrawString(totsal.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)380, (float)top, format);
             }
             // Each slab prints one line. If the IGST taxable bucket for that rate is non-zero, it
             // prints an IGST line. Otherwise, if CGST tax at the half rate is non-zero, it prints
             // a split line with CGST and SGST each at half the rate.
             if (totalgst8 != 0)
             {
-                e.Graphics.DrawString("IGST : 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(25, g = g + 25));
+                e.Graphics.DrawString("IGST : 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(25, top = top + 25));
                 decimal gstval1 = Convert.ToDecimal(totalgst8);
-                e.Graphics.DrawString(totalgst8.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)g, format);
+                e.Graphics.DrawString(totalgst8.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)top, format);
                 decimal totalgst1a = Convert.ToDecimal(totalgst1);
-                e.Graphics.DrawString(totalgst1a.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)g, format);
+                e.Graphics.DrawString(totalgst1a.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)top, format);
             }
             else if (totalcgst1 != 0)
             {
                 // Split line for the 5% slab. For example, taxable 200.00 shows 2.5% CGST 5.00 and
                 // 2.5% SGST 5.00, and the SGST figure comes from the SGST bucket totsal1.
-                e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, g = g + 25));
+                e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                 decimal totsal6a = Convert.ToDecimal(totalcgst8);
-                e.Graphics.DrawString(totalcgst8.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)g, format);
-                e.Graphics.DrawString("2.5%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(170, g));
-                e.Graphics.DrawString(totalcgst1.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)g, format);
-                e.Graphics.DrawString("2.5%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(290, g));
-                e.Graphics.DrawString(totsal1.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)380, (float)g, format);
+                e.Graphics.DrawString(totalcgst8.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)top, format);
+                e.Graphics.DrawString("2.5%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(170, top));
+                e.Graphics.DrawString(totalcgst1.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)top, format);
+                e.Graphics.DrawString("2.5%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(290, top));
+                e.Graphics.DrawString(totsal1.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)380, (float)top, format);
 
             }
 
             if (totalgst9 != 0)
             {
-                e.Graphics.DrawString("IGST : 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(25, g = g + 25));
+                e.Graphics.DrawString("IGST : 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(25, top = top + 25));
                 decimal igst1 = Convert.ToDecimal(totalgst9);
-                e.Graphics.DrawString(totalgst9.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)g, format);
+                e.Graphics.DrawString(totalgst9.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)top, format);
                 decimal igst6 = Convert.ToDecimal(totalgst2);
-                e.Graphics.DrawString(totalgst2.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)g, format);
+                e.Graphics.DrawString(totalgst2.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)top, format);
             }
             else if (totalcgst2 != 0)
             {
                 // 12% is shown as 6% + 6%. Taxable 100.00 gives 6.00 in each column.
-                e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, g = g + 25));
+                e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                 decimal totsal6a = Convert.ToDecimal(totalcgst9);
-                e.Graphics.DrawString(totalcgst9.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)g, format);
-                e.Graphics.DrawString("6%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(170, g));
-                e.Graphics.DrawString(totalcgst2.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)g, format);
-                e.Graphics.DrawString("6%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(290, g));
-                e.Graphics.DrawString(totsal2.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)380, (float)g, format);
+                e.Graphics.DrawString(totalcgst9.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)top, format);
+                e.Graphics.DrawString("6%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(170, top));
+                e.Graphics.DrawString(totalcgst2.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)top, format);
+                e.Graphics.DrawString("6%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(290, top));
+                e.Graphics.DrawString(totsal2.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)380, (float)top, format);
             }
             if (totalgst4 != 0)
             {
-                e.Graphics.DrawString("IGST : 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(25, g = g + 25));
+                e.Graphics.DrawString("IGST : 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(25, top = top + 25));
                 decimal igst1 = Convert.ToDecimal(totalgst4);
-                e.Graphics.DrawString(totalgst4.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)g, format);
+                e.Graphics.DrawString(totalgst4.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)top, format);
                 decimal igst6 = Convert.ToDecimal(totalgst3);
-                e.Graphics.DrawString(totalgst3.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)g, format);
+                e.Graphics.DrawString(totalgst3.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)top, format);
             }
             else if (totalcgst3 != 0)
             {
                 // 18% is shown as 9% + 9%, with the taxable value from totalcgst4 and SGST from
                 // totsal3.
-                e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, g = g + 25));
+                e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                 decimal totsal6a = Convert.ToDecimal(totalcgst4);
-                e.Graphics.DrawString(totalcgst4.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)g, format);
-                e.Graphics.DrawString("9%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(170, g));
-                e.Graphics.DrawString(totalcgst3.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)g, format);
-                e.Graphics.DrawString("9%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(290, g));
-                e.Graphics.DrawString(totsal3.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)380, (float)g, format);
+                e.Graphics.DrawString(totalcgst4.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)top, format);
+                e.Graphics.DrawString("9%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(170, top));
+                e.Graphics.DrawString(totalcgst3.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)top, format);
+                e.Graphics.DrawString("9%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(290, top));
+                e.Graphics.DrawString(totsal3.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)380, (float)top, format);
 
             }
             if (totalgst6 != 0)
             {
-                e.Graphics.DrawString("IGST : 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(25, g = g + 25));
+                e.Graphics.DrawString("IGST : 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(25, top = top + 25));
                 decimal igst3 = Convert.ToDecimal(totalgst6);
-                e.Graphics.DrawString(totalgst6.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)g, format);
+                e.Graphics.DrawString(totalgst6.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)top, format);
                 decimal igst6 = Convert.ToDecimal(totalgst5);
-                e.Graphics.DrawString(totalgst5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)g, format);
+                e.Graphics.DrawString(totalgst5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)top, format);
             }
             else if (totalcgst5 != 0)
             {
                 // 28% is shown as 14% + 14%, with the taxable value from totalcgst6 and SGST from
                 // totsal4.
-                e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, g = g + 25));
+                e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                 decimal totsal6a = Convert.ToDecimal(totalcgst6);
-                e.Graphics.DrawString(totalcgst6.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)g, format);
-                e.Graphics.DrawString("14%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(170, g));
-                e.Graphics.DrawString(totalcgst5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)g, format);
-                e.Graphics.DrawString("14%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(290, g));
-                e.Graphics.DrawString(totsal4.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)380, (float)g, format);
+                e.Graphics.DrawString(totalcgst6.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)140, (float)top, format);
+                e.Graphics.DrawString("14%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(170, top));
+                e.Graphics.DrawString(totalcgst5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)top, format);
+                e.Graphics.DrawString("14%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(290, top));
+                e.Graphics.DrawString(totsal4.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)380, (float)top, format);
             }
-            e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)250, (float)(g = g + 25), format);
+            e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)250, (float)(top = top + 25), format);
 
             // The summary layout depends on the exact text "0.00" in the IGST box. Any other text,
             // including an empty box or "0", takes the IGST layout.
@@ -410,14 +410,14 @@ namespace SelleBex.Report
                 }
                 // The total taxable value over all rows, whatever their rate. It is drawn under
                 // the per-slab taxable column at x 140.
-                e.Graphics.DrawString(totsal56.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)140, (float)(g = g + 20), format);
-                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)150, (float)(g - 20), format);
-                e.Graphics.DrawString(igst_txt.Text, new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)250, (float)g, format);
+                e.Graphics.DrawString(totsal56.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)140, (float)(top = top + 20), format);
+                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)150, (float)(top - 20), format);
+                e.Graphics.DrawString(igst_txt.Text, new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)250, (float)top, format);
             }
             else
             {
-                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)400, (float)g, format);
-                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)150, (float)g, format);
+                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)400, (float)top, format);
+                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)150, (float)top, format);
                 // In the CGST/SGST layout, both tax totals are summed from the grid rows rather
                 // than from a form field, so they always match the rows above.
                 decimal cgstSum = 0;
@@ -435,15 +435,15 @@ namespace SelleBex.Report
                 {
                     totsal56 += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["taxable"].Value);
                 }
-                e.Graphics.DrawString(totsal56.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)140, (float)(g = g + 25), format);
-                e.Graphics.DrawString(cgstSum.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)250, (float)g, format);
-                e.Graphics.DrawString(sgstSum.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)380, (float)g, format);
+                e.Graphics.DrawString(totsal56.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)140, (float)(top = top + 25), format);
+                e.Graphics.DrawString(cgstSum.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)250, (float)top, format);
+                e.Graphics.DrawString(sgstSum.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, (float)380, (float)top, format);
             }
             // The grand total is printed from the label as shown on screen, not recomputed from
             // the rows.
-            e.Graphics.DrawString("Total Amount : " + FinalAmount1_lbl.Text, new Font("Calibri", 14, FontStyle.Bold), Brushes.Black, new Point(3, g = g + 25));
-            e.Graphics.DrawString("---------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, g = g + 25));
-            e.Graphics.DrawString("***THANK YOU - COME AGAIN ****", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(40, g = g + 10));
+            e.Graphics.DrawString("Total Amount : " + FinalAmount1_lbl.Text, new Font("Calibri", 14, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 25));
+            e.Graphics.DrawString("---------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 25));
+            e.Graphics.DrawString("***THANK YOU - COME AGAIN ****", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(40, top = top + 10));
 
             // Reached only after every row and the footer are drawn. Resetting i and serial lets the
             // next print or preview start again from the first row.

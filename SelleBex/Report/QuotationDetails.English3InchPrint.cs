@@ -18,17 +18,17 @@ namespace SelleBex.Report
 
         /// <summary>
         /// Draws the whole quotation on one page from top to bottom. Each block moves the vertical
-        /// cursor (g in the header, currentY from the item rows on) by a fixed or measured amount,
+        /// cursor (top in the header, currentY from the item rows on) by a fixed or measured amount,
         /// so changing one block's spacing shifts everything below it.
         /// </summary>
         private void English_PrintPage(object sender, PrintPageEventArgs e)
         {
             int fisrt = 1;
             ShopInfo();
-            int g = 0;
+            int top = 0;
             string shopNameInLogo = "";
             string y = "0";
-            string y2 = "0";
+            string imgadjustno = "0";
 
             string query = "select * from SalesPrintLogo_tbl ";
             SqlCommand cmd = new SqlCommand(query, DataBase.con);
@@ -60,7 +60,7 @@ namespace SelleBex.Report
 
                 e.Graphics.DrawImage(logoimg, x, 10, newWidth, newHeight);
                 // The next content starts 8 below the logo, which is drawn from y = 10.
-                g = 10 + 8 + (int)newHeight; // increase g for next content
+                top = 10 + 8 + (int)newHeight; // increase top for next content
 
             }
             else
@@ -68,14 +68,14 @@ namespace SelleBex.Report
                 shopNameInLogo = "0";
                 y = "0";
                 shopNameInLogo = "No";
-                g = 10; // start lower if no logo
+                top = 10; // start lower if no logo
             }
             dr.Close();
 
-            // The shop name is drawn unless shopNameInLogo is "Yes"; in that case only g is adjusted by y2.
+            // The shop name is drawn unless shopNameInLogo is "Yes"; in that case only top is adjusted by imgadjustno.
             if (shopNameInLogo == "Yes")
             {
-                g = g - Convert.ToInt16(y2);
+                top = top - Convert.ToInt16(imgadjustno);
             }
             else
             {
@@ -89,7 +89,7 @@ namespace SelleBex.Report
                     // text is wider than the page the offset is negative and the left edge is
                     // clipped.
                     int xll1 = Convert.ToInt16(xl1);
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(xll1, g - 3));
+                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(xll1, top - 3));
                 }
             }
             if (address != "")
@@ -103,8 +103,8 @@ namespace SelleBex.Report
 
                 SizeF textSize = e.Graphics.MeasureString(address, font, (int)maxWidth);
 
-                // g moves 25 before the address rectangle is placed.
-                RectangleF rect = new RectangleF(0, g += 25, maxWidth, textSize.Height);
+                // top moves 25 before the address rectangle is placed.
+                RectangleF rect = new RectangleF(0, top += 25, maxWidth, textSize.Height);
 
                 StringFormat format = new StringFormat();
                 format.Alignment = StringAlignment.Center; // Center align so it looks like before
@@ -113,10 +113,10 @@ namespace SelleBex.Report
 
                 e.Graphics.DrawString(address, font, Brushes.Black, rect, format);
 
-                g += (int)textSize.Height;
+                top += (int)textSize.Height;
                 // The net advance is the address height minus 16, because each following line adds
                 // 16 before it draws.
-                g -= 16;
+                top -= 16;
             }
             if (area2 != "")
             {
@@ -124,7 +124,7 @@ namespace SelleBex.Report
                 float w1 = e.Graphics.MeasureString(area2, font).Width;
                 float xl1 = (e.PageSettings.PrintableArea.Width - w1) / 2;
                 int xll1 = Convert.ToInt16(xl1);
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, g += 16));
+                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, top += 16));
             }
             if (place != "")
             {
@@ -132,7 +132,7 @@ namespace SelleBex.Report
                 float w1 = e.Graphics.MeasureString(place, font).Width;
                 float xl1 = (e.PageSettings.PrintableArea.Width - w1) / 2;
                 int xll1 = Convert.ToInt16(xl1);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, g += 16));
+                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, top += 16));
             }
             if (shopcontact != "")
             {
@@ -140,7 +140,7 @@ namespace SelleBex.Report
                 float w1 = e.Graphics.MeasureString("Contact : " + shopcontact, font).Width;
                 float xl1 = (e.PageSettings.PrintableArea.Width - w1) / 2;
                 int xll1 = Convert.ToInt16(xl1);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, g += 16));
+                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, top += 16));
             }
             // A GSTIN of "0" is treated the same as an empty one, and no line is printed.
             if (gstno == "" || gstno == "0")
@@ -153,7 +153,7 @@ namespace SelleBex.Report
                 float w1 = e.Graphics.MeasureString("GSTIN : " + gstno, font).Width;
                 float xl1 = (e.PageSettings.PrintableArea.Width - w1) / 2;
                 int xll1 = Convert.ToInt16(xl1);
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, g += 16));
+                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, top += 16));
             }
             // A license number of "0" is treated as absent, the same as empty.
             if (licenseno == "" || licenseno == "0")
@@ -166,15 +166,15 @@ namespace SelleBex.Report
                 float w1 = e.Graphics.MeasureString(licenseno, font).Width;
                 float xl1 = (e.PageSettings.PrintableArea.Width - w1) / 2;
                 int xll1 = Convert.ToInt16(xl1);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, g += 16));
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, top += 16));
             }
 
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, g += 10));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top += 10));
 
-            e.Graphics.DrawString("BillNo : " + BillNo_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, g += 13));
+            e.Graphics.DrawString("BillNo : " + BillNo_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top += 13));
             // The date text has to be parseable by Convert.ToDateTime, otherwise printing throws
             // here.
-            e.Graphics.DrawString("Date   : " + Convert.ToDateTime(BillDate_txt.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, g += 18));
+            e.Graphics.DrawString("Date   : " + Convert.ToDateTime(BillDate_txt.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top += 18));
             System.DateTime now = System.DateTime.Now;
             string nowTime = now.ToLongTimeString();
 
@@ -182,16 +182,16 @@ namespace SelleBex.Report
             CustomerName = CustomerNm_txt.Text;
             if (CustomerName != "")
             {
-                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, g += 13));
-                e.Graphics.DrawString("Name : " + CustomerName, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, g += 18));
+                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top += 13));
+                e.Graphics.DrawString("Name : " + CustomerName, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, top += 18));
             }
             if (cuscontact != "")
             {
 
-                e.Graphics.DrawString("Contact : " + cuscontact, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, g += 18));
+                e.Graphics.DrawString("Contact : " + cuscontact, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, top += 18));
             }
 
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, g += 13));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top += 13));
 
 
             var itemPositions = new Dictionary<string, int>();
@@ -208,26 +208,26 @@ namespace SelleBex.Report
                 itemPositions[pdr["ColumnName"].ToString()] = Convert.ToInt32(pdr["XPosition"]);
             }
             pdr.Close();
-            g += 15;
+            top += 15;
             if (itemPositions.ContainsKey("Rate"))
-                e.Graphics.DrawString("Rate", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(itemPositions["Rate"], g));
+                e.Graphics.DrawString("Rate", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(itemPositions["Rate"], top));
 
             if (itemPositions.ContainsKey("Item"))
-                e.Graphics.DrawString("Item", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(itemPositions["Item"], g));
+                e.Graphics.DrawString("Item", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(itemPositions["Item"], top));
 
             if (itemPositions.ContainsKey("Mrp"))
-                e.Graphics.DrawString("Mrp", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(itemPositions["Mrp"], g));
+                e.Graphics.DrawString("Mrp", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(itemPositions["Mrp"], top));
 
             if (itemPositions.ContainsKey("Qty"))
-                e.Graphics.DrawString("Qty", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(itemPositions["Qty"], g));
+                e.Graphics.DrawString("Qty", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(itemPositions["Qty"], top));
 
             if (itemPositions.ContainsKey("Amount"))
-                e.Graphics.DrawString("Amount", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(itemPositions["Amount"], g));
+                e.Graphics.DrawString("Amount", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(itemPositions["Amount"], top));
 
 
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, g += 10));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top += 10));
 
-            int topMargin = g = g + 15;
+            int topMargin = top = top + 15;
             int currentY = topMargin;
             // The row index i is a field, not a local. It is set to 0 here so every print starts
             // from the first grid row.
@@ -253,8 +253,8 @@ namespace SelleBex.Report
                     e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, itemPositions["Qty"] + 22, currentY, format);
 
                 string amt3 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                double value = Convert.ToDouble(amt3);
-                string amt4 = value.ToString("0.00");
+                double rowAmount = Convert.ToDouble(amt3);
+                string amt4 = rowAmount.ToString("0.00");
 
                 // The printed Amount is recomputed as Qty × Rate from the formatted cells, not
                 // taken from the grid's Amount cell. For example, Qty 3 and Rate 45.50 print
