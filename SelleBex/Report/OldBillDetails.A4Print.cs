@@ -20,9 +20,9 @@ namespace SelleBex.Report
             // Reloads the shop and customer fields before each page is drawn.
             customerDetails();
 
-            // a is the y position of the next item row, and 355 places it just below the heading
-            // line at 340. g is the running y position of the shop address lines.
-            int a = 355, g = 25;
+            // lineY is the y position of the next item row, and 355 places it just below the heading
+            // line at 340. headerY is the running y position of the shop address lines.
+            int lineY = 355, headerY = 25;
 
             Pen blackPen = new Pen(Color.Black, 1);
             PointF point1 = new PointF(20, 20);
@@ -88,35 +88,35 @@ namespace SelleBex.Report
 
             if (shopname != "")
             {
-                e.Graphics.DrawString(shopname, new Font("Cambria", 16, FontStyle.Bold), Brushes.Black, new Point(x, g));
+                e.Graphics.DrawString(shopname, new Font("Cambria", 16, FontStyle.Bold), Brushes.Black, new Point(x, headerY));
             }
             // These three conditions are exclusive, so at most one address line is drawn. Each
-            // drawn line also moves g down.
+            // drawn line also moves headerY down.
             if (doorno != "" && address != "")
             {
-                e.Graphics.DrawString(doorno + ", " + address, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, g = g + 28));
+                e.Graphics.DrawString(doorno + ", " + address, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, headerY = headerY + 28));
             }
             if (doorno != "" && address == "")
             {
-                e.Graphics.DrawString(doorno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, g = g + 28));
+                e.Graphics.DrawString(doorno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, headerY = headerY + 28));
             }
             if (doorno == "" && address != "")
             {
-                e.Graphics.DrawString(address, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, g = g + 28));
+                e.Graphics.DrawString(address, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, headerY = headerY + 28));
             }
             if (area2 != "")
             {
-                e.Graphics.DrawString(area2, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, g = g + 18));
+                e.Graphics.DrawString(area2, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, headerY = headerY + 18));
             }
             // Prints when either value is present. If one is empty, the line still shows the " - "
             // separator.
             if (place != "" || pincode != "")
             {
-                e.Graphics.DrawString(place + " - " + pincode, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, g = g + 18));
+                e.Graphics.DrawString(place + " - " + pincode, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, headerY = headerY + 18));
             }
             if (shopcontact != "")
             {
-                e.Graphics.DrawString("Contact :" + shopcontact, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, g = g + 18));
+                e.Graphics.DrawString("Contact :" + shopcontact, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(x, headerY = headerY + 18));
             }
 
             // A GSTIN of "0" is treated the same as an empty one and is not printed.
@@ -344,16 +344,16 @@ namespace SelleBex.Report
             if (gstmethod == "ExcludeGst")
             {
 
-                var d = 852;
-                e.Graphics.DrawString("Sub Total", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, d));
-                e.Graphics.DrawString(TotTaxable_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, d), format);
+                var totalsY = 852;
+                e.Graphics.DrawString("Sub Total", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, totalsY));
+                e.Graphics.DrawString(TotTaxable_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
 
-                e.Graphics.DrawString("(-) Discount Amount", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, d += 30));
-                e.Graphics.DrawString(DisCount_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, d), format);
+                e.Graphics.DrawString("(-) Discount Amount", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, totalsY += 30));
+                e.Graphics.DrawString(DisCount_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
 
 
-                e.Graphics.DrawString("Tax Amount", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, d += 30));
-                e.Graphics.DrawString(g1.ToString("0.00"), new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, d), format);
+                e.Graphics.DrawString("Tax Amount", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, totalsY += 30));
+                e.Graphics.DrawString(g1.ToString("0.00"), new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
 
                 if (RoundOff1_txt.Text == "")
                 {
@@ -362,20 +362,20 @@ namespace SelleBex.Report
 
                 decimal r1 = Convert.ToDecimal(RoundOff1_txt.Text);
 
-                e.Graphics.DrawString("(+/-) Round Off", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, d += 30));
+                e.Graphics.DrawString("(+/-) Round Off", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, totalsY += 30));
                 if (r1 >= 0)
                 {
-                    e.Graphics.DrawString(RoundOff1_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, d), format);
+                    e.Graphics.DrawString(RoundOff1_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
                 }
                 else
                 {
                     // Moves the minus sign to the end, so "-0.40" prints as "0.40-". This assumes
                     // the text starts with the sign.
-                    e.Graphics.DrawString(RoundOff1_txt.Text.Remove(0, 1).ToString() + "-", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, d), format);
+                    e.Graphics.DrawString(RoundOff1_txt.Text.Remove(0, 1).ToString() + "-", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
                 }
 
-                e.Graphics.DrawString("Final Amount", new System.Drawing.Font("cambria", 14, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, d += 30));
-                e.Graphics.DrawString(FinalAmount1_lbl.Text, new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(790, d), format);
+                e.Graphics.DrawString("Final Amount", new System.Drawing.Font("cambria", 14, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, totalsY += 30));
+                e.Graphics.DrawString(FinalAmount1_lbl.Text, new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
 
             }
             else
@@ -391,12 +391,12 @@ namespace SelleBex.Report
                 string fg4 = v5.ToString();
                 decimal df5 = Convert.ToDecimal(fg4);
 
-                var d = 852;
-                e.Graphics.DrawString("Sub Total", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, d));
-                e.Graphics.DrawString(df5.ToString(), new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, d), format);
+                var totalsY = 852;
+                e.Graphics.DrawString("Sub Total", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, totalsY));
+                e.Graphics.DrawString(df5.ToString(), new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
 
-                e.Graphics.DrawString("(-) Discount Amount", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, d += 35));
-                e.Graphics.DrawString(DisCount_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, d), format);
+                e.Graphics.DrawString("(-) Discount Amount", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, totalsY += 35));
+                e.Graphics.DrawString(DisCount_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
 
 
                 if (RoundOff1_txt.Text == "")
@@ -406,18 +406,18 @@ namespace SelleBex.Report
 
                 decimal r1 = Convert.ToDecimal(RoundOff1_txt.Text);
 
-                e.Graphics.DrawString("(+/-) Round Off", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, d += 35));
+                e.Graphics.DrawString("(+/-) Round Off", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, totalsY += 35));
                 if (r1 >= 0)
                 {
-                    e.Graphics.DrawString(RoundOff1_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, d), format);
+                    e.Graphics.DrawString(RoundOff1_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
                 }
                 else
                 {
-                    e.Graphics.DrawString(RoundOff1_txt.Text.Remove(0, 1).ToString() + "-", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, d), format);
+                    e.Graphics.DrawString(RoundOff1_txt.Text.Remove(0, 1).ToString() + "-", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
                 }
 
-                e.Graphics.DrawString("Final Amount", new System.Drawing.Font("cambria", 14, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, d += 35));
-                e.Graphics.DrawString(FinalAmount1_lbl.Text, new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(790, d), format);
+                e.Graphics.DrawString("Final Amount", new System.Drawing.Font("cambria", 14, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, totalsY += 35));
+                e.Graphics.DrawString(FinalAmount1_lbl.Text, new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
             }
 
             PointF point50_2 = new PointF(20, 1005);
@@ -504,16 +504,16 @@ namespace SelleBex.Report
             // the line at y = 800.
             while (m < this.SaleBill1_Grid.Rows.Count)
             {
-                if (a > 790)
+                if (lineY > 790)
                 {
                     // Setting HasMorePages and returning makes the print system raise this event
                     // again for the next page. The fields m, pg and serialno1 are not reset on
                     // this path, so the next page continues from the same row, page number and
                     // serial number.
                     e.HasMorePages = true;
-                    // This value is local. The next call sets a back to 355, so each new page
+                    // This value is local. The next call sets lineY back to 355, so each new page
                     // starts its rows just under the heading line at y = 340.
-                    a = 315;
+                    lineY = 315;
 
                     // The page number is drawn only on pages that continue onto another page.
                     e.Graphics.DrawString("Page " + pg.ToString(), new System.Drawing.Font("cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 790, 1132, format);
@@ -542,7 +542,7 @@ namespace SelleBex.Report
                     gst = Convert.ToDecimal(gstpers) * 2;
                 }
                 string total = SaleBill1_Grid.Rows[m].Cells[13].FormattedValue.ToString();
-                e.Graphics.DrawString(serialno1.ToString(), new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(27, a));
+                e.Graphics.DrawString(serialno1.ToString(), new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(27, lineY));
 
                 var itemname = SaleBill1_Grid.Rows[m].Cells[0].FormattedValue.ToString();
                 int len = itemname.Length;
@@ -551,7 +551,7 @@ namespace SelleBex.Report
                 // The name wraps within a width of 210. Its height is not used for spacing; only
                 // its length is checked below.
                 SizeF namesize = graph.MeasureString(itemname, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 210);
-                graph.DrawString(itemname, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(70, a), namesize), StringFormat.GenericTypographic);
+                graph.DrawString(itemname, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(70, lineY), namesize), StringFormat.GenericTypographic);
 
                 var hsnstr = "";
                 // The HSN code is looked up by item name once for each row. An item that is not
@@ -572,23 +572,23 @@ namespace SelleBex.Report
 
                 Graphics graph1 = e.Graphics;
                 SizeF stringSize1 = graph1.MeasureString(hsnstr, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 60);
-                graph1.DrawString(hsnstr, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(340, a), stringSize1), StringFormat.GenericTypographic);
+                graph1.DrawString(hsnstr, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(340, lineY), stringSize1), StringFormat.GenericTypographic);
 
-                e.Graphics.DrawString(qty, new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 470, a, format);
-                e.Graphics.DrawString(Convert.ToDecimal(v2).ToString("0.00"), new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 545, a, format);
-                e.Graphics.DrawString(dis, new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 595, a, format);
-                e.Graphics.DrawString(Convert.ToDecimal(mrp).ToString("0.00"), new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 665, a, format);
-                e.Graphics.DrawString(gst.ToString("0"), new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 715, a, format);
-                e.Graphics.DrawString(Convert.ToDecimal(total).ToString("0.00"), new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 795, a, format);
+                e.Graphics.DrawString(qty, new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 470, lineY, format);
+                e.Graphics.DrawString(Convert.ToDecimal(v2).ToString("0.00"), new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 545, lineY, format);
+                e.Graphics.DrawString(dis, new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 595, lineY, format);
+                e.Graphics.DrawString(Convert.ToDecimal(mrp).ToString("0.00"), new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 665, lineY, format);
+                e.Graphics.DrawString(gst.ToString("0"), new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 715, lineY, format);
+                e.Graphics.DrawString(Convert.ToDecimal(total).ToString("0.00"), new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 795, lineY, format);
 
                 // Names longer than 32 characters wrap inside the 210-wide box, so the row takes
                 // 15 extra units. For example, rows start at 355, then 380. After a long name, the
                 // next row starts at 395 instead.
                 if (len > 32)
                 {
-                    a = a + 15;
+                    lineY = lineY + 15;
                 }
-                a = a + 25;
+                lineY = lineY + 25;
                 m = m + 1;
                 serialno1 = serialno1 + 1;
             }

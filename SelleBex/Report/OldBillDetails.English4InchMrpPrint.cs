@@ -15,13 +15,13 @@ namespace SelleBex.Report
 
 
         /// <summary>
-        /// Draws the whole receipt in one PrintPage call, with Y as the header cursor and c as the
+        /// Draws the whole receipt in one PrintPage call, with Y as the header cursor and currentY as the
         /// cursor from the item rows down. Each label is placed by adding a fixed step to the
         /// cursor inside the draw call, so moving or removing a line shifts everything below it.
         /// </summary>
         private void PrintEnglish4InchMrp_PrintPage(object sender, PrintPageEventArgs e)
         {
-            int a = 1;
+            int serial = 1;
             ShopInfo();
             int Y = 0;
 
@@ -196,9 +196,9 @@ namespace SelleBex.Report
             e.Graphics.DrawString("Amount", new Font("Tahoma", 6, FontStyle.Bold), Brushes.Black, new Point(293, Y));
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, Y = Y + 13));
 
-            // c takes over from Y as the vertical cursor. From here on every step grows c, and Y
+            // currentY takes over from Y as the vertical cursor. From here on every step grows currentY, and Y
             // is no longer used.
-            int c = Y = Y + 15;
+            int currentY = Y = Y + 15;
 
 
             // i is a form field, not a local. It is set to 0 here so every print starts from the
@@ -210,15 +210,15 @@ namespace SelleBex.Report
                 // Grid cells are drawn at fixed x anchors (168, 204, 255, 315) with the shared
                 // format field, so the column header positions above must be kept in step with
                 // these.
-                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["mrp"].FormattedValue.ToString(), new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 168, c, format);
-                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["qty"].FormattedValue.ToString(), new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 204, c, format);
-                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells[1].FormattedValue.ToString(), new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 255, c, format);
+                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["mrp"].FormattedValue.ToString(), new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 168, currentY, format);
+                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["qty"].FormattedValue.ToString(), new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 204, currentY, format);
+                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells[1].FormattedValue.ToString(), new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 255, currentY, format);
                 string amt = SaleBill1_Grid.Rows[i].Cells["amount"].FormattedValue.ToString();
                 // The amount is reparsed so it always shows two decimals, for example "12.5"
                 // prints as "12.50". Text in the amount cell that is not a number throws here.
                 double result1 = Convert.ToDouble(amt);
                 string amt1 = result1.ToString("0.00");
-                e.Graphics.DrawString(amt1, new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 315, c, format);
+                e.Graphics.DrawString(amt1, new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 315, currentY, format);
 
                 // Each item's name is drawn after the MRP, Qty, Rate and Amount cells, because its
                 // height can change. When item_tbl has a row for the name, the text in its tamil
@@ -244,7 +244,7 @@ namespace SelleBex.Report
                     tamilfont.DrawString(tamils,
                                   new Font(new FontFamily("Calibri"), 9, FontStyle.Bold),
                                   Brushes.Black,
-                                  new RectangleF(new PointF(10, c), layoutSize),
+                                  new RectangleF(new PointF(10, currentY), layoutSize),
                                   StringFormat.GenericTypographic);
 
                     tamilcnt = tamils.Length;
@@ -252,8 +252,8 @@ namespace SelleBex.Report
                     // Retrieve the text height from the layoutSize object
                     int textHeight1 = (int)Math.Ceiling(layoutSize.Height);
 
-                    // Update c based on the calculated text height
-                    c += textHeight1 + 3;
+                    // Update currentY based on the calculated text height
+                    currentY += textHeight1 + 3;
                 }
 
 
@@ -267,7 +267,7 @@ namespace SelleBex.Report
                     tamilfont1.DrawString(itemtameanings1,
                                   new Font(new FontFamily("Calibri"), 9, FontStyle.Bold),
                                   Brushes.Black,
-                                  new RectangleF(new PointF(10, c), layoutSize1),
+                                  new RectangleF(new PointF(10, currentY), layoutSize1),
                                   StringFormat.GenericTypographic);
 
                     tamilcnt = itemtameanings1.Length;
@@ -275,8 +275,8 @@ namespace SelleBex.Report
                     // Retrieve the text height from the layoutSize object
                     int textHeight1 = (int)Math.Ceiling(layoutSize1.Height);
 
-                    // Update c based on the calculated text height
-                    c += textHeight1 + 3;
+                    // Update currentY based on the calculated text height
+                    currentY += textHeight1 + 3;
 
 
                 }
@@ -284,9 +284,9 @@ namespace SelleBex.Report
                 i = i + 1;
             }
 
-            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, c));
-            e.Graphics.DrawString(finamnt, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 320, c + 15, format);
-            e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, c + 15));
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, currentY));
+            e.Graphics.DrawString(finamnt, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 320, currentY + 15, format);
+            e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, currentY + 15));
 
 
             decimal TotalQty = 0;
@@ -301,7 +301,7 @@ namespace SelleBex.Report
             string Tqty = TotalQty.ToString();
             decimal TQTY = Convert.ToDecimal(Tqty);
 
-            e.Graphics.DrawString("T.Qty -: " + TQTY.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(200, c + 15));
+            e.Graphics.DrawString("T.Qty -: " + TQTY.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(200, currentY + 15));
 
             decimal TotalMRP = 0;
 
@@ -349,7 +349,7 @@ namespace SelleBex.Report
                 // taxable &cgst print
 
 
-                e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 140, c = c + 35, format);
+                e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 140, currentY = currentY + 35, format);
 
 
                 // The header is redrawn for every row at the same spot. The result is either an
@@ -360,13 +360,13 @@ namespace SelleBex.Report
                     var igstperccheck = SaleBill1_Grid.Rows[index].Cells["igstperc"].Value.ToString();
                     if (igstperccheck != "0")
                     {
-                        e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 250, c, format);
+                        e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 250, currentY, format);
 
                     }
                     else
                     {
-                        e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 230, c, format);
-                        e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, c, format);
+                        e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 230, currentY, format);
+                        e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, currentY, format);
                     }
 
                 }
@@ -535,66 +535,66 @@ namespace SelleBex.Report
                 if (cgsttaxable0 != 0)
                 {
 
-                    e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, c = c + 25));
+                    e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, currentY = currentY + 25));
 
                     decimal ActualTaxable0 = Convert.ToDecimal(cgsttaxable0);
                     // The figures printed on each rate line come from form fields (gst0taxableamt,
                     // cgstTA0 and so on), not from the sums just built. CGST and SGST both print
                     // the same field value.
-                    e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, c, format);
-                    e.Graphics.DrawString(cgstTA0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, c, format);
-                    e.Graphics.DrawString(cgstTA0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, c, format);
+                    e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, currentY, format);
+                    e.Graphics.DrawString(cgstTA0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, currentY, format);
+                    e.Graphics.DrawString(cgstTA0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, currentY, format);
                 }
 
                 if (CGSTtotalamount5 != 0)
                 {
 
-                    e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, c = c + 25));
+                    e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, currentY = currentY + 25));
 
                     decimal ActualTaxable5 = Convert.ToDecimal(cgsttaxable5);
-                    e.Graphics.DrawString(this.taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, c, format);
+                    e.Graphics.DrawString(this.taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, currentY, format);
                     // ToString() without a format prints the value as stored, while the 0% line
                     // forces two decimals.
-                    e.Graphics.DrawString(cgstTA5.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, c, format);
-                    e.Graphics.DrawString(cgstTA5.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, c, format);
+                    e.Graphics.DrawString(cgstTA5.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, currentY, format);
+                    e.Graphics.DrawString(cgstTA5.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, currentY, format);
                 }
                 if (CGSTtotalamount6 != 0)
                 {
 
                     // The bucket named 6 is labelled 12% because it holds the half rate. The same
                     // applies to 9 → 18% and 14 → 28%.
-                    e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, c = c + 25));
+                    e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, currentY = currentY + 25));
 
                     decimal ActualTaxable6 = Convert.ToDecimal(cgsttaxable6);
-                    e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, c, format);
-                    e.Graphics.DrawString(cgstTA12.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, c, format);
-                    e.Graphics.DrawString(cgstTA12.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, c, format);
+                    e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, currentY, format);
+                    e.Graphics.DrawString(cgstTA12.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, currentY, format);
+                    e.Graphics.DrawString(cgstTA12.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, currentY, format);
                 }
                 if (CGSTtotalamount9 != 0)
                 {
 
-                    e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, c = c + 25));
+                    e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, currentY = currentY + 25));
 
                     decimal ActualTaxable9 = Convert.ToDecimal(cgsttaxable9);
-                    e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, c, format);
-                    e.Graphics.DrawString(cgstTA18.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, c, format);
-                    e.Graphics.DrawString(cgstTA18.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, c, format);
+                    e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, currentY, format);
+                    e.Graphics.DrawString(cgstTA18.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, currentY, format);
+                    e.Graphics.DrawString(cgstTA18.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, currentY, format);
                 }
                 if (CGSTtotalamount14 != 0)
                 {
 
-                    e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, c = c + 25));
+                    e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, currentY = currentY + 25));
 
                     decimal ActualTaxable14 = Convert.ToDecimal(cgsttaxable14);
-                    e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, c, format);
-                    e.Graphics.DrawString(cgstTA28.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, c, format);
-                    e.Graphics.DrawString(cgstTA28.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, c, format);
+                    e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, currentY, format);
+                    e.Graphics.DrawString(cgstTA28.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, currentY, format);
+                    e.Graphics.DrawString(cgstTA28.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, currentY, format);
 
                 }
 
-                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, c = c + 25, format);
-                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 240, c, format);
-                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, c, format);
+                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, currentY = currentY + 25, format);
+                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 240, currentY, format);
+                e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, currentY, format);
 
 
                 decimal totalcgst = 0;
@@ -620,17 +620,17 @@ namespace SelleBex.Report
 
                 // The taxable total is taken from the FinalTaxable_txt text as it is, and both tax
                 // columns print totcgst.
-                e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 120, c = c + 25, format);
+                e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 120, currentY = currentY + 25, format);
 
-                e.Graphics.DrawString(totcgst.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, c, format);
-                e.Graphics.DrawString(totcgst.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, c, format);
+                e.Graphics.DrawString(totcgst.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, currentY, format);
+                e.Graphics.DrawString(totcgst.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, currentY, format);
                 #endregion
             }
 
             else
             {
                 // Without the tax block, only a small gap is left before the discount section.
-                c = c + 12;
+                currentY = currentY + 12;
             }
             // An empty discount box is set to "0" on the form itself, so that the
             // Convert.ToDecimal calls below do not throw.
@@ -643,7 +643,7 @@ namespace SelleBex.Report
             // discount. For example, 130 − 10 + 5 = 125.
             decimal tot = Convert.ToDecimal(TotalMRP) - Convert.ToDecimal(TotalDiscount) + Convert.ToDecimal(DisCount_txt.Text);
 
-            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, c = c + 25));
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, currentY = currentY + 25));
             decimal sumofdiscammnt = 0;
 
             for (int index = 0; index < SaleBill1_Grid.Rows.Count; index++)
@@ -655,7 +655,7 @@ namespace SelleBex.Report
 
             if (sumofdiscammnt > 0)
             {
-                e.Graphics.DrawString("ItemDiscount  -: " + sumofdiscammnt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, c = c + 25));
+                e.Graphics.DrawString("ItemDiscount  -: " + sumofdiscammnt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, currentY = currentY + 25));
             }
 
 
@@ -663,7 +663,7 @@ namespace SelleBex.Report
             if (DisCount_txt.Text != "" && DisCount_txt.Text != "0")
             {
                 decimal discount = Convert.ToDecimal(DisCount_txt.Text);
-                e.Graphics.DrawString("Discount    -: " + discount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, c = c + 25));
+                e.Graphics.DrawString("Discount    -: " + discount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, currentY = currentY + 25));
             }
             // The printed total comes from the FinalAmount1_lbl text, not from the sums computed
             // above. That text must parse as a decimal, as must the paid and remaining boxes
@@ -677,24 +677,24 @@ namespace SelleBex.Report
             float remainingWidth11 = (e.PageBounds.Width - stringWidth11) / 2;
             int R11 = System.Convert.ToInt16(remainingWidth11);
 
-            e.Graphics.DrawString("Total ₹: " + TotalValue.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(R11, c = c + 33));
+            e.Graphics.DrawString("Total ₹: " + TotalValue.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(R11, currentY = currentY + 33));
 
             decimal paid = Convert.ToDecimal(Paid1_txt.Text);
             decimal remain = Convert.ToDecimal(Remaining1_txt.Text);
-            e.Graphics.DrawString("Paid Amount -: " + paid.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, c = c + 25));
-            e.Graphics.DrawString("Remaining Amount -: " + remain.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, c = c + 20));
+            e.Graphics.DrawString("Paid Amount -: " + paid.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, currentY = currentY + 25));
+            e.Graphics.DrawString("Remaining Amount -: " + remain.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, currentY = currentY + 20));
 
             // The terms block prints when either description is non-empty. Each bullet text wraps
             // within 250 points, starting at x 45.
             if (Description1 != "" || Description2 != "")
             {
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, c = c + 26));
-                e.Graphics.DrawString("Terms & Conditions  ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(10, c = c + 22));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, currentY = currentY + 26));
+                e.Graphics.DrawString("Terms & Conditions  ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(10, currentY = currentY + 22));
                 if (Description1 != "")
                 {
-                    // c moves down by a fixed 28 per bullet, not by the wrapped height. A first
+                    // currentY moves down by a fixed 28 per bullet, not by the wrapped height. A first
                     // term that wraps onto several lines can therefore run into the second.
-                    e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, c = c + 28));
+                    e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, currentY = currentY + 28));
 
                     var Font0 = e.Graphics;
                     SizeF layoutSize0 = Font0.MeasureString(Description1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
@@ -702,14 +702,14 @@ namespace SelleBex.Report
                     Font0.DrawString(Description1,
                                   new Font(new FontFamily("Calibri"), 9, FontStyle.Bold),
                                   Brushes.Black,
-                                  new RectangleF(new PointF(45, c), layoutSize0),
+                                  new RectangleF(new PointF(45, currentY), layoutSize0),
                                   StringFormat.GenericTypographic);
 
                 }
 
                 if (Description2 != "")
                 {
-                    e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, c = c + 28));
+                    e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, currentY = currentY + 28));
 
                     var Font1 = e.Graphics;
                     SizeF layoutSize1 = Font1.MeasureString(Description2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
@@ -717,7 +717,7 @@ namespace SelleBex.Report
                     Font1.DrawString(Description2,
                                   new Font(new FontFamily("Calibri"), 9, FontStyle.Bold),
                                   Brushes.Black,
-                                  new RectangleF(new PointF(45, c), layoutSize1),
+                                  new RectangleF(new PointF(45, currentY), layoutSize1),
                                   StringFormat.GenericTypographic);
 
                 }
@@ -750,13 +750,13 @@ namespace SelleBex.Report
 
                 float remainingWidthqr1 = (pageWidthqr1 - imageWidth1) / 2;
 
-                e.Graphics.DrawImage(qrCodeImage1, remainingWidthqr1, c = c + 20);
+                e.Graphics.DrawImage(qrCodeImage1, remainingWidthqr1, currentY = currentY + 20);
 
                 // A fixed 77 points is reserved for the image, rather than its real height. A
                 // longer UPI address that produces a larger code can overlap the rule below it.
-                c = c + 77;
+                currentY = currentY + 77;
 
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, c = c + 12));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, currentY = currentY + 12));
 
             }
             else if (qramtstatus == "True")
@@ -776,18 +776,18 @@ namespace SelleBex.Report
 
                 float remainingWidthqr = (pageWidthqr - imageWidth) / 2;
 
-                e.Graphics.DrawImage(qrCodeImage, remainingWidthqr, c = c + 25);
+                e.Graphics.DrawImage(qrCodeImage, remainingWidthqr, currentY = currentY + 25);
 
                 // A fixed 80 points is reserved here for the QR image.
-                c = c + 80;
+                currentY = currentY + 80;
 
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, c = c + 12));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, currentY = currentY + 12));
 
             }
 
             else
             {
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, c = c + 30));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, currentY = currentY + 30));
             }
 
 
@@ -796,19 +796,19 @@ namespace SelleBex.Report
             float remainingWidth = (e.PageBounds.Width - stringWidth) / 2;
             // Footer lines are centred the same way as the header, using the page width.
             int R = System.Convert.ToInt16(remainingWidth);
-            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(R, c = c + 15));
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(R, currentY = currentY + 15));
 
 
             Font font1 = new Font("Calibri", 7, FontStyle.Bold);
             float stringWidth1 = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", font1).Width;
             float remainingWidth1 = (e.PageBounds.Width - stringWidth1) / 2;
             int R1 = System.Convert.ToInt16(remainingWidth1);
-            e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(R1, c = c + 20));
+            e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(R1, currentY = currentY + 20));
 
             // Resetting the row index lets the next print, or the preview's second pass, start
             // again at the first grid row.
             i = 0;
-            a = 1;
+            serial = 1;
         }
     }
 }
