@@ -19,8 +19,8 @@ namespace SelleBex.Report
         private void A5Print_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
 
-            int a = 1;
-            string ss;
+            int serial = 1;
+            string amountInWords;
 
             try
             {
@@ -197,7 +197,7 @@ namespace SelleBex.Report
                 e.Graphics.DrawString(gr.ToString("0.00"), new System.Drawing.Font("Cambria", 9, (System.Drawing.FontStyle.Bold)), System.Drawing.Brushes.Black, 570, 669, format);
                 // Convert.ToInt32 on a decimal rounds halves to the even number, so 12.5 becomes
                 // 12.
-                ss = ConvertNumbertoWords(Convert.ToInt32(gr));
+                amountInWords = ConvertNumbertoWords(Convert.ToInt32(gr));
                  e.Graphics.DrawString("Authorized Signature ", new System.Drawing.Font("Cambria", 8, (System.Drawing.FontStyle.Bold)), System.Drawing.Brushes.Black, new System.Drawing.Point(230, 715));
 
 
@@ -233,25 +233,25 @@ namespace SelleBex.Report
                 {
                     // The Value of a null cell would throw here, and the catch below would end the
                     // page.
-                    string d = SaleBill1_Grid.Rows[col].Cells["CGSTPerc"].Value.ToString();
-                    if (d == "0")
+                    string cgstPercent = SaleBill1_Grid.Rows[col].Cells["CGSTPerc"].Value.ToString();
+                    if (cgstPercent == "0")
                     {
                         TA0 = TA0 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["CGSTAmt"].Value);
                     }
-                    else if (d == "2.5")
+                    else if (cgstPercent == "2.5")
                     {
                         TA5 = TA5 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["CGSTAmt"].Value);
                     }
-                    else if (d == "6")
+                    else if (cgstPercent == "6")
                     {
                         TA12 = TA12 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["CGSTAmt"].Value);
                     }
-                    else if (d == "9")
+                    else if (cgstPercent == "9")
                     {
                         TA18 = TA18 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["CGSTAmt"].Value);
 
                     }
-                    else if (d == "14")
+                    else if (cgstPercent == "14")
                     {
                         TA28 = TA28 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["CGSTAmt"].Value);
 
@@ -266,28 +266,28 @@ namespace SelleBex.Report
 
                 for (int col = 0; col < SaleBill1_Grid.Rows.Count; col++)
                 {
-                    string d = SaleBill1_Grid.Rows[col].Cells["SGSTPerc"].Value.ToString();
-                    if (d == "0")
+                    string sgstPercent = SaleBill1_Grid.Rows[col].Cells["SGSTPerc"].Value.ToString();
+                    if (sgstPercent == "0")
                     {
                         ig0 = ig0 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["SGSTAmt"].Value);
 
                     }
-                    else if (d == "2.5")
+                    else if (sgstPercent == "2.5")
                     {
                         ig5 = ig5 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["SGSTAmt"].Value);
 
                     }
-                    else if (d == "6")
+                    else if (sgstPercent == "6")
                     {
                         ig12 = ig12 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["SGSTAmt"].Value);
 
                     }
-                    else if (d == "9")
+                    else if (sgstPercent == "9")
                     {
                         ig18 = ig18 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["SGSTAmt"].Value);
 
                     }
-                    else if (d == "14")
+                    else if (sgstPercent == "14")
                     {
                         ig28 = ig28 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["SGSTAmt"].Value);
 
@@ -305,25 +305,25 @@ namespace SelleBex.Report
                 {
                     // Cess is grouped by slab values 0, 5, 12, 18 and 28, which differ from the
                     // CGST and SGST half-rates.
-                    string d = SaleBill1_Grid.Rows[col].Cells["CessPerc"].Value.ToString();
-                    if (d == "0")
+                    string cessPercent = SaleBill1_Grid.Rows[col].Cells["CessPerc"].Value.ToString();
+                    if (cessPercent == "0")
                     {
                         cess0 = cess0 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["CessAmt"].Value);
                     }
-                    else if (d == "5")
+                    else if (cessPercent == "5")
                     {
                         cess5 = cess5 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["CessAmt"].Value);
                     }
-                    else if (d == "12")
+                    else if (cessPercent == "12")
                     {
                         cess12 = cess12 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["CessAmt"].Value);
                     }
-                    else if (d == "18")
+                    else if (cessPercent == "18")
                     {
                         cess18 = cess18 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["CessAmt"].Value);
 
                     }
-                    else if (d == "28")
+                    else if (cessPercent == "28")
                     {
                         cess28 = cess28 + Convert.ToDecimal(SaleBill1_Grid.Rows[col].Cells["CessAmt"].Value);
 
@@ -463,8 +463,8 @@ namespace SelleBex.Report
                     string cdiscount = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
 
                     RectangleF drawRect = new RectangleF(10, 10, 200, 30);
-                    // a is the serial number shown in the first column.
-                    e.Graphics.DrawString(a.ToString(), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new System.Drawing.Point(20, height));
+                    // serial is the serial number shown in the first column.
+                    e.Graphics.DrawString(serial.ToString(), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new System.Drawing.Point(20, height));
 
 
                     int desclength = itemont.Length;
@@ -500,14 +500,14 @@ namespace SelleBex.Report
                     }
                     height = height + 15;
                     m++;
-                    a++;
+                    serial++;
                 }
 
                 // Reached only after the last row has been drawn. Resetting the counters lets a
                 // second print or preview start again from the first row.
                 pgno = 1;
                 m = 0;
-                a = 1;
+                serial = 1;
 
                 #endregion
             }

@@ -37,7 +37,7 @@ namespace SelleBex.Report
         {
             {
 
-                int item = 1;
+                int serial = 1;
 
                 // ShopInfo fills the shop header fields read below, so it must run before any of
                 // them are tested or drawn.
@@ -167,8 +167,8 @@ namespace SelleBex.Report
                     e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells[(1)].FormattedValue.ToString(), new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 255, yPos, format);
 
                     string frt = ((Convert.ToString(SaleBill1_Grid.Rows[i].Cells["amount"].FormattedValue.ToString())));
-                    double s4 = Convert.ToDouble(frt);
-                    string evd = s4.ToString("0.00");
+                    double rowAmount = Convert.ToDouble(frt);
+                    string evd = rowAmount.ToString("0.00");
 
                     e.Graphics.DrawString(evd, new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 315, yPos, format);
 
@@ -186,15 +186,15 @@ namespace SelleBex.Report
                     if (dr69.Read())
                     {
                         // Item is in Tamil
-                        string item69 = dr69[0].ToString();
+                        string tamilName = dr69[0].ToString();
                         Graphics graphics = e.Graphics;
                         // The name is measured and wrapped within 115 units of width so it stays
                         // clear of the MRP column, which is drawn from x = 150.
-                        SizeF size = graphics.MeasureString(item69, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 115);
-                        graphics.DrawString(item69, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos), size), StringFormat.GenericTypographic);
+                        SizeF size = graphics.MeasureString(tamilName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 115);
+                        graphics.DrawString(tamilName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos), size), StringFormat.GenericTypographic);
                         // Only the character count is kept. It decides the row height below, not
                         // the measured height.
-                        ad3 = item69.Length;
+                        ad3 = tamilName.Length;
                     }
                     else
                     {
@@ -210,7 +210,7 @@ namespace SelleBex.Report
 
                     decimal az3 = Convert.ToDecimal(ad3);
                     i++;
-                    item++;
+                    serial++;
 
                     // Add spacing after each item
                     if (az3 >= 25)
@@ -300,9 +300,9 @@ namespace SelleBex.Report
 
                     {
 
-                        var l = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
+                        var igstPercent = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
 
-                        if (l != "0")
+                        if (igstPercent != "0")
                         {
 
                             e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 250, yPos, format);
@@ -336,32 +336,32 @@ namespace SelleBex.Report
                     for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                     {
 
-                        var c = SaleBill1_Grid.Rows[i].Cells["sgstperc"].Value.ToString();
-                        if (c == "0")
+                        var sgstPercent = SaleBill1_Grid.Rows[i].Cells["sgstperc"].Value.ToString();
+                        if (sgstPercent == "0")
                         {
                             n9 = n9 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
                             n14 = n14 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                         }
-                        else if (c == "2.5")
+                        else if (sgstPercent == "2.5")
                         {
                             n10 = n10 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
 
                             n15 = n15 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (c == "6")
+                        else if (sgstPercent == "6")
                         {
                             n11 = n11 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
 
                             n16 = n16 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (c == "9")
+                        else if (sgstPercent == "9")
                         {
                             n12 = n12 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
 
                             n17 = n17 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (c == "14")
+                        else if (sgstPercent == "14")
                         {
                             n13 = n13 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
 
@@ -392,31 +392,31 @@ namespace SelleBex.Report
 
                     {
 
-                        var d = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
-                        if (d == "0")
+                        var igstPercent = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
+                        if (igstPercent == "0")
                         {
                             n19 = n19 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
                             n24 = n24 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (d == "5")
+                        else if (igstPercent == "5")
                         {
                             n20 = n20 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
 
                             n25 = n25 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (d == "12")
+                        else if (igstPercent == "12")
                         {
                             n21 = n21 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
 
                             n26 = n26 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (d == "18")
+                        else if (igstPercent == "18")
                         {
                             n22 = n22 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
 
                             n27 = n27 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (d == "28")
+                        else if (igstPercent == "28")
                         {
                             n23 = n23 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
 
@@ -445,32 +445,32 @@ namespace SelleBex.Report
                     for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                     {
 
-                        var e3 = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
-                        if (e3 == "0")
+                        var cgstPercent = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
+                        if (cgstPercent == "0")
                         {
                             n29 = n29 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
                             n34 = n34 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                         }
-                        else if (e3 == "2.5")
+                        else if (cgstPercent == "2.5")
                         {
                             n30 = n30 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
 
                             n35 = n35 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (e3 == "6")
+                        else if (cgstPercent == "6")
                         {
                             n31 = n31 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
 
                             n36 = n36 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (e3 == "9")
+                        else if (cgstPercent == "9")
                         {
                             n32 = n32 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
 
                             n37 = n37 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (e3 == "14")
+                        else if (cgstPercent == "14")
                         {
                             n33 = n33 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
 
@@ -719,7 +719,7 @@ namespace SelleBex.Report
                 // first row. HasMorePages is never set, so all rows go on one page however long
                 // the list is.
                 i = 0;
-                item = 1;
+                serial = 1;
 
 
             }
