@@ -320,7 +320,7 @@ namespace SelleBex.Report
                     e.Graphics.DrawString(am11.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, position1, format);
 
                     int len = 0;
-                    string g = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
+                    string itemName = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
                     string GstItemword = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
 
                     Graphics graphics12 = e.Graphics;
@@ -389,16 +389,16 @@ namespace SelleBex.Report
                     e.Graphics.DrawString(am11.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 270, position1, format);
 
                     int len = 0;
-                    string g = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
+                    string itemName = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
 
                     Graphics graphics12 = e.Graphics;
                     // In the compact layout the name wraps at 114 units, leaving room before the
                     // Qty column at 135.
-                    SizeF textSize = graphics12.MeasureString(g, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 114);
+                    SizeF textSize = graphics12.MeasureString(itemName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 114);
 
-                    graphics12.DrawString(g, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, position1), textSize), StringFormat.GenericTypographic);
+                    graphics12.DrawString(itemName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, position1), textSize), StringFormat.GenericTypographic);
 
-                    len = g.Length;
+                    len = itemName.Length;
 
                     int textHeight = (int)Math.Ceiling(textSize.Height);
                     position1 += textHeight + 3;
@@ -450,7 +450,7 @@ namespace SelleBex.Report
             }
             // These round trips through a string and back leave the value unchanged.
             string mrptotalsave = mrptot.ToString();
-            decimal t2 = Convert.ToDecimal(mrptotalsave);
+            decimal mrpTotal = Convert.ToDecimal(mrptotalsave);
             string fisave = quantity.ToString();
             decimal fsave1 = Convert.ToDecimal(fisave);
             string sptotal = totalTax.ToString();
@@ -891,9 +891,9 @@ namespace SelleBex.Report
             e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksX, position1 = position1 + 15));
             Font DUPFonta = new Font("Calibri", 7, FontStyle.Bold);
             float fontwidtha = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", DUPFonta).Width;
-            float sa = (e.PageBounds.Width - fontwidtha) / 2f;
-            int la = Convert.ToInt16(sa);
-            e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(la, position1 = position1 + 20));
+            float partnerLeft = (e.PageBounds.Width - fontwidtha) / 2f;
+            int partnerX = Convert.ToInt16(partnerLeft);
+            e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerX, position1 = position1 + 20));
             // Resets the shared row index so the next print or preview starts from the first grid
             // row. This reset happens only when the handler finishes without an exception.
             i = 0;
