@@ -80,8 +80,8 @@ namespace SelleBex.Report
                     float marginLeftds = (e.PageSettings.PrintableArea.Width - fontWidthds) / 2;
                     // Convert.ToInt16 rounds the centring margin. The margin is negative when the
                     // text is wider than the page, and the text is then clipped on both sides.
-                    int g = Convert.ToInt16(marginLeftds);
-                    e.Graphics.DrawString(shopname, new System.Drawing.Font("Cambria", 15, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(g, yPos - 3));
+                    int centredX = Convert.ToInt16(marginLeftds);
+                    e.Graphics.DrawString(shopname, new System.Drawing.Font("Cambria", 15, FontStyle.Bold), System.Drawing.Brushes.Black, new Point(centredX, yPos - 3));
                 }
             }
 
@@ -95,7 +95,7 @@ namespace SelleBex.Report
                 Font fontds = new Font("Calibri", 9, FontStyle.Bold);
                 float fontWidthds = e.Graphics.MeasureString(name_addres, fontds).Width;
                 float marginLeftds = (e.PageSettings.PrintableArea.Width - fontWidthds) / 2;
-                int g = Convert.ToInt16(marginLeftds);
+                int centredX = Convert.ToInt16(marginLeftds);
                 float printableWidthClient = e.PageSettings.PrintableArea.Width;
                 SizeF textSizeClient = e.Graphics.MeasureString(address, fontds, (int)printableWidthClient);
                 // yPos moves down 25 inside the rectangle constructor. The address wraps within
@@ -120,8 +120,8 @@ namespace SelleBex.Report
                 Font fontds = new Font("Calibri", 9, FontStyle.Bold);
                 float fontWidthds = e.Graphics.MeasureString(area2, fontds).Width;
                 float marginLeftds = (e.PageSettings.PrintableArea.Width - fontWidthds) / 2;
-                int g = Convert.ToInt16(marginLeftds);
-                e.Graphics.DrawString(area2, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(g, yPos = yPos + 16));
+                int centredX = Convert.ToInt16(marginLeftds);
+                e.Graphics.DrawString(area2, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(centredX, yPos = yPos + 16));
             }
             if (place != "")
             {
@@ -129,8 +129,8 @@ namespace SelleBex.Report
                 Font fontds = new Font("Calibri", 9, FontStyle.Bold);
                 float fontWidthds = e.Graphics.MeasureString(place, fontds).Width;
                 float marginLeftds = (e.PageSettings.PrintableArea.Width - fontWidthds) / 2;
-                int g = Convert.ToInt16(marginLeftds);
-                e.Graphics.DrawString(place, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(g, yPos = yPos + 16));
+                int centredX = Convert.ToInt16(marginLeftds);
+                e.Graphics.DrawString(place, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(centredX, yPos = yPos + 16));
             }
             if (shopcontact != "")
             {
@@ -138,8 +138,8 @@ namespace SelleBex.Report
                 Font fontds = new Font("Calibri", 9, FontStyle.Bold);
                 float fontWidthds = e.Graphics.MeasureString("Contact : " + shopcontact, fontds).Width;
                 float marginLeftds = (e.PageSettings.PrintableArea.Width - fontWidthds) / 2;
-                int g = Convert.ToInt16(marginLeftds);
-                e.Graphics.DrawString("Contact : " + shopcontact, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(g, yPos = yPos + 16));
+                int centredX = Convert.ToInt16(marginLeftds);
+                e.Graphics.DrawString("Contact : " + shopcontact, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(centredX, yPos = yPos + 16));
             }
             // A GST number of "" or "0" means none, and the line is skipped. The licence number
             // below follows the same rule.
@@ -152,8 +152,8 @@ namespace SelleBex.Report
                 Font fontds = new Font("Calibri", 9, FontStyle.Bold);
                 float fontWidthds = e.Graphics.MeasureString("GSTIN : " + gstno, fontds).Width;
                 float marginLeftds = (e.PageSettings.PrintableArea.Width - fontWidthds) / 2;
-                int g = Convert.ToInt16(marginLeftds);
-                e.Graphics.DrawString("GSTIN : " + gstno, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(g, yPos = yPos + 16));
+                int centredX = Convert.ToInt16(marginLeftds);
+                e.Graphics.DrawString("GSTIN : " + gstno, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(centredX, yPos = yPos + 16));
             }
             if (licenseno == "" || licenseno == "0")
             {
@@ -164,8 +164,8 @@ namespace SelleBex.Report
                 Font fontds = new Font("Calibri", 9, FontStyle.Bold);
                 float fontWidthds = e.Graphics.MeasureString(licenseno, fontds).Width;
                 float marginLeftds = (e.PageSettings.PrintableArea.Width - fontWidthds) / 2;
-                int g = Convert.ToInt16(marginLeftds);
-                e.Graphics.DrawString(licenseno, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(g, yPos = yPos + 16));
+                int centredX = Convert.ToInt16(marginLeftds);
+                e.Graphics.DrawString(licenseno, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(centredX, yPos = yPos + 16));
             }
 
             // The dash strings are longer than any receipt width and are simply clipped at the
@@ -329,8 +329,8 @@ namespace SelleBex.Report
             decimal fmrp = Convert.ToDecimal(totofmrp);
             string tot = cou.ToString();
             decimal q = Convert.ToDecimal(tot);
-            string t = sum.ToString();
-            decimal tt = Convert.ToDecimal(t);
+            string sumText = sum.ToString();
+            decimal tt = Convert.ToDecimal(sumText);
             e.Graphics.DrawString("Qty : " + q.ToString(), new Font("Calibri", 10, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(100, y + 15));
             // The quantity total and the amount total share the count line, placed at fixed x
             // positions.
@@ -369,8 +369,8 @@ namespace SelleBex.Report
                     // slab. In the IGST layout it must also be positive.
                     if (gst0taxableamt != 0)
                     {
-                        decimal bb3 = Convert.ToDecimal(gst0taxableamt);
-                        if (bb3 > 0)
+                        decimal taxable0 = Convert.ToDecimal(gst0taxableamt);
+                        if (taxable0 > 0)
                         {
                             e.Graphics.DrawString("IGST 0% ", new Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(3, y = y + 20));
                             e.Graphics.DrawString(IGST0_txt.Text.ToString(), new Font("Calibri (Body)", 8, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, 270, y, format);
@@ -392,8 +392,8 @@ namespace SelleBex.Report
                 //IGST
                 if (Convert.ToDecimal(IGST5_txt.Text) != 0)
                 {
-                    decimal bb = Convert.ToDecimal(IGST5_txt.Text);
-                    if (bb > 0)
+                    decimal igst5Amount = Convert.ToDecimal(IGST5_txt.Text);
+                    if (igst5Amount > 0)
                     {
                         e.Graphics.DrawString("IGST 5% ", new Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(3, y = y + 20));
                         e.Graphics.DrawString(IGST5_txt.Text.ToString(), new Font("Calibri (Body)", 8, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, 270, y, format);
@@ -411,8 +411,8 @@ namespace SelleBex.Report
                 }
                 if (Convert.ToDecimal(IGST12_txt.Text) != 0)
                 {
-                    decimal bb6 = Convert.ToDecimal(IGST12_txt.Text);
-                    if (bb6 > 0)
+                    decimal igst12Amount = Convert.ToDecimal(IGST12_txt.Text);
+                    if (igst12Amount > 0)
                     {
                         e.Graphics.DrawString("IGST 12% ", new Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(3, y = y + 20));
                         e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 8, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, 180, y, format);
@@ -431,8 +431,8 @@ namespace SelleBex.Report
 
                 if (Convert.ToDecimal(IGST18_txt.Text) != 0)
                 {
-                    decimal bb9 = Convert.ToDecimal(IGST18_txt.Text);
-                    if (bb9 > 0)
+                    decimal igst18Amount = Convert.ToDecimal(IGST18_txt.Text);
+                    if (igst18Amount > 0)
                     {
                         e.Graphics.DrawString("IGST 18% ", new Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(3, y = y + 20));
                         e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 8, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, 180, y, format);
@@ -450,8 +450,8 @@ namespace SelleBex.Report
                 }
                 if (Convert.ToDecimal(IGST28_txt.Text) != 0)
                 {
-                    decimal bb12 = Convert.ToDecimal(IGST28_txt.Text);
-                    if (bb12 > 0)
+                    decimal igst28Amount = Convert.ToDecimal(IGST28_txt.Text);
+                    if (igst28Amount > 0)
                     {
                         e.Graphics.DrawString("IGST 28% ", new Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(3, y = y + 20));
                         e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 8, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, 180, y, format);
@@ -534,16 +534,16 @@ namespace SelleBex.Report
             }
             // Total is taken from the final amount label, not from the sums above, so it includes
             // whatever that label already reflects.
-            decimal d9 = Convert.ToDecimal(FinalAmount1_lbl.Text);
+            decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
 
-            string amounttxt = "Total ₹: " + d9.ToString("0.00");
+            string amounttxt = "Total ₹: " + finalAmount.ToString("0.00");
             Font amountfont = new Font("Tahoma", 14, FontStyle.Bold);
             float fontWidth = e.Graphics.MeasureString(amounttxt, amountfont).Width;
             // Centres the bold total across the printable width, using the same measure-and-halve
             // rule as the header.
             float marginLeft = (e.PageSettings.PrintableArea.Width - fontWidth) / 2;
             int marginLeftint = Convert.ToInt16(marginLeft);
-            e.Graphics.DrawString("Total ₹: " + d9.ToString("0.00"), new System.Drawing.Font("Tahoma", 14, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(marginLeftint, y = y + 33));
+            e.Graphics.DrawString("Total ₹: " + finalAmount.ToString("0.00"), new System.Drawing.Font("Tahoma", 14, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(marginLeftint, y = y + 33));
             decimal paid = Convert.ToDecimal(Paid1_txt.Text);
             decimal balance = Convert.ToDecimal(Remaining1_txt.Text);
             // Paid and Balance appear only when this bill left a non-zero balance.
@@ -574,7 +574,7 @@ namespace SelleBex.Report
             // A QR code is drawn only when at least one bank row has a non-empty Upi value.
             if (read.Read())
             {
-                decimal d = Convert.ToDecimal(FinalAmount1_lbl.Text);
+                decimal upiAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
                 string text = "Scan here to pay";
                 Font textfont = new Font("Calibri", 8, FontStyle.Bold);
                 float textfontWidth = e.Graphics.MeasureString(text, textfont).Width;
@@ -585,7 +585,7 @@ namespace SelleBex.Report
                 // The payment link carries the bill total as the amount, in INR. The amount uses
                 // d.ToString(), so its decimal separator follows the current culture. ECC level Q
                 // lets the code still scan when part of it is damaged.
-                QRCodeData qrCodeData = qrGenerator.CreateQrCode("upi://pay?pa=" + upi + "&pn=" + MerchantName + "&am=" + d.ToString() + "&cu=INR", QRCodeGenerator.ECCLevel.Q);
+                QRCodeData qrCodeData = qrGenerator.CreateQrCode("upi://pay?pa=" + upi + "&pn=" + MerchantName + "&am=" + upiAmount.ToString() + "&cu=INR", QRCodeGenerator.ECCLevel.Q);
                 QRCode qrCode = new QRCode(qrCodeData);
                 // Each QR module is 2 pixels, which keeps the code small enough for narrow paper.
                 Bitmap qrCodeImage = qrCode.GetGraphic(2);
