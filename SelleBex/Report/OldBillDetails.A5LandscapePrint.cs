@@ -604,9 +604,9 @@ namespace SelleBex.Report
                     }
                     string rowsno = SaleBill1_Grid.Rows[i].Cells[0].FormattedValue.ToString();
 
-                    // The printed serial number comes from the counter o, not from the grid's
-                    // first cell. o keeps counting across pages.
-                    e.Graphics.DrawString(o.ToString(), new Font("Calibri", 7, FontStyle.Regular), Brushes.Black, new Point(10, rowcount));
+                    // The printed serial number comes from the counter rowSerial, not from the grid's
+                    // first cell. rowSerial keeps counting across pages.
+                    e.Graphics.DrawString(rowSerial.ToString(), new Font("Calibri", 7, FontStyle.Regular), Brushes.Black, new Point(10, rowcount));
 
                     String it = SaleBill1_Grid.Rows[i].Cells["Item"].FormattedValue.ToString();
                     int len = it.Length;
@@ -674,17 +674,17 @@ namespace SelleBex.Report
                     rowcount = rowcount + 20;
                     Loc = Loc + 1;
                     i++;
-                    o = o + 1;
+                    rowSerial = rowSerial + 1;
 
                 }
 
                 // All rows are drawn, so the page counters go back to their start values for the
-                // next print run. i = 0 and o = 1 mean a reprint numbers rows from 1 again.
+                // next print run. i = 0 and rowSerial = 1 mean a reprint numbers rows from 1 again.
                 Loc = 1;
                 i = 0;
                 pageno = 0;
                 rowcount = 208;
-                o = 1;
+                rowSerial = 1;
 
         }
         #endregion

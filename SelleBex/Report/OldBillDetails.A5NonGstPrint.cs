@@ -306,7 +306,7 @@ namespace SelleBex.Report
         }
 
         /// <summary>
-        /// Works out the custom paper length z before the dot-matrix preview, adding height for
+        /// Works out the custom paper length paperHeight before the dot-matrix preview, adding height for
         /// each optional block that will print.
         /// </summary>
         private void printPreviewDialog4_Load(object sender, EventArgs e)
@@ -314,14 +314,14 @@ namespace SelleBex.Report
             int row = 0;
 
             // Base height is 240, plus 25 each for a customer name and a contact number.
-            z = 330 - 90;
+            paperHeight = 330 - 90;
             if (CustomerNm_txt.Text != "")
             {
-                z = z + 25;
+                paperHeight = paperHeight + 25;
             }
             if (ContactNoComboBox1.Text != "")
             {
-                z = z + 25;
+                paperHeight = paperHeight + 25;
             }
             decimal sum = 0;
             while (row < SaleBill1_Grid.Rows.Count)
@@ -332,31 +332,31 @@ namespace SelleBex.Report
                 decimal cu = Convert.ToDecimal(curdis);
                 if (cu != 0)
                 {
-                    z = z + 30;
+                    paperHeight = paperHeight + 30;
                     sum = sum + cu;
                 }
                 row++;
                 // Each item row adds 30, so three plain rows with no name or contact add 90 to
                 // give 330 before the footer.
-                z = z + 30;
+                paperHeight = paperHeight + 30;
             }
             // 200 is added for the footer, plus 20 each for a round-off, a discount percentage and
             // any item discounts.
-            z = z + 200;
+            paperHeight = paperHeight + 200;
             // Both text boxes must hold numbers; an empty box makes Convert.ToDecimal throw.
             decimal roff = Convert.ToDecimal(RoundOff1_txt.Text);
             decimal disc = Convert.ToDecimal(DiscountPerc_txt.Text);
             if (roff != 0)
             {
-                z = z + 20;
+                paperHeight = paperHeight + 20;
             }
             if (disc != 0)
             {
-                z = z + 20;
+                paperHeight = paperHeight + 20;
             }
             if (sum != 0)
             {
-                z = z + 20;
+                paperHeight = paperHeight + 20;
             }
             string qst = "select * from CustomizeSetting_tbl ";
             SqlCommand cmdsta = new SqlCommand(qst, DataBase.con);
@@ -369,12 +369,12 @@ namespace SelleBex.Report
                 // 40 more for its line.
                 if (sta == "True" && (nam == "Print TodaySavings" || nam == "Print PaidBalance" || nam == "Print RedeemPoints"))
                 {
-                    z = z + 40;
+                    paperHeight = paperHeight + 40;
                 }
             }
             // PaperSize width and height are in hundredths of an inch, so a width of 500 is 5
-            // inches and z sets the length.
-            System.Drawing.Printing.PaperSize psize = new System.Drawing.Printing.PaperSize("First custom size", 500, z);
+            // inches and paperHeight sets the length.
+            System.Drawing.Printing.PaperSize psize = new System.Drawing.Printing.PaperSize("First custom size", 500, paperHeight);
             DotMatrixPrint.DefaultPageSettings.PaperSize = psize;
         }
     }

@@ -251,10 +251,10 @@ namespace SelleBex.Report
                     e.Graphics.DrawImage(qrCodeImage, 425, 120);
                 }
 
-                decimal t = Convert.ToDecimal(FinalAmount1_lbl.Text);
+                decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
                 // Formatting with "00" rounds to a whole number before converting to words. For
                 // example, 1234.56 becomes "1235", which is then worded.
-                string intt = t.ToString("00");
+                string intt = finalAmount.ToString("00");
                 string intamt = ConvertNumbertoWords(Convert.ToInt32(intt));
                 e.Graphics.DrawString("Amount In Words : " + intamt, new System.Drawing.Font("cambria", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(10, 660));
                 e.Graphics.DrawString("No.Of.Items : " + NoOfItem1_lbl.Text, new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(10, 639));
@@ -271,9 +271,9 @@ namespace SelleBex.Report
                     sum = sum + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Amount"].Value);
                 }
                 string strsum = sum.ToString();
-                decimal t1 = Convert.ToDecimal(strsum);
+                decimal itemTotal = Convert.ToDecimal(strsum);
                 decimal t12 = Convert.ToDecimal(FinalAmount1_lbl.Text);
-                e.Graphics.DrawString(t1.ToString("0.00"), new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 520, 644, format);
+                e.Graphics.DrawString(itemTotal.ToString("0.00"), new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 520, 644, format);
                 e.Graphics.DrawString("Authorized Signature ", new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(220, 685));
 
                 if (gstmethod != "NonGst")

@@ -39,7 +39,7 @@ namespace SelleBex.Report
         private string centerleft;
         private string Description1;
         private string Description2;
-        private int z;
+        private int paperHeight;
         private string shopaddress;
         private string shopplace;
         private string shopgst;
@@ -112,7 +112,7 @@ namespace SelleBex.Report
         int serialno1 = 1;
         int serialsno = 1;
         int p = 0;
-        int o = 1;
+        int rowSerial = 1;
         int pageno = 0;
 
         public OldBillDetails(string bno, string dat, string cusname, string pcs, string amount, string time)
@@ -166,11 +166,11 @@ namespace SelleBex.Report
                 // A block size of 0 throws DivideByZeroException. Text that is empty or not
                 // numeric throws FormatException from Convert.ToDecimal.
                 decimal multipl = Convert.ToDecimal(FinalAmount1_lbl.Text) / Convert.ToDecimal(point);
-                decimal ss = multipl * Convert.ToDecimal(amount);
+                decimal points = multipl * Convert.ToDecimal(amount);
                 // decimal.Round with no mode rounds a midpoint to even, so 2.5 becomes 2 and 3.5
                 // becomes 4.
-                counts = decimal.Round(ss, 0);
-                pointsettingamount = decimal.Round(ss, 0);
+                counts = decimal.Round(points, 0);
+                pointsettingamount = decimal.Round(points, 0);
             }
         }
         /// <summary>
