@@ -97,8 +97,8 @@ namespace SelleBex.Report
             {
                 Font drawFont = new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold);
                 float stringWidth3 = e.Graphics.MeasureString(address, drawFont).Width;
-                float l = (e.PageSettings.PrintableArea.Width - stringWidth3) / 2;
-                int xPOSofBILLNO = Convert.ToInt16(l);
+                float textLeft = (e.PageSettings.PrintableArea.Width - stringWidth3) / 2;
+                int xPOSofBILLNO = Convert.ToInt16(textLeft);
 
                 float maxWidth = e.PageSettings.PrintableArea.Width;
                 // Measuring with a width limit makes the height cover every wrapped line of a long
@@ -127,8 +127,8 @@ namespace SelleBex.Report
             {
                 Font drawFontArial31 = new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold);
                 float stringWidthl = e.Graphics.MeasureString(area2, drawFontArial31).Width;
-                float l = (e.PageSettings.PrintableArea.Width - stringWidthl) / 2;
-                int xPOSofBILLNO = Convert.ToInt16(l);
+                float textLeft = (e.PageSettings.PrintableArea.Width - stringWidthl) / 2;
+                int xPOSofBILLNO = Convert.ToInt16(textLeft);
                 // Each header line adds 16 to y before drawing, and the line is skipped when its
                 // text is empty.
                 e.Graphics.DrawString(area2, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(xPOSofBILLNO, y = y + 16));
@@ -176,8 +176,8 @@ namespace SelleBex.Report
 
                 Font drawFontArial1 = new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold);
                 float stringWidth = e.Graphics.MeasureString(licenseno, drawFontArial1).Width;
-                float n = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
-                int xPOSofBILLNO = Convert.ToInt16(n);
+                float textLeft = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
+                int xPOSofBILLNO = Convert.ToInt16(textLeft);
                 e.Graphics.DrawString(licenseno, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(xPOSofBILLNO, y = y + 16));
             }
 
@@ -261,13 +261,13 @@ namespace SelleBex.Report
             {
 
                 //Rate
-                decimal dec9 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["rate"].FormattedValue.ToString());
+                decimal rateValue = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["rate"].FormattedValue.ToString());
                 // The rate is read from the displayed text, so it must parse as a decimal in the
                 // current culture or the print stops with FormatException.
-                string dd9 = dec9.ToString("0.00");
+                string rateText = rateValue.ToString("0.00");
 
                 if (columnPositions.ContainsKey("Rate"))
-                    e.Graphics.DrawString(dd9, new System.Drawing.Font("Calibri (Body)", 7, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, columnPositions["Rate"] + 37, ysi, format);
+                    e.Graphics.DrawString(rateText, new System.Drawing.Font("Calibri (Body)", 7, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, columnPositions["Rate"] + 37, ysi, format);
 
                 // MRP
                 if (columnPositions.ContainsKey("Mrp"))
@@ -288,7 +288,7 @@ namespace SelleBex.Report
 
                 // The printed line amount is Qty x rate recomputed here, not the grid's Amount
                 // cell. Example: Qty 1.5 at rate 40.00 prints 60.00.
-                decimal dec_amount = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * dec9;
+                decimal dec_amount = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * rateValue;
                 if (columnPositions.ContainsKey("Amount"))
                     e.Graphics.DrawString(dec_amount.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 7, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, columnPositions["Amount"] + 40, ysi, format);
 
@@ -708,8 +708,8 @@ namespace SelleBex.Report
 
             System.Drawing.Font partnerFont = new System.Drawing.Font("Calibri", 7, System.Drawing.FontStyle.Bold);
             float partnerWidth = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", partnerFont).Width;
-            float y1 = (e.PageSettings.PrintableArea.Width - partnerWidth) / 2;
-            int xPOSofBILLNO1 = Convert.ToInt16(y1);
+            float partnerLeft = (e.PageSettings.PrintableArea.Width - partnerWidth) / 2;
+            int xPOSofBILLNO1 = Convert.ToInt16(partnerLeft);
 
             // The footer lines are centred the same way as the header, with 15- and 20-unit steps
             // after the separator.
