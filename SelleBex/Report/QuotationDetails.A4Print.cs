@@ -17,9 +17,9 @@ namespace SelleBex.Report
             customerDetails();
             // First item row baseline, just below the column header rule at y=340.
             int lineY = 355;
-            // Despite its name this is the running vertical position of the shop address block,
+            // headerY is the running vertical position of the shop address block,
             // starting at y=25 and stepped down by each printed line.
-            int lineX = 25;
+            int headerY = 25;
             var linePen = new Pen(Color.Black, 1);
             PointF linePoint1 = new PointF(20, 20);
             PointF linePoint2 = new PointF(800, 20);
@@ -44,36 +44,36 @@ namespace SelleBex.Report
             // position only then, so blank fields leave no gaps.
             if (shopname != "")
             {
-                e.Graphics.DrawString(shopname.ToString(), new Font("Cambria", 16, FontStyle.Bold), Brushes.Black, new Point(default_x, lineX));
+                e.Graphics.DrawString(shopname.ToString(), new Font("Cambria", 16, FontStyle.Bold), Brushes.Black, new Point(default_x, headerY));
             }
             // The three door-number/address branches are mutually exclusive: both joined with a
             // comma, either one alone, or nothing when both are empty.
             if (doorno != "" && address != "")
             {
-                e.Graphics.DrawString(doorno + ", " + address.ToString(), new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(default_x, lineX += 28));
+                e.Graphics.DrawString(doorno + ", " + address.ToString(), new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(default_x, headerY += 28));
             }
             if (doorno != "" && address == "")
             {
-                e.Graphics.DrawString(doorno.ToString(), new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(default_x, lineX += 28));
+                e.Graphics.DrawString(doorno.ToString(), new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(default_x, headerY += 28));
             }
             if (doorno == "" && address != "")
             {
-                e.Graphics.DrawString(address.ToString(), new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(default_x, lineX += 28));
+                e.Graphics.DrawString(address.ToString(), new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(default_x, headerY += 28));
             }
             if (area2 != "")
             {
-                e.Graphics.DrawString(area2.ToString(), new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(default_x, lineX += 18));
+                e.Graphics.DrawString(area2.ToString(), new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(default_x, headerY += 18));
 
             }
             // Printed when either part is present, so a missing place or pincode still shows the "
             // - " separator.
             if (place != "" || pincode != "")
             {
-                e.Graphics.DrawString(place.ToString() + " - " + pincode.ToString(), new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(default_x, lineX += 18));
+                e.Graphics.DrawString(place.ToString() + " - " + pincode.ToString(), new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(default_x, headerY += 18));
             }
             if (shopcontact != "")
             {
-                e.Graphics.DrawString("Contact :" + shopcontact.ToString(), new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(default_x, lineX += 18));
+                e.Graphics.DrawString("Contact :" + shopcontact.ToString(), new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(default_x, headerY += 18));
             }
 
             // A GST number of "" or "0" means none is registered and the line is left off.
@@ -487,11 +487,11 @@ namespace SelleBex.Report
 
             // FinalAmount1_lbl must hold a number; Convert.ToDecimal throws on empty or
             // non-numeric text.
-            decimal n = Convert.ToDecimal(FinalAmount1_lbl.Text);
+            decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
 
             // The "00" format rounds to a whole number, e.g. 1234.56 gives "1235", so the words
             // describe the rounded amount while the figures keep the paise.
-            string words = n.ToString("00");
+            string words = finalAmount.ToString("00");
 
             // Convert.ToInt32 limits this to amounts below about 2.1 billion.
             string word = ConvertNumbertoWords(Convert.ToInt32(words));
@@ -697,8 +697,8 @@ namespace SelleBex.Report
 
                 // The Tax% column shows this cell's value doubled and rounded to a whole number,
                 // e.g. 9 prints as 18.
-                decimal p = Convert.ToDecimal(txblAmt) * 2;
-                e.Graphics.DrawString(p.ToString("0"), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, (float)715, (float)lineY, format);
+                decimal taxPercent = Convert.ToDecimal(txblAmt) * 2;
+                e.Graphics.DrawString(taxPercent.ToString("0"), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, (float)715, (float)lineY, format);
                 e.Graphics.DrawString(Convert.ToDecimal(f).ToString("0.00"), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, (float)795, (float)lineY, format);
 
                 // Names longer than 32 characters are assumed to wrap onto a second line in the
