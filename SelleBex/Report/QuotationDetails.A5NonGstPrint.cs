@@ -143,8 +143,8 @@ namespace SelleBex.Report
             e.Graphics.DrawString("Invoice No : " + BillNo_txt.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(370, 145));
             // The bill date is parsed with the current culture and reformatted as day/month/year.
             // Text that cannot be parsed throws and stops the page.
-            DateTime d = Convert.ToDateTime(BillDate_txt.Text);
-            var DateandTime = d.ToString("dd/MM/yyyy");
+            DateTime billDate = Convert.ToDateTime(BillDate_txt.Text);
+            var DateandTime = billDate.ToString("dd/MM/yyyy");
             e.Graphics.DrawString("Date : " + DateandTime, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(405, 165));
 
             // This shows the time of printing, not the time of the bill.

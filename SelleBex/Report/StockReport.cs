@@ -242,17 +242,17 @@ namespace SelleBex.Report
                         purchasef = "0";
                     }
                     Decimal q = Convert.ToDecimal(purchasef);
-                    int n = dataGridView1.Rows.Add();
-                    dataGridView1.Rows[n].Cells[0].Value = sdr["Id"].ToString();
-                    string srno = sdr["name"].ToString();
-                    dataGridView1.Rows[n].Cells[1].Value = srno;
+                    int row = dataGridView1.Rows.Add();
+                    dataGridView1.Rows[row].Cells[0].Value = sdr["Id"].ToString();
+                    string productName = sdr["name"].ToString();
+                    dataGridView1.Rows[row].Cells[1].Value = productName;
                     var qty = sdr["qty"].ToString();
-                    dataGridView1.Rows[n].Cells[2].Value = qty.ToString();
+                    dataGridView1.Rows[row].Cells[2].Value = qty.ToString();
                     var purchaseRate = sdr["puramount"].ToString();
-                    dataGridView1.Rows[n].Cells[3].Value = purchaseRate.ToString();
+                    dataGridView1.Rows[row].Cells[3].Value = purchaseRate.ToString();
                     var salesRate = sdr["rtsaleamount"].ToString();
-                    dataGridView1.Rows[n].Cells[4].Value = salesRate.ToString();
-                    dataGridView1.Rows[n].Cells[5].Value = sdr["supplier"].ToString();
+                    dataGridView1.Rows[row].Cells[4].Value = salesRate.ToString();
+                    dataGridView1.Rows[row].Cells[5].Value = sdr["supplier"].ToString();
 
                     // The three totals are worked out again after every row added, so when the
                     // loop ends they cover all rows. Here each total is a plain sum of its column.
@@ -467,14 +467,14 @@ namespace SelleBex.Report
                 e.Graphics.DrawString(dataGridView1.Rows[i].Cells[2].FormattedValue.ToString(),
                new Font("Calibri", 9, FontStyle.Bold), System.Drawing.Brushes.Black, 270, ycoardin, format);
 
-                string e1 = dataGridView1.Rows[i].Cells[1].FormattedValue.ToString();
+                string productName = dataGridView1.Rows[i].Cells[1].FormattedValue.ToString();
                 var graphics = e.Graphics;
                 // The name is measured with a width limit of 180, so a long name wraps inside the
                 // item column instead of running into Qty.
-                var sizee = graphics.MeasureString(e1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 180);
-                graphics.DrawString(e1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black,
+                var sizee = graphics.MeasureString(productName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 180);
+                graphics.DrawString(productName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black,
                     new RectangleF(new PointF(10, ycoardin), sizee), StringFormat.GenericTypographic);
-                newLength = e1.Length;
+                newLength = productName.Length;
                 decimal newLength1 = System.Convert.ToDecimal(newLength);
 
                 i++;
@@ -637,17 +637,17 @@ namespace SelleBex.Report
                     }
                     int repl1 = Convert.ToInt32(repl);
                     Decimal pur1 = Convert.ToDecimal(purchase);
-                    int n = dataGridView1.Rows.Add();
-                    dataGridView1.Rows[n].Cells[0].Value = sdr["Id"].ToString();
-                    string srno = sdr["name"].ToString();
-                    dataGridView1.Rows[n].Cells[1].Value = srno;
+                    int row = dataGridView1.Rows.Add();
+                    dataGridView1.Rows[row].Cells[0].Value = sdr["Id"].ToString();
+                    string productName = sdr["name"].ToString();
+                    dataGridView1.Rows[row].Cells[1].Value = productName;
                     var qty = sdr["qty"].ToString();
-                    dataGridView1.Rows[n].Cells[2].Value = qty.ToString();
+                    dataGridView1.Rows[row].Cells[2].Value = qty.ToString();
                     var purchaseRate = sdr["puramount"].ToString();
-                    dataGridView1.Rows[n].Cells[3].Value = purchaseRate.ToString();
+                    dataGridView1.Rows[row].Cells[3].Value = purchaseRate.ToString();
                     var salesRate = sdr["rtsaleamount"].ToString();
-                    dataGridView1.Rows[n].Cells[4].Value = salesRate.ToString();
-                    dataGridView1.Rows[n].Cells[5].Value = sdr["supplier"].ToString();
+                    dataGridView1.Rows[row].Cells[4].Value = salesRate.ToString();
+                    dataGridView1.Rows[row].Cells[5].Value = sdr["supplier"].ToString();
                 }
 
                 //Stock
