@@ -89,8 +89,8 @@ namespace SelleBex.Report
                     // printable area. Text wider than the page gets a negative x and is clipped on
                     // the left.
                     float remainingWidth10 = (e.PageBounds.Width - stringWidth10) / 2;
-                    int R10 = System.Convert.ToInt16(remainingWidth10);
-                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(R10, Y));
+                    int centredX = System.Convert.ToInt16(remainingWidth10);
+                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(centredX, Y));
                 }
             }
             if (addressE != "")
@@ -98,34 +98,34 @@ namespace SelleBex.Report
                 Font font123 = new Font("Calibri", 11, FontStyle.Bold);
                 float stringWidth10 = e.Graphics.MeasureString(addressE, font123).Width;
                 float remainingWidth10 = (e.PageBounds.Width - stringWidth10) / 2;
-                int R10 = System.Convert.ToInt16(remainingWidth10);
+                int centredX = System.Convert.ToInt16(remainingWidth10);
                 // The assignment inside the call moves Y down before this line is drawn. Each
                 // optional header line therefore only takes up space when its value is not empty.
-                e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(R10, Y = Y + 20));
+                e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(centredX, Y = Y + 20));
             }
             if (area2E != "")
             {
                 Font font123 = new Font("Calibri", 11, FontStyle.Bold);
                 float stringWidth10 = e.Graphics.MeasureString(area2E, font123).Width;
                 float remainingWidth10 = (e.PageBounds.Width - stringWidth10) / 2;
-                int R10 = System.Convert.ToInt16(remainingWidth10);
-                e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(R10, Y = Y + 16));
+                int centredX = System.Convert.ToInt16(remainingWidth10);
+                e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(centredX, Y = Y + 16));
             }
             if (placeE != "")
             {
                 Font font123 = new Font("Calibri", 11, FontStyle.Bold);
                 float stringWidth10 = e.Graphics.MeasureString(placeE, font123).Width;
                 float remainingWidth10 = (e.PageBounds.Width - stringWidth10) / 2;
-                int R10 = System.Convert.ToInt16(remainingWidth10);
-                e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(R10, Y = Y + 16));
+                int centredX = System.Convert.ToInt16(remainingWidth10);
+                e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(centredX, Y = Y + 16));
             }
             if (shopcontactE != "")
             {
                 Font font123 = new Font("Calibri", 11, FontStyle.Bold);
                 float stringWidth10 = e.Graphics.MeasureString("Contact : " + shopcontactE, font123).Width;
                 float remainingWidth10 = (e.PageBounds.Width - stringWidth10) / 2;
-                int R10 = System.Convert.ToInt16(remainingWidth10);
-                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(R10, Y = Y + 16));
+                int centredX = System.Convert.ToInt16(remainingWidth10);
+                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(centredX, Y = Y + 16));
             }
             // A GSTIN of "" or "0" is treated as absent, and no line is printed for it.
             if (gstnoE == "" || gstnoE == "0")
@@ -137,8 +137,8 @@ namespace SelleBex.Report
                 Font font123 = new Font("Calibri", 11, FontStyle.Bold);
                 float stringWidth10 = e.Graphics.MeasureString("GSTIN : " + gstnoE, font123).Width;
                 float remainingWidth10 = (e.PageBounds.Width - stringWidth10) / 2;
-                int R10 = System.Convert.ToInt16(remainingWidth10);
-                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(R10, Y = Y + 16));
+                int centredX = System.Convert.ToInt16(remainingWidth10);
+                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(centredX, Y = Y + 16));
             }
 
             // The licence number follows the same rule: empty or "0" prints nothing.
@@ -151,8 +151,8 @@ namespace SelleBex.Report
                 Font font123 = new Font("Calibri", 11, FontStyle.Bold);
                 float stringWidth10 = e.Graphics.MeasureString(licenseno, font123).Width;
                 float remainingWidth10 = (e.PageBounds.Width - stringWidth10) / 2;
-                int R10 = System.Convert.ToInt16(remainingWidth10);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(R10, Y = Y + 16));
+                int centredX = System.Convert.ToInt16(remainingWidth10);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(centredX, Y = Y + 16));
             }
 
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, Y = Y + 10));
@@ -675,9 +675,9 @@ namespace SelleBex.Report
             // is drawn in.
             float stringWidth11 = e.Graphics.MeasureString("Total ₹: " + TotalValue.ToString("0.00"), font11).Width;
             float remainingWidth11 = (e.PageBounds.Width - stringWidth11) / 2;
-            int R11 = System.Convert.ToInt16(remainingWidth11);
+            int totalX = System.Convert.ToInt16(remainingWidth11);
 
-            e.Graphics.DrawString("Total ₹: " + TotalValue.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(R11, currentY = currentY + 33));
+            e.Graphics.DrawString("Total ₹: " + TotalValue.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalX, currentY = currentY + 33));
 
             decimal paid = Convert.ToDecimal(Paid1_txt.Text);
             decimal remain = Convert.ToDecimal(Remaining1_txt.Text);
@@ -802,8 +802,8 @@ namespace SelleBex.Report
             Font font1 = new Font("Calibri", 7, FontStyle.Bold);
             float stringWidth1 = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", font1).Width;
             float remainingWidth1 = (e.PageBounds.Width - stringWidth1) / 2;
-            int R1 = System.Convert.ToInt16(remainingWidth1);
-            e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(R1, currentY = currentY + 20));
+            int partnerX = System.Convert.ToInt16(remainingWidth1);
+            e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerX, currentY = currentY + 20));
 
             // Resetting the row index lets the next print, or the preview's second pass, start
             // again at the first grid row.

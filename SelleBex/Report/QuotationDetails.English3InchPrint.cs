@@ -83,22 +83,22 @@ namespace SelleBex.Report
                 {
 
                     Font font = new Font("Cambria", 15, FontStyle.Bold);
-                    float w1 = e.Graphics.MeasureString(shopname, font).Width;
-                    float xl1 = (e.PageSettings.PrintableArea.Width - w1) / 2;
+                    float textWidth = e.Graphics.MeasureString(shopname, font).Width;
+                    float textLeft = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
                     // Convert.ToInt16 throws if the value is outside the short range. When the
                     // text is wider than the page the offset is negative and the left edge is
                     // clipped.
-                    int xll1 = Convert.ToInt16(xl1);
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(xll1, top - 3));
+                    int centredX = Convert.ToInt16(textLeft);
+                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(centredX, top - 3));
                 }
             }
             if (address != "")
             {
 
                 Font font = new Font("Calibri", 9, FontStyle.Bold);
-                float w1 = e.Graphics.MeasureString(address, font).Width;
-                float xl1 = (e.PageSettings.PrintableArea.Width - w1) / 2;
-                int xll1 = Convert.ToInt16(xl1);
+                float textWidth = e.Graphics.MeasureString(address, font).Width;
+                float textLeft = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int centredX = Convert.ToInt16(textLeft);
                 float maxWidth = e.PageSettings.PrintableArea.Width;
 
                 SizeF textSize = e.Graphics.MeasureString(address, font, (int)maxWidth);
@@ -121,26 +121,26 @@ namespace SelleBex.Report
             if (area2 != "")
             {
                 Font font = new Font("Calibri", 9, FontStyle.Bold);
-                float w1 = e.Graphics.MeasureString(area2, font).Width;
-                float xl1 = (e.PageSettings.PrintableArea.Width - w1) / 2;
-                int xll1 = Convert.ToInt16(xl1);
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, top += 16));
+                float textWidth = e.Graphics.MeasureString(area2, font).Width;
+                float textLeft = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int centredX = Convert.ToInt16(textLeft);
+                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(centredX, top += 16));
             }
             if (place != "")
             {
                 Font font = new Font("Calibri", 9, FontStyle.Bold);
-                float w1 = e.Graphics.MeasureString(place, font).Width;
-                float xl1 = (e.PageSettings.PrintableArea.Width - w1) / 2;
-                int xll1 = Convert.ToInt16(xl1);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, top += 16));
+                float textWidth = e.Graphics.MeasureString(place, font).Width;
+                float textLeft = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int centredX = Convert.ToInt16(textLeft);
+                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(centredX, top += 16));
             }
             if (shopcontact != "")
             {
                 Font font = new Font("Calibri", 9, FontStyle.Bold);
-                float w1 = e.Graphics.MeasureString("Contact : " + shopcontact, font).Width;
-                float xl1 = (e.PageSettings.PrintableArea.Width - w1) / 2;
-                int xll1 = Convert.ToInt16(xl1);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, top += 16));
+                float textWidth = e.Graphics.MeasureString("Contact : " + shopcontact, font).Width;
+                float textLeft = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int centredX = Convert.ToInt16(textLeft);
+                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(centredX, top += 16));
             }
             // A GSTIN of "0" is treated the same as an empty one, and no line is printed.
             if (gstno == "" || gstno == "0")
@@ -150,10 +150,10 @@ namespace SelleBex.Report
             else
             {
                 Font font = new Font("Calibri", 9, FontStyle.Bold);
-                float w1 = e.Graphics.MeasureString("GSTIN : " + gstno, font).Width;
-                float xl1 = (e.PageSettings.PrintableArea.Width - w1) / 2;
-                int xll1 = Convert.ToInt16(xl1);
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, top += 16));
+                float textWidth = e.Graphics.MeasureString("GSTIN : " + gstno, font).Width;
+                float textLeft = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int centredX = Convert.ToInt16(textLeft);
+                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(centredX, top += 16));
             }
             // A license number of "0" is treated as absent, the same as empty.
             if (licenseno == "" || licenseno == "0")
@@ -163,10 +163,10 @@ namespace SelleBex.Report
             else
             {
                 Font font = new Font("Calibri", 9, FontStyle.Bold);
-                float w1 = e.Graphics.MeasureString(licenseno, font).Width;
-                float xl1 = (e.PageSettings.PrintableArea.Width - w1) / 2;
-                int xll1 = Convert.ToInt16(xl1);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xll1, top += 16));
+                float textWidth = e.Graphics.MeasureString(licenseno, font).Width;
+                float textLeft = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int centredX = Convert.ToInt16(textLeft);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(centredX, top += 16));
             }
 
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top += 10));
@@ -567,18 +567,18 @@ namespace SelleBex.Report
             Font txt2Font = new Font("Tahoma", 14, FontStyle.Bold);
 
             // measure text width
-            float w2 = e.Graphics.MeasureString("Total ₹: " + finaltot.ToString("0.00"), txt2Font).Width;
+            float totalWidth = e.Graphics.MeasureString("Total ₹: " + finaltot.ToString("0.00"), txt2Font).Width;
 
             // center X
-            float xl2 = (e.PageSettings.PrintableArea.Width - w2) / 2;
-            int xll2 = Convert.ToInt16(xl2);
+            float totalLeft = (e.PageSettings.PrintableArea.Width - totalWidth) / 2;
+            int totalX = Convert.ToInt16(totalLeft);
 
             // draw centered text
             e.Graphics.DrawString(
     "Total ₹: " + finaltot.ToString("0.00"),
     new Font("Tahoma", 14, FontStyle.Bold),
     Brushes.Black,
-    new Point(xll2, currentY += 33)
+    new Point(totalX, currentY += 33)
 );
             // Uses the first bank row with a non-empty Upi. Column index 2 is used as the payee
             // name in the QR code.
@@ -592,10 +592,10 @@ namespace SelleBex.Report
                 decimal amount = Convert.ToDecimal(FinalAmount1_lbl.Text);
 
                 Font txt23Font = new Font("Calibri", 8, FontStyle.Bold);
-                float w3 = e.Graphics.MeasureString("Scan here to pay", txt23Font).Width;
-                float xl3 = (e.PageSettings.PrintableArea.Width - w3) / 2;
-                int xll3 = Convert.ToInt16(xl3);
-                e.Graphics.DrawString("Scan here to pay", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(xll3 + 3, currentY += 33));
+                float scanWidth = e.Graphics.MeasureString("Scan here to pay", txt23Font).Width;
+                float scanLeft = (e.PageSettings.PrintableArea.Width - scanWidth) / 2;
+                int scanX = Convert.ToInt16(scanLeft);
+                e.Graphics.DrawString("Scan here to pay", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(scanX + 3, currentY += 33));
 
 
                 var qrGenerator = new QRCoder.QRCodeGenerator();

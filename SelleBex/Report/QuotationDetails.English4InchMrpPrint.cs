@@ -55,27 +55,27 @@ namespace SelleBex.Report
                     // a 400-unit page and a 180-unit wide name this gives 110. The result goes
                     // through Convert.ToInt16, which throws OverflowException outside
                     // -32768..32767 and rounds to the nearest even number on a .5 tie.
-                    float ad1 = ((float)(e.PageBounds.Width - txtwid1) / 2);
-                    int ad2 = Convert.ToInt16(ad1);
-                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(ad2, dy));
+                    float textLeft = ((float)(e.PageBounds.Width - txtwid1) / 2);
+                    int centredX = Convert.ToInt16(textLeft);
+                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(centredX, dy));
                 }
 
                 if (addressE != "")
                 {
                     Font fn = new Font("Calibri", 11, FontStyle.Bold);
                     float txtwid1 = e.Graphics.MeasureString(addressE, fn).Width;
-                    float ad1 = ((float)(e.PageBounds.Width - txtwid1) / 2);
-                    int ad2 = Convert.ToInt16(ad1);
-                    e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(ad2, dy = dy + 20));
+                    float textLeft = ((float)(e.PageBounds.Width - txtwid1) / 2);
+                    int centredX = Convert.ToInt16(textLeft);
+                    e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(centredX, dy = dy + 20));
                 }
 
                 if (area2E != "")
                 {
                     Font fn = new Font("Calibri", 11, FontStyle.Bold);
                     float txtwid1 = e.Graphics.MeasureString(area2E, fn).Width;
-                    float ad1 = ((float)(e.PageBounds.Width - txtwid1) / 2);
-                    int ad2 = Convert.ToInt16(ad1);
-                    e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(ad2, dy = dy + 16));
+                    float textLeft = ((float)(e.PageBounds.Width - txtwid1) / 2);
+                    int centredX = Convert.ToInt16(textLeft);
+                    e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(centredX, dy = dy + 16));
                 }
 
 
@@ -83,9 +83,9 @@ namespace SelleBex.Report
                 {
                     Font fn = new Font("Calibri", 11, FontStyle.Bold);
                     float txtwid1 = e.Graphics.MeasureString(placeE, fn).Width;
-                    float ad1 = ((float)(e.PageBounds.Width - txtwid1) / 2);
-                    int ad2 = Convert.ToInt16(ad1);
-                    e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(ad2, dy = dy + 16));
+                    float textLeft = ((float)(e.PageBounds.Width - txtwid1) / 2);
+                    int centredX = Convert.ToInt16(textLeft);
+                    e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(centredX, dy = dy + 16));
                 }
 
                 if (shopcontactE != "")
@@ -93,9 +93,9 @@ namespace SelleBex.Report
                     Font fn = new Font("Calibri", 11, FontStyle.Bold);
                     string txt = "Contact : " + shopcontactE;
                     float txtwid1 = e.Graphics.MeasureString(txt, fn).Width;
-                    float ad1 = ((float)(e.PageBounds.Width - txtwid1) / 2);
-                    int ad2 = Convert.ToInt16(ad1);
-                    e.Graphics.DrawString(txt, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(ad2, dy = dy + 16));
+                    float textLeft = ((float)(e.PageBounds.Width - txtwid1) / 2);
+                    int centredX = Convert.ToInt16(textLeft);
+                    e.Graphics.DrawString(txt, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(centredX, dy = dy + 16));
                 }
 
                 // A GSTIN of "" or "0" is treated as not set and the line is left out. The licence
@@ -107,9 +107,9 @@ namespace SelleBex.Report
                     Font fn = new Font("Calibri", 11, FontStyle.Bold);
                     string txt = "GSTIN : " + gstnoE;
                     float txtwid1 = e.Graphics.MeasureString(txt, fn).Width;
-                    float ad1 = ((float)(e.PageBounds.Width - txtwid1) / 2);
-                    int ad2 = Convert.ToInt16(ad1);
-                    e.Graphics.DrawString(txt, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(ad2, dy = dy + 16));
+                    float textLeft = ((float)(e.PageBounds.Width - txtwid1) / 2);
+                    int centredX = Convert.ToInt16(textLeft);
+                    e.Graphics.DrawString(txt, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(centredX, dy = dy + 16));
                 }
 
                 if (licenseno == "" || licenseno == "0")
@@ -119,9 +119,9 @@ namespace SelleBex.Report
                     Font fn = new Font("Calibri", 11, FontStyle.Bold);
 
                     float txtwid1 = e.Graphics.MeasureString(licenseno, fn).Width;
-                    float ad1 = ((float)(e.PageBounds.Width - txtwid1) / 2);
-                    int ad2 = Convert.ToInt16(ad1);
-                    e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(ad2, dy = dy + 16));
+                    float textLeft = ((float)(e.PageBounds.Width - txtwid1) / 2);
+                    int centredX = Convert.ToInt16(textLeft);
+                    e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(centredX, dy = dy + 16));
                 }
 
                 e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, dy = dy + 10));
@@ -172,7 +172,7 @@ namespace SelleBex.Report
 
                     e.Graphics.DrawString(evd, new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, 315, yPos, format);
 
-                    int ad3 = 0;
+                    int nameLength = 0;
                     // Check if the item is in Tamil or English
                     string itemName = SaleBill1_Grid.Rows[i].Cells["item"].FormattedValue.ToString();
                     // The printed name comes from the tamil column of item_tbl when a row matches
@@ -194,7 +194,7 @@ namespace SelleBex.Report
                         graphics.DrawString(tamilName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos), size), StringFormat.GenericTypographic);
                         // Only the character count is kept. It decides the row height below, not
                         // the measured height.
-                        ad3 = tamilName.Length;
+                        nameLength = tamilName.Length;
                     }
                     else
                     {
@@ -203,12 +203,12 @@ namespace SelleBex.Report
                         Graphics graphics = e.Graphics;
                         SizeF size = graphics.MeasureString(itemText, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 115);
                         graphics.DrawString(itemText, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos), size), StringFormat.GenericTypographic);
-                        ad3 = itemText.Length;
+                        nameLength = itemText.Length;
                     }
                     dr69.Close();
 
 
-                    decimal az3 = Convert.ToDecimal(ad3);
+                    decimal az3 = Convert.ToDecimal(nameLength);
                     i++;
                     serial++;
 
@@ -689,9 +689,9 @@ namespace SelleBex.Report
                 // The total is centred with the same (page width - text width) / 2 rule as the
                 // header, measured with the same 14-point font it is drawn in.
                 float txtwid11 = e.Graphics.MeasureString("Total ₹: " + fina.ToString("0.00"), fnt2).Width;
-                float ad22 = ((float)(e.PageBounds.Width - txtwid11) / 2);
-                int ad21 = Convert.ToInt16(ad22);
-                e.Graphics.DrawString("Total ₹: " + fina.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(ad21, yPos = yPos + 33));
+                float totalLeft = ((float)(e.PageBounds.Width - txtwid11) / 2);
+                int totalX = Convert.ToInt16(totalLeft);
+                e.Graphics.DrawString("Total ₹: " + fina.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalX, yPos = yPos + 33));
 
                 decimal paid = Convert.ToDecimal(Paid1_txt.Text);
                 decimal balance = Convert.ToDecimal(Remaining1_txt.Text);
@@ -703,15 +703,15 @@ namespace SelleBex.Report
 
                 Font fn12 = new Font("Calibri", 8, FontStyle.Bold);
                 float txtwid2 = e.Graphics.MeasureString("*** Thank You Visit Again ***", fn12).Width;
-                float ad20 = ((float)(e.PageBounds.Width - txtwid2) / 2);
-                int ad211 = Convert.ToInt16(ad20);
-                e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(ad211, yPos = yPos + 15));
+                float thanksLeft = ((float)(e.PageBounds.Width - txtwid2) / 2);
+                int thanksX = Convert.ToInt16(thanksLeft);
+                e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksX, yPos = yPos + 15));
 
                 Font fn13 = new Font("Calibri", 7, FontStyle.Bold);
                 float txtwid21 = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", fn13).Width;
-                float ad201 = ((float)(e.PageBounds.Width - txtwid21) / 2);
-                int ad2111 = Convert.ToInt16(ad201);
-                e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(ad2111, yPos = yPos + 20));
+                float partnerLeft = ((float)(e.PageBounds.Width - txtwid21) / 2);
+                int partnerX = Convert.ToInt16(partnerLeft);
+                e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerX, yPos = yPos + 20));
 
 
 

@@ -387,8 +387,8 @@ namespace SelleBex.Report
                 // Centres the text across the whole page. For example, a 827-wide page with a
                 // 227-wide name gives x = 300. Convert.ToInt16 rounds the result and throws if it
                 // falls outside the short range.
-                float w1 = (e.PageBounds.Width - inLen) / 2;
-                int lengthx = Convert.ToInt16(w1);
+                float textLeft = (e.PageBounds.Width - inLen) / 2;
+                int lengthx = Convert.ToInt16(textLeft);
                 e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold),
                System.Drawing.Brushes.Black, new Point(lengthx, ycoardin));
             }
@@ -396,8 +396,8 @@ namespace SelleBex.Report
             {
                 Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
                 float inLen = e.Graphics.MeasureString(addressE, measureFont).Width;
-                float w1 = (e.PageBounds.Width - inLen) / 2;
-                int lengthx = Convert.ToInt16(w1);
+                float textLeft = (e.PageBounds.Width - inLen) / 2;
+                int lengthx = Convert.ToInt16(textLeft);
                 e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold),
                 System.Drawing.Brushes.Black, new Point(lengthx, ycoardin = ycoardin + 20));
             }
@@ -405,8 +405,8 @@ namespace SelleBex.Report
             {
                 Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
                 float inLen = e.Graphics.MeasureString(area2E, measureFont).Width;
-                float w1 = (e.PageBounds.Width - inLen) / 2;
-                int lengthx = Convert.ToInt16(w1);
+                float textLeft = (e.PageBounds.Width - inLen) / 2;
+                int lengthx = Convert.ToInt16(textLeft);
                 e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold),
                 System.Drawing.Brushes.Black, new Point(lengthx, ycoardin = ycoardin + 16));
             }
@@ -414,8 +414,8 @@ namespace SelleBex.Report
             {
                 Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
                 float inLen = e.Graphics.MeasureString(placeE, measureFont).Width;
-                float w1 = (e.PageBounds.Width - inLen) / 2;
-                int lengthx = Convert.ToInt16(w1);
+                float textLeft = (e.PageBounds.Width - inLen) / 2;
+                int lengthx = Convert.ToInt16(textLeft);
                 e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold),
                 System.Drawing.Brushes.Black, new Point(lengthx, ycoardin = ycoardin + 16));
             }
@@ -424,8 +424,8 @@ namespace SelleBex.Report
             {
                 Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
                 float inLen = e.Graphics.MeasureString("Contact : " + shopcontactE, measureFont).Width;
-                float w1 = (e.PageBounds.Width - inLen) / 2;
-                int lengthx = Convert.ToInt16(w1);
+                float textLeft = (e.PageBounds.Width - inLen) / 2;
+                int lengthx = Convert.ToInt16(textLeft);
                 e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold),
                 System.Drawing.Brushes.Black, new Point(lengthx, ycoardin = ycoardin + 16));
             }
@@ -434,8 +434,8 @@ namespace SelleBex.Report
             {
                 Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
                 float inLen = e.Graphics.MeasureString("GSTIN : " + gstnoE, measureFont).Width;
-                float w1 = (e.PageBounds.Width - inLen) / 2;
-                int lengthx = Convert.ToInt16(w1);
+                float textLeft = (e.PageBounds.Width - inLen) / 2;
+                int lengthx = Convert.ToInt16(textLeft);
                 e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold),
                 System.Drawing.Brushes.Black, new Point(lengthx, ycoardin = ycoardin + 16));
             }
@@ -443,8 +443,8 @@ namespace SelleBex.Report
             {
                 Font measureFont = new Font("Calibri", 11, FontStyle.Bold);
                 float inLen = e.Graphics.MeasureString(licenseno, measureFont).Width;
-                float w1 = (e.PageBounds.Width - inLen) / 2;
-                int lengthx = Convert.ToInt16(w1);
+                float textLeft = (e.PageBounds.Width - inLen) / 2;
+                int lengthx = Convert.ToInt16(textLeft);
                 e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold),
                 System.Drawing.Brushes.Black, new Point(lengthx, ycoardin = ycoardin + 16));
             }
