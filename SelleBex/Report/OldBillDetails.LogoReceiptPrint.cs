@@ -121,9 +121,9 @@ namespace SelleBex.Report
             {
                 QtyCnt += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Qty"].Value);
             }
-            string mj = QtyCnt + "";
-            decimal mj1 = Convert.ToDecimal(mj);
-            e.Graphics.DrawString("Qty -: " + mj1, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(150, top + 15));
+            string qtyText = QtyCnt + "";
+            decimal totalQty = Convert.ToDecimal(qtyText);
+            e.Graphics.DrawString("Qty -: " + totalQty, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(150, top + 15));
 
             decimal amtcnt = 0;
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)

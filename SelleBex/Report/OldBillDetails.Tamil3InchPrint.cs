@@ -282,9 +282,9 @@ namespace SelleBex.Report
                     e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new System.Drawing.Font("Calibri (Body)", 7, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, columnPositions["Qty"] + 32, ysi, format);
 
                 //Amount
-                string dec10 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                double dec11 = Convert.ToDouble(dec10);
-                string dd10 = dec11.ToString("0.00");
+                string amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
+                double amountValue = Convert.ToDouble(amountText);
+                string amount = amountValue.ToString("0.00");
 
                 // The printed line amount is Qty x rate recomputed here, not the grid's Amount
                 // cell. Example: Qty 1.5 at rate 40.00 prints 60.00.
