@@ -318,16 +318,16 @@ namespace SelleBex.Report
 
                     }
 
-                    decimal n9 = 0;
-                    decimal n10 = 0;
-                    decimal n11 = 0;
-                    decimal n12 = 0;
-                    decimal n13 = 0;
-                    decimal n14 = 0;
-                    decimal n15 = 0;
-                    decimal n16 = 0;
-                    decimal n17 = 0;
-                    decimal n18 = 0;
+                    decimal sgstAmt0 = 0;
+                    decimal sgstAmt25 = 0;
+                    decimal sgstAmt6 = 0;
+                    decimal sgstAmt9 = 0;
+                    decimal sgstAmt14 = 0;
+                    decimal sgstTaxable0 = 0;
+                    decimal sgstTaxable25 = 0;
+                    decimal sgstTaxable6 = 0;
+                    decimal sgstTaxable9 = 0;
+                    decimal sgstTaxable14 = 0;
 
 
                     // Buckets each row's SGST amount and taxable value by its exact sgstperc text.
@@ -339,33 +339,33 @@ namespace SelleBex.Report
                         var sgstPercent = SaleBill1_Grid.Rows[i].Cells["sgstperc"].Value.ToString();
                         if (sgstPercent == "0")
                         {
-                            n9 = n9 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
-                            n14 = n14 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            sgstAmt0 = sgstAmt0 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
+                            sgstTaxable0 = sgstTaxable0 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                         }
                         else if (sgstPercent == "2.5")
                         {
-                            n10 = n10 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
+                            sgstAmt25 = sgstAmt25 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
 
-                            n15 = n15 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            sgstTaxable25 = sgstTaxable25 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (sgstPercent == "6")
                         {
-                            n11 = n11 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
+                            sgstAmt6 = sgstAmt6 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
 
-                            n16 = n16 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            sgstTaxable6 = sgstTaxable6 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (sgstPercent == "9")
                         {
-                            n12 = n12 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
+                            sgstAmt9 = sgstAmt9 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
 
-                            n17 = n17 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            sgstTaxable9 = sgstTaxable9 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (sgstPercent == "14")
                         {
-                            n13 = n13 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
+                            sgstAmt14 = sgstAmt14 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
 
-                            n18 = n18 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            sgstTaxable14 = sgstTaxable14 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else
                         {
@@ -375,16 +375,16 @@ namespace SelleBex.Report
 
 
 
-                    decimal n19 = 0;
-                    decimal n20 = 0;
-                    decimal n21 = 0;
-                    decimal n22 = 0;
-                    decimal n23 = 0;
-                    decimal n24 = 0;
-                    decimal n25 = 0;
-                    decimal n26 = 0;
-                    decimal n27 = 0;
-                    decimal n28 = 0;
+                    decimal igstAmt0 = 0;
+                    decimal igstAmt5 = 0;
+                    decimal igstAmt12 = 0;
+                    decimal igstAmt18 = 0;
+                    decimal igstAmt28 = 0;
+                    decimal igstTaxable0 = 0;
+                    decimal igstTaxable5 = 0;
+                    decimal igstTaxable12 = 0;
+                    decimal igstTaxable18 = 0;
+                    decimal igstTaxable28 = 0;
                     // IGST buckets by exact igstperc text for "0", "5", "12", "18" and "28". These
                     // are the full rates, while the CGST and SGST buckets hold half rates; a 5%
                     // sale splits into 2.5 CGST + 2.5 SGST.
@@ -395,32 +395,32 @@ namespace SelleBex.Report
                         var igstPercent = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
                         if (igstPercent == "0")
                         {
-                            n19 = n19 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
-                            n24 = n24 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            igstAmt0 = igstAmt0 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
+                            igstTaxable0 = igstTaxable0 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (igstPercent == "5")
                         {
-                            n20 = n20 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
+                            igstAmt5 = igstAmt5 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
 
-                            n25 = n25 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            igstTaxable5 = igstTaxable5 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (igstPercent == "12")
                         {
-                            n21 = n21 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
+                            igstAmt12 = igstAmt12 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
 
-                            n26 = n26 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            igstTaxable12 = igstTaxable12 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (igstPercent == "18")
                         {
-                            n22 = n22 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
+                            igstAmt18 = igstAmt18 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
 
-                            n27 = n27 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            igstTaxable18 = igstTaxable18 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (igstPercent == "28")
                         {
-                            n23 = n23 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
+                            igstAmt28 = igstAmt28 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
 
-                            n28 = n28 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            igstTaxable28 = igstTaxable28 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else
                         {
@@ -428,18 +428,18 @@ namespace SelleBex.Report
                         }
                     }
 
-                    decimal n29 = 0;
-                    decimal n30 = 0;
-                    decimal n31 = 0;
-                    decimal n32 = 0;
-                    decimal n33 = 0;
-                    decimal n34 = 0;
-                    decimal n35 = 0;
-                    decimal n36 = 0;
-                    decimal n37 = 0;
-                    decimal n38 = 0;
+                    decimal cgstAmt0 = 0;
+                    decimal cgstAmt25 = 0;
+                    decimal cgstAmt6 = 0;
+                    decimal cgstAmt9 = 0;
+                    decimal cgstAmt14 = 0;
+                    decimal cgstTaxable0 = 0;
+                    decimal cgstTaxable25 = 0;
+                    decimal cgstTaxable6 = 0;
+                    decimal cgstTaxable9 = 0;
+                    decimal cgstTaxable14 = 0;
 
-                    // CGST is bucketed like SGST, using the same half-rate values. n34..n38 hold
+                    // CGST is bucketed like SGST, using the same half-rate values. cgstTaxable0..cgstTaxable14 hold
                     // the taxable value per CGST rate, and those are the taxable figures printed
                     // on the SALES lines.
                     for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
@@ -448,33 +448,33 @@ namespace SelleBex.Report
                         var cgstPercent = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
                         if (cgstPercent == "0")
                         {
-                            n29 = n29 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
-                            n34 = n34 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            cgstAmt0 = cgstAmt0 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
+                            cgstTaxable0 = cgstTaxable0 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                         }
                         else if (cgstPercent == "2.5")
                         {
-                            n30 = n30 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
+                            cgstAmt25 = cgstAmt25 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
 
-                            n35 = n35 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            cgstTaxable25 = cgstTaxable25 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (cgstPercent == "6")
                         {
-                            n31 = n31 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
+                            cgstAmt6 = cgstAmt6 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
 
-                            n36 = n36 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            cgstTaxable6 = cgstTaxable6 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (cgstPercent == "9")
                         {
-                            n32 = n32 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
+                            cgstAmt9 = cgstAmt9 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
 
-                            n37 = n37 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            cgstTaxable9 = cgstTaxable9 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (cgstPercent == "14")
                         {
-                            n33 = n33 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
+                            cgstAmt14 = cgstAmt14 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
 
-                            n38 = n38 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            cgstTaxable14 = cgstTaxable14 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else
                         {
@@ -486,112 +486,112 @@ namespace SelleBex.Report
                     // Otherwise a SALES line is printed, labelled with the full rate but showing
                     // the CGST-bucket taxable value, CGST and SGST. Each printed line moves down
                     // 25 units. Rates with nothing in either bucket print nothing.
-                    if (n24 == 0)
+                    if (igstTaxable0 == 0)
                     {
 
                         e.Graphics.DrawString("IGST : 0% ", new Font("Calibri", 9, FontStyle.Regular),
                     Brushes.Black, new Point(25, yPos = yPos + 25));
-                        decimal n39 = Convert.ToDecimal(n24);
-                        e.Graphics.DrawString(n24.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
-                        decimal n40 = Convert.ToDecimal(n19);
+                        decimal n39 = Convert.ToDecimal(igstTaxable0);
+                        e.Graphics.DrawString(igstTaxable0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
+                        decimal n40 = Convert.ToDecimal(igstAmt0);
                         e.Graphics.DrawString(n40.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
                     }
-                    else if (n34 != 0)
+                    else if (cgstTaxable0 != 0)
                     {
                         e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular),
                     Brushes.Black, new Point(10, yPos = yPos + 25));
 
-                        decimal n41 = Convert.ToDecimal(n34);
+                        decimal n41 = Convert.ToDecimal(cgstTaxable0);
                         e.Graphics.DrawString(n41.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
 
-                        e.Graphics.DrawString(n29.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
+                        e.Graphics.DrawString(cgstAmt0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
 
-                        e.Graphics.DrawString(n9.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, yPos, format);
+                        e.Graphics.DrawString(sgstAmt0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, yPos, format);
                     }
 
 
-                    if (n25 != 0)
+                    if (igstTaxable5 != 0)
                     {
 
                         e.Graphics.DrawString("IGST : 5% ", new Font("Calibri", 9, FontStyle.Regular),
                    Brushes.Black, new Point(25, yPos = yPos + 25));
-                        decimal n44 = Convert.ToDecimal(n25);
-                        e.Graphics.DrawString(n25.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
-                        decimal n45 = Convert.ToDecimal(n20);
+                        decimal n44 = Convert.ToDecimal(igstTaxable5);
+                        e.Graphics.DrawString(igstTaxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
+                        decimal n45 = Convert.ToDecimal(igstAmt5);
                         e.Graphics.DrawString(n45.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
                     }
-                    else if (n30 != 0)
+                    else if (cgstAmt25 != 0)
                     {
                         e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular),
                     Brushes.Black, new Point(10, yPos = yPos + 25));
-                        decimal n47 = Convert.ToDecimal(n35);
+                        decimal n47 = Convert.ToDecimal(cgstTaxable25);
                         e.Graphics.DrawString(n47.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
 
-                        e.Graphics.DrawString(n30.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
+                        e.Graphics.DrawString(cgstAmt25.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
 
-                        e.Graphics.DrawString(n10.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, yPos, format);
+                        e.Graphics.DrawString(sgstAmt25.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, yPos, format);
                     }
-                    if (n26 != 0)
+                    if (igstTaxable12 != 0)
                     {
 
                         e.Graphics.DrawString("IGST : 12% ", new Font("Calibri", 9, FontStyle.Regular),
                    Brushes.Black, new Point(25, yPos = yPos + 25));
 
-                        decimal n49 = Convert.ToDecimal(n26);
-                        e.Graphics.DrawString(n26.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
+                        decimal n49 = Convert.ToDecimal(igstTaxable12);
+                        e.Graphics.DrawString(igstTaxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
 
-                        decimal n50 = Convert.ToDecimal(n21);
+                        decimal n50 = Convert.ToDecimal(igstAmt12);
                         e.Graphics.DrawString(n50.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
                     }
-                    else if (n31 != 0)
+                    else if (cgstAmt6 != 0)
                     {
                         e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular),
                     Brushes.Black, new Point(10, yPos = yPos + 25));
-                        decimal n52 = Convert.ToDecimal(n36);
+                        decimal n52 = Convert.ToDecimal(cgstTaxable6);
                         e.Graphics.DrawString(n52.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
-                        e.Graphics.DrawString(n31.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
-                        e.Graphics.DrawString(n11.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, yPos, format);
+                        e.Graphics.DrawString(cgstAmt6.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
+                        e.Graphics.DrawString(sgstAmt6.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, yPos, format);
                     }
 
-                    if (n27 != 0)
+                    if (igstTaxable18 != 0)
                     {
 
                         e.Graphics.DrawString("IGST : 18% ", new Font("Calibri", 9, FontStyle.Regular),
                    Brushes.Black, new Point(25, yPos = yPos + 25));
 
-                        decimal n54 = Convert.ToDecimal(n27);
-                        e.Graphics.DrawString(n27.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
-                        decimal n56 = Convert.ToDecimal(n22);
+                        decimal n54 = Convert.ToDecimal(igstTaxable18);
+                        e.Graphics.DrawString(igstTaxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
+                        decimal n56 = Convert.ToDecimal(igstAmt18);
                         e.Graphics.DrawString(n56.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
                     }
-                    else if (n32 != 0)
+                    else if (cgstAmt9 != 0)
                     {
                         e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular),
                     Brushes.Black, new Point(10, yPos = yPos + 25));
-                        decimal n58 = Convert.ToDecimal(n37);
+                        decimal n58 = Convert.ToDecimal(cgstTaxable9);
                         e.Graphics.DrawString(n58.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
-                        e.Graphics.DrawString(n32.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
-                        e.Graphics.DrawString(n12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, yPos, format);
+                        e.Graphics.DrawString(cgstAmt9.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
+                        e.Graphics.DrawString(sgstAmt9.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, yPos, format);
                     }
 
-                    if (n28 != 0)
+                    if (igstTaxable28 != 0)
                     {
 
                         e.Graphics.DrawString("IGST : 28% ", new Font("Calibri", 9, FontStyle.Regular),
                    Brushes.Black, new Point(25, yPos = yPos + 25));
-                        decimal n59 = Convert.ToDecimal(n28);
-                        e.Graphics.DrawString(n28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
-                        decimal n58 = Convert.ToDecimal(n23);
+                        decimal n59 = Convert.ToDecimal(igstTaxable28);
+                        e.Graphics.DrawString(igstTaxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
+                        decimal n58 = Convert.ToDecimal(igstAmt28);
                         e.Graphics.DrawString(n58.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
                     }
-                    else if (n33 != 0)
+                    else if (cgstAmt14 != 0)
                     {
                         e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular),
                     Brushes.Black, new Point(10, yPos = yPos + 25));
-                        decimal n59 = Convert.ToDecimal(n38);
+                        decimal n59 = Convert.ToDecimal(cgstTaxable14);
                         e.Graphics.DrawString(n59.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
-                        e.Graphics.DrawString(n33.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
-                        e.Graphics.DrawString(n13.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, yPos, format);
+                        e.Graphics.DrawString(cgstAmt14.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
+                        e.Graphics.DrawString(sgstAmt14.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, yPos, format);
                     }
 
 
