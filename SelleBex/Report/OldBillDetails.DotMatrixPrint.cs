@@ -203,11 +203,11 @@ namespace SelleBex.Report
 
                 string dis = SaleBill1_Grid.Rows[i].Cells["curdis"].FormattedValue.ToString();
                 string disRs = SaleBill1_Grid.Rows[i].Cells["DisAmount"].FormattedValue.ToString();
-                decimal D = Convert.ToDecimal(dis);
+                decimal discountPercent = Convert.ToDecimal(dis);
                 // The discount sub-line appears only for a positive curdis. It moves fp down an
                 // extra 15 so the next item lands below it. The rupee discount is right-aligned at
                 // the Amount column x.
-                if (D > 0)
+                if (discountPercent > 0)
                 {
                     e.Graphics.DrawString("Dis%: " + dis, new Font("Times New Roman", 6, FontStyle.Bold), Brushes.Black, new Point(8, fp += 15));
                     e.Graphics.DrawString("Dis₹: " + disRs, new Font("Times New Roman", 6, FontStyle.Bold), Brushes.Black, new Point(w, fp), format);
@@ -314,17 +314,17 @@ namespace SelleBex.Report
 
                 /////////////SGST CALUCULATION/////////////////
 
-                decimal a0 = 0;
-                decimal a2 = 0;
-                decimal a6 = 0;
-                decimal a9 = 0;
-                decimal a14 = 0;
+                decimal sgstAmt0 = 0;
+                decimal sgstAmt25 = 0;
+                decimal sgstAmt6 = 0;
+                decimal sgstAmt9 = 0;
+                decimal sgstAmt14 = 0;
 
-                decimal t0 = 0;
-                decimal t2 = 0;
-                decimal t6 = 0;
-                decimal t9 = 0;
-                decimal t14= 0;
+                decimal sgstTaxable0 = 0;
+                decimal sgstTaxable25 = 0;
+                decimal sgstTaxable6 = 0;
+                decimal sgstTaxable9 = 0;
+                decimal sgstTaxable14= 0;
 
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
@@ -333,28 +333,28 @@ namespace SelleBex.Report
                     // no slab and shows a message box once per row while printing.
                     if (BillPer == "0")
                     {
-                        a0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
-                        t0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
+                        sgstAmt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
+                        sgstTaxable0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
                     }
                     else if (BillPer == "2.5")
                     {
-                        a2 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
-                        t2 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
+                        sgstAmt25 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
+                        sgstTaxable25 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
                     }
                     else if (BillPer == "6")
                     {
-                        a6 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
-                        t6 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
+                        sgstAmt6 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
+                        sgstTaxable6 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
                     }
                     else if (BillPer == "9")
                     {
-                        a9 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
-                        t9 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
+                        sgstAmt9 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
+                        sgstTaxable9 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
                     }
                     else if (BillPer == "14")
                     {
-                        a14 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
-                        t14 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
+                        sgstAmt14 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
+                        sgstTaxable14 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
                     }
                     else
                     {
@@ -365,49 +365,49 @@ namespace SelleBex.Report
 
                 /////////////CGST CALUCULATION/////////////////
 
-                decimal c0 = 0;
-                decimal c2 = 0;
-                decimal c6 = 0;
-                decimal c9 = 0;
-                decimal c14 = 0;
+                decimal cgstAmt0 = 0;
+                decimal cgstAmt25 = 0;
+                decimal cgstAmt6 = 0;
+                decimal cgstAmt9 = 0;
+                decimal cgstAmt14 = 0;
 
-                decimal t00 = 0;
-                decimal t22 = 0;
-                decimal t66 = 0;
-                decimal t99 = 0;
-                decimal t1144 = 0;
+                decimal cgstTaxable0 = 0;
+                decimal cgstTaxable25 = 0;
+                decimal cgstTaxable6 = 0;
+                decimal cgstTaxable9 = 0;
+                decimal cgstTaxable14 = 0;
 
 
 
-                // The second pass buckets rows by CGSTPerc. The c* totals decide which slab lines
+                // The second pass buckets rows by CGSTPerc. The cgstAmt* totals decide which slab lines
                 // are printed below.
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
                     string CBillPer = SaleBill1_Grid.Rows[i].Cells["CGSTPerc"].Value.ToString();
                     if (CBillPer == "0")
                     {
-                        c0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
-                        t00 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
+                        cgstAmt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["CGSTAmt"].Value);
+                        cgstTaxable0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
                     }
                     else if (CBillPer == "2.5")
                     {
-                        c2 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
-                        t22 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
+                        cgstAmt25 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
+                        cgstTaxable25 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
                     }
                     else if (CBillPer == "6")
                     {
-                        c6 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
-                        t66 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
+                        cgstAmt6 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
+                        cgstTaxable6 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
                     }
                     else if (CBillPer == "9")
                     {
-                        c9 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
-                        t99 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
+                        cgstAmt9 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
+                        cgstTaxable9 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
                     }
                     else if (CBillPer == "14")
                     {
-                        c14 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
-                        t1144 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
+                        cgstAmt14 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["SGSTAmt"].Value);
+                        cgstTaxable14 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Taxable"].Value);
                     }
                     else
                     {
@@ -418,38 +418,38 @@ namespace SelleBex.Report
 
                 // A slab line appears only when its bucket total is non-zero. Slabs with only
                 // zero-tax items are therefore not listed.
-                if (c0 != 0)
+                if (cgstAmt0 != 0)
                 {
                   
                     e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, fp += 25));
-                    decimal SGST0Tax = Convert.ToDecimal(t00);
+                    decimal SGST0Tax = Convert.ToDecimal(cgstTaxable0);
                     e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, fp, format);
 
-                    e.Graphics.DrawString(c0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, fp, format);
-                    e.Graphics.DrawString(a0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, fp, format);
+                    e.Graphics.DrawString(cgstAmt0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, fp, format);
+                    e.Graphics.DrawString(sgstAmt0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, fp, format);
                 }
 
 
-                if (c2 != 0)
+                if (cgstAmt25 != 0)
                 {
 
                    
                     // The printed slab is twice the per-side rate, because CGST and SGST are split
                     // equally: 2.5 per side is labelled 5%, 6 is 12%, 9 is 18% and 14 is 28%.
                     e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, fp += 25));
-                    decimal SGST0Tax = Convert.ToDecimal(t22);
+                    decimal SGST0Tax = Convert.ToDecimal(cgstTaxable25);
                     e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, fp, format);
 
                     e.Graphics.DrawString(cgstTA5.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, fp, format);
                     e.Graphics.DrawString(cgstTA5.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, fp, format);
                 }
 
-                if (c6 != 0)
+                if (cgstAmt6 != 0)
                 {
 
                    
                     e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, fp += 25));
-                    decimal SGST0Tax = Convert.ToDecimal(t66);
+                    decimal SGST0Tax = Convert.ToDecimal(cgstTaxable6);
                     e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, fp, format);
 
                     e.Graphics.DrawString(cgstTA12.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, fp, format);
@@ -458,12 +458,12 @@ namespace SelleBex.Report
                 }
 
 
-                if (c9 != 0)
+                if (cgstAmt9 != 0)
                 {
 
                 
                     e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, fp += 25));
-                    decimal SGST0Tax = Convert.ToDecimal(t99);
+                    decimal SGST0Tax = Convert.ToDecimal(cgstTaxable9);
                     e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, fp, format);
 
                     e.Graphics.DrawString(cgstTA18.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, fp, format);
@@ -472,12 +472,12 @@ namespace SelleBex.Report
 
                 }
 
-                if (c14 != 0)
+                if (cgstAmt14 != 0)
                 {
 
                    
                     e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, fp += 25));
-                    decimal SGST0Tax = Convert.ToDecimal(t1144);
+                    decimal SGST0Tax = Convert.ToDecimal(cgstTaxable14);
                     e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, fp, format);
                     e.Graphics.DrawString(cgstTA28.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, fp, format);
                     e.Graphics.DrawString(cgstTA28.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, fp, format);
