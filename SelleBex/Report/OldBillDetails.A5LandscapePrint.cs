@@ -80,7 +80,7 @@ namespace SelleBex.Report
                     Font font = new Font("Cambria", 7, FontStyle.Bold);
                     // Measure width
                     float width = e.Graphics.MeasureString(doorno + ", " + address, font).Width;
-                    float xx = (e.PageBounds.Width - width) / 2;
+                    float textLeft = (e.PageBounds.Width - width) / 2;
 
                     int centerloc = 10;
                     e.Graphics.DrawString(doorno + ", " + address, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(centerloc, topmargin += 28));
@@ -90,7 +90,7 @@ namespace SelleBex.Report
                     Font font = new Font("Cambria", 7, FontStyle.Bold);
                     // Measure width
                     float width = e.Graphics.MeasureString(doorno, font).Width;
-                    float xx = (e.PageBounds.Width - width) / 2;
+                    float textLeft = (e.PageBounds.Width - width) / 2;
 
                     int centerloc = 10;
                     e.Graphics.DrawString(doorno, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(centerloc, topmargin += 28));
@@ -100,7 +100,7 @@ namespace SelleBex.Report
                     Font font = new Font("Cambria", 7, FontStyle.Bold);
                     // Measure width
                     float width = e.Graphics.MeasureString(address, font).Width;
-                    float xx = (e.PageBounds.Width - width) / 2;
+                    float textLeft = (e.PageBounds.Width - width) / 2;
                     int centerloc = 10;
                     e.Graphics.DrawString(address, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(centerloc, topmargin += 28));
                 }
@@ -109,7 +109,7 @@ namespace SelleBex.Report
                     Font font = new Font("Cambria", 7, FontStyle.Bold);
                     // Measure width
                     float width = e.Graphics.MeasureString(area2, font).Width;
-                    float xx = (e.PageBounds.Width - width) / 2;
+                    float textLeft = (e.PageBounds.Width - width) / 2;
                     int centerloc = 10;
                     e.Graphics.DrawString(area2, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(centerloc, topmargin += 17));
                 }
@@ -118,7 +118,7 @@ namespace SelleBex.Report
                     Font font = new Font("Cambria", 7, FontStyle.Bold);
                     // Measure width
                     float width = e.Graphics.MeasureString(place, font).Width;
-                    float xx = (e.PageBounds.Width - width) / 2;
+                    float textLeft = (e.PageBounds.Width - width) / 2;
                     int centerloc = 10;
                     e.Graphics.DrawString(place, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(centerloc, topmargin += 17));
                 }
@@ -127,7 +127,7 @@ namespace SelleBex.Report
                     Font font = new Font("Cambria", 7, FontStyle.Bold);
                     // Measure width
                     float width = e.Graphics.MeasureString("Contact :" + shopcontact, font).Width;
-                    float xx = (e.PageBounds.Width - width) / 2;
+                    float textLeft = (e.PageBounds.Width - width) / 2;
                     int centerloc = 10;
                     e.Graphics.DrawString("Contact :" + shopcontact, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(centerloc, topmargin += 17));
                 }
@@ -142,7 +142,7 @@ namespace SelleBex.Report
                     Font font = new Font("Cambria", 7, FontStyle.Bold);
                     // Measure width
                     float width = e.Graphics.MeasureString("GSTIN : " + gstno, font).Width;
-                    float xx = (e.PageBounds.Width - width) / 2;
+                    float textLeft = (e.PageBounds.Width - width) / 2;
                     int centerloc = 10;
                     e.Graphics.DrawString("GSTIN : " + gstno, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(centerloc, topmargin += 17));
                 }
@@ -155,7 +155,7 @@ namespace SelleBex.Report
                     Font font = new Font("Cambria", 7, FontStyle.Bold);
                     // Measure width
                     float width = e.Graphics.MeasureString(licenseno, font).Width;
-                    float xx = (e.PageBounds.Width - width) / 2;
+                    float textLeft = (e.PageBounds.Width - width) / 2;
                     int centerloc = 10;
                     e.Graphics.DrawString(licenseno, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(centerloc, topmargin += 17));
                 }
@@ -608,15 +608,15 @@ namespace SelleBex.Report
                     // first cell. rowSerial keeps counting across pages.
                     e.Graphics.DrawString(rowSerial.ToString(), new Font("Calibri", 7, FontStyle.Regular), Brushes.Black, new Point(10, rowcount));
 
-                    String it = SaleBill1_Grid.Rows[i].Cells["Item"].FormattedValue.ToString();
-                    int len = it.Length;
+                    String itemName = SaleBill1_Grid.Rows[i].Cells["Item"].FormattedValue.ToString();
+                    int len = itemName.Length;
 
                     Graphics gitm = e.Graphics;
-                    SizeF stringsitm = gitm.MeasureString(it,
+                    SizeF stringsitm = gitm.MeasureString(itemName,
                                               new Font(new FontFamily("Calibri"), 7,
                                               FontStyle.Bold),
                                               210);
-                    gitm.DrawString(it, new Font(new FontFamily("Calibri"), 7,
+                    gitm.DrawString(itemName, new Font(new FontFamily("Calibri"), 7,
                                               FontStyle.Bold), Brushes.Black,
                                                 new RectangleF(new PointF(57, rowcount),
                                                 stringsitm),

@@ -285,8 +285,8 @@ namespace SelleBex.Report
                     // For IGST the tax value is the sum of the IGST amounts per rate. Otherwise it
                     // is CGST doubled, which assumes SGST equals CGST. For example,
                     // a CGST of 45.00 prints 90.00.
-                    decimal ta = IGST_Check.Checked ? Convert.ToDecimal(IGST0_txt.Text) + Convert.ToDecimal(IGST5_txt.Text) + Convert.ToDecimal(IGST12_txt.Text) + Convert.ToDecimal(IGST18_txt.Text) + Convert.ToDecimal(IGST28_txt.Text) : Convert.ToDecimal(CGSTTot_txt.Text) * 2;
-                    e.Graphics.DrawString(ta.ToString("0.00"), new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 520, 740, format);
+                    decimal taxAmount = IGST_Check.Checked ? Convert.ToDecimal(IGST0_txt.Text) + Convert.ToDecimal(IGST5_txt.Text) + Convert.ToDecimal(IGST12_txt.Text) + Convert.ToDecimal(IGST18_txt.Text) + Convert.ToDecimal(IGST28_txt.Text) : Convert.ToDecimal(CGSTTot_txt.Text) * 2;
+                    e.Graphics.DrawString(taxAmount.ToString("0.00"), new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 520, 740, format);
                 }
                 e.Graphics.DrawString("SubTotal", new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(348, 680));
                 e.Graphics.DrawString(subtotal.ToString("0.00"), new System.Drawing.Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 520, 680, format);
@@ -353,17 +353,17 @@ namespace SelleBex.Report
 
                 // Item rows start at 255 and may go down to 640. The next row that would start
                 // past 640 moves to a new page instead.
-                int X = 255;
+                int rowY = 255;
                 while (m < SaleBill1_Grid.Rows.Count)
                 {
 
                     // The page ends here: HasMorePages asks for another call, and m keeps pointing
                     // at the row that did not fit. That row is printed first on the next page.
-                    if (X > 640)
+                    if (rowY > 640)
                     {
                         e.HasMorePages = true;
 
-                        X = 255;
+                        rowY = 255;
                         pgno = pgno + 1;
                         return;
                     }
@@ -408,39 +408,39 @@ namespace SelleBex.Report
                     String GSTAmt = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
                     RectangleF rectf = new RectangleF(10, 10, 200, 30);
 
-                    e.Graphics.DrawString(i.ToString(), new System.Drawing.Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, X));
+                    e.Graphics.DrawString(i.ToString(), new System.Drawing.Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, rowY));
 
                     int itemlenth = its.Length;
                     // The item name wraps within 220 wide. The HSN wraps within 60 wide.
                     SizeF sizee = e.Graphics.MeasureString(its, new Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Bold), 220);
-                    e.Graphics.DrawString(its, new Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new RectangleF(new PointF(40, X), sizee), StringFormat.GenericTypographic);
+                    e.Graphics.DrawString(its, new Font("Calibri", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new RectangleF(new PointF(40, rowY), sizee), StringFormat.GenericTypographic);
 
 
                     SizeF sizee1 = e.Graphics.MeasureString(itemhsn, new Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), 60);
-                    e.Graphics.DrawString(itemhsn, new Font("Calibri", 9, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, new RectangleF(new PointF(245, X), sizee1), StringFormat.GenericTypographic);
+                    e.Graphics.DrawString(itemhsn, new Font("Calibri", 9, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, new RectangleF(new PointF(245, rowY), sizee1), StringFormat.GenericTypographic);
 
 
-                    e.Graphics.DrawString(Qty, new System.Drawing.Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 340, X, format);
-                    e.Graphics.DrawString(Rate, new System.Drawing.Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 389, X, format);
-                    e.Graphics.DrawString(curdis, new System.Drawing.Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 430, X, format);
-                    e.Graphics.DrawString(GSTPer.ToString("0"), new System.Drawing.Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 460, X, format);
-                    e.Graphics.DrawString(GSTAmt, new System.Drawing.Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 525, X, format);
+                    e.Graphics.DrawString(Qty, new System.Drawing.Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 340, rowY, format);
+                    e.Graphics.DrawString(Rate, new System.Drawing.Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 389, rowY, format);
+                    e.Graphics.DrawString(curdis, new System.Drawing.Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 430, rowY, format);
+                    e.Graphics.DrawString(GSTPer.ToString("0"), new System.Drawing.Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 460, rowY, format);
+                    e.Graphics.DrawString(GSTAmt, new System.Drawing.Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 525, rowY, format);
 
                     // The row step is 25, plus 20 when the name is over 50 characters, or plus 30
                     // when it is over 130, to leave space for the wrapped lines. For example, a
-                    // 60-character name advances X by 45.
+                    // 60-character name advances rowY by 45.
                     if (itemlenth > 130)
                     {
-                        X = X + 30;
+                        rowY = rowY + 30;
                     }
 
                     else if (itemlenth > 50)
                     {
 
-                        X = X + 20;
+                        rowY = rowY + 20;
                     }
 
-                    X = X + 25;
+                    rowY = rowY + 25;
                     m++;
                     i++;
 

@@ -298,15 +298,15 @@ namespace SelleBex.Report
                     // Cell 1 is the selling rate. Convert.ToDecimal on the formatted text throws
                     // on an empty cell, which includes a new-row placeholder if the grid allows
                     // adding rows.
-                    decimal sp11 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[1].FormattedValue.ToString());
-                    string sp = sp11.ToString();
+                    decimal rateValue = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[1].FormattedValue.ToString());
+                    string rateText = rateValue.ToString();
 
                     // The numeric columns use the field format, which is presumably right-aligned,
                     // so these x values mark the right edge of each column.
-                    e.Graphics.DrawString(sp, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 195, position1, format);
+                    e.Graphics.DrawString(rateText, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 195, position1, format);
 
-                    decimal mr1 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrp"].FormattedValue.ToString());
-                    string mrp = mr1.ToString("0.00");
+                    decimal mrpValue = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrp"].FormattedValue.ToString());
+                    string mrp = mrpValue.ToString("0.00");
                     e.Graphics.DrawString(mrp, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 148, position1, format);
 
                     e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 220, position1, format);
@@ -316,7 +316,7 @@ namespace SelleBex.Report
                     // The line amount is recomputed as quantity times rate instead of using the
                     // stored Amount cell. Example: 3 × 12.50 prints 37.50, even if Amount holds a
                     // discounted figure.
-                    decimal am11 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * sp11;
+                    decimal am11 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * rateValue;
                     e.Graphics.DrawString(am11.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, position1, format);
 
                     int len = 0;
@@ -375,17 +375,17 @@ namespace SelleBex.Report
                         string hsn = read5["hsn"].ToString();
                     }
 
-                    decimal sp11 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[1].FormattedValue.ToString());
-                    string sp = sp11.ToString("0.00");
-                    e.Graphics.DrawString(sp, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, position1, format);
-                    decimal mr1 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrp"].FormattedValue.ToString());
-                    string mrp = mr1.ToString("0.00");
+                    decimal rateValue = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[1].FormattedValue.ToString());
+                    string rateText = rateValue.ToString("0.00");
+                    e.Graphics.DrawString(rateText, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, position1, format);
+                    decimal mrpValue = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrp"].FormattedValue.ToString());
+                    string mrp = mrpValue.ToString("0.00");
 
                     e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 135, position1, format);
                     string am = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
                     double a1 = Convert.ToDouble(am);
                     string am1 = a1.ToString("0.00");
-                    decimal am11 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * sp11;
+                    decimal am11 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * rateValue;
                     e.Graphics.DrawString(am11.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 270, position1, format);
 
                     int len = 0;
@@ -709,9 +709,9 @@ namespace SelleBex.Report
             decimal fin = Convert.ToDecimal(FinalAmount1_lbl.Text);
             Font DUPFont21 = new Font("Tahoma", 14, FontStyle.Bold);
             float fontwidth3 = e.Graphics.MeasureString("Total ₹: " + fin.ToString("0.00"), DUPFont21).Width;
-            float ss3 = (e.PageBounds.Width - fontwidth3) / 2f;
-            int sl3 = Convert.ToInt16(ss3);
-            e.Graphics.DrawString("Total ₹: " + fin.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(sl3, position1 = position1 + 33));
+            float totalLeft = (e.PageBounds.Width - fontwidth3) / 2f;
+            int totalX = Convert.ToInt16(totalLeft);
+            e.Graphics.DrawString("Total ₹: " + fin.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalX, position1 = position1 + 33));
 
 
 
