@@ -110,14 +110,14 @@ namespace SelleBex.Sales
         /// </summary>
         private void getcombo()
         {          
-            string get1 = "";
+            string billedTotal = "";
             string qry1 = "select sum(finalamount) from SalesRound_tbl where customerno=@customerno";
             SqlCommand cmd1 = new SqlCommand(qry1, DataBase.con);
             cmd1.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
             SqlDataReader rdr1 = cmd1.ExecuteReader();
             if (rdr1.Read())
             {
-                get1 = rdr1[0].ToString();
+                billedTotal = rdr1[0].ToString();
                 BillAmount_txt.Text = rdr1[0].ToString();
             }
 
@@ -130,66 +130,66 @@ namespace SelleBex.Sales
                 Contact_txt.Text = rdr[0].ToString();
             }
             
-            string get2 = "";
+            string paidTotal = "";
             string qry2 = "select sum(amount) from SalesPayment_tbl where customerno=@customerno";
             SqlCommand cmd2 = new SqlCommand(qry2, DataBase.con);
             cmd2.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
             SqlDataReader rdr2 = cmd2.ExecuteReader();
             if (rdr2.Read())
             {
-                get2 = rdr2[0].ToString();
+                paidTotal = rdr2[0].ToString();
                 PayAmount_txt.Text = rdr2[0].ToString();
             }                                   
 
-            string get4 = "";
+            string openingAmount = "";
             string qry4 = "select opnamnt from CustomerCard_tbl where cardno=@cardno";
             SqlCommand cmd4 = new SqlCommand(qry4, DataBase.con);
             cmd4.Parameters.AddWithValue("@cardno", CusNoTextBox2.Text);
             SqlDataReader rdr4 = cmd4.ExecuteReader();
             if (rdr4.Read())
             {
-                get4 = rdr4[0].ToString();
+                openingAmount = rdr4[0].ToString();
                 OpnBal_txt.Text = rdr4[0].ToString();
             }
 
-            string get5 = "";
+            string creditNoteTotal = "";
             string qry5 = "select sum(finalamount) from CreditNoteRound_tbl where customerno=@customerno";
             SqlCommand cmd5 = new SqlCommand(qry5, DataBase.con);
             cmd5.Parameters.AddWithValue("@customerno", CusNoTextBox2.Text);
             SqlDataReader rdr5 = cmd5.ExecuteReader();
             if (rdr5.Read())
             {
-                get5 = rdr5[0].ToString();
+                creditNoteTotal = rdr5[0].ToString();
                 DebitNote_txt.Text = rdr5[0].ToString();
             }
 
             // SUM over no rows returns NULL, which reads back as an empty string, so each total
             // defaults to "0" before the arithmetic.
-            if (get1 == "")
+            if (billedTotal == "")
             {
-                get1 = "0";
+                billedTotal = "0";
             }
-            if (get2 == "")
+            if (paidTotal == "")
             {
-                get2 = "0";
+                paidTotal = "0";
             }
-            if (get4 == "")
+            if (openingAmount == "")
             {
-                get4 = "0";
+                openingAmount = "0";
             }
            
 
-            if (get5 == "")
+            if (creditNoteTotal == "")
             {
-                get5 = "0";
+                creditNoteTotal = "0";
             }
 
             // Outstanding balance = total billed - total paid - total credit notes + opening
             // balance. Example: billed 5000, paid 3000, credit notes 200, opening 500 gives
             // 2300.00. The empty checks above turn a NULL SUM (no rows) into "0" so
             // Convert.ToDecimal does not throw.
-            decimal opnb = (Convert.ToDecimal(get1) - (Convert.ToDecimal(get2)) - (Convert.ToDecimal(get5)) + (Convert.ToDecimal(get4)) );
-            PrevBal_txt.Text = opnb.ToString("0.00");
+            decimal previousBalance = (Convert.ToDecimal(billedTotal) - (Convert.ToDecimal(paidTotal)) - (Convert.ToDecimal(creditNoteTotal)) + (Convert.ToDecimal(openingAmount)) );
+            PrevBal_txt.Text = previousBalance.ToString("0.00");
 
             // Marks a bill Paid once its remaining amount has dropped to zero or below. This runs
             // by customer name, not card number, matching how the payment loop in Save selects
@@ -318,7 +318,7 @@ namespace SelleBex.Sales
                                             getpaid = "0";
                                         }
 
-                                        string debbote = "";
+                                        string creditNoteTotal = "";
                                         string qry1d = "select sum(finalamount) from CreditNoteRound_tbl where cusname=@cusname and salesbillno=@billno";
                                         SqlCommand cmd1d = new SqlCommand(qry1d, DataBase.con);
                                         cmd1d.Parameters.AddWithValue("@cusname", Supplier_Combo.Text);
@@ -326,18 +326,18 @@ namespace SelleBex.Sales
                                         SqlDataReader rdr1d = cmd1d.ExecuteReader();
                                         if (rdr1d.Read())
                                         {
-                                            debbote = rdr1d[0].ToString();
+                                            creditNoteTotal = rdr1d[0].ToString();
                                         }
-                                        if (debbote == "")
+                                        if (creditNoteTotal == "")
                                         {
-                                            debbote = "0";
+                                            creditNoteTotal = "0";
                                         }
 
 
                                         // Outstanding on this bill = final amount - payments
                                         // already recorded against it - credit notes against it.
                                         // Example: final 1000, paid 400, credit 100 gives bal 600.
-                                        decimal bal = Convert.ToDecimal(getfinalamount) - (Convert.ToDecimal(getpaid)) - (Convert.ToDecimal(debbote));
+                                        decimal bal = Convert.ToDecimal(getfinalamount) - (Convert.ToDecimal(getpaid)) - (Convert.ToDecimal(creditNoteTotal));
 
                                         // If the remaining payment exceeds this bill's outstanding
                                         // amount, the bill is cleared in full and the rest moves
@@ -345,7 +345,7 @@ namespace SelleBex.Sales
                                         // and leaves 900.
                                         if (curamount > bal)
                                         {
-                                            decimal totpaid = Convert.ToDecimal(bal) + Convert.ToDecimal(getpaid) + Convert.ToDecimal(debbote);
+                                            decimal totpaid = Convert.ToDecimal(bal) + Convert.ToDecimal(getpaid) + Convert.ToDecimal(creditNoteTotal);
                                             curamount -= bal;
 
 
