@@ -31,7 +31,7 @@ namespace SelleBex.Sales
             ShopInfo();
             int y = 20;
 
-            PdfSharp.Drawing.XStringFormat x = PdfSharp.Drawing.XStringFormats.TopRight;
+            PdfSharp.Drawing.XStringFormat right = PdfSharp.Drawing.XStringFormats.TopRight;
             PdfSharp.Drawing.XStringFormat left = PdfSharp.Drawing.XStringFormats.TopLeft;
             // Each header line is drawn only when its text is non-empty, and y advances only when
             // a line is drawn, so hidden lines leave no gap. The shop name uses y=20 without
@@ -116,8 +116,8 @@ namespace SelleBex.Sales
             new PdfSharp.Drawing.XFont("Calibri", 10, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black,
             new PdfSharp.Drawing.XPoint(0, y = y + 13));
 
-            DateTime a = DateTime.Now;
-            string t = a.ToLongTimeString();
+            DateTime now = DateTime.Now;
+            string timeText = now.ToLongTimeString();
 
             string cusname = "";
             if (Customer_check.Checked)
@@ -160,10 +160,10 @@ namespace SelleBex.Sales
             i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
-                string x1 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                string hsnLookupName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string q1 = "select hsn from item_tbl where name=@name";
                 SqlCommand cm = new SqlCommand(q1, DataBase.con);
-                cm.Parameters.AddWithValue("@name", x1);
+                cm.Parameters.AddWithValue("@name", hsnLookupName);
                 SqlDataReader dr1 = cm.ExecuteReader();
                 if (dr1.Read())
                 {
@@ -173,18 +173,18 @@ namespace SelleBex.Sales
 
                 // Price, Amount and mrprate are parsed from formatted cell text. A blank or
                 // non-numeric cell throws and stops the whole print.
-                decimal dec1 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                string priceText = dec1.ToString("0.00");
+                decimal price = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
+                string priceText = price.ToString("0.00");
                 // With the TopRight format the x value is the right edge, so Rate, Qty, Amount and
                 // MRP end at 235, 200, 280 and 170, and the numbers line up on the right.
-                gfx.DrawString(priceText, new PdfSharp.Drawing.XFont("Calibri (Body)", 8), PdfSharp.Drawing.XBrushes.Black, 235, yrow, x);
+                gfx.DrawString(priceText, new PdfSharp.Drawing.XFont("Calibri (Body)", 8), PdfSharp.Drawing.XBrushes.Black, 235, yrow, right);
 
-                gfx.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 200, yrow, x);
+                gfx.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 200, yrow, right);
 
                 string amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                double d2 = Convert.ToDouble(amountText);
-                string amountFormatted = d2.ToString("0.00");
-                gfx.DrawString(amountFormatted, new PdfSharp.Drawing.XFont("Calibri (Body)", 8), PdfSharp.Drawing.XBrushes.Black, 280, yrow, x);
+                double amount = Convert.ToDouble(amountText);
+                string amountFormatted = amount.ToString("0.00");
+                gfx.DrawString(amountFormatted, new PdfSharp.Drawing.XFont("Calibri (Body)", 8), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
                 string itemName = "";
                 int itemlen = 0;
                 int xval = 0;
@@ -216,9 +216,9 @@ namespace SelleBex.Sales
                 // points less than English ones.
                 if (checkBox5.Checked)
                 {
-                    decimal dec2 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
-                    string mrp1 = dec2.ToString("0.00");
-                    gfx.DrawString(mrp1, new PdfSharp.Drawing.XFont("Calibri (Body)", 8), PdfSharp.Drawing.XBrushes.Black, 170, yrow, x);
+                    decimal mrp = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
+                    string mrp1 = mrp.ToString("0.00");
+                    gfx.DrawString(mrp1, new PdfSharp.Drawing.XFont("Calibri (Body)", 8), PdfSharp.Drawing.XBrushes.Black, 170, yrow, right);
                     if (fonttype == "English")
                     {
                         xval = 135;
@@ -309,8 +309,8 @@ namespace SelleBex.Sales
             string rateTotalText = rateTotal.ToString();
             decimal rateTotalValue = Convert.ToDecimal(rateTotalText);
 
-            string q1455 = "select * from GstSetting_tbl where type = 'Sales'";
-            SqlCommand cm42 = new SqlCommand(q1455, DataBase.con);
+            string gstSettingQuery = "select * from GstSetting_tbl where type = 'Sales'";
+            SqlCommand cm42 = new SqlCommand(gstSettingQuery, DataBase.con);
             SqlDataReader dr42 = cm42.ExecuteReader();
 
             string gstprint = "";
@@ -324,15 +324,15 @@ namespace SelleBex.Sales
             if (gstprint == "True")
             {
                 gfx.DrawString(rateTotalValue.ToString(), new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black,
-   280, yrow + 15, x);
+   280, yrow + 15, right);
 
                 // The jump of 45 leaves room between the quantity total line and the GST header
                 // row.
-                gfx.DrawString("TaxbleAmt", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 115, yrow = yrow + 45, x);
+                gfx.DrawString("TaxbleAmt", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 115, yrow = yrow + 45, right);
                 for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                 {
-                    gfx.DrawString("CGST", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 198, yrow, x);
-                    gfx.DrawString("SGST", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 280, yrow, x);
+                    gfx.DrawString("CGST", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 198, yrow, right);
+                    gfx.DrawString("SGST", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
                 }
 
                 // Buckets are keyed by the half rate stored per row: 2.5, 6, 9 and 14 print as
@@ -350,28 +350,28 @@ namespace SelleBex.Sales
                     // a message box shows for every such row and that row is left out of the
                     // breakdown, though it still counts in the column totals below. A null cell
                     // value throws here.
-                    string T5 = SaleBill1_Grid.Rows[row].Cells["sgstperc"].Value.ToString();
-                    if (T5 == "0")
+                    string gstRate = SaleBill1_Grid.Rows[row].Cells["sgstperc"].Value.ToString();
+                    if (gstRate == "0")
                     {
                         tsgst0 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
                         tsgst0per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
-                    else if (T5 == "2.5")
+                    else if (gstRate == "2.5")
                     {
                         tsgst25 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
                         tsgst25per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
-                    else if (T5 == "6")
+                    else if (gstRate == "6")
                     {
                         tsgst6 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
                         tsgst6per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
-                    else if (T5 == "9")
+                    else if (gstRate == "9")
                     {
                         tsgst9 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
                         tsgst9per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
-                    else if (T5 == "14")
+                    else if (gstRate == "14")
                     {
                         tsgst14 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
                         tsgst14per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
@@ -388,28 +388,28 @@ namespace SelleBex.Sales
 
                     // CGST is bucketed on its own rate cell, so a row whose CGST and SGST rates
                     // differ lands in different buckets for each tax.
-                    string T5 = SaleBill1_Grid.Rows[row].Cells["cgstperc"].Value.ToString();
-                    if (T5 == "0")
+                    string gstRate = SaleBill1_Grid.Rows[row].Cells["cgstperc"].Value.ToString();
+                    if (gstRate == "0")
                     {
                         tcgst0 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
                         tcgst0per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
-                    else if (T5 == "2.5")
+                    else if (gstRate == "2.5")
                     {
                         tcgst25 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
                         tcgst25per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
-                    else if (T5 == "6")
+                    else if (gstRate == "6")
                     {
                         tcgst6 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
                         tcgst6per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
-                    else if (T5 == "9")
+                    else if (gstRate == "9")
                     {
                         tcgst9 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
                         tcgst9per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
-                    else if (T5 == "14")
+                    else if (gstRate == "14")
                     {
                         tcgst14 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
                         tcgst14per += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
@@ -425,39 +425,39 @@ namespace SelleBex.Sales
                 if (tcgst0 != 0)
                 {
                     gfx.DrawString("SALES 0% ", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(10, yrow = yrow + 25));
-                    decimal d8 = Convert.ToDecimal(tcgst0per);
-                    gfx.DrawString(d8.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 110, yrow, x);
+                    decimal slabTaxable = Convert.ToDecimal(tcgst0per);
+                    gfx.DrawString(slabTaxable.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 110, yrow, right);
                     gfx.DrawString("0%", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(145, yrow), left);
 
-                    gfx.DrawString(tcgst0.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 198, yrow, x);
+                    gfx.DrawString(tcgst0.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 198, yrow, right);
                     gfx.DrawString("0%", new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(250, yrow), left);
-                    gfx.DrawString(tsgst0.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 280, yrow, x);
+                    gfx.DrawString(tsgst0.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
 
 
                 }
                 if (tcgst25 != 0)
                 {
                     gfx.DrawString("SALES 5% ", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(10, yrow = yrow + 25));
-                    decimal d8 = Convert.ToDecimal(tcgst25per);
-                    gfx.DrawString(d8.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 120, yrow, x);
+                    decimal slabTaxable = Convert.ToDecimal(tcgst25per);
+                    gfx.DrawString(slabTaxable.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 120, yrow, right);
                     gfx.DrawString("2.5%", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(145, yrow), left);
 
-                    gfx.DrawString(tcgst25.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 198, yrow, x);
+                    gfx.DrawString(tcgst25.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 198, yrow, right);
                     gfx.DrawString("2.5%", new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(220, yrow), left);
-                    gfx.DrawString(tsgst25.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 280, yrow, x);
+                    gfx.DrawString(tsgst25.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
 
 
                 }
                 if (tcgst6 != 0)
                 {
                     gfx.DrawString("SALES 12% ", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(10, yrow = yrow + 25));
-                    decimal d8 = Convert.ToDecimal(tcgst6per);
-                    gfx.DrawString(d8.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 120, yrow, x);
+                    decimal slabTaxable = Convert.ToDecimal(tcgst6per);
+                    gfx.DrawString(slabTaxable.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 120, yrow, right);
                     gfx.DrawString("6%", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(145, yrow), left);
 
-                    gfx.DrawString(tcgst6.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 198, yrow, x);
+                    gfx.DrawString(tcgst6.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 198, yrow, right);
                     gfx.DrawString("6%", new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(220, yrow), left);
-                    gfx.DrawString(tsgst6.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 280, yrow, x);
+                    gfx.DrawString(tsgst6.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
 
 
 
@@ -466,33 +466,33 @@ namespace SelleBex.Sales
                 if (tcgst9 != 0)
                 {
                     gfx.DrawString("SALES 18% ", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(10, yrow = yrow + 25));
-                    decimal d8 = Convert.ToDecimal(tcgst9per);
-                    gfx.DrawString(d8.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 120, yrow, x);
+                    decimal slabTaxable = Convert.ToDecimal(tcgst9per);
+                    gfx.DrawString(slabTaxable.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 120, yrow, right);
                     gfx.DrawString("9%", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(145, yrow), left);
 
-                    gfx.DrawString(tcgst9.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 198, yrow, x);
+                    gfx.DrawString(tcgst9.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 198, yrow, right);
                     gfx.DrawString("9%", new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(220, yrow), left);
-                    gfx.DrawString(tsgst9.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 280, yrow, x);
+                    gfx.DrawString(tsgst9.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
                 }
                 if (tcgst14 != 0)
                 {
                     gfx.DrawString("SALES 28% ", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(10, yrow = yrow + 25));
-                    decimal d8 = Convert.ToDecimal(tcgst14per);
-                    gfx.DrawString(d8.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 120, yrow, x);
+                    decimal slabTaxable = Convert.ToDecimal(tcgst14per);
+                    gfx.DrawString(slabTaxable.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 120, yrow, right);
                     gfx.DrawString("14%", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(145, yrow), left);
 
-                    gfx.DrawString(tcgst14.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 198, yrow, x);
+                    gfx.DrawString(tcgst14.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 198, yrow, right);
                     gfx.DrawString("14%", new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(220, yrow), left);
-                    gfx.DrawString(tsgst14.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 280, yrow, x);
+                    gfx.DrawString(tsgst14.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
 
 
 
                 }
                 // The dashes sit under the three right-aligned columns (120, 198, 280), so they
                 // need to move with those x values.
-                gfx.DrawString("----------", new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 120, yrow = yrow + 15, x);
-                gfx.DrawString("----------", new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 198, yrow, x);
-                gfx.DrawString("----------", new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 280, yrow, x);
+                gfx.DrawString("----------", new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 120, yrow = yrow + 15, right);
+                gfx.DrawString("----------", new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 198, yrow, right);
+                gfx.DrawString("----------", new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
 
                 // These totals sum every row regardless of rate, so they can differ from the sum
                 // of the printed rate lines when a row fell outside the known rates.
@@ -506,15 +506,15 @@ namespace SelleBex.Sales
                 {
                     tsg1 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
                 }
-                decimal teg = 0;
+                decimal taxableTotal = 0;
                 for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                 {
-                    teg += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
+                    taxableTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                 }
-                gfx.DrawString(teg.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 120, yrow = yrow + 15, x);
+                gfx.DrawString(taxableTotal.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 120, yrow = yrow + 15, right);
 
-                gfx.DrawString(tcg1.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 198, yrow, x);
-                gfx.DrawString(tsg1.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 280, yrow, x);
+                gfx.DrawString(tcg1.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 198, yrow, right);
+                gfx.DrawString(tsg1.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
             }
             else
             {
@@ -630,10 +630,10 @@ namespace SelleBex.Sales
 
 
             PdfSharp.Drawing.XFont fontc1 = new PdfSharp.Drawing.XFont("Calibri", 7, PdfSharp.Drawing.XFontStyle.Bold);
-            double cs01 = gfx.MeasureString("Technology Partner Velnomex - 1800 555 0100", fontc1).Width;
-            double st1 = (gfx.PageSize.Width - cs01) / 2;
+            double partnerWidth = gfx.MeasureString("Technology Partner Velnomex - 1800 555 0100", fontc1).Width;
+            double partnerX = (gfx.PageSize.Width - partnerWidth) / 2;
             gfx.DrawString("Technology Partner Velnomex - 1800 555 0100", new PdfSharp.Drawing.XFont("Calibri", 7, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black,
-             new PdfSharp.Drawing.XPoint(st1, yrow = yrow + 20));
+             new PdfSharp.Drawing.XPoint(partnerX, yrow = yrow + 20));
 
             // Resets the shared row index so the next call starts from the first grid row.
             i = 0;
