@@ -29,7 +29,7 @@ namespace SelleBex.Sales
 
             e.Graphics.DrawImage(img, 0, 0, img.Width, img.Height);
             int yoriginal = 0;
-            string st = "";
+            string shopNameWithLogo = "";
             string widths = "";
             string heights = "";
             int printwidth = 50;
@@ -39,7 +39,7 @@ namespace SelleBex.Sales
             if (reader9.Read())
             {
                 byte[] bytes = (byte[])reader9["Logo"];
-                st = reader9["Shopnamewithlogo"].ToString();
+                shopNameWithLogo = reader9["Shopnamewithlogo"].ToString();
                 widths = reader9["ImgWidth"].ToString();
                 heights = reader9["ImgHeight"].ToString();
                 // printwidth grows by the stored logo width from the first logo row only. With no
@@ -51,20 +51,20 @@ namespace SelleBex.Sales
                 }
                 // Centres the logo vertically in a 120-high header band. For example, ImgHeight 80
                 // gives (120 - 80) / 2 = 20, so the logo is drawn at y = 20.
-                float i1 = (float)(120 - float.Parse(heights)) / 2f;
-                int a = Convert.ToInt16(i1);
+                float logoTopExact = (float)(120 - float.Parse(heights)) / 2f;
+                int logoTop = Convert.ToInt16(logoTopExact);
                 System.Drawing.Image Image1 = logoimg;
-                e.Graphics.DrawImage(Image1, 10, a);
+                e.Graphics.DrawImage(Image1, 10, logoTop);
             }
             else
             {
                 // With no logo row, these values stand in, and no logo is drawn.
                 widths = "0";
                 heights = "0";
-                st = "No";
+                shopNameWithLogo = "No";
             }
             reader9.Close();
-            if (st == "Yes")
+            if (shopNameWithLogo == "Yes")
             {
             }
             else
