@@ -25,8 +25,8 @@ namespace SelleBex.Sales
             int jump = 200;
 
 
-            System.Drawing.Bitmap ss = Properties.Resources.RaldariaSR;
-            System.Drawing.Image imgs = ss;
+            System.Drawing.Bitmap resourceBitmap = Properties.Resources.RaldariaSR;
+            System.Drawing.Image imgs = resourceBitmap;
 
 
             e.Graphics.DrawString(shopname, new Font("Cambria", 14, FontStyle.Bold), Brushes.Black, new Point(150, 5));
@@ -77,26 +77,26 @@ namespace SelleBex.Sales
 
                 // Price, mrprate, Qty and Amount are drawn at fixed X positions with the shared
                 // format. These X values line up with the column headings above.
-                decimal dd = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
+                decimal rowPrice = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
 
-                string tt = dd.ToString("0.00");
+                string priceText = rowPrice.ToString("0.00");
                 // The Price column is drawn under the Amount heading position (340) and mrprate
                 // under Rate (280). The heading-to-value pairing depends on these coordinates, not
                 // on the cell names.
-                e.Graphics.DrawString(tt, new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 340, jump, format);
+                e.Graphics.DrawString(priceText, new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 340, jump, format);
 
-                decimal yy = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
-                string tt1 = yy.ToString("0.00");
+                decimal rowMrp = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
+                string mrpText = rowMrp.ToString("0.00");
 
-                e.Graphics.DrawString(tt1, new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 280, jump, format);
+                e.Graphics.DrawString(mrpText, new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 280, jump, format);
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 210, jump, format);
-                string s = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
+                string amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
                 // Amount is parsed as a double, unlike the decimal cells. It is only used for
                 // display to two places.
-                var d = Convert.ToDouble(s);
-                string tt2 = d.ToString("0.00");
+                var amount = Convert.ToDouble(amountText);
+                string amountFormatted = amount.ToString("0.00");
 
-                e.Graphics.DrawString(tt2, new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 400, jump, format);
+                e.Graphics.DrawString(amountFormatted, new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, 400, jump, format);
 
 
                 // English prints the grid name directly. Otherwise the local-language name from
@@ -565,8 +565,8 @@ namespace SelleBex.Sales
             // a decimal, or Convert.ToDecimal throws and printing stops.
             if (Discount1_txt.Text != "" && Discount1_txt.Text != "0" && Discount1_txt.Text != "0.00")
             {
-                decimal vvv = Convert.ToDecimal(Discount1_txt.Text);
-                e.Graphics.DrawString("Discount      -: " + vvv.ToString("0.00"), new System.Drawing.Font("Calibri", 12, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, jump = jump + 25));
+                decimal discount = Convert.ToDecimal(Discount1_txt.Text);
+                e.Graphics.DrawString("Discount      -: " + discount.ToString("0.00"), new System.Drawing.Font("Calibri", 12, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, jump = jump + 25));
 
             }
 
@@ -579,8 +579,8 @@ namespace SelleBex.Sales
 
             // The printed total is taken from the label text as it stands, not recomputed from the
             // grid, so it reflects whatever the form last calculated.
-            decimal rrr = Convert.ToDecimal(FinalAmount1_lbl.Text);
-            e.Graphics.DrawString("Total :" + rrr.ToString("0.00"), new System.Drawing.Font("Tahoma", 17, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(130, jump = jump + 30));
+            decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
+            e.Graphics.DrawString("Total :" + finalAmount.ToString("0.00"), new System.Drawing.Font("Tahoma", 17, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(130, jump = jump + 30));
 
 
 
