@@ -169,24 +169,24 @@ namespace SelleBex.Sales
                 Font warning2 = new Font("Calibri", 9, FontStyle.Bold);
                 float bstringofw = e.Graphics.MeasureString(area2, warning2).Width;
                 float bstringx = (e.PageSettings.PrintableArea.Width - bstringofw) / 2;
-                int ggb = Convert.ToInt16(bstringx);
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(ggb, y = y + 16));
+                int centredX = Convert.ToInt16(bstringx);
+                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(centredX, y = y + 16));
             }
             if (place != "")
             {
                 Font warning2 = new Font("Calibri", 9, FontStyle.Bold);
                 float bstringofw = e.Graphics.MeasureString(place, warning2).Width;
                 float bstringx = (e.PageSettings.PrintableArea.Width - bstringofw) / 2;
-                int ggb = Convert.ToInt16(bstringx);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(ggb, y = y + 16));
+                int centredX = Convert.ToInt16(bstringx);
+                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(centredX, y = y + 16));
             }
             if (shopcontact != "")
             {
                 Font warning2 = new Font("Calibri", 9, FontStyle.Bold);
                 float bstringofw = e.Graphics.MeasureString("Contact : " + shopcontact, warning2).Width;
                 float bstringx = (e.PageSettings.PrintableArea.Width - bstringofw) / 2;
-                int ggb = Convert.ToInt16(bstringx);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(ggb, y = y + 16));
+                int centredX = Convert.ToInt16(bstringx);
+                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(centredX, y = y + 16));
             }
             // The outer test is always true, since no string equals both "" and "0"; only the
             // inner test decides, and it skips an empty GSTIN or one that is "0".
@@ -197,8 +197,8 @@ namespace SelleBex.Sales
                     Font warning2 = new Font("Calibri", 9, FontStyle.Bold);
                     float bstringofw = e.Graphics.MeasureString("GSTIN : " + gstno, warning2).Width;
                     float bstringx = (e.PageSettings.PrintableArea.Width - bstringofw) / 2;
-                    int ggb = Convert.ToInt16(bstringx);
-                    e.Graphics.DrawString( "GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(ggb, y = y + 16));
+                    int centredX = Convert.ToInt16(bstringx);
+                    e.Graphics.DrawString( "GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(centredX, y = y + 16));
                 }
             }
             // Here the outer test does the filtering and the inner one is always true.
@@ -209,8 +209,8 @@ namespace SelleBex.Sales
                     Font warning2 = new Font("Calibri", 9, FontStyle.Bold);
                     float bstringofw = e.Graphics.MeasureString(licenseno, warning2).Width;
                     float bstringx = (e.PageSettings.PrintableArea.Width - bstringofw) / 2;
-                    int ggb = Convert.ToInt16(bstringx);
-                    e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(ggb, y = y + 16));
+                    int centredX = Convert.ToInt16(bstringx);
+                    e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(centredX, y = y + 16));
                 }
             }
 
@@ -292,8 +292,8 @@ namespace SelleBex.Sales
 
                 // FormattedValue is parsed back into a number, so a display format with currency
                 // symbols or grouping that does not match the current culture would throw here.
-                decimal dhfj = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                string price123 = dhfj.ToString("0.00");
+                decimal rowPrice = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
+                string price123 = rowPrice.ToString("0.00");
                 if (unwantedColumn.ContainsKey("Rate"))
                     e.Graphics.DrawString(price123, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, unwantedColumn["Rate"] + 37, llssgg, format);
 
@@ -312,10 +312,10 @@ namespace SelleBex.Sales
                 string amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
                 double amountValue = Convert.ToDouble(amountText);
                 string amountFormatted = amountValue.ToString("0.00");
-                decimal ff = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * dhfj;
+                decimal lineAmount = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * rowPrice;
 
                 if (unwantedColumn.ContainsKey("Amount"))
-                    e.Graphics.DrawString(ff.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, unwantedColumn["Amount"] + 40, llssgg, format);
+                    e.Graphics.DrawString(lineAmount.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, unwantedColumn["Amount"] + 40, llssgg, format);
 
                 // Only the item column moves the row down. Without an Item setting, or without an
                 // Item_tbl row matching the product name, every row prints at the same height on
@@ -359,7 +359,7 @@ namespace SelleBex.Sales
                     sr5.Close();
 
                 }
-                string jhgj = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
+                string discountPercText = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
 
                 string discountamt = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
                 decimal discountamt123 = 0;
@@ -371,7 +371,7 @@ namespace SelleBex.Sales
                     llssgg = llssgg - 2;
                     // The discount label is drawn at the Item column only when Item is shown.
                     if (unwantedColumn.ContainsKey("Item"))
-                        e.Graphics.DrawString("தள்ளுபடி: " + jhgj + "%", new Font("Calibri", 6, FontStyle.Regular), Brushes.Black, new Point(unwantedColumn["Item"], llssgg));
+                        e.Graphics.DrawString("தள்ளுபடி: " + discountPercText + "%", new Font("Calibri", 6, FontStyle.Regular), Brushes.Black, new Point(unwantedColumn["Item"], llssgg));
                     if (unwantedColumn.ContainsKey("Amount"))
                     {
                         e.Graphics.DrawString(discountamt123.ToString("0.00") + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, unwantedColumn["Amount"] + 40, llssgg, format);
@@ -389,22 +389,22 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("எண் : " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(3, llssgg + 15));
             // The totals are recomputed from the raw cell values rather than FormattedValue. A
             // null Qty, Price or mrprate converts to 0.
-            decimal qty = 0; decimal price = 0; decimal mrprate1 = 0;
+            decimal totalQty = 0; decimal rateTotal = 0; decimal mrpTotal = 0;
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
-                qty += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
-                price += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
-                mrprate1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                totalQty += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                rateTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                mrpTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
             }
             // These round trips through a string keep the same values.
-            string appenrecstoo = mrprate1.ToString();
-            decimal mrp66 = Convert.ToDecimal(appenrecstoo);
-            string totalqty123 = qty.ToString();
-            decimal qty123 = Convert.ToDecimal(totalqty123);
-            string fd = price.ToString();
-            decimal ff1 = Convert.ToDecimal(fd);
-            e.Graphics.DrawString("எடை : " + qty123.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(100, llssgg + 15));
-            e.Graphics.DrawString(ff1.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, llssgg + 15, format);
+            string mrpTotalText = mrpTotal.ToString();
+            decimal mrpTotalValue = Convert.ToDecimal(mrpTotalText);
+            string totalQtyText = totalQty.ToString();
+            decimal totalQtyValue = Convert.ToDecimal(totalQtyText);
+            string rateTotalText = rateTotal.ToString();
+            decimal rateTotalValue = Convert.ToDecimal(rateTotalText);
+            e.Graphics.DrawString("எடை : " + totalQtyValue.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(100, llssgg + 15));
+            e.Graphics.DrawString(rateTotalValue.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, llssgg + 15, format);
             string result123 = "";
             // Any tax method other than exactly "NonGst" prints the tax table.
             if (GstMethod_txt.Text == "NonGst")
@@ -441,8 +441,8 @@ namespace SelleBex.Sales
                     // value.
                     if (gst0taxableamt != 0)
                     {
-                        decimal fasfsaddd = Convert.ToDecimal(gst0taxableamt);
-                        if (fasfsaddd > 0)
+                        decimal zeroRateTaxable = Convert.ToDecimal(gst0taxableamt);
+                        if (zeroRateTaxable > 0)
                         {
                             e.Graphics.DrawString("IGST 0% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, llssgg = llssgg + 20));
                             e.Graphics.DrawString(IGST0_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 270, llssgg, format);
@@ -466,10 +466,10 @@ namespace SelleBex.Sales
                 // both the CGST and SGST columns.
                 if (Convert.ToDecimal(IGST5_txt.Text) != 0)
                 {
-                    decimal fasfs = Convert.ToDecimal(IGST5_txt.Text);
+                    decimal igst5 = Convert.ToDecimal(IGST5_txt.Text);
 
 
-                    if (fasfs > 0)
+                    if (igst5 > 0)
                     {
                         e.Graphics.DrawString("IGST 5% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, llssgg = llssgg + 20));
                         e.Graphics.DrawString(IGST5_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 270, llssgg, format);
@@ -488,8 +488,8 @@ namespace SelleBex.Sales
                 if (Convert.ToDecimal(IGST12_txt.Text) != 0)
                 {
 
-                    decimal fasfss = Convert.ToDecimal(IGST12_txt.Text);
-                    if (fasfss > 0)
+                    decimal igst12 = Convert.ToDecimal(IGST12_txt.Text);
+                    if (igst12 > 0)
                     {
                         e.Graphics.DrawString("IGST 12% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, llssgg = llssgg + 20));
                         e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 180, llssgg, format);
@@ -506,8 +506,8 @@ namespace SelleBex.Sales
                 }
                 if (Convert.ToDecimal(IGST18_txt.Text) != 0)
                 {
-                    decimal fasfsf = Convert.ToDecimal(IGST18_txt.Text);
-                    if (fasfsf > 0)
+                    decimal igst18 = Convert.ToDecimal(IGST18_txt.Text);
+                    if (igst18 > 0)
                     {
                         e.Graphics.DrawString("IGST 18% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, llssgg = llssgg + 20));
                         e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 180, llssgg, format);
@@ -524,8 +524,8 @@ namespace SelleBex.Sales
                 }
                 if (Convert.ToDecimal(IGST28_txt.Text) != 0)
                 {
-                    decimal fasfd = Convert.ToDecimal(IGST28_txt.Text);
-                    if (fasfd > 0)
+                    decimal igst28 = Convert.ToDecimal(IGST28_txt.Text);
+                    if (igst28 > 0)
                     {
                         e.Graphics.DrawString("IGST 28% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, llssgg = llssgg + 20));
                         e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 180, llssgg, format);
@@ -570,7 +570,7 @@ namespace SelleBex.Sales
             }
             // The saving is the MRP total minus the selling total over all rows. For example, MRP
             // 120 against Price 100 gives a saving of 20.00.
-            decimal saving = Convert.ToDecimal(mrprate1) - Convert.ToDecimal(price);
+            decimal saving = Convert.ToDecimal(mrpTotal) - Convert.ToDecimal(rateTotal);
 
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, llssgg = llssgg + 25));
 
@@ -667,10 +667,10 @@ namespace SelleBex.Sales
                 Font warning3 = new Font("Calibri", 8, FontStyle.Bold);
                 float bstringofw3 = e.Graphics.MeasureString("Scan here to pay", warning3).Width;
                 float bstringx3 = (e.PageSettings.PrintableArea.Width - bstringofw3) / 2;
-                int ggb = Convert.ToInt16(bstringx3);
+                int centredX = Convert.ToInt16(bstringx3);
                 // The caption is measured at size 8 but drawn at size 7, so it sits slightly right
                 // of centre, plus the extra 3.
-                e.Graphics.DrawString("Scan here to pay", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(ggb + 3, llssgg = llssgg + 33));
+                e.Graphics.DrawString("Scan here to pay", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(centredX + 3, llssgg = llssgg + 33));
 
                 QRCodeGenerator qrGeneratore = new QRCodeGenerator();
                 QRCodeData qrCodeDatae = qrGeneratore.CreateQrCode($"upi://pay?pa={upi}&pn={MerchantName}&am={total.ToString()}&cu=INR", QRCodeGenerator.ECCLevel.Q);
