@@ -26,12 +26,12 @@ namespace SelleBex.Sales
                 {
                     // Value.ToString() throws on a null cell; only empty strings are replaced with
                     // "0".
-                    string mrp = SaleBill1_Grid.Rows[x].Cells["Price"].Value.ToString();
+                    string price = SaleBill1_Grid.Rows[x].Cells["Price"].Value.ToString();
                     string qty = SaleBill1_Grid.Rows[x].Cells["Qty"].Value.ToString();
                     string pur = SaleBill1_Grid.Rows[x].Cells["purprice"].Value.ToString();
-                    if (mrp == "")
+                    if (price == "")
                     {
-                        mrp = "0";
+                        price = "0";
                     }
                     if (qty == "")
                     {
@@ -42,8 +42,8 @@ namespace SelleBex.Sales
                         pur = "0";
                     }
 
-                    decimal s = Convert.ToDecimal(mrp);
-                    decimal amount = s * Convert.ToDecimal(qty);
+                    decimal salePrice = Convert.ToDecimal(price);
+                    decimal amount = salePrice * Convert.ToDecimal(qty);
 
                     decimal purchasePrice = Convert.ToDecimal(pur);
                     decimal amount1 = purchasePrice * Convert.ToDecimal(qty);
@@ -71,7 +71,7 @@ namespace SelleBex.Sales
                     {
                         Discount1_txt.Text = "0";
                     }
-                    decimal val = 0;
+                    decimal discountBase = 0;
                     // With GST included, the discount percentage is based on the sum of line
                     // Amounts; otherwise it uses the taxable total.
                     if (gstmethod == "IncludeGst")
@@ -81,19 +81,19 @@ namespace SelleBex.Sales
                         {
                             sum += Convert.ToDecimal(SaleBill1_Grid.Rows[x].Cells["Amount"].Value);
                         }
-                        string value1 = sum.ToString();
-                        val = Convert.ToDecimal(value1);
+                        string amountSumText = sum.ToString();
+                        discountBase = Convert.ToDecimal(amountSumText);
                     }
                     else
                     {
-                        val = Convert.ToDecimal(TotTaxable_txt.Text);
+                        discountBase = Convert.ToDecimal(TotTaxable_txt.Text);
                     }
 
-                    decimal tg = Convert.ToDecimal(Discount1_txt.Text) * 100;
+                    decimal discountTimes100 = Convert.ToDecimal(Discount1_txt.Text) * 100;
                     // A zero base (empty bill or zero taxable) throws DivideByZeroException, which
                     // the catch below reports. Example: discount 25 on base 500 gives 5.00%.
-                    decimal val2 = tg / Convert.ToDecimal(val);
-                    DiscountPerc_txt.Text = val2.ToString("0.00");
+                    decimal discountPerc = discountTimes100 / Convert.ToDecimal(discountBase);
+                    DiscountPerc_txt.Text = discountPerc.ToString("0.00");
                     // The percentage must be in DiscountPerc_txt before Discperc() runs, and
                     // NetAmount1_txt is read only after it returns.
                     Discperc();
@@ -133,12 +133,12 @@ namespace SelleBex.Sales
             {
                 Paid1_txt.Text = "0";
             }
-            decimal val = Convert.ToDecimal(NetAmount1_txt.Text);
-            decimal val1 = Convert.ToDecimal(Paid1_txt.Text);
+            decimal netAmount = Convert.ToDecimal(NetAmount1_txt.Text);
+            decimal paid = Convert.ToDecimal(Paid1_txt.Text);
 
             // Paying more than the net amount is rejected and both fields are cleared so the user
             // must enter them again.
-            if (val1 > val)
+            if (paid > netAmount)
             {
                 MessageBox.Show("Kindly check your paid amount...", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Paid1_txt.Focus();
@@ -147,9 +147,9 @@ namespace SelleBex.Sales
             }
             else
             {
-                decimal val2 = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(Paid1_txt.Text);
+                decimal remaining = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(Paid1_txt.Text);
                 // Any outstanding balance switches the pay type to Credit unless it is "Other".
-                if (val2 != 0)
+                if (remaining != 0)
                 {
                     if (PayType_combo.Text == "Other")
                     {
@@ -161,8 +161,8 @@ namespace SelleBex.Sales
                 }
                 // Paid and remaining are written back with two decimals only after the check
                 // passes, so Paid1_txt is always at or below the net amount here.
-                Paid1_txt.Text = val1.ToString("0.00");
-                Remaining1_txt.Text = val2.ToString("0.00");
+                Paid1_txt.Text = paid.ToString("0.00");
+                Remaining1_txt.Text = remaining.ToString("0.00");
             }
             Save1_btn.Focus();
         }
@@ -186,7 +186,7 @@ namespace SelleBex.Sales
                     if (del == DialogResult.Yes)
                     {
                         int index = datagrid.Index;
-                        string value = SaleBill1_Grid.Rows[index].Cells["ProductName"].Value.ToString();
+                        string productName = SaleBill1_Grid.Rows[index].Cells["ProductName"].Value.ToString();
                         string sid = SaleBill1_Grid.Rows[index].Cells["id"].Value.ToString();
 
                         // An empty id means the line has no TempSalesDetails_tbl row, so only the
@@ -208,7 +208,7 @@ namespace SelleBex.Sales
                         // A null system name is sent as DBNull; in SQL "system = NULL" never
                         // matches, so no PreSalesDetails_tbl row is deleted in that case.
                         cmd1.Parameters.AddWithValue("@system", (object)systemname ?? DBNull.Value);
-                        cmd1.Parameters.AddWithValue("@prodname", value);
+                        cmd1.Parameters.AddWithValue("@prodname", productName);
                         cmd1.ExecuteNonQuery();
 
 
@@ -217,27 +217,27 @@ namespace SelleBex.Sales
                         SaleBill1_Grid.Rows.RemoveAt(datagrid.Index);
 
 
-                        int val2 = SaleBill1_Grid.Rows.Count;
-                        NoOfItem1_lbl.Text = val2.ToString();
+                        int rowCount = SaleBill1_Grid.Rows.Count;
+                        NoOfItem1_lbl.Text = rowCount.ToString();
 
                         decimal sum = 0;
                         for (int x = 0; x < SaleBill1_Grid.Rows.Count; x++)
                         {
                             sum += Convert.ToDecimal(SaleBill1_Grid.Rows[x].Cells["Qty"].Value);
                         }
-                        string value1 = sum.ToString();
-                        decimal val1 = Convert.ToDecimal(value1);
-                        TotQty_txt.Text = val1.ToString("0.00");
+                        string totalQtyText = sum.ToString();
+                        decimal totalQty = Convert.ToDecimal(totalQtyText);
+                        TotQty_txt.Text = totalQty.ToString("0.00");
 
                         decimal sum1 = 0;
                         for (int x1 = 0; x1 < SaleBill1_Grid.Rows.Count; x1++)
                         {
                             sum1 += Convert.ToDecimal(SaleBill1_Grid.Rows[x1].Cells["taxable"].Value);
                         }
-                        string value2 = sum1.ToString();
-                        decimal val3 = Convert.ToDecimal(value2);
-                        TotTaxable_txt.Text = val3.ToString("0.00");
-                        FinalTaxable_txt.Text = val3.ToString("0.00");
+                        string taxableText = sum1.ToString();
+                        decimal taxableTotal = Convert.ToDecimal(taxableText);
+                        TotTaxable_txt.Text = taxableTotal.ToString("0.00");
+                        FinalTaxable_txt.Text = taxableTotal.ToString("0.00");
 
                         // Removing a line clears any discount, because the entered amount and
                         // percentage no longer match the new taxable total.
@@ -249,27 +249,27 @@ namespace SelleBex.Sales
                         {
                             sum2 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
                         }
-                        string value3 = sum2.ToString();
-                        decimal val4 = Convert.ToDecimal(value3);
-                        SGSTTot_txt.Text = val4.ToString("0.00");
+                        string sgstText = sum2.ToString();
+                        decimal sgstTotal = Convert.ToDecimal(sgstText);
+                        SGSTTot_txt.Text = sgstTotal.ToString("0.00");
 
                         decimal sum3 = 0;
                         for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                         {
                             sum3 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
                         }
-                        string value4 = sum3.ToString();
-                        decimal val5 = Convert.ToDecimal(value4);
-                        CGSTTot_txt.Text = val5.ToString("0.00");
+                        string cgstText = sum3.ToString();
+                        decimal cgstTotal = Convert.ToDecimal(cgstText);
+                        CGSTTot_txt.Text = cgstTotal.ToString("0.00");
 
                         decimal sum4 = 0;
                         for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                         {
                             sum4 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["igstamount"].Value);
                         }
-                        string value5 = sum4.ToString();
-                        decimal val6 = Convert.ToDecimal(value5);
-                        TotIgst_txt.Text = val6.ToString("0.00");
+                        string igstText = sum4.ToString();
+                        decimal igstTotal = Convert.ToDecimal(igstText);
+                        TotIgst_txt.Text = igstTotal.ToString("0.00");
 
                         if (SubTotal1_txt.Text == "")
                         {
@@ -280,31 +280,31 @@ namespace SelleBex.Sales
                         {
                             sum5 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Amount"].Value);
                         }
-                        string value6 = sum5.ToString();
-                        decimal val7 = Convert.ToDecimal(value6);
-                        SubTotal1_txt.Text = val7.ToString("0.00");
+                        string subTotalText = sum5.ToString();
+                        decimal subTotal = Convert.ToDecimal(subTotalText);
+                        SubTotal1_txt.Text = subTotal.ToString("0.00");
                         // NetAmount1_txt holds the subtotal formatted with "0", so the round-off
                         // below is the rounded value minus the exact sum; e.g. 152.60 becomes
                         // "153" and the round-off is 0.40.
-                        NetAmount1_txt.Text = val7.ToString("0");
-                        FinalAmount1_lbl.Text = val7.ToString("0");
-                        tabPage1.Text = "SaleBill-1 : " + val7.ToString("0");
+                        NetAmount1_txt.Text = subTotal.ToString("0");
+                        FinalAmount1_lbl.Text = subTotal.ToString("0");
+                        tabPage1.Text = "SaleBill-1 : " + subTotal.ToString("0");
 
                         // This must read NetAmount1_txt after it is set above, otherwise the
                         // round-off would use the net amount from before the delete.
-                        decimal val8 = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(val7);
-                        RoundOff1_txt.Text = val8.ToString("0.00");
+                        decimal roundOff = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(subTotal);
+                        RoundOff1_txt.Text = roundOff.ToString("0.00");
 
                         // The credit and paid split is redone from the new rounded total, so a
                         // partial payment entered earlier is overwritten.
                         if (PayType_combo.Text == "Credit")
                         {
                             Paid1_txt.Text = "0";
-                            Remaining1_txt.Text = val7.ToString("0");
+                            Remaining1_txt.Text = subTotal.ToString("0");
                         }
                         else
                         {
-                            Paid1_txt.Text = val7.ToString("0");
+                            Paid1_txt.Text = subTotal.ToString("0");
                             Remaining1_txt.Text = "0";
                         }
 
