@@ -22,11 +22,11 @@ namespace SelleBex.Sales
             // line goes 20 below it.
             if (shopnameE != "")
             {
-                Font myFonta = new Font("Cambria", 14, FontStyle.Bold); SizeF x1 = e.Graphics.MeasureString(shopnameE, myFonta);
+                Font myFonta = new Font("Cambria", 14, FontStyle.Bold); SizeF shopNameSize = e.Graphics.MeasureString(shopnameE, myFonta);
                 // Each header line is centred: x = (printable width − text width) / 2. For
                 // example, with a width of 583 and text of 200, x is 191. Convert.ToInt16 throws
                 // if the result is outside the short range.
-                float leftMarginS = (e.PageSettings.PrintableArea.Width - x1.Width) / 2;
+                float leftMarginS = (e.PageSettings.PrintableArea.Width - shopNameSize.Width) / 2;
                 int starS = Convert.ToInt16(leftMarginS);
                 e.Graphics.DrawString(shopnameE, new Font("Cambria", 14, FontStyle.Bold), Brushes.Black, new Point(starS, ((top)) + 0));
             }
@@ -120,24 +120,24 @@ namespace SelleBex.Sales
             // The date is parsed back from the picker's display text, so the text must read as a
             // valid date in the current culture.
             DateTime dt = Convert.ToDateTime(dateTimePicker1.Text);
-            string d2 = dt.ToString("dd/MM/yyyy");
-            e.Graphics.DrawString("Date : " + d2, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(405, 165));
+            string dateText = dt.ToString("dd/MM/yyyy");
+            e.Graphics.DrawString("Date : " + dateText, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(405, 165));
             // The time printed is the moment the page is rendered, not the date on the bill. Each
             // page can therefore show a different time.
             e.Graphics.DrawString("Time : " + System.DateTime.Now.ToString("hh:mm:ss tt"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(405, 185));
            
             e.Graphics.DrawString("No.Of.Items : " + NoOfItem1_lbl.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(20, 676));
 
-            decimal sq = 0;
+            decimal totalQty = 0;
 
             // Total quantity is added up over every grid row, not just the rows on this page, so
             // each page shows the same total.
             for (int ss = 0; ss < SaleBill1_Grid.Rows.Count; ss++)
             {
-                sq += Convert.ToDecimal(SaleBill1_Grid.Rows[ss].Cells["Qty"].Value);
+                totalQty += Convert.ToDecimal(SaleBill1_Grid.Rows[ss].Cells["Qty"].Value);
             }
 
-            string qty = sq.ToString();
+            string qty = totalQty.ToString();
             decimal totqty = Convert.ToDecimal(qty);
 
             e.Graphics.DrawString("Total Qty : " + totqty.ToString("0.00"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(250, 676));

@@ -333,12 +333,12 @@ namespace SelleBex.Sales
 
                 decimal Price1 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
 
-                string asd = (Price1).ToString("0.00");
+                string priceText = (Price1).ToString("0.00");
 
 
 
                 if (columnPositions.ContainsKey("Rate"))
-                e.Graphics.DrawString(asd, new Font("Calibri (Body)", 7, FontStyle.Regular),
+                e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 7, FontStyle.Regular),
                 Brushes.Black, (float)(columnPositions["Rate"] + 27), ypos, format);
 
 
@@ -446,26 +446,26 @@ namespace SelleBex.Sales
 
             }
 
-            string obd = Beforediscount.ToString();
+            string beforeDiscountText = Beforediscount.ToString();
 
-            decimal beforediscount1 = Convert.ToDecimal(obd);
+            decimal beforediscount1 = Convert.ToDecimal(beforeDiscountText);
 
-            string oli = Qtytotal.ToString();
+            string qtyTotalText = Qtytotal.ToString();
 
-            decimal result = Convert.ToDecimal(oli);
+            decimal qtyTotalValue = Convert.ToDecimal(qtyTotalText);
 
-            string lio = pricetotal.ToString();
+            string priceTotalText = pricetotal.ToString();
 
-            decimal result1 = Convert.ToDecimal(lio);
+            decimal priceTotalValue = Convert.ToDecimal(priceTotalText);
 
 
-            e.Graphics.DrawString("Qty : " + result.ToString(),
+            e.Graphics.DrawString("Qty : " + qtyTotalValue.ToString(),
 
                    new Font("Calibri", 10, FontStyle.Bold),
 
                     Brushes.Black, new Point(100, ypos + 15));
 
-            e.Graphics.DrawString(result1.ToString("0.00"),
+            e.Graphics.DrawString(priceTotalValue.ToString("0.00"),
 
                    new Font("Calibri", 10, FontStyle.Bold),
                     Brushes.Black, 270, ypos + 15, format);
