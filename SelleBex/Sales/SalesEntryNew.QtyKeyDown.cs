@@ -14,7 +14,7 @@ namespace SelleBex.Sales
         {
             if (e.KeyCode == Keys.Return)
             {
-                string g = "";
+                string stockCheck = "";
                 string q2 = "select * from Permissions_tbl ";
                 SqlCommand cmd = new SqlCommand(q2, DataBase.con);
                 SqlDataReader dr = cmd.ExecuteReader();
@@ -22,9 +22,9 @@ namespace SelleBex.Sales
                 {
                     // Only the first row of Permissions_tbl is read, and its second column must be
                     // exactly "true" (lowercase) for stock checking to run.
-                    g = dr[1].ToString();
+                    stockCheck = dr[1].ToString();
                     dr.Close();
-                    if (g == "true")
+                    if (stockCheck == "true")
                     {
                         try
                         {
@@ -46,15 +46,15 @@ namespace SelleBex.Sales
                                         // stock check.
                                         Qty1_txt.Text = "0";
                                     }
-                                    string g1 = dr1["qty"].ToString();
+                                    string stockText = dr1["qty"].ToString();
                                     dr1.Close();
-                                    double b3 = Convert.ToDouble(g1);
-                                    double b1 = Convert.ToDouble(Qty1_txt.Text);
+                                    double stock = Convert.ToDouble(stockText);
+                                    double requestedQty = Convert.ToDouble(Qty1_txt.Text);
                                     // A quantity equal to the stock is accepted; only a quantity
                                     // above it is refused.
-                                    if (b3 < b1)
+                                    if (stock < requestedQty)
                                     {
-                                        MessageBox.Show("Available Stock Only - " + b3 + " , Kindly Add Stock..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                        MessageBox.Show("Available Stock Only - " + stock + " , Kindly Add Stock..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                         // Clearing the quantity makes the amount step below set
                                         // the amount to 0.00, so a rejected quantity leaves no
                                         // line amount.
@@ -90,14 +90,14 @@ namespace SelleBex.Sales
                     }
                     // Both fields are parsed with the current culture; for example, 12.50 × 3
                     // gives 37.50.
-                    double p4, q4;
-                    if (!double.TryParse(UnitPrice1_txt.Text, out p4) || !double.TryParse(Qty1_txt.Text, out q4))
+                    double unitPrice, qty;
+                    if (!double.TryParse(UnitPrice1_txt.Text, out unitPrice) || !double.TryParse(Qty1_txt.Text, out qty))
                     {
                         MessageBox.Show("Kindly Enter Valid Unit Price and Quantity..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    double b4 = p4 * q4;
-                    Amount1_txt.Text = b4.ToString("0.00");
+                    double amount = unitPrice * qty;
+                    Amount1_txt.Text = amount.ToString("0.00");
                     Add1_btn.Focus();
                 }
             }
