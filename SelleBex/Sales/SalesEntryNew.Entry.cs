@@ -506,13 +506,13 @@ namespace SelleBex.Sales
                     discperc = Convert.ToDecimal(same.Cells["Discountperc"].Value);
                 }
 
-                string x = "";
+                string hsn = "";
                 SqlCommand cmditm = new SqlCommand("select hsn from Item_tbl where name=@name", DataBase.con);
                 cmditm.Parameters.AddWithValue("@name", getprod);
                 SqlDataReader dritm = cmditm.ExecuteReader();
                 if (dritm.Read())
                 {
-                    x = dritm["hsn"].ToString();
+                    hsn = dritm["hsn"].ToString();
                 }
                 if (mrp == "")
                 {
@@ -561,7 +561,7 @@ namespace SelleBex.Sales
                     discperc.ToString("0.##"), discperc.ToString("0.##"), discamt.ToString("0.00"), taxable.ToString("0.00"),
                     cgstp.ToString("0.##"), cgsta.ToString("0.00"), sgstp.ToString("0.##"), sgsta.ToString("0.00"),
                     igstp.ToString("0.##"), igsta.ToString("0.00"), cessp.ToString("0.##"), cessa.ToString("0.00"), amount.ToString("0.00"),
-                    x, getbatch, expdts, 0, "", getbatchid
+                    hsn, getbatch, expdts, 0, "", getbatchid
                 };
                 // The whole line is written at once with the grid's edit handling (which works out
                 // one edited cell) kept out; the totals are rebuilt below.
@@ -922,9 +922,9 @@ namespace SelleBex.Sales
                 {
                     RoundOff1_txt.Text = "0";
                 }
-                decimal d = Convert.ToDecimal(SubTotal1_txt.Text) + Convert.ToDecimal(RoundOff1_txt.Text);
-                NetAmount1_txt.Text = d.ToString("0.00");
-                FinalAmount1_lbl.Text = d.ToString("0.00");
+                decimal netAmount = Convert.ToDecimal(SubTotal1_txt.Text) + Convert.ToDecimal(RoundOff1_txt.Text);
+                NetAmount1_txt.Text = netAmount.ToString("0.00");
+                FinalAmount1_lbl.Text = netAmount.ToString("0.00");
                 if (PayType_combo.Text == "Credit")
                 {
                     Paid1_txt.Text = "0";
