@@ -662,9 +662,9 @@ namespace SelleBex.Sales
                 {
                     continue;
                 }
-                Font f = headerLine == shopnameE ? head : new Font("Calibri", 11f, FontStyle.Bold);
-                float w = g.MeasureString(headerLine, f).Width;
-                g.DrawString(headerLine, f, Brushes.Black, Math.Max(0, (width - w) / 2f), y);
+                Font headerFont = headerLine == shopnameE ? head : new Font("Calibri", 11f, FontStyle.Bold);
+                float headerWidth = g.MeasureString(headerLine, headerFont).Width;
+                g.DrawString(headerLine, headerFont, Brushes.Black, Math.Max(0, (width - headerWidth) / 2f), y);
                 y += headerLine == shopnameE ? 26 : 16;
             }
             g.DrawString(line, bold, Brushes.Black, 0, y += 4);
@@ -695,13 +695,13 @@ namespace SelleBex.Sales
                     name = rdr[0].ToString();
                 }
                 rdr.Close();
-                decimal q = cellnum(row, "Qty");
-                qtytotal += q;
-                mrptotal += cellnum(row, "mrprate") * q;
+                decimal qty = cellnum(row, "Qty");
+                qtytotal += qty;
+                mrptotal += cellnum(row, "mrprate") * qty;
                 g.DrawString(name, body, Brushes.Black, 5, y += 16);
                 y += 14;
                 g.DrawString(cellnum(row, "mrprate").ToString("0.00"), body, Brushes.Black, 185, y, right);
-                g.DrawString(q.ToString("0.##"), body, Brushes.Black, 225, y, right);
+                g.DrawString(qty.ToString("0.##"), body, Brushes.Black, 225, y, right);
                 g.DrawString(cellnum(row, "Price").ToString("0.00"), body, Brushes.Black, 280, y, right);
                 g.DrawString(cellnum(row, "Amount").ToString("0.00"), body, Brushes.Black, 340, y, right);
             }
