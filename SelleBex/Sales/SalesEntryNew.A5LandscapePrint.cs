@@ -228,8 +228,8 @@ namespace SelleBex.Sales
 
             }
 
-            string Datedfgdfg = Convert.ToDateTime(dateTimePicker1.Text).ToString("dd/MM/yyyy");
-            e.Graphics.DrawString("Inv. Date  : " + Datedfgdfg + "", new Font("tahoma", 8, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(630, 50));
+            string invoiceDate = Convert.ToDateTime(dateTimePicker1.Text).ToString("dd/MM/yyyy");
+            e.Graphics.DrawString("Inv. Date  : " + invoiceDate + "", new Font("tahoma", 8, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(630, 50));
             // The time is the moment of printing, not the sale time, so a reprint shows a
             // different time.
             e.Graphics.DrawString("Inv. Time  : " + DateTime.Now.ToString("h:mm tt"), new Font("tahoma", 8, System.Drawing.FontStyle.Regular), Brushes.Black, new Point(630, 70));
@@ -275,10 +275,10 @@ namespace SelleBex.Sales
             decimal totalsdiscountamount = Convert.ToDecimal(row_index_valuediscount);
 
 
-            int value = 368;
+            int itemCountTop = 368;
 
 
-            e.Graphics.DrawString("" + NoOfItem1_lbl.Text + "", new Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(10, value));
+            e.Graphics.DrawString("" + NoOfItem1_lbl.Text + "", new Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(10, itemCountTop));
 
             e.Graphics.DrawString(TotQty_txt.Text, new Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(485, 368), format);
 
@@ -374,30 +374,30 @@ namespace SelleBex.Sales
             {
                 // The bucket variable names do not match the rates they hold. The "5" bucket holds
                 // 6%, the "6" bucket holds 9%, and the "9" bucket holds 14%.
-                var caluL = SaleBill1_Grid.Rows[i2].Cells["sgstperc"].Value.ToString();
-                if (caluL == "0")
+                var sgstRate = SaleBill1_Grid.Rows[i2].Cells["sgstperc"].Value.ToString();
+                if (sgstRate == "0")
                 {
                     sumofsgst0 = sumofsgst0 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["sgstamount"].Value);
                     sumoftaxble0 = sumoftaxble0 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["taxable"].Value);
                 }
-                else if (caluL == "2.5")
+                else if (sgstRate == "2.5")
                 {
                     sumofsgst2 = sumofsgst2 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["sgstamount"].Value);
                     sumoftaxble2 = sumoftaxble2 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["taxable"].Value);
                 }
-                else if (caluL == "6")
+                else if (sgstRate == "6")
                 {
                     sumofsgst5 = sumofsgst5 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["sgstamount"].Value);
                     sumoftaxble5 = sumoftaxble5 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["taxable"].Value);
 
                 }
-                else if (caluL == "9")
+                else if (sgstRate == "9")
                 {
                     sumofsgst6 = sumofsgst6 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["sgstamount"].Value);
                     sumoftaxble6 = sumoftaxble6 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["taxable"].Value);
 
                 }
-                else if (caluL == "14")
+                else if (sgstRate == "14")
                 {
                     sumofsgst9 = sumofsgst9 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["sgstamount"].Value);
                     sumoftaxble9 = sumoftaxble9 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["taxable"].Value);
@@ -426,30 +426,30 @@ namespace SelleBex.Sales
             // printed in the summary.
             for (int i2 = 0; i2 < SaleBill1_Grid.Rows.Count; ++i2)
             {
-                var caluL2 = SaleBill1_Grid.Rows[i2].Cells["cgstperc"].Value.ToString();
-                if (caluL2 == "0")
+                var cgstRate = SaleBill1_Grid.Rows[i2].Cells["cgstperc"].Value.ToString();
+                if (cgstRate == "0")
                 {
                     sumofcgst0 = sumofcgst0 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["cgstamount"].Value);
                     sumoftaxblecgst0 = sumoftaxblecgst0 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["taxable"].Value);
                 }
-                else if (caluL2 == "2.5")
+                else if (cgstRate == "2.5")
                 {
                     sumofcgst2 = sumofcgst2 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["cgstamount"].Value);
                     sumoftaxblecgst2 = sumoftaxblecgst2 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["taxable"].Value);
                 }
-                else if (caluL2 == "6")
+                else if (cgstRate == "6")
                 {
                     sumofcgst5 = sumofcgst5 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["cgstamount"].Value);
                     sumoftaxblecgst5 = sumoftaxblecgst5 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["taxable"].Value);
 
                 }
-                else if (caluL2 == "9")
+                else if (cgstRate == "9")
                 {
                     sumofcgst6 = sumofcgst6 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["cgstamount"].Value);
                     sumoftaxblecgst6 = sumoftaxblecgst6 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["taxable"].Value);
 
                 }
-                else if (caluL2 == "14")
+                else if (cgstRate == "14")
                 {
                     sumofcgst9 = sumofcgst9 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["cgstamount"].Value);
                     sumoftaxblecgst9 = sumoftaxblecgst9 + Convert.ToDecimal(SaleBill1_Grid.Rows[i2].Cells["taxable"].Value);
