@@ -114,22 +114,22 @@ namespace SelleBex.Sales
             gfx.DrawString("--------------------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(0, ypos = ypos + 13));
 
 
-            DateTime myDate1 = DateTime.Now;
+            DateTime now = DateTime.Now;
 
-            string bill_time1 = myDate1.ToLongTimeString();
+            string timeText = now.ToLongTimeString();
 
-            string Customertxt = "";
+            string customerName = "";
 
             if (Customer_check.Checked)
             {
-                Customertxt = CustomerName1_txt.Text;
+                customerName = CustomerName1_txt.Text;
             }
             else
             {
-                Customertxt = CustomerName1_txt.Text;
+                customerName = CustomerName1_txt.Text;
             }
 
-            gfx.DrawString("பெயர் : " + Customertxt, new XFont("Calibri", 9, XFontStyle.Bold), XBrushes.Black, new XPoint(5, ypos = ypos + 18));
+            gfx.DrawString("பெயர் : " + customerName, new XFont("Calibri", 9, XFontStyle.Bold), XBrushes.Black, new XPoint(5, ypos = ypos + 18));
 
             gfx.DrawString("--------------------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(0, ypos = ypos + 13));
 
@@ -164,12 +164,12 @@ namespace SelleBex.Sales
             while (i < SaleBill1_Grid.Rows.Count)
             {
 
-                string Item_Nam = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                string hsnLookupName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 
 
                 string spcllknam = "select hsn from item_tbl where name=@name";
                 SqlCommand spcllk = new SqlCommand(spcllknam, DataBase.con);
-                spcllk.Parameters.AddWithValue("@name", Item_Nam);
+                spcllk.Parameters.AddWithValue("@name", hsnLookupName);
                 SqlDataReader spcllkread = spcllk.ExecuteReader();
                 if (spcllkread.Read())
                 {
@@ -177,31 +177,31 @@ namespace SelleBex.Sales
                 }
                 spcllkread.Close();
                
-                decimal pri = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                string PriceP = pri.ToString("0.00");
+                decimal price = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
+                string priceText = price.ToString("0.00");
 
                 // The numeric columns are right-aligned at fixed x positions: price at 235,
                 // quantity at 200, MRP at 170 and amount at 280. These have to line up with the
                 // heading texts above them.
-                gfx.DrawString(PriceP, new XFont("Calibri (Body)", 8, XFontStyle.Regular), XBrushes.Black, 235, ypos1, tright);
+                gfx.DrawString(priceText, new XFont("Calibri (Body)", 8, XFontStyle.Regular), XBrushes.Black, 235, ypos1, tright);
 
                 gfx.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new XFont("Calibri (Body)", 9, XFontStyle.Regular), XBrushes.Black, 200, ypos1, tright);
 
-                string Amtp = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
+                string amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
 
-                double AmtD = Convert.ToDouble(Amtp);
+                double amount = Convert.ToDouble(amountText);
 
-                string Amt = AmtD.ToString("0.00");
+                string amountFormatted = amount.ToString("0.00");
 
-                gfx.DrawString(Amt, new XFont("Calibri (Body)", 8, XFontStyle.Regular), XBrushes.Black, 280, ypos1, tright);
-
-
+                gfx.DrawString(amountFormatted, new XFont("Calibri (Body)", 8, XFontStyle.Regular), XBrushes.Black, 280, ypos1, tright);
 
 
-                string lan1 = "";
-                int lan = 0;
-                int pos1 = 0;
-                string checklan = "";
+
+
+                string itemName = "";
+                int itemlen = 0;
+                int xval = 0;
+                string fonttype = "";
 
                 string itemname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 
@@ -218,47 +218,47 @@ namespace SelleBex.Sales
                 if (spcllk1read.Read())
                 {
 
-                    lan1 = spcllk1read[0].ToString();
+                    itemName = spcllk1read[0].ToString();
 
-                    lan = lan1.Length;
+                    itemlen = itemName.Length;
 
-                    checklan = "Regional Language";
+                    fonttype = "Regional Language";
                 }
 
                 else
                 {
-                    lan1 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                    itemName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 
-                    checklan = "English";
+                    fonttype = "English";
 
                 }
                 spcllk1read.Close();
 
 
-                // pos1 is the width of the wrapping box for the item name. It is narrower when the
+                // xval is the width of the wrapping box for the item name. It is narrower when the
                 // MRP column takes space (135 instead of 155), and a further 10 narrower for
                 // regional-language names, so the text wraps before it runs into the numeric
                 // columns.
                 if (checkBox5.Checked)
                 {
 
-                    decimal mrppr = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
+                    decimal mrp = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
 
-                    string mrpp = mrppr.ToString("0.00");
+                    string mrpText = mrp.ToString("0.00");
 
-                    gfx.DrawString(mrpp, new XFont("Calibri (Body)", 8, XFontStyle.Regular), XBrushes.Black, 170, ypos1, tright);
+                    gfx.DrawString(mrpText, new XFont("Calibri (Body)", 8, XFontStyle.Regular), XBrushes.Black, 170, ypos1, tright);
 
-                    if (checklan == "English")
+                    if (fonttype == "English")
                     {
 
-                        pos1 = 135;
+                        xval = 135;
                     }
 
 
 
                     else
                     {
-                        pos1 = 125;
+                        xval = 125;
 
                     }
 
@@ -266,17 +266,17 @@ namespace SelleBex.Sales
 
                 else
                 {
-                    if (checklan == "English")
+                    if (fonttype == "English")
                     {
 
-                        pos1 = 155;
+                        xval = 155;
                     }
 
 
 
                     else
                     {
-                        pos1 = 145;
+                        xval = 145;
 
                     }
                 }
@@ -285,19 +285,19 @@ namespace SelleBex.Sales
 
                 XTextFormatter itemname1 = new XTextFormatter(gfx);
 
-                double width1 = pos1;
+                double width1 = xval;
 
                 XPoint point2 = new XPoint(5, ypos1);
 
                 // The 500-point box height only caps the wrapping area. The space a row actually
                 // takes is decided by the name length below, not by how many lines were drawn.
-                itemname1.DrawString(lan1, itemfont, XBrushes.Black, new XRect(point2, new XSize(width1, 500)), XStringFormats.TopLeft);
+                itemname1.DrawString(itemName, itemfont, XBrushes.Black, new XRect(point2, new XSize(width1, 500)), XStringFormats.TopLeft);
 
-                int dpsize = lan1.Length;
+                int nameLength = itemName.Length;
 
 
 
-                decimal dpsizep = Convert.ToDecimal(dpsize);
+                decimal nameLengthValue = Convert.ToDecimal(nameLength);
 
 
                 i = i + 1;
@@ -308,13 +308,13 @@ namespace SelleBex.Sales
                 // more characters gets 30 points (treated as wrapping), 10 to 14 gets 24, and
                 // anything shorter gets 15. For example, a 12-character name moves the next row
                 // down by 24.
-                if (dpsizep >= 15)
+                if (nameLengthValue >= 15)
                 {
                     ypos1 = ypos1 + 30;
 
                 }
 
-                else if (dpsizep >= 10)
+                else if (nameLengthValue >= 10)
                 {
                     ypos1 = ypos1 + 24;
 
@@ -336,35 +336,35 @@ namespace SelleBex.Sales
 
             gfx.DrawString("எண் -: " + NoOfItem1_lbl.Text, new XFont("Calibri", 9, XFontStyle.Bold), XBrushes.Black, new XPoint(5, ypos + 15));
 
-            decimal weightt = 0;
+            decimal totalQty = 0;
 
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
                 // Cells[7] is read by position, not by column name. It is used as the weight or
                 // quantity column, so reordering the grid's columns changes these totals.
-                weightt = weightt + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value);
+                totalQty = totalQty + Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value);
             }
 
-            string weight4 = weightt.ToString();
+            string totalQtyText = totalQty.ToString();
 
-            decimal weight4p = Convert.ToDecimal(weight4);
+            decimal totalQtyValue = Convert.ToDecimal(totalQtyText);
 
-            gfx.DrawString("எடை -: " + weight4p.ToString(), new XFont("Calibri", 9, XFontStyle.Bold), XBrushes.Black, new XPoint(160, ypos + 15));
+            gfx.DrawString("எடை -: " + totalQtyValue.ToString(), new XFont("Calibri", 9, XFontStyle.Bold), XBrushes.Black, new XPoint(160, ypos + 15));
 
-            decimal Rateamt27 = 0;
+            decimal mrpTotal = 0;
 
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
                 // Sums MRP (Cells[3]) × Cells[7] over all rows. For rows (10 × 2) and (5 × 3), this
                 // gives 35.
-                Rateamt27 = Rateamt27 + (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[3].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
+                mrpTotal = mrpTotal + (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[3].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
             }
 
             
             
-            string Rateamt27k = Rateamt27.ToString();  
+            string mrpTotalText = mrpTotal.ToString();  
 
-            decimal Rateamt27p = Convert.ToDecimal(Rateamt27k);
+            decimal mrpTotalValue = Convert.ToDecimal(mrpTotalText);
 
             decimal totamt = 0;
 
@@ -639,14 +639,14 @@ namespace SelleBex.Sales
                     TotalSGST = TotalSGST + Convert.ToDecimal(SaleBill1_Grid.Rows[v].Cells["sgstamount"].Value);
                 }
 
-                decimal Txb = 0;
+                decimal taxableTotal = 0;
 
                 for (int v = 0; v < SaleBill1_Grid.Rows.Count; v++)
                 {
-                    Txb = Txb + Convert.ToDecimal(SaleBill1_Grid.Rows[v].Cells["taxable"].Value);
+                    taxableTotal = taxableTotal + Convert.ToDecimal(SaleBill1_Grid.Rows[v].Cells["taxable"].Value);
                 }
 
-                gfx.DrawString(Txb.ToString("0.00"), new XFont("Calibri", 10, XFontStyle.Regular), XBrushes.Black, 120, ypos = ypos + 15, tright);
+                gfx.DrawString(taxableTotal.ToString("0.00"), new XFont("Calibri", 10, XFontStyle.Regular), XBrushes.Black, 120, ypos = ypos + 15, tright);
 
                 gfx.DrawString(TotalCGST.ToString("0.00"), new XFont("Calibri", 10, XFontStyle.Regular), XBrushes.Black, 198, ypos, tright);
 
@@ -671,7 +671,7 @@ namespace SelleBex.Sales
                 Discount1_txt.Text = "0";
             }
 
-            decimal nlshw = Convert.ToDecimal(Rateamt27p) - Convert.ToDecimal(totamt);
+            decimal todaySavings = Convert.ToDecimal(mrpTotalValue) - Convert.ToDecimal(totamt);
 
 
             gfx.DrawString("----------------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(5, ypos = ypos + 25));
@@ -682,21 +682,21 @@ namespace SelleBex.Sales
             // "0.0", still print a zero discount.
             if (Discount1_txt.Text != "" && Discount1_txt.Text != "0" && Discount1_txt.Text != "0.00")
             { 
-                decimal dis = Convert.ToDecimal(Discount1_txt.Text);
+                decimal discount = Convert.ToDecimal(Discount1_txt.Text);
 
-                gfx.DrawString("தள்ளுபடி      -: " + dis.ToString("0.00"), new XFont("Calibri", 10, XFontStyle.Regular), XBrushes.Black, new XPoint(5, ypos = ypos + 25));
+                gfx.DrawString("தள்ளுபடி      -: " + discount.ToString("0.00"), new XFont("Calibri", 10, XFontStyle.Regular), XBrushes.Black, new XPoint(5, ypos = ypos + 25));
             }
-            decimal fnlamt = Convert.ToDecimal(FinalAmount1_lbl.Text);
+            decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
 
            
 
 
             XFont totthdrcont = new XFont("Tahoma", 14, XFontStyle.Bold);
-            double totthdrcwidth = gfx.MeasureString("மொத்தம்  ₹: " + fnlamt.ToString("0.00"), totthdrcont).Width;
+            double totthdrcwidth = gfx.MeasureString("மொத்தம்  ₹: " + finalAmount.ToString("0.00"), totthdrcont).Width;
             double totthdrccenter = (gfx.PageSize.Width - totthdrcwidth) / 2;
             // The centre x is rounded to a whole point. For a page 288 wide and a 120-wide total,
             // this gives 84.
-            int pos1x1 = Convert.ToInt16(totthdrccenter);
+            int totalX = Convert.ToInt16(totthdrccenter);
 
            
 
@@ -704,11 +704,11 @@ namespace SelleBex.Sales
             // the same spacing under the separator whether or not a discount is shown.
             if (Discount1_txt.Text != "" && Discount1_txt.Text != "0" && Discount1_txt.Text != "0.00")
             {
-                gfx.DrawString("மொத்தம்  ₹: " + fnlamt.ToString("0.00"), new XFont("Tahoma", 14, XFontStyle.Bold), XBrushes.Black, new XPoint(pos1x1, ypos = ypos + 25));
+                gfx.DrawString("மொத்தம்  ₹: " + finalAmount.ToString("0.00"), new XFont("Tahoma", 14, XFontStyle.Bold), XBrushes.Black, new XPoint(totalX, ypos = ypos + 25));
             }
             else
             {
-                gfx.DrawString("மொத்தம்  ₹: " + fnlamt.ToString("0.00"), new XFont("Tahoma", 14, XFontStyle.Bold), XBrushes.Black, new XPoint(pos1x1, ypos = ypos + 35));
+                gfx.DrawString("மொத்தம்  ₹: " + finalAmount.ToString("0.00"), new XFont("Tahoma", 14, XFontStyle.Bold), XBrushes.Black, new XPoint(totalX, ypos = ypos + 35));
 
             }
             gfx.DrawString("---------------------------------------------------------------------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(0, ypos = ypos + 15));
