@@ -94,8 +94,8 @@ namespace SelleBex.Sales
                 }
 
 
-                decimal finalqty1 = Convert.ToDecimal(ShachetQty_txt.Text);
-                if (ShachetQty_txt.Text == "" || ShachetQty_txt.Text == "0" || finalqty1 <= 0)
+                decimal sachetQty = Convert.ToDecimal(ShachetQty_txt.Text);
+                if (ShachetQty_txt.Text == "" || ShachetQty_txt.Text == "0" || sachetQty <= 0)
                 {
                     MessageBox.Show("Kindly enter quantity more than 0....", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     ShachetQty_txt.Focus();
@@ -116,10 +116,10 @@ namespace SelleBex.Sales
                         // Discount is a percentage: 3 x 20 = 60, 10 % gives 60 x 10 / 100 = 6, so
                         // 54 shows as "54.00".
                         decimal amount = finalqty * Convert.ToDecimal(UnitPrice1_txt.Text);
-                        decimal disper = amount * Convert.ToDecimal(CurDis_txt.Text);
-                        decimal discau = disper / 100;
-                        decimal totalD = amount - discau;
-                        Amount1_txt.Text = totalD.ToString("0.00");
+                        decimal discountTimes100 = amount * Convert.ToDecimal(CurDis_txt.Text);
+                        decimal discountAmount = discountTimes100 / 100;
+                        decimal discountedAmount = amount - discountAmount;
+                        Amount1_txt.Text = discountedAmount.ToString("0.00");
                         Add1_btn.Focus();
                     }
 
