@@ -16,7 +16,7 @@ namespace SelleBex.Sales
             int a = 1;
             ShopInfo();
             int y = 0;
-            string ss = "";
+            string shopNameWithLogo = "";
             string s = "";
             string sa = "";
             string db = "0";
@@ -61,13 +61,13 @@ namespace SelleBex.Sales
             {
                 s = "0";
                 sa = "0";
-                ss = "No";
+                shopNameWithLogo = "No";
                 // With no logo row, the header text starts 10 from the top.
                 y = 10;
             }
             sdr.Close();
 
-            if (ss == "Yes")
+            if (shopNameWithLogo == "Yes")
             {
                 y -= Convert.ToInt16(db);
             }
@@ -191,12 +191,12 @@ namespace SelleBex.Sales
             string date = thisDay1.ToLongTimeString();
 
 
-            string a1 = "";
-            a1 = CustomerName1_txt.Text;
-            if (a1 != "")
+            string customerName = "";
+            customerName = CustomerName1_txt.Text;
+            if (customerName != "")
             {
                 e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y += 13));
-                e.Graphics.DrawString("Name : " + a1, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, y += 18));
+                e.Graphics.DrawString("Name : " + customerName, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, y += 18));
             }
             if (ContactNoComboBox1.Text != "")
             {
@@ -229,9 +229,9 @@ namespace SelleBex.Sales
             if (columnPositions.ContainsKey("Amount")) e.Graphics.DrawString("Amount", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(columnPositions["Amount"], y));
 
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y += 10));
-            // From here on a2 replaces y as the running vertical position. All later sections add
-            // to a2.
-            int a2 = y += 15;
+            // From here on top replaces y as the running vertical position. All later sections add
+            // to top.
+            int top = y += 15;
             // The loop walks the grid with the shared field i, which is set to 0 here so every
             // print starts from the first grid row.
             i = 0;
@@ -241,25 +241,25 @@ namespace SelleBex.Sales
                 string ratee = rate.ToString("0.00");
                 // Values are drawn at a fixed offset from the header x. Each offset must change
                 // together with its header position or the numbers drift away from their column.
-                if (columnPositions.ContainsKey("Rate")) e.Graphics.DrawString(ratee, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Rate"] + 27, a2, format);
+                if (columnPositions.ContainsKey("Rate")) e.Graphics.DrawString(ratee, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Rate"] + 27, top, format);
 
                 if (columnPositions.ContainsKey("Mrp"))
                 {
                     decimal mrpr = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
                     string mrp = mrpr.ToString("0.00");
-                    e.Graphics.DrawString(mrp, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Mrp"] + 22, a2, format);
+                    e.Graphics.DrawString(mrp, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Mrp"] + 22, top, format);
                 }
-                if (columnPositions.ContainsKey("Qty")) e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Qty"] + 22, a2, format);
+                if (columnPositions.ContainsKey("Qty")) e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Qty"] + 22, top, format);
                 string amount = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                double value = Convert.ToDouble(amount);
-                string formattedValue = value.ToString("0.00");
+                double amountValue = Convert.ToDouble(amount);
+                string formattedValue = amountValue.ToString("0.00");
                 // Calculate total amounts:
                 decimal qty = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString());
                 // The Amount column prints qty × rate worked out here, before any discount, not
                 // the grid's Amount cell. For example, qty 3 at rate 12.50 prints 37.50, and the
                 // discount then shows on its own line below.
                 decimal totalAmount = qty * rate;
-                if (columnPositions.ContainsKey("Amount")) e.Graphics.DrawString(totalAmount.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Amount"] + 40, a2, format);
+                if (columnPositions.ContainsKey("Amount")) e.Graphics.DrawString(totalAmount.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Amount"] + 40, top, format);
 
                 if (columnPositions.ContainsKey("Item"))
                 {
@@ -270,11 +270,11 @@ namespace SelleBex.Sales
                     // 120 when there is no Mrp column. The measured height lets a long name push
                     // the next row down by as many lines as it wraps.
                     SizeF size = g.MeasureString(itemName, new Font(new FontFamily("Calibri"), 7, FontStyle.Regular), columnPositions.ContainsKey("Mrp") ? columnPositions["Mrp"] - columnPositions["Item"] : 120); // 120 is the maximum width of the text block
-                    g.DrawString(itemName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(columnPositions["Item"], a2), size), StringFormat.GenericTypographic);
+                    g.DrawString(itemName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(columnPositions["Item"], top), size), StringFormat.GenericTypographic);
                     int textHeight = (int)Math.Ceiling(size.Height);
                     // The row advances by the wrapped name height plus 3 so consecutive items do
                     // not touch.
-                    a2 = a2 + textHeight + 3;
+                    top = top + textHeight + 3;
                 }
 
                 // --- Discount lines for the current row ---
@@ -290,21 +290,21 @@ namespace SelleBex.Sales
                 {
                     // Pulls the discount line up 2 so it sits close under the item name it belongs
                     // to.
-                    a2 = a2 - 2;
+                    top = top - 2;
                     // 1) Discount label goes BELOW the Item line
-                    if (columnPositions.ContainsKey("Item")) e.Graphics.DrawString("Dis: " + discount + "%", new Font("Calibri", 6, FontStyle.Regular), Brushes.Black, new System.Drawing.Point(columnPositions["Item"], a2));
+                    if (columnPositions.ContainsKey("Item")) e.Graphics.DrawString("Dis: " + discount + "%", new Font("Calibri", 6, FontStyle.Regular), Brushes.Black, new System.Drawing.Point(columnPositions["Item"], top));
 
                     // 2) Discount amount in the Amount column (same x as Amount header).
-                    if (columnPositions.ContainsKey("Amount")) e.Graphics.DrawString(discountAmt.ToString("0.00") + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, columnPositions["Amount"] + 40, a2, format);
+                    if (columnPositions.ContainsKey("Amount")) e.Graphics.DrawString(discountAmt.ToString("0.00") + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, columnPositions["Amount"] + 40, top, format);
 
                     // Add a bit of breathing room since we added another line
-                    a2 += 13;
+                    top += 13;
                 }
 
                 i += 1;
             }
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, a2));
-            e.Graphics.DrawString("Count : " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(3, a2 + 15));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top));
+            e.Graphics.DrawString("Count : " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(3, top + 15));
 
 
             decimal Total = 0;
@@ -329,42 +329,42 @@ namespace SelleBex.Sales
             // Convert the paidAmount variable from string to decimal
             decimal paidAmount2 = Convert.ToDecimal(paidText2);
 
-            e.Graphics.DrawString("Qty : " + paidAmount1.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(100, a2 + 15));
+            e.Graphics.DrawString("Qty : " + paidAmount1.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(100, top + 15));
 
             // This sum is before item and bill discounts, so it matches the Amount column above
             // it, not the final total.
-            e.Graphics.DrawString(paidAmount2.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, a2 + 15, format);
+            e.Graphics.DrawString(paidAmount2.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, top + 15, format);
 
-            string a3 = "";
+            string gstPrint = "";
             // Any method text other than exactly "NonGst" prints the tax table.
             if (GstMethod_txt.Text == "NonGst")
             {
-                a3 = "False";
+                gstPrint = "False";
             }
             else
             {
-                a3 = "True";
+                gstPrint = "True";
             }
-            if (a3 == "True")
+            if (gstPrint == "True")
             {
-                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, a2 = a2 + 28));
+                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 28));
 
 
                 // IGST uses one tax column at 270. CGST/SGST use two tax columns at 200 and 260.
                 // The value x positions below must match these header positions.
                 if (IGST_Check.Checked == true)
                 {
-                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 180, a2 = a2 + 22, format);
-                    e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, a2, format);
+                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 180, top = top + 22, format);
+                    e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, top, format);
 
                 }
                 else
                 {
-                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 140, a2 = a2 + 22, format);
-                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 200, a2, format);
-                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 260, a2, format);
+                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 140, top = top + 22, format);
+                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 200, top, format);
+                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 260, top, format);
                 }
-                a2 = a2 + 5;
+                top = top + 5;
                 if (IGST_Check.Checked == true)
                 {
                     // The 0% row depends on the taxable amount, because its tax is always zero.
@@ -373,9 +373,9 @@ namespace SelleBex.Sales
                         decimal check = Convert.ToDecimal(gst0taxableamt);
                         if (check > 0)
                         {
-                            e.Graphics.DrawString("IGST 0% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 20));
-                            e.Graphics.DrawString(IGST0_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 270, a2, format);
-                            e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 180, a2, format);
+                            e.Graphics.DrawString("IGST 0% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
+                            e.Graphics.DrawString(IGST0_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 270, top, format);
+                            e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 180, top, format);
                         }
                     }
                 }
@@ -383,12 +383,12 @@ namespace SelleBex.Sales
                 {
                     if (gst0taxableamt != 0.00m)
                     {
-                        e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 20));
-                        e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 135, a2, format);
-                        e.Graphics.DrawString(CGST0_txt.Text, new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 200, a2, format);
+                        e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
+                        e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 135, top, format);
+                        e.Graphics.DrawString(CGST0_txt.Text, new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 200, top, format);
                         // The same figure goes in both columns because the central and state
                         // shares are equal halves of the rate.
-                        e.Graphics.DrawString(CGST0_txt.Text, new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 260, a2, format);
+                        e.Graphics.DrawString(CGST0_txt.Text, new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 260, top, format);
                     }
                 }
                 // These boxes must hold numeric text; Convert.ToDecimal throws on blank. The
@@ -398,9 +398,9 @@ namespace SelleBex.Sales
                     decimal check = Convert.ToDecimal(IGST5_txt.Text);
                     if (check > 0)
                     {
-                        e.Graphics.DrawString("IGST 5% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 20));
-                        e.Graphics.DrawString(IGST5_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 270, a2, format);
-                        e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 180, a2, format);
+                        e.Graphics.DrawString("IGST 5% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
+                        e.Graphics.DrawString(IGST5_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 270, top, format);
+                        e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 180, top, format);
                     }
                 }
 
@@ -410,10 +410,10 @@ namespace SelleBex.Sales
                     // columns.
                     if (Convert.ToDecimal(SGST25_txt.Text) != 0.00m)
                     {
-                        e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 20));
-                        e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 135, a2, format);
-                        e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 200, a2, format);
-                        e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 260, a2, format);
+                        e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
+                        e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 135, top, format);
+                        e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 200, top, format);
+                        e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 260, top, format);
                     }
                 }
                 if (Convert.ToDecimal(IGST12_txt.Text) != 0.00m)
@@ -421,9 +421,9 @@ namespace SelleBex.Sales
                     decimal check = Convert.ToDecimal(IGST12_txt.Text);
                     if (check > 0)
                     {
-                        e.Graphics.DrawString("IGST 12% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 20));
-                        e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 180, a2, format);
-                        e.Graphics.DrawString(IGST12_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 270, a2, format);
+                        e.Graphics.DrawString("IGST 12% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
+                        e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 180, top, format);
+                        e.Graphics.DrawString(IGST12_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 270, top, format);
                     }
                 }
                 else
@@ -431,10 +431,10 @@ namespace SelleBex.Sales
                     // The 12% rate splits as 6% + 6%. The CGST 6 amount is used for both halves.
                     if (Convert.ToDecimal(CGST6_txt.Text) != 0.00m)
                     {
-                        e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 20));
-                        e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 135, a2, format);
-                        e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 200, a2, format);
-                        e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 260, a2, format);
+                        e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
+                        e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 135, top, format);
+                        e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 200, top, format);
+                        e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 260, top, format);
                     }
                 }
                 if (Convert.ToDecimal(IGST18_txt.Text) != 0.00m)
@@ -442,9 +442,9 @@ namespace SelleBex.Sales
                     decimal check = Convert.ToDecimal(IGST18_txt.Text);
                     if (check > 0)
                     {
-                        e.Graphics.DrawString("IGST 18% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 20));
-                        e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 180, a2, format);
-                        e.Graphics.DrawString(IGST18_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 270, a2, format);
+                        e.Graphics.DrawString("IGST 18% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
+                        e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 180, top, format);
+                        e.Graphics.DrawString(IGST18_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 270, top, format);
                     }
                 }
                 else
@@ -452,10 +452,10 @@ namespace SelleBex.Sales
                     // The 18% rate splits as 9% + 9%.
                     if (Convert.ToDecimal(SGST9_txt.Text) != 0.00m)
                     {
-                        e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 20));
-                        e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 135, a2, format);
-                        e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 200, a2, format);
-                        e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 260, a2, format);
+                        e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
+                        e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 135, top, format);
+                        e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 200, top, format);
+                        e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 260, top, format);
                     }
                 }
                 if (Convert.ToDecimal(IGST28_txt.Text) != 0.00m)
@@ -463,9 +463,9 @@ namespace SelleBex.Sales
                     decimal check = Convert.ToDecimal(IGST28_txt.Text);
                     if (check > 0)
                     {
-                        e.Graphics.DrawString("IGST 28% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 20));
-                        e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 180, a2, format);
-                        e.Graphics.DrawString(IGST28_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 270, a2, format);
+                        e.Graphics.DrawString("IGST 28% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
+                        e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 180, top, format);
+                        e.Graphics.DrawString(IGST28_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 270, top, format);
                     }
                 }
                 else
@@ -473,33 +473,33 @@ namespace SelleBex.Sales
                     // The 28% rate splits as 14% + 14%.
                     if (Convert.ToDecimal(SGST14_txt.Text) != 0.00m)
                     {
-                        e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 20));
-                        e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 135, a2, format);
-                        e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 200, a2, format);
-                        e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 260, a2, format);
+                        e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
+                        e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 135, top, format);
+                        e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 200, top, format);
+                        e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 8, FontStyle.Regular), Brushes.Black, 260, top, format);
                     }
                 }
 
                 if (IGST_Check.Checked == true)
                 {
-                    e.Graphics.DrawString("-------------------------------------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(280, a2 = a2 + 15), format);
+                    e.Graphics.DrawString("-------------------------------------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(280, top = top + 15), format);
                     // The totals line must use the same x positions as the rate rows above so the
                     // figures line up in columns.
-                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 180, a2 = a2 + 15, format);
-                    e.Graphics.DrawString(TotIgst_txt.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, a2, format);
+                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 180, top = top + 15, format);
+                    e.Graphics.DrawString(TotIgst_txt.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, top, format);
 
                 }
                 else
                 {
-                    e.Graphics.DrawString("-------------------------------------------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 260, a2 = a2 + 15, format);
-                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 135, a2 = a2 + 15, format);
-                    e.Graphics.DrawString(CGSTTot_txt.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 200, a2, format);
-                    e.Graphics.DrawString(SGSTTot_txt.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 260, a2, format);
+                    e.Graphics.DrawString("-------------------------------------------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 260, top = top + 15, format);
+                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 135, top = top + 15, format);
+                    e.Graphics.DrawString(CGSTTot_txt.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 200, top, format);
+                    e.Graphics.DrawString(SGSTTot_txt.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 260, top, format);
                 }
             }
             else
             {
-                a2 = a2 + 12;
+                top = top + 12;
             }
 
 
@@ -514,7 +514,7 @@ namespace SelleBex.Sales
             // 100 gives 20, which prints only when it is positive.
             decimal todaysavings = Convert.ToDecimal(Total2) - Convert.ToDecimal(Total1);
 
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, a2 = a2 + 25));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 25));
 
             // ---------------- DISCOUNT TOTALS ----------------
             decimal mysum = 0;
@@ -528,7 +528,7 @@ namespace SelleBex.Sales
             {
                 decimal mysum1 = Convert.ToDecimal(Discount1_txt.Text);
                 e.Graphics.DrawString("Item Discount -: " + mysum.ToString("0.00"),
-                    new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 20));
+                    new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
             }
 
             // "0" and "0.00" both count as no bill discount, so no zero line is printed.
@@ -536,7 +536,7 @@ namespace SelleBex.Sales
             {
                 decimal mysum1 = Convert.ToDecimal(Discount1_txt.Text);
                 e.Graphics.DrawString("Discount      -: " + mysum1.ToString("0.00"),
-                    new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 20));
+                    new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
             }
 
             if (todaysavings > 0)
@@ -549,7 +549,7 @@ namespace SelleBex.Sales
                 if (sdr3.Read())
                 {
                     e.Graphics.DrawString("TodaySavings ₹: " + todaysavings.ToString("0.00"),
-                        new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 20));
+                        new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 20));
                 }
                 sdr3.Close();
             }
@@ -563,11 +563,11 @@ namespace SelleBex.Sales
             // Measure + center
             float stringWidth = e.Graphics.MeasureString("Total ₹: " + myamount.ToString("0.00"),
                 totalNumberFontSmall).Width;
-            float x = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
-            int i1x = Convert.ToInt16(x);
+            float totalLeft = (e.PageSettings.PrintableArea.Width - stringWidth) / 2;
+            int totalX = Convert.ToInt16(totalLeft);
 
             e.Graphics.DrawString("Total ₹: " + myamount.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold),
-                Brushes.Black, new Point(i1x, a2 = a2 + 33));
+                Brushes.Black, new Point(totalX, top = top + 33));
 
 
             // Paid and balance boxes must hold numeric text, or the conversion throws.
@@ -577,9 +577,9 @@ namespace SelleBex.Sales
             // Paid and Balance print only when something is left to pay on this bill.
             if (remaining != 0.00m)
             {
-                e.Graphics.DrawString("Paid -: " + paid.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, a2 = a2 + 35));
+                e.Graphics.DrawString("Paid -: " + paid.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 35));
 
-                e.Graphics.DrawString("Balance -: " + remaining.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, a2 = a2 + 20));
+                e.Graphics.DrawString("Balance -: " + remaining.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 20));
             }
 
             if (PreBalance_txt.Text == "")
@@ -591,7 +591,7 @@ namespace SelleBex.Sales
                 // The overall balance adds this bill's remainder to the earlier balance. For
                 // example, 150 + 40 gives 190.
                 decimal prev = Convert.ToDecimal(PreBalance_txt.Text) + remaining;
-                e.Graphics.DrawString("Overall Balance -: " + prev.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, a2 = a2 + 20));
+                e.Graphics.DrawString("Overall Balance -: " + prev.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 20));
             }
 
             // The QR block prints only when a bank row with a non-empty UPI exists.
@@ -605,10 +605,10 @@ namespace SelleBex.Sales
                 Font printAmount = new Font("Calibri", 8, FontStyle.Bold);
 
                 float stringWidth23 = e.Graphics.MeasureString("Scan here to pay", printAmount).Width;
-                float x123 = (e.PageSettings.PrintableArea.Width - stringWidth23) / 2;
+                float scanLeft = (e.PageSettings.PrintableArea.Width - stringWidth23) / 2;
 
-                int i1x23 = Convert.ToInt16(x123);
-                e.Graphics.DrawString("Scan here to pay", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(i1x23 + 3, a2 = a2 + 33));
+                int scanX = Convert.ToInt16(scanLeft);
+                e.Graphics.DrawString("Scan here to pay", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(scanX + 3, top = top + 33));
 
 
                 QRCodeGenerator qrGenerator = new QRCodeGenerator();
@@ -624,36 +624,36 @@ namespace SelleBex.Sales
                 // Draw QR code in the center of the page
                 float pageWidth = e.PageSettings.PrintableArea.Width;
                 float qrCodeWidth = qrCodeBitmap.Width;
-                float x22 = (pageWidth - qrCodeWidth) / 2; // horizontal center
+                float qrX = (pageWidth - qrCodeWidth) / 2; // horizontal center
 
-                e.Graphics.DrawImage(qrCodeBitmap, x22, a2 = a2 + 12);
+                e.Graphics.DrawImage(qrCodeBitmap, qrX, top = top + 12);
 
 
-                a2 = a2 + 80;
+                top = top + 80;
             }
             else
             {
-                a2 = a2 + 10;
+                top = top + 10;
             }
             sdr11.Close();
 
 
             if (Description1 != "")
             {
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, a2 = a2 + 18));
-                e.Graphics.DrawString("Terms & Conditions  ", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, a2 = a2 + 22));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 18));
+                e.Graphics.DrawString("Terms & Conditions  ", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 22));
                 Graphics g = e.Graphics;
-                // The terms wrap at 250 wide, and the measured height moves a2 past every wrapped
+                // The terms wrap at 250 wide, and the measured height moves top past every wrapped
                 // line.
                 System.Drawing.SizeF size = g.MeasureString(Description1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 250); // 250 is the maximum width of the text block
-                g.DrawString(Description1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(20, a2 = a2 + 28), size), StringFormat.GenericTypographic);
+                g.DrawString(Description1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(20, top = top + 28), size), StringFormat.GenericTypographic);
                 int textHeight = (int)Math.Ceiling(size.Height);
-                a2 = a2 + textHeight + 3;
+                top = top + textHeight + 3;
                 // Takes back 25 because the separator below adds 25 first. The net gap after the
                 // terms is the 3 added above.
-                a2 = a2 - 25;
+                top = top - 25;
             }
-            e.Graphics.DrawString("---------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, a2 = a2 + 25));
+            e.Graphics.DrawString("---------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 25));
 
             Font boldFont = new Font("Calibri", 8, FontStyle.Bold);
 
@@ -663,20 +663,20 @@ namespace SelleBex.Sales
             float thanksLeft = (e.PageSettings.PrintableArea.Width - thanksWidth) / 2;
 
             int thanksX = Convert.ToInt16(thanksLeft);
-            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksX, a2 = a2 + 15));
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksX, top = top + 15));
 
             Font boldFont4 = new Font("Calibri", 7, FontStyle.Bold);
 
             float partnerWidth = e.Graphics.MeasureString("Technology Partner Contoso - 1800 000 0000", boldFont4).Width;
             float partnerLeft = (e.PageSettings.PrintableArea.Width - partnerWidth) / 2;
             int partnerX = Convert.ToInt16(partnerLeft);
-            e.Graphics.DrawString("Technology Partner Contoso - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerX, a2 = a2 + 20));
+            e.Graphics.DrawString("Technology Partner Contoso - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerX, top = top + 20));
 
             // The row cursor i is a form field, not a local. It is set back to 0 here so the next
             // print run starts from the first grid row.
             i = 0;
             a = 1;
-            a2 = 260;
+            top = 260;
         }
     }
 }
