@@ -42,11 +42,11 @@ namespace SelleBex.Sales
                     {
                         using (Image tmp = Image.FromStream(mem)) logoimg = new Bitmap(tmp);
                     }
-                    float b5 = float.Parse(ImgHeight);
-                    var h = (120 - b5) / 2;
-                    Int16 H = Convert.ToInt16(h);
+                    float logoHeight = float.Parse(ImgHeight);
+                    var logoTopExact = (120 - logoHeight) / 2;
+                    Int16 logoTop = Convert.ToInt16(logoTopExact);
                     Image newogoimg = logoimg;
-                    e.Graphics.DrawImage(newogoimg, 10, H);
+                    e.Graphics.DrawImage(newogoimg, 10, logoTop);
                 }
                 else
                 {
@@ -157,10 +157,10 @@ namespace SelleBex.Sales
                 string cusaddress = "";
                 string mobile = "";
                 string cusdetail = "";
-                string k = CustomerName1_txt.Text;
+                string customerName = CustomerName1_txt.Text;
                 string cusmobile = "select * from CustomerCard_tbl where name=@name";
                 SqlCommand cusmobileCmd = new SqlCommand(cusmobile, DataBase.con);
-                cusmobileCmd.Parameters.AddWithValue("@name", k);
+                cusmobileCmd.Parameters.AddWithValue("@name", customerName);
                 SqlDataReader cusmobileDtr = cusmobileCmd.ExecuteReader();
 
                 if (cusmobileDtr.Read())
@@ -216,10 +216,10 @@ namespace SelleBex.Sales
                     e.Graphics.DrawImage(qrCodeGraphichh, 425, 120);
                 }
 
-                Decimal v = Convert.ToDecimal(FinalAmount1_lbl.Text);
-                string amt = v.ToString("00");
-                string q = ConvertNumbertoWords(Convert.ToInt32(amt));
-                e.Graphics.DrawString("Amount In Words : " + q, new Font("cambria", 7, FontStyle.Bold),
+                Decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
+                string amt = finalAmount.ToString("00");
+                string amountInWords = ConvertNumbertoWords(Convert.ToInt32(amt));
+                e.Graphics.DrawString("Amount In Words : " + amountInWords, new Font("cambria", 7, FontStyle.Bold),
                Brushes.Black, new Point(10,660));
 
 
@@ -240,10 +240,10 @@ namespace SelleBex.Sales
                     nett += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["Amount"].Value);
 
                 }
-                string nnn = nett.ToString();
-                decimal ccc = Convert.ToDecimal(nnn);
+                string amountTotalText = nett.ToString();
+                decimal amountTotal = Convert.ToDecimal(amountTotalText);
                 decimal gg = Convert.ToDecimal(FinalAmount1_lbl.Text);
-                e.Graphics.DrawString(ccc.ToString("0.00"), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520, 644, format);
+                e.Graphics.DrawString(amountTotal.ToString("0.00"), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520, 644, format);
 
 
 
@@ -257,8 +257,8 @@ namespace SelleBex.Sales
                     e.Graphics.DrawString((FinalTaxable_txt.Text), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520,700, format);
                     e.Graphics.DrawString("Tax Value", new Font("Cambria", 8, FontStyle.Bold),
                     Brushes.Black, new Point(348,740));
-                    decimal val = IGST_Check.Checked ? Convert.ToDecimal(TotIgst_txt.Text) : Convert.ToDecimal(CGSTTot_txt.Text) * 2;
-                    e.Graphics.DrawString(val.ToString("0.00"), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520,740, format);
+                    decimal taxValue = IGST_Check.Checked ? Convert.ToDecimal(TotIgst_txt.Text) : Convert.ToDecimal(CGSTTot_txt.Text) * 2;
+                    e.Graphics.DrawString(taxValue.ToString("0.00"), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520,740, format);
                 }
                 e.Graphics.DrawString("SubTotal", new Font("Cambria", 8, FontStyle.Bold),
                 Brushes.Black, new Point(348,680));
@@ -352,15 +352,15 @@ namespace SelleBex.Sales
                     Brushes.Black, new Point(170, 760));
                    
                 }
-                int r = 255;
+                int top = 255;
                 while (m < SaleBill1_Grid.Rows.Count)
                 {
 
-                    if (r > 640)
+                    if (top > 640)
                     {
 
                         e.HasMorePages = true;
-                        r = 255;
+                        top = 255;
                         pgno++;
                         return;
                     }
@@ -401,31 +401,31 @@ namespace SelleBex.Sales
                     RectangleF sg = new RectangleF(10, 10, 200, 30);
 
                     e.Graphics.DrawString(i.ToString(), new Font("Calibri", 9, FontStyle.Regular),
-                    Brushes.Black, new Point(10, r));
+                    Brushes.Black, new Point(10, top));
                     int length = pdname1.Length;
 
                     Graphics pg = e.Graphics;
                     SizeF nameSize = pg.MeasureString(pdname1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 200);
-                    pg.DrawString(pdname1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(40, r), nameSize), StringFormat.GenericTypographic);
+                    pg.DrawString(pdname1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(40, top), nameSize), StringFormat.GenericTypographic);
 
                     Graphics k1 = e.Graphics;
                     SizeF measureSize1 = k1.MeasureString(hsncode, new Font(new FontFamily("Calibri"), 9, FontStyle.Regular), 60);
-                    k1.DrawString(hsncode, new Font(new FontFamily("Calibri"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(245, r), measureSize1), StringFormat.GenericTypographic);
-                    e.Graphics.DrawString(quantity, new Font("Calibri", 9, FontStyle.Regular),Brushes.Black, 340, r, format);
-                    e.Graphics.DrawString(rate, new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 389, r, format);
-                    e.Graphics.DrawString((discountperc), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 430, r, format);
-                    e.Graphics.DrawString((gstpersgitcgst.ToString("0")), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 460, r, format);
-                    e.Graphics.DrawString(totals, new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 525, r, format);
+                    k1.DrawString(hsncode, new Font(new FontFamily("Calibri"), 9, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(245, top), measureSize1), StringFormat.GenericTypographic);
+                    e.Graphics.DrawString(quantity, new Font("Calibri", 9, FontStyle.Regular),Brushes.Black, 340, top, format);
+                    e.Graphics.DrawString(rate, new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 389, top, format);
+                    e.Graphics.DrawString((discountperc), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 430, top, format);
+                    e.Graphics.DrawString((gstpersgitcgst.ToString("0")), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 460, top, format);
+                    e.Graphics.DrawString(totals, new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, 525, top, format);
                     if(length > 130)
                     {
-                        r += 30;
+                        top += 30;
                     }
                     else if(length > 50)
                     {
-                        r += 20;
+                        top += 20;
                     }
                  
-                    r += 25;
+                    top += 25;
 
                     m++;
                     i++;
