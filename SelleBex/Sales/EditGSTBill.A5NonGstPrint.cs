@@ -63,9 +63,9 @@ namespace SelleBex.Sales
             {
                 Font Font3 = new Font("Calibri", 10, FontStyle.Bold);
                 float phone = e.Graphics.MeasureString("Contact : " + shopcontactE, Font3).Width;
-                float ph = (e.PageSettings.PrintableArea.Width - phone) / 2;
-                int p = Convert.ToInt16(ph);
-                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(p, y += 16));
+                float contactLeft = (e.PageSettings.PrintableArea.Width - phone) / 2;
+                int contactX = Convert.ToInt16(contactLeft);
+                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(contactX, y += 16));
             }
             // The GSTIN line is printed only when a real number is set. Both "" and "0" mean none.
             if (gstnoE == "" || gstnoE == "0") { }
@@ -73,9 +73,9 @@ namespace SelleBex.Sales
             {
                 Font Font3 = new Font("Calibri", 10, FontStyle.Bold);
                 float gst = e.Graphics.MeasureString("GSTIN : " + gstnoE, Font3).Width;
-                float ph = (e.PageSettings.PrintableArea.Width - gst) / 2;
-                int p = Convert.ToInt16(ph);
-                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(p, y += 16));
+                float gstLeft = (e.PageSettings.PrintableArea.Width - gst) / 2;
+                int gstX = Convert.ToInt16(gstLeft);
+                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(gstX, y += 16));
             }
             // The license number is skipped under the same "" and "0" rule.
             if (licenseno == "" || licenseno == "0") { }
@@ -83,9 +83,9 @@ namespace SelleBex.Sales
             {
                 Font Font3 = new Font("Calibri", 11, FontStyle.Bold);
                 float licen = e.Graphics.MeasureString(licenseno, Font3).Width;
-                float ph = (e.PageSettings.PrintableArea.Width - licen) / 2;
-                int p = Convert.ToInt16(ph);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(p, y += 16));
+                float licenseLeft = (e.PageSettings.PrintableArea.Width - licen) / 2;
+                int licenseX = Convert.ToInt16(licenseLeft);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(licenseX, y += 16));
             }
 
             e.Graphics.DrawString("Party Details:", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(20, 145));
@@ -125,13 +125,13 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("No.Of.Items : " + NoOfItem1_lbl.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(20, 676));
             // Total quantity is summed over every grid row on every page. An empty Qty cell counts
             // as 0 through Convert.ToDecimal, but non-numeric text throws.
-            decimal f = 0;
+            decimal totalQty = 0;
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
-                f += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                totalQty += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
             }
-            string s = f.ToString();
-            decimal tqty = Convert.ToDecimal(s);
+            string totalQtyText = totalQty.ToString();
+            decimal tqty = Convert.ToDecimal(totalQtyText);
             e.Graphics.DrawString("Total Qty : " + tqty.ToString("0.00"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(250, 676));
 
             // An empty final amount is set to "0" so the conversion below does not throw. This
@@ -289,7 +289,7 @@ namespace SelleBex.Sales
 
                     e.Graphics.DrawString(serials.ToString(), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(20, height));
 
-                    int t = item.Length;
+                    int nameLength = item.Length;
                     
                     Graphics graphics2 = e.Graphics;
                     SizeF itemSize = graphics2.MeasureString(item, new Font(new FontFamily("Calibri"), 8, FontStyle.Bold), 180);
@@ -303,11 +303,11 @@ namespace SelleBex.Sales
                     // Long product names wrap inside the 180-wide box, so the row height grows
                     // with name length. Over 70 characters the row takes 45, over 50 it takes 35,
                     // and otherwise it takes 15.
-                    if (t > 70)
+                    if (nameLength > 70)
                     {
                         height = height + 30;
                     }
-                    else if (t > 50)
+                    else if (nameLength > 50)
                     {
                         height = height + 20;
                     }
