@@ -21,7 +21,7 @@ namespace SelleBex.Sales
         {            
             int m = 1;
             ShopInfo();
-            int c = 0;
+            int top = 0;
             String logo = "";
             String logoheight = "";
             String logowidth = "";
@@ -52,22 +52,22 @@ namespace SelleBex.Sales
                 float logoCenterX = (e.PageSettings.PrintableArea.Width - finalLogoWidth) / 2;
                 e.Graphics.DrawImage(logoimg, logoCenterX, 10, finalLogoWidth, finalLogoHeight);
                 // The header starts 18 below the logo's bottom edge. With the 80-high logo above,
-                // c becomes 98.
-                c = 18 + (int)finalLogoHeight;
+                // top becomes 98.
+                top = 18 + (int)finalLogoHeight;
             }
             else
             {
                 logo = "0";
                 logowidth = "0";
                 logoheight = "No";
-                c = 10;
+                top = 10;
             }
             dr5.Close();
             // logoheight is only ever set to "No" or left empty, so the shop name prints both with
             // and without a logo.
             if (logoheight == "Yes")
             {
-                c = c - (Convert.ToInt16(chek));
+                top = top - (Convert.ToInt16(chek));
             }
             else
             {
@@ -79,7 +79,7 @@ namespace SelleBex.Sales
                     // The centre X is rounded to a short. It goes negative when the text is wider
                     // than the printable area, and the text is then clipped on the left.
                     int shopX = Convert.ToInt16(shopTextCenterX);
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(shopX, c - 3));
+                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(shopX, top - 3));
                 }
             }
             if (address != "")
@@ -91,9 +91,9 @@ namespace SelleBex.Sales
 
                 float pageWidth = e.PageSettings.PrintableArea.Width;
                 SizeF addressSize = e.Graphics.MeasureString(address, addressFont, (int)pageWidth);
-                // c is advanced by 25 inside the constructor call, so the address rectangle starts
+                // top is advanced by 25 inside the constructor call, so the address rectangle starts
                 // at the new cursor.
-                RectangleF addressRect = new RectangleF(0, c = c + 25, pageWidth, addressSize.Height);
+                RectangleF addressRect = new RectangleF(0, top = top + 25, pageWidth, addressSize.Height);
                 StringFormat sfAddress = new StringFormat();
                 sfAddress.Alignment = StringAlignment.Center;
                 sfAddress.LineAlignment = StringAlignment.Near;
@@ -102,9 +102,9 @@ namespace SelleBex.Sales
 
                 // Moves past the wrapped address height, then steps back 16 because every
                 // following header line adds 16 before drawing. A one-line address about 15 high
-                // nets c − 1 before the next +16.
-                c += (int)addressSize.Height;
-                c = c - 16;
+                // nets top − 1 before the next +16.
+                top += (int)addressSize.Height;
+                top = top - 16;
             }
             if (area2 != "")
             {
@@ -112,7 +112,7 @@ namespace SelleBex.Sales
                 float areaTextWidth = e.Graphics.MeasureString(area2, areaFont).Width;
                 float areaTextCenterX = (e.PageSettings.PrintableArea.Width - areaTextWidth) / 2;
                 int areaX = Convert.ToInt16(areaTextCenterX);
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(areaX, c = c + 16));
+                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(areaX, top = top + 16));
             }
             if (place != "")
             {
@@ -120,7 +120,7 @@ namespace SelleBex.Sales
                 float placeTextWidth = e.Graphics.MeasureString(place, placeFont).Width;
                 float placeTextCenterX = (e.PageSettings.PrintableArea.Width - placeTextWidth) / 2;
                 int placeX = Convert.ToInt16(placeTextCenterX);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(placeX, c = c + 16));
+                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(placeX, top = top + 16));
             }
             if (shopcontact != "")
             {
@@ -129,7 +129,7 @@ namespace SelleBex.Sales
                 float contactTextWidth = e.Graphics.MeasureString(contactText, contactFont).Width;
                 float contactTextCenterX = (e.PageSettings.PrintableArea.Width - contactTextWidth) / 2;
                 int contactX = Convert.ToInt16(contactTextCenterX);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(contactX, c = c + 16));
+                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(contactX, top = top + 16));
 
             }
             if (gstno == "" || gstno == "0")
@@ -142,7 +142,7 @@ namespace SelleBex.Sales
                 float gstTextWidth = e.Graphics.MeasureString(gstText, gstFont).Width;
                 float gstTextCenterX = (e.PageSettings.PrintableArea.Width - gstTextWidth) / 2;
                 int gstX = Convert.ToInt16(gstTextCenterX);
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(gstX, c = c + 16));
+                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(gstX, top = top + 16));
             }
             
             if (licenseno == "" || licenseno == "0")
@@ -154,30 +154,30 @@ namespace SelleBex.Sales
                 float licenseTextWidth = e.Graphics.MeasureString(licenseno, licenseFont).Width;
                 float licenseTextCenterX = (e.PageSettings.PrintableArea.Width - licenseTextWidth) / 2;
                 int licenseX = Convert.ToInt16(licenseTextCenterX);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(licenseX, c = c + 16));
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(licenseX, top = top + 16));
             }
             // The dash run is longer than any receipt width and is simply cut off at the page
             // edge.
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, c = c + 10));
-            e.Graphics.DrawString("ர.எண் : " + BillNo_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, c = c + 13));
-            e.Graphics.DrawString("தேதி    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, c = c + 18));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 10));
+            e.Graphics.DrawString("ர.எண் : " + BillNo_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 13));
+            e.Graphics.DrawString("தேதி    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 18));
             DateTime currentDateTime = DateTime.Now;
             string timeString = currentDateTime.ToLongTimeString();
-            String phone = "";
+            String customerName = "";
             
-            phone = CustomerName1_txt.Text;
-            if (phone != "")
+            customerName = CustomerName1_txt.Text;
+            if (customerName != "")
             {
-                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, c = c + 13));
+                e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
 
-                e.Graphics.DrawString("பெயர் : " + phone, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, c = c + 18));
+                e.Graphics.DrawString("பெயர் : " + customerName, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 18));
             }
             if (ContactNoComboBox1.Text != "")
             {
-                e.Graphics.DrawString("தொலைபேசி : " + ContactNoComboBox1.Text, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, c = c + 18));
+                e.Graphics.DrawString("தொலைபேசி : " + ContactNoComboBox1.Text, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(3, top = top + 18));
 
             }
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, c = c + 13));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 13));
 
             // Column X positions come from settings rows for the 3-inch layout, and only visible
             // columns are loaded. A column with no row is skipped in both the header and the item
@@ -197,49 +197,49 @@ namespace SelleBex.Sales
                 columnPositions[dr["ColumnName"].ToString()] = Convert.ToInt32(dr["XPosition"]);
             }
             dr.Close();
-            c += 15;
+            top += 15;
             // The header captions use the same column X as the values, without the per-column
             // offsets added in the rows.
             if (columnPositions.ContainsKey("Rate"))
-                e.Graphics.DrawString("விலை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(columnPositions["Rate"], (int)c));
+                e.Graphics.DrawString("விலை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(columnPositions["Rate"], (int)top));
             if (columnPositions.ContainsKey("Item"))
-                e.Graphics.DrawString("விபரம்", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(columnPositions["Item"], (int)c));
+                e.Graphics.DrawString("விபரம்", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(columnPositions["Item"], (int)top));
             if (columnPositions.ContainsKey("Mrp"))
-                e.Graphics.DrawString("அ.வி", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(columnPositions["Mrp"], (int)c));
+                e.Graphics.DrawString("அ.வி", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(columnPositions["Mrp"], (int)top));
             if (columnPositions.ContainsKey("Qty"))
-                e.Graphics.DrawString("எடை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(columnPositions["Qty"], (int)c));
+                e.Graphics.DrawString("எடை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(columnPositions["Qty"], (int)top));
             if (columnPositions.ContainsKey("Amount"))
-                e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(columnPositions["Amount"], (int)c));
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, c = c + 10));
+                e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(columnPositions["Amount"], (int)top));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 10));
 
-            int y = c = c + 15;
+            int y = top = top + 15;
 
             // i is a field, not a local. It is set to 0 here so every print starts from the first
             // grid row.
             i = 0;
             while (i < SaleBill1_Grid.Rows.Count)
             {
-                decimal r6 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString()); string r6s = r6.ToString("0.00");
+                decimal price = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString()); string priceText = price.ToString("0.00");
                 // The fixed offsets (+37, +32, +40) are added to each column's start. Where the
                 // text lands relative to that point depends on the shared format object.
                 if (columnPositions.ContainsKey("Rate"))
-                    e.Graphics.DrawString(r6s, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Rate"] + 37, y, format);
+                    e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Rate"] + 37, y, format);
                 if (columnPositions.ContainsKey("Mrp"))
                 {
-                    decimal r6w = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
-                    string r6ws = r6w.ToString("0.00");
-                    e.Graphics.DrawString(r6ws, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Mrp"] + 32, y, format);
+                    decimal mrp = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
+                    string mrpText = mrp.ToString("0.00");
+                    e.Graphics.DrawString(mrpText, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Mrp"] + 32, y, format);
                 }
                 if (columnPositions.ContainsKey("Qty"))
                     e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Qty"] + 32, y, format);
-                string r7n = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                double r = Convert.ToDouble(r7n);
-                string r7ns = r.ToString("0.00");
+                string amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
+                double amount = Convert.ToDouble(amountText);
+                string amountFormatted = amount.ToString("0.00");
                 // The printed line amount is Qty × Price recomputed here, not the grid's Amount
                 // cell. For example, 2.5 × 40.00 prints 100.00.
-                decimal r6s1 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * (r6);
+                decimal lineAmount = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * (price);
                 if (columnPositions.ContainsKey("Amount"))
-                    e.Graphics.DrawString(r6s1.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Amount"] + 40, y, format);
+                    e.Graphics.DrawString(lineAmount.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Amount"] + 40, y, format);
                 if (columnPositions.ContainsKey("Item"))
                 {
                     string productname1 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
