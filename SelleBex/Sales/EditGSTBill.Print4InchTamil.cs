@@ -20,7 +20,7 @@ namespace SelleBex.Sales
         /// <summary>
         /// Draws the whole receipt in one PrintPage call. HasMorePages is never set, so every grid
         /// row goes on a single page however long the bill is. The vertical cursor starts as y for
-        /// the header and moves to x from the item table down.
+        /// the header and moves to top from the item table down.
         /// </summary>
         private void print4InchTamil_PrintPage(object sender, PrintPageEventArgs e)
         {
@@ -190,9 +190,9 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 7, FontStyle.Bold), Brushes.Black, new Point(290, y));
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y = y + 13));
 
-            // From here x is the running vertical position. y is only used above this line. Both
+            // From here top is the running vertical position. y is only used above this line. Both
             // begin 15 below the last header rule.
-            int x = y = y + 15;
+            int top = y = y + 15;
 
             // The loop counter is the field i, not a local. It is set to 0 here, so a print that
             // threw part way through does not make the next print start from a later row.
@@ -215,10 +215,10 @@ namespace SelleBex.Sales
 
                 decimal rateum = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
                 string rateuom = rateum.ToString("0.00");
-                e.Graphics.DrawString(rateuom, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 260, x, format);
+                e.Graphics.DrawString(rateuom, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 260, top, format);
                 decimal mrprate = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
                 string mrprate44 = mrprate.ToString("0.00");
-                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 192, x, format);
+                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 192, top, format);
 
 
 
@@ -230,7 +230,7 @@ namespace SelleBex.Sales
                 // Amount cell. For example, Qty 2.5 at Price 40.00 prints 100.00 whatever Amount
                 // holds.
                 decimal amtumqq = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * rateum;
-                e.Graphics.DrawString(amtumqq.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 330, x, format);
+                e.Graphics.DrawString(amtumqq.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 330, top, format);
 
 
                 int lenght1 = 0;
@@ -247,7 +247,7 @@ namespace SelleBex.Sales
                     // Wraps the Tamil name inside a 130-wide box at x 10, so it stays clear of the
                     // weight column at 165.
                     SizeF sizeprt = g.MeasureString(items22, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 130);
-                    g.DrawString(items22, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, x), sizeprt), StringFormat.GenericTypographic);
+                    g.DrawString(items22, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, top), sizeprt), StringFormat.GenericTypographic);
                     lenght1 = items22.Length;
 
                 }
@@ -260,7 +260,7 @@ namespace SelleBex.Sales
 
                     Graphics g = e.Graphics;
                     SizeF sizeprt = g.MeasureString(items22eng, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 130);
-                    g.DrawString(items22eng, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, x), sizeprt), StringFormat.GenericTypographic);
+                    g.DrawString(items22eng, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, top), sizeprt), StringFormat.GenericTypographic);
                     lenght1 = items22eng.Length;
                 }
                 drditpr.Close();
@@ -270,15 +270,15 @@ namespace SelleBex.Sales
                 // 18. A name that wraps to more lines than these allow will overlap the next row.
                 if (lenght11 >= 30)
                 {
-                    x = x + 50;
+                    top = top + 50;
                 }
                 else if (lenght11 >= 20)
                 {
-                    x = x + 30;
+                    top = top + 30;
                 }
                 else
                 {
-                    x = x + 18;
+                    top = top + 18;
                 }
 
                 string discount = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
@@ -288,15 +288,15 @@ namespace SelleBex.Sales
                 {
                     // Moves the cursor up 2 so the discount sits just under the item text. It then
                     // advances 13 for this extra line only when the row has a positive discount.
-                    e.Graphics.DrawString("தள்ளுபடி: " + discountperc + "%", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, x = x - 2);
+                    e.Graphics.DrawString("தள்ளுபடி: " + discountperc + "%", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, top = top - 2);
                     string discountfinal1 = discountfinal.ToString("0.00");
-                    e.Graphics.DrawString(discountfinal1 + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 330, x, format);
-                    x = x + 13;
+                    e.Graphics.DrawString(discountfinal1 + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 330, top, format);
+                    top = top + 13;
                 }
             }
 
-            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, x));
-            e.Graphics.DrawString("எண் : " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, x + 15));
+            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top));
+            e.Graphics.DrawString("எண் : " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, top + 15));
 
             decimal cnt1 = 0;
 
@@ -310,7 +310,7 @@ namespace SelleBex.Sales
             string cntt = cnt1.ToString();
 
             decimal totqtyy = Convert.ToDecimal(cntt);
-            e.Graphics.DrawString("எடை : " + totqtyy.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(145, x + 15));
+            e.Graphics.DrawString("எடை : " + totqtyy.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(145, top + 15));
 
             //grandtotal
             decimal tot2 = 0;
@@ -345,27 +345,27 @@ namespace SelleBex.Sales
             drgsttqry.Close();
 
 
-            e.Graphics.DrawString(cntt1.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, x + 15, format);
+            e.Graphics.DrawString(cntt1.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, top + 15, format);
 
 
             // The tax breakdown appears only when the Sales row of GstSetting_tbl has gstprint
-            // exactly "True". Otherwise x just advances 12 so the following rule keeps a gap.
+            // exactly "True". Otherwise top just advances 12 so the following rule keeps a gap.
             if (retributegst == "True")
             {
-                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, x = x + 28));
+                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 28));
                 // The IGST layout uses two columns at 180 and 280. The intra-state layout uses
                 // three at 150/140, 230 and 330, so the header and value rows must use matching
                 // positions.
                 if (IGST_Check.Checked == true)
                 {
-                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 180, x = x + 22, format);
-                    e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 280, x, format);
+                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 180, top = top + 22, format);
+                    e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 280, top, format);
                 }
                 else
                 {
-                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 150, x = x + 22, format);
-                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 230, x, format);
-                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, x, format);
+                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 150, top = top + 22, format);
+                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, top, format);
                 }
 
                 decimal sgst00 = 0;
@@ -516,11 +516,11 @@ namespace SelleBex.Sales
                     decimal igstin0 = Convert.ToDecimal(igsttax0);
                     if (igstin0 > 0)
                     {
-                        e.Graphics.DrawString("IGST 0%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, x = x + 20));
-                        e.Graphics.DrawString(igst0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, x, format);
+                        e.Graphics.DrawString("IGST 0%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 20));
+                        e.Graphics.DrawString(igst0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, top, format);
 
 
-                        e.Graphics.DrawString(igsttax0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, x, format);
+                        e.Graphics.DrawString(igsttax0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, top, format);
                     }
                 }
 
@@ -528,11 +528,11 @@ namespace SelleBex.Sales
                 {
                     // IGST rows advance 20 and intra-state rows advance 25. Apart from the 28%
                     // IGST row, the spacing depends only on which branch printed.
-                    e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, x = x + 25));
+                    e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                     decimal tax0m1 = Convert.ToDecimal(taxcgst0);
-                    e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, x, format);
-                    e.Graphics.DrawString(cgst00.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, x, format);
-                    e.Graphics.DrawString(sgst00.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, x, format);
+                    e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, top, format);
+                    e.Graphics.DrawString(cgst00.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString(sgst00.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
 
                 }
                 //1st row
@@ -541,23 +541,23 @@ namespace SelleBex.Sales
                     decimal igstin5 = Convert.ToDecimal(igst5);
                     if (igstin5 > 0)
                     {
-                        e.Graphics.DrawString("IGST 5%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, x = x + 20));
-                        e.Graphics.DrawString(igst5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, x, format);
-                        e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, x, format);
+                        e.Graphics.DrawString("IGST 5%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 20));
+                        e.Graphics.DrawString(igst5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, top, format);
+                        e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, top, format);
                     }
                 }
                 else if (cgst25 != 0)
                 {
-                    e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, x = x + 25));
+                    e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
 
                     decimal taxigst25 = Convert.ToDecimal(taxcgst25);
 
 
-                    e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, x, format);
+                    e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, top, format);
                     // Both the CGST and SGST columns print the same text box value, so the slab is
                     // shown as two equal halves.
-                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, x, format);
-                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, x, format);
+                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
 
                 }
                 //Row2
@@ -567,19 +567,19 @@ namespace SelleBex.Sales
                     decimal igstin12 = Convert.ToDecimal(igst12);
                     if (igstin12 > 0)
                     {
-                        e.Graphics.DrawString("IGST 12% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, x = x + 20));
-                        e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, x, format);
-                        e.Graphics.DrawString(igst12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, x, format);
+                        e.Graphics.DrawString("IGST 12% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 20));
+                        e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, top, format);
+                        e.Graphics.DrawString(igst12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, top, format);
                     }
                 }
                 else if (cgst6 != 0)
                 {
 
-                    e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, x = x + 25));
+                    e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                     decimal taxigst12 = Convert.ToDecimal(taxcgst6);
-                    e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, x, format);
-                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, x, format);
-                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, x, format);
+                    e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, top, format);
+                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
 
                 }
 
@@ -589,21 +589,21 @@ namespace SelleBex.Sales
                     decimal igstin18 = Convert.ToDecimal(igst18);
                     if (igstin18 > 0)
                     {
-                        e.Graphics.DrawString("IGST 18% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, x = x + 20));
-                        e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, x, format);
-                        e.Graphics.DrawString(igst18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, x, format);
+                        e.Graphics.DrawString("IGST 18% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 20));
+                        e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, top, format);
+                        e.Graphics.DrawString(igst18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, top, format);
                     }
 
                 }
                 else if (cgst9 != 0)
                 {
 
-                    e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, x = x + 25));
+                    e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                     decimal taxigst18 = Convert.ToDecimal(taxcgst9);
 
-                    e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, x, format);
-                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, x, format);
-                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, x, format);
+                    e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, top, format);
+                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
 
                 }
                 //Row4
@@ -612,48 +612,48 @@ namespace SelleBex.Sales
                     decimal igstin28 = Convert.ToDecimal(igst28);
                     if (igstin28 > 0)
                     {
-                        e.Graphics.DrawString("IGST 28% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(20, x = x + 25));
-                        e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, x, format);
-                        e.Graphics.DrawString(igst28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, x, format);
+                        e.Graphics.DrawString("IGST 28% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(20, top = top + 25));
+                        e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, top, format);
+                        e.Graphics.DrawString(igst28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, top, format);
                     }
                 }
                 else if (cgst14 != 0)
                 {
-                    e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, x = x + 25));
+                    e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                     decimal taxigst28 = Convert.ToDecimal(taxcgst14);
-                    e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, x, format);
-                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, x, format);
-                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, x, format);
+                    e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, top, format);
+                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
 
                 }
 
                 if (IGST_Check.Checked == true)
                 {
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 180, x = x + 25, format);
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 280, x, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 180, top = top + 25, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 280, top, format);
                     // The totals row takes the taxable and IGST totals from the form's text boxes,
                     // not from the per-row sums above. It will only match the slab rows if those
                     // boxes agree with the grid.
-                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 180, x = x + 25, format);
-                    e.Graphics.DrawString(TotIgst_txt.Text, new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 280, x, format);
+                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 180, top = top + 25, format);
+                    e.Graphics.DrawString(TotIgst_txt.Text, new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 280, top, format);
                 }
                 else
                 {
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, x = x + 25, format);
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, x, format);
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, x, format);
-                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, x = x + 25, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, top = top + 25, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, top, format);
+                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, top = top + 25, format);
                     // The intra-state total prints one SGST amount in both the CGST and SGST
                     // columns, for the same reason as the slab rows.
-                    e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, x, format);
+                    e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, top, format);
 
-                    e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, x, format);
+                    e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, top, format);
 
                 }
             }
             else
             {
-                x += 12;
+                top += 12;
             }
 
 
@@ -676,7 +676,7 @@ namespace SelleBex.Sales
 
 
 
-            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, x = x + 15));
+            e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, top = top + 15));
 
 
             decimal discprdt;
@@ -692,7 +692,7 @@ namespace SelleBex.Sales
             if (discprdt > 0)
             {
                 decimal discprdt1 = Convert.ToDecimal(this.Discount1_txt.Text);
-                e.Graphics.DrawString("பொருள் தள்ளுபடி -: " + discprdt.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, x = x + 20));
+                e.Graphics.DrawString("பொருள் தள்ளுபடி -: " + discprdt.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 20));
             }
 
 
@@ -701,7 +701,7 @@ namespace SelleBex.Sales
             if (Discount1_txt.Text != "" && Discount1_txt.Text != "0" && Discount1_txt.Text != "0.00")
             {
                 decimal Grandtot = Convert.ToDecimal(this.Discount1_txt.Text);
-                e.Graphics.DrawString("தள்ளுபடி      -: " + Grandtot.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, x = x + 20));
+                e.Graphics.DrawString("தள்ளுபடி      -: " + Grandtot.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 20));
             }
 
             // These settings are switched on by the mere existence of a matching row whose status
@@ -715,8 +715,8 @@ namespace SelleBex.Sales
                 // "0.00".
                 if (Points_lbl.Text != "" && Points_lbl.Text != "0" && Points_lbl.Text != "0.00")
                 {
-                    e.Graphics.DrawString("P.Redeem Points -: " + Points_lbl.Text, new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(5, x = x + 20));
-                    e.Graphics.DrawString("C.Redeem Points -: " + pointsettingamount.ToString("0.00"), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(5, x = x + 20));
+                    e.Graphics.DrawString("P.Redeem Points -: " + Points_lbl.Text, new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 20));
+                    e.Graphics.DrawString("C.Redeem Points -: " + pointsettingamount.ToString("0.00"), new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 20));
                 }
 
             }
@@ -730,7 +730,7 @@ namespace SelleBex.Sales
                 SqlDataReader dr123printyes = cmd123printyes.ExecuteReader();
                 if (dr123printyes.Read())
                 {
-                    e.Graphics.DrawString("சேமிப்பு ₹: " + cregg.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, x = x + 20));
+                    e.Graphics.DrawString("சேமிப்பு ₹: " + cregg.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 20));
                 }
                 dr123printyes.Close();
 
@@ -738,18 +738,18 @@ namespace SelleBex.Sales
 
             // The grand total comes from the label text, so a non-numeric label throws and the
             // page stops here.
-            decimal humi7 = Convert.ToDecimal(FinalAmount1_lbl.Text);
+            decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
 
 
             Font font = new Font("Tahoma", 14, FontStyle.Bold);
             // The measured width of the full total string is used to centre it. Changing the font
             // on the draw call without changing this measurement throws the centring off.
-            float str = e.Graphics.MeasureString("மொத்தம் ₹: " + humi7.ToString("0.00"), font).Width;
+            float str = e.Graphics.MeasureString("மொத்தம் ₹: " + finalAmount.ToString("0.00"), font).Width;
 
             float point2 = (e.PageSettings.PrintableArea.Width - str) / 2;
 
             Int16 pointar2 = Convert.ToInt16(point2);
-            e.Graphics.DrawString("மொத்தம் ₹: " + humi7.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(pointar2, x = x + 33));
+            e.Graphics.DrawString("மொத்தம் ₹: " + finalAmount.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(pointar2, top = top + 33));
 
 
 
@@ -764,8 +764,8 @@ namespace SelleBex.Sales
                 decimal pad7 = Convert.ToDecimal(Paid1_txt.Text);
 
                 decimal bal7 = Convert.ToDecimal(Remaining1_txt.Text);
-                e.Graphics.DrawString("செலுத்தியது -: " + pad7.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, x = x + 35));
-                e.Graphics.DrawString("மீதம் -: " + bal7.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, x = x + 20));
+                e.Graphics.DrawString("செலுத்தியது -: " + pad7.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 35));
+                e.Graphics.DrawString("மீதம் -: " + bal7.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 20));
             }
             dr125printyes.Close();
 
@@ -775,24 +775,24 @@ namespace SelleBex.Sales
             // non-empty. Each note wraps to a width of 250, starting at x 45, beside its bullet.
             if (Description1 != "" || Description2 != "")
             {
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, x = x + 26));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 26));
 
-                e.Graphics.DrawString("குறிப்பு  ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(10, x = x + 22));
+                e.Graphics.DrawString("குறிப்பு  ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 22));
                 if (Description1 != "")
                 {
 
-                    e.Graphics.DrawString("• " , new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, x = x + 28));
+                    e.Graphics.DrawString("• " , new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, top = top + 28));
                     Graphics g = e.Graphics;
                     SizeF sizedisc = g.MeasureString(Description1, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
-                    g.DrawString(Description1, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, x), sizedisc), StringFormat.GenericTypographic);
+                    g.DrawString(Description1, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, top), sizedisc), StringFormat.GenericTypographic);
                 }
                 if (Description2 != "")
                 {
-                    e.Graphics.DrawString("• " , new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, x = x + 28));
+                    e.Graphics.DrawString("• " , new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, top = top + 28));
 
                     Graphics g = e.Graphics;
                     SizeF sizedisc1 = g.MeasureString(Description2, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
-                    g.DrawString(Description2, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, x), sizedisc1), StringFormat.GenericTypographic);
+                    g.DrawString(Description2, new System.Drawing.Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, top), sizedisc1), StringFormat.GenericTypographic);
 
 
                 }
@@ -822,12 +822,12 @@ namespace SelleBex.Sales
 
                 var imgxqc2 = (imgpixelqrr - imgg2qrr) / 2;
 
-                e.Graphics.DrawImage(qc2, imgxqc2, x = x + 20);
+                e.Graphics.DrawImage(qc2, imgxqc2, top = top + 20);
 
                 // This fixed advance reserves space below the code image. It is not derived from
                 // the bitmap's height, so a larger code can overlap the rule that follows.
-                x += 77;
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, x = x + 12));
+                top += 77;
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 12));
 
             }
             else if (qramtstatus == "True")
@@ -844,15 +844,15 @@ namespace SelleBex.Sales
                 var imgpixelqrr = e.PageSettings.PrintableArea.Width;
                 var imgg2qrr = qc3.Width;
                 var imgxqc2 = (imgpixelqrr - imgg2qrr) / 2;
-                e.Graphics.DrawImage(qc3, imgxqc2, x = x + 25);
+                e.Graphics.DrawImage(qc3, imgxqc2, top = top + 25);
 
-                x += 80;
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, x = x + 12));
+                top += 80;
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 12));
 
             }
             else
             {
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, x = x + 30));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 30));
 
             }
 
@@ -860,19 +860,19 @@ namespace SelleBex.Sales
             float a56 = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", font56).Width;
             float b56 = (e.PageSettings.PrintableArea.Width - a56) / 2;
             Int16 c56 = Convert.ToInt16(b56);
-            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(c56, x = x + 15));
+            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(c56, top = top + 15));
 
             Font font58 = new Font("Calibri", 7, FontStyle.Bold);
             float a58 = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 555 0100", font58).Width;
             float b58 = (e.PageSettings.PrintableArea.Width - a58) / 2;
             Int16 c58 = Convert.ToInt16(b58);
-            e.Graphics.DrawString("Technology Partner Velnomex - 1800 555 0100", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(c58, x = x + 20));
+            e.Graphics.DrawString("Technology Partner Velnomex - 1800 555 0100", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(c58, top = top + 20));
 
             // This reset is what lets the next print job start from the first grid row again. It
             // must stay the last step, after every use of i.
             i = 0;
             count = 1;
-            x = 260;
+            top = 260;
         }
     }
 }
