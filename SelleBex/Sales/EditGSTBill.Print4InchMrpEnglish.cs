@@ -14,7 +14,7 @@ namespace SelleBex.Sales
     {
         /// <summary>
         /// Draws the whole edited bill as a single page, top to bottom. y is the running cursor for
-        /// the header block and n for everything from the item lines on. Most draw calls move the
+        /// the header block and top for everything from the item lines on. Most draw calls move the
         /// cursor inside their own argument (for example "y = y + 16") and then draw at the new
         /// position. Reordering or removing a call therefore shifts every line below it.
         /// </summary>
@@ -194,8 +194,8 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y = y + 13));
 
 
-            // n takes over from y here. All later lines are placed with n.
-            int n = y = y + 15;
+            // top takes over from y here. All later lines are placed with top.
+            int top = y = y + 15;
             // i is a form field, not a local. It is set to 0 here, so a print that stopped early
             // does not make the next print start mid-grid.
             for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, count++)
@@ -212,24 +212,24 @@ namespace SelleBex.Sales
                     string hsn = dr1["hsn"].ToString();
                 }
                 dr1.Close();
-                // Price, MRP, quantity and amount are drawn on row n first. The product name is
-                // drawn afterwards at the same n and pushes n down by its wrapped height.
+                // Price, MRP, quantity and amount are drawn at top first. The product name is
+                // drawn afterwards at the same top and pushes top down by its wrapped height.
                 decimal Price = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
                 string Price1 = Price.ToString("0.00");
-                e.Graphics.DrawString(Price1, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, n, format);
+                e.Graphics.DrawString(Price1, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, top, format);
 
                 decimal mrparate = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
                 string mrprate1 = mrparate.ToString("0.00");
-                e.Graphics.DrawString(mrprate1, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 172, n, format);
+                e.Graphics.DrawString(mrprate1, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 172, top, format);
 
-                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 210, n, format);
+                e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 210, top, format);
                 string Amount = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
                 double Amount1 = Convert.ToDouble(Amount);
                 string Amount2 = Amount1.ToString("0.00");
                 // The amount column is quantity × Price, recomputed here, not the grid's Amount
                 // cell. For example, 2 × 45.50 prints 91.00.
                 decimal Amt = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * Price;
-                e.Graphics.DrawString(Amt.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 330, n, format);
+                e.Graphics.DrawString(Amt.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 330, top, format);
 
                 int le = 0;
                 string Productname2 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
@@ -237,10 +237,10 @@ namespace SelleBex.Sales
                 // Names wrap inside a box 122 wide. A name that takes two lines makes the row
                 // taller, and the +3 keeps a small gap before the next row.
                 SizeF size = g1.MeasureString(Productname2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 122);
-                g1.DrawString(Productname2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, n), size), StringFormat.GenericTypographic);
+                g1.DrawString(Productname2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, top), size), StringFormat.GenericTypographic);
                 le = Productname2.Length;
                 int boxHeight = (int)Math.Ceiling(size.Height);
-                n = n + (boxHeight + 3);
+                top = top + (boxHeight + 3);
 
                 // DisPerc is read from the "discountamt" cell and disamt1 from "Discountperc". The
                 // label shows the percentage, and the right-hand column shows the amount with a
@@ -249,17 +249,17 @@ namespace SelleBex.Sales
                 string disamt1 = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
                 decimal disamt = Convert.ToDecimal(DisPerc);
                 // The discount sub-line is printed only for rows with a discount amount above
-                // zero, and it adds 12 to n.
+                // zero, and it adds 12 to top.
                 if (disamt > 0)
                 {
-                    e.Graphics.DrawString("Dis% :" + disamt1, new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, n);
-                    string s = disamt.ToString("0.00");
-                    e.Graphics.DrawString(s + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 330, n, format);
-                    n = n + 12;
+                    e.Graphics.DrawString("Dis% :" + disamt1, new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 10, top);
+                    string discountAmtText = disamt.ToString("0.00");
+                    e.Graphics.DrawString(discountAmtText + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), Brushes.Black, 330, top, format);
+                    top = top + 12;
                 }
             }
-            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, n));
-            e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, n + 15));
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top));
+            e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, top + 15));
 
             // Column index 7 is summed as the total quantity. For example, rows of 2, 1 and 3
             // print T.Qty 6.
@@ -270,7 +270,7 @@ namespace SelleBex.Sales
             }
             string totqtystr = Total.ToString();
             decimal totalqty = Convert.ToDecimal(totqtystr);
-            e.Graphics.DrawString("T.Qty -: " + totalqty.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(200, n + 15));
+            e.Graphics.DrawString("T.Qty -: " + totalqty.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(200, top + 15));
 
             // test sums cell 1 × cell 7 over every row, and test2 sums cell 2 × cell 7. Their
             // difference becomes TodaySavings below. For example, cell 1 = 100, cell 2 = 90 and
@@ -305,23 +305,23 @@ namespace SelleBex.Sales
 
             // The sum of cell 2 × quantity is printed at the right of the Count line, with no
             // fixed decimal format.
-            e.Graphics.DrawString(tstt1.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, n + 15, format);
+            e.Graphics.DrawString(tstt1.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, top + 15, format);
 
             if (gstenable == "True")
             {
-                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, n = n + 28));
+                e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 28));
                 // IGST_Check picks the layout: two columns (taxable, IGST) or three (taxable,
                 // CGST, SGST).
                 if (IGST_Check.Checked)
                 {
-                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 180, n = n + 22, format);
-                    e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 280, n, format);
+                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 180, top = top + 22, format);
+                    e.Graphics.DrawString("IGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 280, top, format);
                 }
                 else
                 {
-                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 150, n = n + 22, format);
-                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 230, n, format);
-                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, n, format);
+                    e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 150, top = top + 22, format);
+                    e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, top, format);
                 }
                 decimal finalsgstamt0 = 0; decimal finalsgstamt1 = 0; decimal finalsgstamt2 = 0; decimal finalsgstamt3 = 0; decimal finalsgstamt4 = 0; decimal finalsgstamt5 = 0; decimal finalsgstamt6 = 0;
                 decimal finalsgsttaxable = 0; decimal finalsgsttaxable1 = 0; decimal finalsgsttaxable2 = 0; decimal finalsgsttaxable3 = 0; decimal finalsgsttaxable4 = 0; decimal finalsgsttaxable5 = 0; decimal finalsgsttaxable6 = 0;
@@ -448,20 +448,20 @@ namespace SelleBex.Sales
                     decimal gst0GT = Convert.ToDecimal(finaligsttaxable6);
                     if (gst0GT > 0)
                     {
-                        e.Graphics.DrawString("IGST 0%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, n = n + 20));
-                        e.Graphics.DrawString(finaligsttaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, n, format);
-                        e.Graphics.DrawString(finaligsttaxable6.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, n, format);
+                        e.Graphics.DrawString("IGST 0%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 20));
+                        e.Graphics.DrawString(finaligsttaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, top, format);
+                        e.Graphics.DrawString(finaligsttaxable6.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, top, format);
                     }
                 }
                 else if (finalsgsttaxable5 != 0)
                 {
-                    e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, n = n + 25));
+                    e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                     decimal vat1 = Convert.ToDecimal(finalsgsttaxable5);
                     // The 0% taxable value printed here comes from the field gst0taxableamt, not
                     // from the bucket summed above.
-                    e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, n, format);
-                    e.Graphics.DrawString(finalsgstamt5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, n, format);
-                    e.Graphics.DrawString(finalsgstamt0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, n, format);
+                    e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, top, format);
+                    e.Graphics.DrawString(finalsgstamt5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString(finalsgstamt0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
                 }
 
 
@@ -470,21 +470,21 @@ namespace SelleBex.Sales
                     decimal gst5GT = Convert.ToDecimal(finaligsttaxable1);
                     if (gst5GT > 0)
                     {
-                        e.Graphics.DrawString("IGST 5%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, n = n + 20));
-                        e.Graphics.DrawString(gst5GT.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, n, format);
-                        e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, n, format);
+                        e.Graphics.DrawString("IGST 5%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 20));
+                        e.Graphics.DrawString(gst5GT.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, top, format);
+                        e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, top, format);
                     }
                 }
                 else if (finalsgstamt6 != 0)
                 {
-                    e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, n = n + 25));
+                    e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                     decimal taxable5st = Convert.ToDecimal(finalsgsttaxable6);
                     // For 5% and above, the taxable column uses the fields taxable5, taxable12,
                     // taxable18 and taxable28. The CGST and SGST columns show the same text box
                     // twice, because both halves of a rate are equal.
-                    e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, n, format);
-                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, n, format);
-                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, n, format);
+                    e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, top, format);
+                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString(SGST25_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
                 }
 
                 if (finaligsttaxable2 != 0)
@@ -492,18 +492,18 @@ namespace SelleBex.Sales
                     decimal gst12GT = Convert.ToDecimal(finaligsttaxable2);
                     if (gst12GT > 0)
                     {
-                        e.Graphics.DrawString("IGST 12% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, n = n + 20));
-                        e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, n, format);
-                        e.Graphics.DrawString(finaligsttaxable2.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, n, format);
+                        e.Graphics.DrawString("IGST 12% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 20));
+                        e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, top, format);
+                        e.Graphics.DrawString(finaligsttaxable2.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, top, format);
                     }
                 }
                 else if (finalsgstamtamt2 != 0)
                 {
-                    e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, n = n + 25));
+                    e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                     decimal sgsttaxable6 = Convert.ToDecimal(finalsgsttaxabletaxable2);
-                    e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, n, format);
-                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, n, format);
-                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, n, format);
+                    e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, top, format);
+                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString(CGST6_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
                 }
 
 
@@ -512,18 +512,18 @@ namespace SelleBex.Sales
                     decimal gst18GT = Convert.ToDecimal(finaligsttaxable3);
                     if (gst18GT > 0)
                     {
-                        e.Graphics.DrawString("IGST 18% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, n = n + 20));
-                        e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, n, format);
-                        e.Graphics.DrawString(gst18GT.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, n, format);
+                        e.Graphics.DrawString("IGST 18% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 20));
+                        e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, top, format);
+                        e.Graphics.DrawString(gst18GT.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, top, format);
                     }
                 }
                 else if (finalsgstamtamt3 != 0)
                 {
-                    e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, n = n + 25));
+                    e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                     decimal finalsgsttaxable9 = Convert.ToDecimal(finalsgsttaxabletaxable3);
-                    e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, n, format);
-                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, n, format);
-                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, n, format);
+                    e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, top, format);
+                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString(SGST9_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
                 }
 
                 if (finaligsttaxable4 != 0)
@@ -533,19 +533,19 @@ namespace SelleBex.Sales
                     {
                         // The IGST 28% label is drawn at x = 20 with a 25 step, while the other
                         // IGST lines use 10 and 20.
-                        e.Graphics.DrawString("IGST 28% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(20, n = n + 25));
-                        e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, n, format);
-                        e.Graphics.DrawString(finaligsttaxable4.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, n, format);
+                        e.Graphics.DrawString("IGST 28% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(20, top = top + 25));
+                        e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, top, format);
+                        e.Graphics.DrawString(finaligsttaxable4.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, top, format);
                        
                     }
                 }
                 else if (finalsgstamtamt4 != 0)
                 {
-                    e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, n = n + 25));
+                    e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                     decimal finalsgsttaxable14 = Convert.ToDecimal(finalsgsttaxabletaxable4);
-                    e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, n, format);
-                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, n, format);
-                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, n, format);
+                    e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, top, format);
+                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString(SGST14_txt.Text.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 330, top, format);
                 }
 
                 // The footer totals are read from the form (FinalTaxable_txt, TotIgst_txt,
@@ -553,28 +553,28 @@ namespace SelleBex.Sales
                 // stand.
                 if (IGST_Check.Checked)
                 {
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 180, n = n + 25, format);
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 280, n, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 180, top = top + 25, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 280, top, format);
 
-                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 180, n = n + 25, format);
-                    e.Graphics.DrawString(TotIgst_txt.Text, new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 280, n, format);
+                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 180, top = top + 25, format);
+                    e.Graphics.DrawString(TotIgst_txt.Text, new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 280, top, format);
                 }
                 else
                 {
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, n = n + 25, format);
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, n, format);
-                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, n, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, top = top + 25, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, top, format);
 
-                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, n = n + 25, format);
+                    e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, top = top + 25, format);
                     // finalsgstamt fills both the CGST and SGST totals, because the two halves are
                     // equal.
-                    e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, n, format);
-                    e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, n, format);
+                    e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, top, format);
+                    e.Graphics.DrawString(finalsgstamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, top, format);
                 }
             }
             else
             {
-                n = n + 12;
+                top = top + 12;
             }
             // An empty bill discount is written back to the text box as "0". Printing therefore
             // changes the form.
@@ -586,7 +586,7 @@ namespace SelleBex.Sales
             // TodaySavings is the cell 1 total minus the cell 2 total worked out above. It is
             // printed only when it is above zero and the 'Print TodaySavings' setting is on.
             decimal todaysaving = Convert.ToDecimal(test) - Convert.ToDecimal(test2);
-            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, n = n + 10));
+            e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, top = top + 10));
 
             decimal disperamt;
             decimal discountamt;
@@ -600,14 +600,14 @@ namespace SelleBex.Sales
             }
             if (disperamt > 0)
             {
-                e.Graphics.DrawString("ItemDiscount  -: " + disperamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, n = n + 20));
+                e.Graphics.DrawString("ItemDiscount  -: " + disperamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 20));
             }
             // The bill discount is left out when it reads "", "0" or "0.00". Any other text must
             // parse as a decimal.
             if (Discount1_txt.Text != "" && Discount1_txt.Text != "0" && Discount1_txt.Text != "0.00")
             {
                 discountamt = Convert.ToDecimal(Discount1_txt.Text);
-                e.Graphics.DrawString("Discount      -: " + discountamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, n = n + 20));
+                e.Graphics.DrawString("Discount      -: " + discountamt.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 20));
             }
 
             // Redeemed points are printed only when the 'Print RedeemPoints' setting row exists
@@ -620,8 +620,8 @@ namespace SelleBex.Sales
             {
                 if (Points_lbl.Text != "" && Points_lbl.Text != "0" && Points_lbl.Text != "0.00")
                 {
-                    e.Graphics.DrawString("P.Redeem Points -: " + Points_lbl.Text, new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, n = n + 20));
-                    e.Graphics.DrawString("C.Redeem Points -: " + pointsettingamount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, n = n + 20));
+                    e.Graphics.DrawString("P.Redeem Points -: " + Points_lbl.Text, new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 20));
+                    e.Graphics.DrawString("C.Redeem Points -: " + pointsettingamount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 20));
                 }
             }
             readertotalprint.Close();
@@ -636,7 +636,7 @@ namespace SelleBex.Sales
                 readertotalprint1 = comtotalprint1.ExecuteReader();
                 if (readertotalprint1.Read())
                 {
-                    e.Graphics.DrawString("TodaySavings ₹: " + todaysaving.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, n = n + 20));
+                    e.Graphics.DrawString("TodaySavings ₹: " + todaysaving.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, top = top + 20));
                 }
                 readertotalprint1.Close();
             }
@@ -647,7 +647,7 @@ namespace SelleBex.Sales
             float width9 = e.Graphics.MeasureString("Total ₹: " + FinalAmountprint.ToString("0.00"), customFont9).Width;
             float length9 = (e.PageSettings.PrintableArea.Width - width9) / 2;
             int with9 = Convert.ToInt16(length9);
-            e.Graphics.DrawString("Total ₹: " + FinalAmountprint.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(with9, n = n + 33));
+            e.Graphics.DrawString("Total ₹: " + FinalAmountprint.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(with9, top = top + 33));
 
             string quwerytootalprint2 = "select * from CustomizeSetting_tbl where name ='Print PaidBalance' and status = 'True' ";
             SqlCommand comtotalprint2 = new SqlCommand(quwerytootalprint2, DataBase.con);
@@ -658,8 +658,8 @@ namespace SelleBex.Sales
             {
                 decimal paid = Convert.ToDecimal(Paid1_txt.Text);
                 decimal balance = Convert.ToDecimal(Remaining1_txt.Text);
-                e.Graphics.DrawString("Paid Amount -: " + paid.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, n = n + 35));
-                e.Graphics.DrawString("Remaining Amount -: " + balance.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, n = n + 20));
+                e.Graphics.DrawString("Paid Amount -: " + paid.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 35));
+                e.Graphics.DrawString("Remaining Amount -: " + balance.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, top = top + 20));
             }
             readertotalprint2.Close();
 
@@ -667,23 +667,23 @@ namespace SelleBex.Sales
             // inside a box 250 wide, starting at x = 45.
             if (Description1 != "" || Description2 != "")
             {
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, n = n + 26));
-                e.Graphics.DrawString("Terms & Conditions  ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(10, n = n + 22));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 26));
+                e.Graphics.DrawString("Terms & Conditions  ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(10, top = top + 22));
                 if (Description1 != "")
                 {
-                    e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, n = n + 28));
+                    e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, top = top + 28));
                     Graphics g = e.Graphics;
                     SizeF size = g.MeasureString(Description1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
-                    // n moves only 28 for each bullet, not by the wrapped height. A long first
+                    // top moves only 28 for each bullet, not by the wrapped height. A long first
                     // term can run into the second.
-                    g.DrawString(Description1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, n), size), StringFormat.GenericTypographic);
+                    g.DrawString(Description1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, top), size), StringFormat.GenericTypographic);
                 }
                 if (Description2 != "")
                 {
-                    e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, n = n + 28));
+                    e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, top = top + 28));
                     Graphics g = e.Graphics;
                     SizeF size = g.MeasureString(Description2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
-                    g.DrawString(Description2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, n), size), StringFormat.GenericTypographic);
+                    g.DrawString(Description2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, top), size), StringFormat.GenericTypographic);
                 }
             }
             else
@@ -706,9 +706,9 @@ namespace SelleBex.Sales
                 float imgWidth = qrCodeImage.Width;
                 // The QR is centred with the same (width - image width) / 2 rule as the logo.
                 float centerX = (pageWidth - imgWidth) / 2;
-                e.Graphics.DrawImage(qrCodeImage, centerX, n = n + 20);
-                n = n + 77;
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, n = n + 12));
+                e.Graphics.DrawImage(qrCodeImage, centerX, top = top + 20);
+                top = top + 77;
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 12));
             }
             else if (qramtstatus == "True")
             {
@@ -720,34 +720,34 @@ namespace SelleBex.Sales
                 float pageWidth = e.PageSettings.PrintableArea.Width;
                 float imgWidth = qrCodeImage.Width;
                 float centerX = (pageWidth - imgWidth) / 2;
-                e.Graphics.DrawImage(qrCodeImage, centerX, n = n + 25);
-                n = n + 80;
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, n = n + 12));
+                e.Graphics.DrawImage(qrCodeImage, centerX, top = top + 25);
+                top = top + 80;
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 12));
             }
             else
             {
                 // Without a QR code, only the closing separator is drawn, 30 lower.
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, n = n + 30));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 30));
 
             }
             Font customFont10 = new Font("Calibri", 8, FontStyle.Bold);
             float width10 = e.Graphics.MeasureString("*** Thank You Visit Again ***", customFont10).Width;
             float length10 = (e.PageSettings.PrintableArea.Width - width10) / 2;
             int with10 = Convert.ToInt16(length10);
-            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(with10, n = n + 15));
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(with10, top = top + 15));
 
             Font customFont11 = new Font("Calibri", 7, FontStyle.Bold);
             float width11 = e.Graphics.MeasureString("Technology Partner Examplesoft - 1800 000 0000", customFont11).Width;
             float length11 = (e.PageSettings.PrintableArea.Width - width11) / 2;
             int with11 = Convert.ToInt16(length11);
-            e.Graphics.DrawString("Technology Partner Examplesoft - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(with11, n = n + 20));
+            e.Graphics.DrawString("Technology Partner Examplesoft - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(with11, top = top + 20));
 
-            // Resetting i, count and n lets the next print of this form start again from the first
-            // row. n is put back to 260 here, although this handler sets it afresh before using
+            // Resetting i, count and top lets the next print of this form start again from the first
+            // row. top is put back to 260 here, although this handler sets it afresh before using
             // it.
             i = 0;
             count = 1;
-            n = 260;
+            top = 260;
 
 
 
