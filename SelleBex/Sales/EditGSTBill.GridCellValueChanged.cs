@@ -28,8 +28,8 @@ namespace SelleBex.Sales
                 return;
             }
 
-            decimal x;
-            string y;
+            decimal quantity;
+            string quantityText;
 
             // Only these four columns trigger the stock check and row recalculation. Edits to
             // other columns skip to the totals.
@@ -189,8 +189,8 @@ namespace SelleBex.Sales
 
                 // The quantity is read back from the cell because the stock check may have just
                 // replaced it. It is stored again as text.
-                x = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["qty"].Index].Value);
-                r.Cells[SaleBill1_Grid.Columns["qty"].Index].Value = x.ToString();
+                quantity = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["qty"].Index].Value);
+                r.Cells[SaleBill1_Grid.Columns["qty"].Index].Value = quantity.ToString();
                 // "IncludeGst" treats price as already containing the tax, and the tax is taken
                 // out of the line amount. Any other method adds the tax on top of the taxable
                 // value.
@@ -201,17 +201,17 @@ namespace SelleBex.Sales
                     // edit passes the check but nothing is recalculated.
                     if (e.ColumnIndex == 4)
                     {
-                        decimal tot = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x;
+                        decimal tot = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
                         r.Cells[SaleBill1_Grid.Columns["Total"].Index].Value = tot.ToString("0.00");
                         // Discount amount = price × qty × discount% / 100. Example: 200 × 5 / 100
                         // = 10.00, leaving an amount of 190.00.
                         decimal dmultiply = (tot) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value);
                         decimal percentage = dmultiply / 100;
-                        decimal gt = tot - percentage;
+                        decimal discountedAmount = tot - percentage;
                         r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value = percentage.ToString("0.00");
-                        r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = gt.ToString("0.00");
+                        r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = discountedAmount.ToString("0.00");
 
-                        decimal disamt1 = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x);
+                        decimal disamt1 = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity);
                         decimal disamt = disamt1 - Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
                         r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = disamt.ToString("0.00");
 
@@ -244,15 +244,15 @@ namespace SelleBex.Sales
                     }
                     if (e.ColumnIndex == 7)
                     {
-                        decimal tot = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x;
+                        decimal tot = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
                         r.Cells[SaleBill1_Grid.Columns["Total"].Index].Value = tot.ToString("0.00");
                         decimal dmultiply = (tot) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value);
                         decimal percentage = dmultiply / 100;
-                        decimal gt = tot - percentage;
+                        decimal discountedAmount = tot - percentage;
                         r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value = percentage.ToString("0.00");
-                        r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = gt.ToString("0.00");
+                        r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = discountedAmount.ToString("0.00");
 
-                        decimal disamt1 = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x);
+                        decimal disamt1 = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity);
                         decimal disamt = disamt1 - Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
                         r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = disamt.ToString("0.00");
                         decimal gstp = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
@@ -276,12 +276,12 @@ namespace SelleBex.Sales
                     // cell as it was.
                     if (e.ColumnIndex == 10)
                     {
-                        decimal tot = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x;
+                        decimal tot = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
                         decimal dmultiply = (tot) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value);
                         decimal percentage = dmultiply / 100;
                         r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value = percentage.ToString("0.00");
 
-                        decimal disamt1 = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x);
+                        decimal disamt1 = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity);
                         decimal disamt = disamt1 - Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
                         r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = disamt.ToString("0.00");
                         decimal gstp = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
@@ -306,12 +306,12 @@ namespace SelleBex.Sales
                         // / (price × qty). Example: 10 × 100 / 200 = 5.00. A zero price or
                         // quantity leaves the percent at 0.
                         decimal denom = Convert.ToDecimal(Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)) * 100;
-                        decimal numer = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x);
+                        decimal numer = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity);
                         decimal dpre = numer == 0 ? 0 : denom / numer;
                         string dper = dpre.ToString("0.00");
                         r.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value = dper;
 
-                        decimal disamt1 = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x);
+                        decimal disamt1 = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity);
                         decimal disamt = disamt1 - Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
                         r.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = disamt.ToString("0.00");
                         decimal gstp = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["igstperc"].Index].Value) + Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
@@ -337,18 +337,18 @@ namespace SelleBex.Sales
                 {
                     if (e.ColumnIndex == 4)
                     {
-                        decimal tot = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x;
+                        decimal tot = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
                         r.Cells[SaleBill1_Grid.Columns["Total"].Index].Value = tot.ToString("0.00");
                         decimal dmultiply = (tot) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value);
                         decimal percentage = dmultiply / 100;
                         r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value = percentage.ToString("0.00");
-                        decimal gt = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x;
-                        decimal am = (gt - percentage);
+                        decimal grossAmount = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
+                        decimal taxableAmount = (grossAmount - percentage);
 
                         // In exclusive mode, taxable = price × qty − discount, and each tax is
                         // taxable × rate / 100. Example: taxable 100 at 9% + 9% gives 9.00 each
                         // and an amount of 118.00.
-                        r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value = am.ToString("0.00");
+                        r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value = taxableAmount.ToString("0.00");
                         decimal cgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value)) / 100;
                         r.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgst.ToString("0.00");
                         decimal sgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / 100;
@@ -370,15 +370,15 @@ namespace SelleBex.Sales
                     }
                     if (e.ColumnIndex == 7)
                     {
-                        decimal tot = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x;
+                        decimal tot = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
                         r.Cells[SaleBill1_Grid.Columns["Total"].Index].Value = tot.ToString("0.00");
                         decimal dmultiply = (tot) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value);
                         decimal percentage = dmultiply / 100;
                         r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value = percentage.ToString("0.00");
-                        decimal gt = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x;
-                        decimal am = (gt - percentage);
+                        decimal grossAmount = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
+                        decimal taxableAmount = (grossAmount - percentage);
 
-                        r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value = am.ToString("0.00");
+                        r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value = taxableAmount.ToString("0.00");
                         decimal cgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value)) / 100;
                         r.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgst.ToString("0.00");
                         decimal sgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / 100;
@@ -397,14 +397,14 @@ namespace SelleBex.Sales
                     }
                     if (e.ColumnIndex == 10)
                     {
-                        decimal tot = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x;
+                        decimal tot = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
                         decimal dmultiply = (tot) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value);
                         decimal percentage = dmultiply / 100;
                         r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value = percentage.ToString("0.00");
-                        decimal gt = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x;
-                        decimal am = (gt - percentage);
+                        decimal grossAmount = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
+                        decimal taxableAmount = (grossAmount - percentage);
 
-                        r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value = am.ToString("0.00");
+                        r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value = taxableAmount.ToString("0.00");
 
                         decimal cgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value)) / 100;
                         r.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgst.ToString("0.00");
@@ -426,14 +426,14 @@ namespace SelleBex.Sales
                     if (e.ColumnIndex == 11)
                     {
                         decimal denom = Convert.ToDecimal(Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value)) * 100;
-                        decimal numer = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x);
+                        decimal numer = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity);
                         decimal dpre = numer == 0 ? 0 : denom / numer;
                         string dper = dpre.ToString("0.00");
                         r.Cells[SaleBill1_Grid.Columns["Discountperc"].Index].Value = dper;
 
-                        decimal gt = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * x;
-                        decimal am = gt - Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
-                        r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value = am.ToString("0.00");
+                        decimal grossAmount = Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * quantity;
+                        decimal taxableAmount = grossAmount - Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["discountamt"].Index].Value);
+                        r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value = taxableAmount.ToString("0.00");
                         decimal cgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value)) / 100;
                         r.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value = cgst.ToString("0.00");
                         decimal sgst = (Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["taxable"].Index].Value) * Convert.ToDecimal(r.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value)) / 100;
@@ -453,20 +453,20 @@ namespace SelleBex.Sales
             }
 
             // The item count is the grid's row count, whatever the rows hold.
-            int r1 = SaleBill1_Grid.Rows.Count;
-            NoOfItem1_lbl.Text = r1.ToString();
+            int rowCount = SaleBill1_Grid.Rows.Count;
+            NoOfItem1_lbl.Text = rowCount.ToString();
 
-            x = 0;
+            quantity = 0;
 
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
                 // Convert.ToDecimal turns a null cell into 0, but an empty or non-numeric string
                 // throws. Every summed column must therefore hold null or a number.
-                x += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                quantity += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
             }
-            y = x.ToString();
-            decimal t = Convert.ToDecimal(y);
-            TotQty_txt.Text = t.ToString("0.00");
+            quantityText = quantity.ToString();
+            decimal totalQty = Convert.ToDecimal(quantityText);
+            TotQty_txt.Text = totalQty.ToString("0.00");
 
             decimal txa = 0;
 
