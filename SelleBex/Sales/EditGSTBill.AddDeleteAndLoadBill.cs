@@ -162,8 +162,8 @@ namespace SelleBex.Sales
 
                         // Everything from here rebuilds the bill totals from the rows left in the
                         // grid, not from the stored totals.
-                        int g = this.SaleBill1_Grid.Rows.Count;
-                        NoOfItem1_lbl.Text = g.ToString();
+                        int rowCount = this.SaleBill1_Grid.Rows.Count;
+                        NoOfItem1_lbl.Text = rowCount.ToString();
 
                         decimal sum = 0;
                         for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
@@ -177,13 +177,13 @@ namespace SelleBex.Sales
 
 
 
-                        decimal su1 = 0;
+                        decimal taxableSum = 0;
                         for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                         {
 
-                            su1 = su1 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            taxableSum = taxableSum + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        string res1 = su1.ToString();
+                        string res1 = taxableSum.ToString();
                         Decimal ress1 = Convert.ToDecimal(res1);
                         TotTaxable_txt.Text = ress1.ToString("0.00");
                         FinalTaxable_txt.Text = ress1.ToString("0.00");
@@ -199,13 +199,13 @@ namespace SelleBex.Sales
 
 
 
-                        decimal su3 = 0;
+                        decimal sgstSum = 0;
                         for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                         {
 
-                            su3 = su3 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                            sgstSum = sgstSum + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                         }
-                        string res3 = su3.ToString();
+                        string res3 = sgstSum.ToString();
                         Decimal ress3 = Convert.ToDecimal(res3);
                         SGSTTot_txt.Text = ress3.ToString("0.00");
 
@@ -225,15 +225,15 @@ namespace SelleBex.Sales
 
 
 
-                        decimal su5 = 0;
+                        decimal igstSum = 0;
                         for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                         {
 
                             // IGST is summed from the column at position 21, so moving that column
                             // in the grid changes which value is totalled.
-                            su5 = su5 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[21].Value);
+                            igstSum = igstSum + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[21].Value);
                         }
-                        string res5 = su5.ToString();
+                        string res5 = igstSum.ToString();
                         Decimal ress5 = Convert.ToDecimal(res5);
                         TotIgst_txt.Text = ress5.ToString("0.00");
 
@@ -250,15 +250,15 @@ namespace SelleBex.Sales
 
                         // The subtotal is the sum of the line amounts, for example 120.40 + 79.35
                         // = 199.75.
-                        decimal su = 0;
+                        decimal amountSum = 0;
 
                         for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                         {
 
-                            su = su + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            amountSum = amountSum + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
 
-                        string res2 = su.ToString();
+                        string res2 = amountSum.ToString();
                         Decimal ress2 = Convert.ToDecimal(res2);
                         SubTotal1_txt.Text = ress2.ToString("0.00");
 
@@ -641,13 +641,13 @@ namespace SelleBex.Sales
 
                 guna2DataGridView2.Columns[2].Visible = false;
 
-                decimal su1 = 0;
+                decimal paidSum = 0;
                 for (int i = 0; i < guna2DataGridView2.Rows.Count; i++)
                 {
 
-                    su1 = su1 + Convert.ToDecimal(guna2DataGridView2.Rows[i].Cells[1].Value);
+                    paidSum = paidSum + Convert.ToDecimal(guna2DataGridView2.Rows[i].Cells[1].Value);
                 }
-                string res3 = su1.ToString();
+                string res3 = paidSum.ToString();
                 Decimal ress3 = Convert.ToDecimal(res3);
                 // The payments total is shown rounded to whole units.
                 OtherTotalAmount_txt.Text = ress3.ToString("0");

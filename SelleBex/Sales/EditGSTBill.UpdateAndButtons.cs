@@ -234,11 +234,11 @@ namespace SelleBex.Sales
                     {
                         // The line amount is quantity times unit price, less the item discount
                         // percentage. Example: 2 * 150 = 300, and 10% off gives 300 - 30 = 270.00.
-                        decimal a = (finalqty * Convert.ToDecimal(UnitPrice1_txt.Text));
-                        decimal b = a * Convert.ToDecimal(CurDis_txt.Text);
-                        decimal disc = b / 100;
-                        decimal c = a - disc;
-                        Amount1_txt.Text = c.ToString("0.00");
+                        decimal grossAmount = (finalqty * Convert.ToDecimal(UnitPrice1_txt.Text));
+                        decimal discountTimes100 = grossAmount * Convert.ToDecimal(CurDis_txt.Text);
+                        decimal disc = discountTimes100 / 100;
+                        decimal lineAmount = grossAmount - disc;
+                        Amount1_txt.Text = lineAmount.ToString("0.00");
                         Add1_btn.Focus();
                     }
                     CurDis_txt.Focus();
