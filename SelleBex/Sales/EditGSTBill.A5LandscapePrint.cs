@@ -82,7 +82,7 @@ namespace SelleBex.Sales
                 // example, a height of 80 gives (120 - 80) / 2 = 20.
                 float imgHeightprint = (120 - imgHigh) / 2;
 
-                int senthi = Convert.ToInt16(imgHeightprint);
+                int logoTop = Convert.ToInt16(imgHeightprint);
 
                 Image sales = logoimg;
             }
@@ -212,10 +212,10 @@ namespace SelleBex.Sales
             Graphics grfx = e.Graphics;
             // The first address line is measured with a width of 255, so it wraps inside that box
             // and is drawn starting at Y 45.
-            SizeF ff = grfx.MeasureString(addr1, new Font(new FontFamily("Cambria"), 8,
+            SizeF addressSize = grfx.MeasureString(addr1, new Font(new FontFamily("Cambria"), 8,
                   System.Drawing.FontStyle.Regular), 255);
             grfx.DrawString(addr1, new Font(new FontFamily("Cambria"), 8, FontStyle.Regular),
-              Brushes.Black, new RectangleF(new PointF(375, 45), ff), StringFormat.GenericTypographic);
+              Brushes.Black, new RectangleF(new PointF(375, 45), addressSize), StringFormat.GenericTypographic);
             e.Graphics.DrawString(state, new Font("Cambria", 8, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(375, 70));
             e.Graphics.DrawString(addr2, new Font("Cambria", 8, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(375, 85));
             e.Graphics.DrawString(party, new Font("Cambria", 8, FontStyle.Regular), System.Drawing.Brushes.Black, new Point(375, 103));
@@ -589,16 +589,16 @@ namespace SelleBex.Sales
                 // The serial number comes from the field o, which keeps counting across pages. The
                 // local srnumbers is incremented but never printed.
                 e.Graphics.DrawString(o + "", new Font("Calibri", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(10, print_height));
-                string tnq = this.SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                string productName = this.SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 
-                int length = tnq.Length;
+                int length = productName.Length;
 
-                e.Graphics.DrawString(tnq, new Font(new FontFamily("Calibri"), 7,
+                e.Graphics.DrawString(productName, new Font(new FontFamily("Calibri"), 7,
                            FontStyle.Bold),
                            Brushes.Black,
                            new RectangleF(
                            new PointF(57,
-                           print_height), e.Graphics.MeasureString(tnq,
+                           print_height), e.Graphics.MeasureString(productName,
                                                 new Font(new FontFamily("Calibri"), 7,
                                                 FontStyle.Bold), 210)),
                            StringFormat.GenericTypographic);

@@ -287,9 +287,9 @@ namespace SelleBex.Sales
                 {
                     RoundOff1_txt.Text = "0";
                 }
-                decimal d = num(SubTotal1_txt.Text) + Convert.ToDecimal(RoundOff1_txt.Text);
-                NetAmount1_txt.Text = d.ToString("0.00");
-                FinalAmount1_lbl.Text = d.ToString("0.00");
+                decimal netAmount = num(SubTotal1_txt.Text) + Convert.ToDecimal(RoundOff1_txt.Text);
+                NetAmount1_txt.Text = netAmount.ToString("0.00");
+                FinalAmount1_lbl.Text = netAmount.ToString("0.00");
                 if (PayType_combo.Text == "Credit")
                 {
                     Paid1_txt.Text = "0";
@@ -695,13 +695,13 @@ namespace SelleBex.Sales
                     }
                 }
 
-                string x = "";
+                string hsn = "";
                 SqlCommand cmditm = new SqlCommand("select hsn from Item_tbl where name=@name", DataBase.con);
                 cmditm.Parameters.AddWithValue("@name", getprod);
                 SqlDataReader dritm = cmditm.ExecuteReader();
                 if (dritm.Read())
                 {
-                    x = dritm["hsn"].ToString();
+                    hsn = dritm["hsn"].ToString();
                 }
                 decimal total = prc * finalqty;
                 decimal discamt = total * discperc / 100;
@@ -735,7 +735,7 @@ namespace SelleBex.Sales
                     discperc.ToString("0.##"), discperc.ToString("0.##"), discamt.ToString("0.00"), taxable.ToString("0.00"),
                     cgstp.ToString("0.##"), cgsta.ToString("0.00"), sgstp.ToString("0.##"), sgsta.ToString("0.00"),
                     igstp.ToString("0.##"), igsta.ToString("0.00"), cessp.ToString("0.##"), cessa.ToString("0.00"), amount.ToString("0.00"),
-                    x, getbatch, expdts, 0, "", getbatchid, ""
+                    hsn, getbatch, expdts, 0, "", getbatchid, ""
                 };
                 // The grid's own edit handling stays out while a whole line is written.
                 string changed = ValueChanged;
