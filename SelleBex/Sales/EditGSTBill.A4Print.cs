@@ -96,9 +96,9 @@ namespace SelleBex.Sales
                 // The logo is centred vertically in the header band above the line at y 156. For
                 // example, an ImgHeight of 100 gives (156 - 100) / 2 = 28 as the top edge.
                 // ImgHeight must parse as a number or float.Parse throws.
-                float im = float.Parse(ImageSize2); // Cast this to float for division
-                float imagegd = (156- im)/ 2;
-                int val1 = Convert.ToInt16(imagegd);
+                float logoHeight = float.Parse(ImageSize2); // Cast this to float for division
+                float logoTopExact = (156- logoHeight)/ 2;
+                int logoTop = Convert.ToInt16(logoTopExact);
 
 
                 Image logoimg1 = logoimg;
@@ -107,7 +107,7 @@ namespace SelleBex.Sales
 
 
 
-                e.Graphics.DrawImage(logoimg1, 30, val1);
+                e.Graphics.DrawImage(logoimg1, 30, logoTop);
 
 
             }
