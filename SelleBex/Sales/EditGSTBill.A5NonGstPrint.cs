@@ -54,16 +54,16 @@ namespace SelleBex.Sales
             if (placeE != "")
             {
                 Font Font3 = new Font("Calibri", 10, FontStyle.Bold);
-                float area1 = e.Graphics.MeasureString(placeE, Font3).Width;
-                float ar1 = (e.PageSettings.PrintableArea.Width - area1) / 2;
+                float placeWidth = e.Graphics.MeasureString(placeE, Font3).Width;
+                float ar1 = (e.PageSettings.PrintableArea.Width - placeWidth) / 2;
                 int arr1 = Convert.ToInt16(ar1);
                 e.Graphics.DrawString(placeE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(arr1, y += 16));
             }
             if (shopcontactE != "")
             {
                 Font Font3 = new Font("Calibri", 10, FontStyle.Bold);
-                float phone = e.Graphics.MeasureString("Contact : " + shopcontactE, Font3).Width;
-                float contactLeft = (e.PageSettings.PrintableArea.Width - phone) / 2;
+                float contactWidth = e.Graphics.MeasureString("Contact : " + shopcontactE, Font3).Width;
+                float contactLeft = (e.PageSettings.PrintableArea.Width - contactWidth) / 2;
                 int contactX = Convert.ToInt16(contactLeft);
                 e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(contactX, y += 16));
             }
