@@ -210,29 +210,29 @@ namespace SelleBex.Sales
             // ToString.
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
-                string sts = SaleBill1_Grid.Rows[i].Cells["sgstperc"].Value.ToString();
-                if (sts == "0")
+                string gstRate = SaleBill1_Grid.Rows[i].Cells["sgstperc"].Value.ToString();
+                if (gstRate == "0")
                 {
                     cgstamt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                     taxable1_0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                else if (sts == "2.5")
+                else if (gstRate == "2.5")
                 {
                     sgssum1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                     taxable1_1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                else if (sts == "6")
+                else if (gstRate == "6")
                 {
                     cgstamt2 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                     taxable1_2 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                 }
-                else if (sts == "9")
+                else if (gstRate == "9")
                 {
                     cgstamt3 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                     taxable1_3 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                else if (sts == "14")
+                else if (gstRate == "14")
                 {
                     cgstamt4 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                     taxable1_4 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
@@ -258,29 +258,29 @@ namespace SelleBex.Sales
             // column at 530 shows the sgstamount sums.
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
-                string sts = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
-                if (sts == "0")
+                string gstRate = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
+                if (gstRate == "0")
                 {
                     sgstamt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                     taxable2_0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                else if (sts == "2.5")
+                else if (gstRate == "2.5")
                 {
                     sgssum11 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                     taxable2_1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                else if (sts == "6")
+                else if (gstRate == "6")
                 {
                     sgstamt2 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                     taxable2_2 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
 
                 }
-                else if (sts == "9")
+                else if (gstRate == "9")
                 {
                     sgstamt3 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                     taxable2_3 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                else if (sts == "14")
+                else if (gstRate == "14")
                 {
                     sgstamt4 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                     taxable2_4 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
