@@ -394,28 +394,28 @@ namespace SelleBex.Sales
             // ToString.
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; ++i)
             {
-                string val1 = SaleBill1_Grid.Rows[i].Cells["sgstperc"].Value.ToString();
-                if (val1 == "0")
+                string sgstRate = SaleBill1_Grid.Rows[i].Cells["sgstperc"].Value.ToString();
+                if (sgstRate == "0")
                 {
                     sgstzero += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                     sgstzerotaxable += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                else if (val1 == "2.5")
+                else if (sgstRate == "2.5")
                 {
                     sgsttwopoint5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                     sgsttwopoint5taxable += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                else if (val1 == "6")
+                else if (sgstRate == "6")
                 {
                     sgstsix += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                     sgstsixtaxable += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                else if (val1 == "9")
+                else if (sgstRate == "9")
                 {
                     sgstnine += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                     sgstnintaxable += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                else if (val1 == "14")
+                else if (sgstRate == "14")
                 {
                     sgstfourteen += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                     sgstfourteentaxable += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
@@ -446,28 +446,28 @@ namespace SelleBex.Sales
             // rate is nonzero.
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; ++i)
             {
-                string val = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
-                if (val == "0")
+                string cgstRate = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
+                if (cgstRate == "0")
                 {
                     cgstzero += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                     cgstzerotaxable += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                else if (val == "2.5")
+                else if (cgstRate == "2.5")
                 {
                     cgsttwopoint5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                     cgsttwopoint5taxable += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                else if (val == "6")
+                else if (cgstRate == "6")
                 {
                     cgstsix += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                     cgstsixtaxable += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                else if (val == "9")
+                else if (cgstRate == "9")
                 {
                     cgstnine += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                     cgstnintaxable += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                 }
-                else if (val == "14")
+                else if (cgstRate == "14")
                 {
                     cgstfourteen += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                     cgstfourteentaxable += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);

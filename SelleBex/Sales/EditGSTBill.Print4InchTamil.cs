@@ -54,10 +54,10 @@ namespace SelleBex.Sales
                 // Centres the logo horizontally. For example, a printable width of 280 and a logo
                 // width of 200 give a left edge at 40. Convert.ToInt16 rounds to the nearest whole
                 // number and throws if the value is outside the Int16 range.
-                float x1 = (e.PageSettings.PrintableArea.Width - widthoflogo) / 2;
-                int height2 = Convert.ToInt16(x1);
+                float logoLeft = (e.PageSettings.PrintableArea.Width - widthoflogo) / 2;
+                int logoX = Convert.ToInt16(logoLeft);
                 Image img2 = logoimg;
-                e.Graphics.DrawImage(img2, height2, 10);
+                e.Graphics.DrawImage(img2, logoX, 10);
                 // The next line starts 10 below the top of the page plus the stored logo height.
                 // The stored height, not the image's own height, decides the spacing.
                 y = 10 + Convert.ToInt16(imghgt);
