@@ -52,11 +52,11 @@ namespace SelleBex.Sales
                 }
                 // The logo is centred across the printable width. For example, a 400-wide area and
                 // an ImgWidth of 200 give x = (400 - 200) / 2 = 100.
-                float wid = float.Parse(printwidth);
-                float wi = (e.PageSettings.PrintableArea.Width - wid) / 2; 
-                int logowith = Convert.ToInt16(wi); 
+                float logoWidth = float.Parse(printwidth);
+                float logoLeft = (e.PageSettings.PrintableArea.Width - logoWidth) / 2; 
+                int logoX = Convert.ToInt16(logoLeft); 
                 Image imge = logoimg;
-                e.Graphics.DrawImage(imge, logowith, 10);
+                e.Graphics.DrawImage(imge, logoX, 10);
                 // Text starts below the logo. For example, an ImgHeight of 60 gives y = 70.
                 y = 10 + Convert.ToInt16(printheight);
             }
@@ -161,10 +161,10 @@ namespace SelleBex.Sales
             // The bill number goes on its own line under the "BillNo :" label.
             e.Graphics.DrawString(serialno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(5, y = y + 13));
             DateTime time = DateTime.Now;
-            string Tod = time.ToLongTimeString();
+            string timeText = time.ToLongTimeString();
             // y - 12 puts the time back on the label's line, at the right-hand side. The time is
             // the moment of printing, not the bill time.
-            e.Graphics.DrawString("Time :" + Tod, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(230, y - 12));  
+            e.Graphics.DrawString("Time :" + timeText, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(230, y - 12));  
             // The date comes from the form's picker, so a reprint of an edited bill keeps the bill
             // date. Convert.ToDateTime uses the current culture to read the picker text.
             DateTime dated = Convert.ToDateTime(dateTimePicker1.Text);
@@ -228,8 +228,8 @@ namespace SelleBex.Sales
                 string Amount2 = Amount1.ToString("0.00");
                 // The amount column is quantity × Price, recomputed here, not the grid's Amount
                 // cell. For example, 2 × 45.50 prints 91.00.
-                decimal Amt = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * Price;
-                e.Graphics.DrawString(Amt.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 330, top, format);
+                decimal lineAmount = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * Price;
+                e.Graphics.DrawString(lineAmount.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 330, top, format);
 
                 int le = 0;
                 string Productname2 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
