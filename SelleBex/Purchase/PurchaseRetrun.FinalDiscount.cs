@@ -43,11 +43,11 @@ namespace SelleBex.Purchase
                         // Inclusive mode expresses the discount as a percentage of the sum of
                         // column 15. Example: a discount of 50 against a sum of 1000 gives 5.00.
                         // If that sum is zero, the division throws and the catch shows the error.
-                        decimal sa = Convert.ToDecimal(FinalDisocunt_txt.Text) * 100;
+                        decimal scaledDiscount = Convert.ToDecimal(FinalDisocunt_txt.Text) * 100;
 
-                        decimal sasa = sa / Convert.ToDecimal(newtaa);
+                        decimal discountPercent = scaledDiscount / Convert.ToDecimal(newtaa);
 
-                        DiscountPerc_txt.Text = sasa.ToString("0.00");
+                        DiscountPerc_txt.Text = discountPercent.ToString("0.00");
 
                     }
 
@@ -59,11 +59,11 @@ namespace SelleBex.Purchase
 
                         // Exclusive mode expresses the discount as a percentage of the taxable
                         // total. An empty or zero taxable box throws, and the catch reports it.
-                        decimal saa = Convert.ToDecimal(FinalDisocunt_txt.Text) * 100;
+                        decimal scaledDiscount = Convert.ToDecimal(FinalDisocunt_txt.Text) * 100;
 
-                        decimal sasaa = saa / Convert.ToDecimal(TotTaxable_txt.Text);
+                        decimal discountPercent = scaledDiscount / Convert.ToDecimal(TotTaxable_txt.Text);
 
-                        DiscountPerc_txt.Text = sasaa.ToString("0.00");
+                        DiscountPerc_txt.Text = discountPercent.ToString("0.00");
                     }
                     #endregion
                     // This check is never true, because both branches above always write a
@@ -76,17 +76,17 @@ namespace SelleBex.Purchase
                     // discounts use 5.00 rather than the unrounded ratio.
                     decimal disc = Convert.ToDecimal(DiscountPerc_txt.Text);
                     decimal finaltaxable = 0;
-                    decimal m = 0;
-                    decimal l = 0;
-                    decimal n = 0;
-                    decimal c = 0;
-                    decimal d = 0;
-                    decimal e1 = 0;
-                    decimal h = 0;
-                    decimal i1 = 0;
-                    decimal j = 0;
-                    decimal k1 = 0;
-                    decimal m1 = 0;
+                    decimal discountBase = 0;
+                    decimal slab0Amount = 0;
+                    decimal slab5Amount = 0;
+                    decimal slab12Amount = 0;
+                    decimal slab18Amount = 0;
+                    decimal slab28Amount = 0;
+                    decimal halfTax5 = 0;
+                    decimal halfTax12 = 0;
+                    decimal halfTax18 = 0;
+                    decimal halfTax28 = 0;
+                    decimal halfTaxTotal = 0;
 
                     #region inclusive
                     if (gstmethod == "IncludeGst")
@@ -101,23 +101,23 @@ namespace SelleBex.Purchase
                             {
                                 // In inclusive mode the slab totals come from the "total" column,
                                 // which holds the tax-inclusive amount.
-                                l += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
+                                slab0Amount += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                             }
                             else if (value == "2.5")
                             {
-                                n += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
+                                slab5Amount += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                             }
                             else if (value == "6")
                             {
-                                c += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
+                                slab12Amount += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                             }
                             else if (value == "9")
                             {
-                                d += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
+                                slab18Amount += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                             }
                             else if (value == "14")
                             {
-                                e1 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
+                                slab28Amount += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                             }
                             else
                             {
@@ -133,11 +133,11 @@ namespace SelleBex.Purchase
 
                         }
                         string cvb = ad.ToString();
-                        m = Convert.ToDecimal(cvb);
+                        discountBase = Convert.ToDecimal(cvb);
 
                         // The discounted inclusive total is set here first. It is later reduced by
                         // both tax halves to get the final taxable value.
-                        decimal fordiscperc = m - Convert.ToDecimal(FinalDisocunt_txt.Text);
+                        decimal fordiscperc = discountBase - Convert.ToDecimal(FinalDisocunt_txt.Text);
 
                         TotalAmount_txt.Text = fordiscperc.ToString("0.00");
                         FinalAmount1_lbl.Text = fordiscperc.ToString("0.00");
@@ -153,23 +153,23 @@ namespace SelleBex.Purchase
                             {
                                 // In exclusive mode the slab totals come from column 6, which
                                 // holds the pre-tax amount.
-                                l += Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
+                                slab0Amount += Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
                             }
                             else if (value == "2.5")
                             {
-                                n += Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
+                                slab5Amount += Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
                             }
                             else if (value == "6")
                             {
-                                c += Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
+                                slab12Amount += Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
                             }
                             else if (value == "9")
                             {
-                                d += Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
+                                slab18Amount += Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
                             }
                             else if (value == "14")
                             {
-                                e1 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
+                                slab28Amount += Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
                             }
                             else
                             {
@@ -177,11 +177,11 @@ namespace SelleBex.Purchase
                             }
                         }
 
-                        m = Convert.ToDecimal(TotTaxable_txt.Text);
+                        discountBase = Convert.ToDecimal(TotTaxable_txt.Text);
 
                         // The flat discount is taken straight off the taxable total. It matches
                         // the per-slab discounts below only up to the rounding of the percentage.
-                        finaltaxable = m - Convert.ToDecimal(FinalDisocunt_txt.Text);
+                        finaltaxable = discountBase - Convert.ToDecimal(FinalDisocunt_txt.Text);
 
                         FinalTaxable_txt.Text = finaltaxable.ToString("0.00");
                     }
@@ -189,19 +189,19 @@ namespace SelleBex.Purchase
 
                     #region VAT Calculation
 
-                    decimal n2 = Convert.ToDecimal(n);
+                    decimal n2 = Convert.ToDecimal(slab5Amount);
                     // Each slab gets the same percentage off, so the flat bill discount is shared
                     // in proportion to each slab's value. The 0 slab carries no tax, so it is not
                     // discounted here.
                     decimal ndisc = n2 * disc / 100;
                     decimal nnet = n2 - ndisc;
-                    decimal c2 = Convert.ToDecimal(c);
+                    decimal c2 = Convert.ToDecimal(slab12Amount);
                     decimal cdisc = c2 * disc / 100;
                     decimal cnet = c2 - cdisc;
-                    decimal d2 = Convert.ToDecimal(d);
+                    decimal d2 = Convert.ToDecimal(slab18Amount);
                     decimal ddisc = d2 * disc / 100;
                     decimal dnet = d2 - ddisc;
-                    decimal e2 = Convert.ToDecimal(e1);
+                    decimal e2 = Convert.ToDecimal(slab28Amount);
                     decimal edisc = e2 * disc / 100;
                     decimal enet = e2 - edisc;
 
@@ -218,14 +218,14 @@ namespace SelleBex.Purchase
                         // rate is twice the half rate shown. Example: a 2.5 slab with net 105
                         // gives 105 × 2.5 / 105 = 2.50 for each half.
                         decimal netTimesRate = Convert.ToDecimal(nnet) * Convert.ToDecimal(cgstperc);
-                        h = netTimesRate / 105;
+                        halfTax5 = netTimesRate / 105;
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
                         // Exclusive slab tax applies the half rate to the net taxable amount.
                         // Example: net 100 at 2.5 gives 2.50 for each half.
                         decimal netTimesRate = Convert.ToDecimal(nnet) * Convert.ToDecimal(cgstperc);
-                        h = netTimesRate / 100;
+                        halfTax5 = netTimesRate / 100;
                     }
 
                     if (gstmethod == "IncludeGst")
@@ -233,12 +233,12 @@ namespace SelleBex.Purchase
                         // A 6 half rate means a full rate of 12, hence the divisor 112. Example:
                         // net 112 gives 6.00 for each half.
                         decimal netTimesRate = Convert.ToDecimal(cnet) * Convert.ToDecimal(cgstperc1);
-                        i1 = netTimesRate / 112;
+                        halfTax12 = netTimesRate / 112;
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
                         decimal netTimesRate = Convert.ToDecimal(cnet) * Convert.ToDecimal(cgstperc1);
-                        i1 = netTimesRate / 100;
+                        halfTax12 = netTimesRate / 100;
                     }
 
                     if (gstmethod == "IncludeGst")
@@ -246,12 +246,12 @@ namespace SelleBex.Purchase
                         // A 9 half rate means a full rate of 18, hence the divisor 118. Example:
                         // net 118 gives 9.00 for each half.
                         decimal netTimesRate = Convert.ToDecimal(dnet) * Convert.ToDecimal(cgstperc2);
-                        j = netTimesRate / 118;
+                        halfTax18 = netTimesRate / 118;
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
                         decimal netTimesRate = Convert.ToDecimal(dnet) * Convert.ToDecimal(cgstperc2);
-                        j = netTimesRate / 100;
+                        halfTax18 = netTimesRate / 100;
                     }
 
                     if (gstmethod == "IncludeGst")
@@ -259,32 +259,32 @@ namespace SelleBex.Purchase
                         // A 14 half rate means a full rate of 28, hence the divisor 128. Example:
                         // net 128 gives 14.00 for each half.
                         decimal netTimesRate = Convert.ToDecimal(enet) * Convert.ToDecimal(cgstperc3);
-                        k1 = netTimesRate / 128;
+                        halfTax28 = netTimesRate / 128;
                     }
                     else if (gstmethod == "ExcludeGst")
                     {
                         decimal netTimesRate = Convert.ToDecimal(enet) * Convert.ToDecimal(cgstperc3);
-                        k1 = netTimesRate / 100;
+                        halfTax28 = netTimesRate / 100;
                     }
 
                     // Each slab's half amount goes into both the central and the state box, so the
                     // two columns always match. The 0 slab always shows 0.00.
                     SGST0_txt.Text = "0.00";
-                    SGST6_txt.Text = i1.ToString("0.00");
-                    SGST14_txt.Text = k1.ToString("0.00");
-                    SGST9_txt.Text = j.ToString("0.00");
-                    SGST25_txt.Text = h.ToString("0.00");
+                    SGST6_txt.Text = halfTax12.ToString("0.00");
+                    SGST14_txt.Text = halfTax28.ToString("0.00");
+                    SGST9_txt.Text = halfTax18.ToString("0.00");
+                    SGST25_txt.Text = halfTax5.ToString("0.00");
                     CGST0_txt.Text = "0.00";
-                    CGST6_txt.Text = i1.ToString("0.00");
-                    CGST14_txt.Text = k1.ToString("0.00");
-                    CGST9_txt.Text = j.ToString("0.00");
-                    CGST25_txt.Text = h.ToString("0.00");
+                    CGST6_txt.Text = halfTax12.ToString("0.00");
+                    CGST14_txt.Text = halfTax28.ToString("0.00");
+                    CGST9_txt.Text = halfTax18.ToString("0.00");
+                    CGST25_txt.Text = halfTax5.ToString("0.00");
 
                     // This is the sum of one half across all slabs. Both totals get the same
                     // value, so the full tax is twice this figure.
-                    m1 = h + i1 + j + k1;
-                    SGSTTot_txt.Text = m1.ToString("0.00");
-                    CGSTTot_txt.Text = m1.ToString("0.00");
+                    halfTaxTotal = halfTax5 + halfTax12 + halfTax18 + halfTax28;
+                    SGSTTot_txt.Text = halfTaxTotal.ToString("0.00");
+                    CGSTTot_txt.Text = halfTaxTotal.ToString("0.00");
                     #endregion
 
                     // Inclusive mode backs the taxable value out of the discounted gross amount.
@@ -402,10 +402,10 @@ namespace SelleBex.Purchase
                 }
                 // The round-off is added to FinaTot_txt, which holds the discounted total once the discount is applied. It may be
                 // negative, because the key filter allows '-'.
-                decimal p = Convert.ToDecimal(FinaTot_txt.Text) + Convert.ToDecimal(RoundOff_txt.Text);
+                decimal roundedTotal = Convert.ToDecimal(FinaTot_txt.Text) + Convert.ToDecimal(RoundOff_txt.Text);
 
-                TotalAmount_txt.Text = p.ToString("0.00");
-                FinalAmount1_lbl.Text = p.ToString("0.00");
+                TotalAmount_txt.Text = roundedTotal.ToString("0.00");
+                FinalAmount1_lbl.Text = roundedTotal.ToString("0.00");
                 Save_btn.Focus();
             }
         }
