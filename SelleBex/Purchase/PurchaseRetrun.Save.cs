@@ -65,17 +65,17 @@ namespace SelleBex.Purchase
                     // database.
                     foreach (DataGridViewRow dataGridViewRow in dataGridView1.Rows)
                     {
-                        string gfg = dataGridViewRow.Cells[0].Value.ToString();
+                        string prodName = dataGridViewRow.Cells[0].Value.ToString();
                         string id = dataGridViewRow.Cells[1].Value.ToString();
-                        string yfh = dataGridViewRow.Cells[2].Value.ToString();
-                        string rrtfgh = dataGridViewRow.Cells[3].Value.ToString();
-                        string uyi = dataGridViewRow.Cells[4].Value.ToString();
-                        string kln = dataGridViewRow.Cells[5].Value.ToString();
-                        string klnj = dataGridViewRow.Cells[6].Value.ToString();
-                        string jkn = dataGridViewRow.Cells[7].Value.ToString();
-                        string yuk = dataGridViewRow.Cells[8].Value.ToString();
-                        string redg = dataGridViewRow.Cells[9].Value.ToString();
-                        string polh = dataGridViewRow.Cells[10].Value.ToString();
+                        string purAmount = dataGridViewRow.Cells[2].Value.ToString();
+                        string returnQty = dataGridViewRow.Cells[3].Value.ToString();
+                        string discPerc = dataGridViewRow.Cells[4].Value.ToString();
+                        string discAmount = dataGridViewRow.Cells[5].Value.ToString();
+                        string taxableAmount = dataGridViewRow.Cells[6].Value.ToString();
+                        string sgstPerc = dataGridViewRow.Cells[7].Value.ToString();
+                        string sgstAmount = dataGridViewRow.Cells[8].Value.ToString();
+                        string cgstPerc = dataGridViewRow.Cells[9].Value.ToString();
+                        string cgstAmount = dataGridViewRow.Cells[10].Value.ToString();
                         string Pone = dataGridViewRow.Cells[11].Value.ToString();
                         string TotalDiscounts = dataGridViewRow.Cells[12].Value.ToString();
                         string ProdDiscounts = dataGridViewRow.Cells[13].Value.ToString();
@@ -110,7 +110,7 @@ namespace SelleBex.Purchase
                         // 26 is.
                         string ftr = "insert into NewPurchaseReturnDetails_tbl values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17,@p18,@p19,@p20,@p21,@p22,@p23,@p24,@p25,@p26,@p27,@p28,@p29,@p30,@p31,@p32,@p33,@p34,@p35)";
                         SqlCommand pti = new SqlCommand(ftr, DataBase.con);
-                        AddValues(pti, SerialNo_txt.Text, AgentName_combo.Text, Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"), gfg, id, yfh, rrtfgh, uyi, kln, klnj, jkn, yuk, redg, polh, BarCode, ProdDiscounts, PerProdDisocunts, Pone, TotalDiscounts, BatchNo, BoxQty, Size, Color, ITC, CessperQTy, CessAmt, PriceqTy, Type, IType1, IGSTTot_Amt, CessNonAdvaval, FreeQTy, CurStock, PID, ITCTax, ExpiryDate);
+                        AddValues(pti, SerialNo_txt.Text, AgentName_combo.Text, Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"), prodName, id, purAmount, returnQty, discPerc, discAmount, taxableAmount, sgstPerc, sgstAmount, cgstPerc, cgstAmount, BarCode, ProdDiscounts, PerProdDisocunts, Pone, TotalDiscounts, BatchNo, BoxQty, Size, Color, ITC, CessperQTy, CessAmt, PriceqTy, Type, IType1, IGSTTot_Amt, CessNonAdvaval, FreeQTy, CurStock, PID, ITCTax, ExpiryDate);
                         pti.ExecuteNonQuery();
                         // txt is used for the stock type text in the log row below: "GroupStock"
                         // for group lines, "ProductStock" for everything else.
@@ -128,7 +128,7 @@ namespace SelleBex.Purchase
                         stock = 0;
                         if (IType == "Group")
                         {
-                            string fg = "select * from GroupStock_tbl where groupname=N'" + gfg.Replace("'", "''") + "' "; ;
+                            string fg = "select * from GroupStock_tbl where groupname=N'" + prodName.Replace("'", "''") + "' "; ;
                             SqlCommand pt = new SqlCommand(fg, DataBase.con);
                             SqlDataReader ds = pt.ExecuteReader();
                             if (ds.Read())
@@ -137,9 +137,9 @@ namespace SelleBex.Purchase
                                 string curq = ds["groupcurstock"].ToString();
                                 // Both the group quantity and its current stock drop by the same
                                 // amount. Groups do not touch PurchaseStock_tbl batches.
-                                double q1 = Convert.ToDouble(quan) - Convert.ToDouble(rrtfgh);
-                                double q = Convert.ToDouble(curq) - Convert.ToDouble(rrtfgh);
-                                string stg = "update GroupStock_tbl set qty=" + q1.ToString() + ",groupcurstock = " + q.ToString() + " where groupname=N'" + gfg.Replace("'", "''") + "' ";
+                                double newGroupQty = Convert.ToDouble(quan) - Convert.ToDouble(returnQty);
+                                double newGroupCurStock = Convert.ToDouble(curq) - Convert.ToDouble(returnQty);
+                                string stg = "update GroupStock_tbl set qty=" + newGroupQty.ToString() + ",groupcurstock = " + newGroupCurStock.ToString() + " where groupname=N'" + prodName.Replace("'", "''") + "' ";
                                 SqlCommand cmd = new SqlCommand(stg, DataBase.con);
                                 cmd.ExecuteNonQuery();
                             }
@@ -149,7 +149,7 @@ namespace SelleBex.Purchase
                         else
                         {
 
-                            string tr = "select * from item_tbl where name=N'" + gfg.Replace("'", "''") + "'";
+                            string tr = "select * from item_tbl where name=N'" + prodName.Replace("'", "''") + "'";
                             SqlCommand trt = new SqlCommand(tr, DataBase.con);
                             SqlDataReader erg = trt.ExecuteReader();
 
@@ -162,11 +162,11 @@ namespace SelleBex.Purchase
                                 }
                                 // Item stock drops by the cell 3 value plus PID, while group stock
                                 // above drops by the cell 3 value only. An empty qty counts as 0.
-                                double qua = (Convert.ToDouble(quan1) - (Convert.ToDouble(rrtfgh) + Convert.ToDouble(PID)));
+                                double qua = (Convert.ToDouble(quan1) - (Convert.ToDouble(returnQty) + Convert.ToDouble(PID)));
                                 // stock keeps the new item quantity for the stock log row. It
                                 // stays 0 for groups and for items not found in item_tbl.
                                 stock = Convert.ToDecimal(qua);
-                                string stg = "update item_tbl set qty=" + qua.ToString() + " where name=N'" + gfg.Replace("'", "''") + "' ";
+                                string stg = "update item_tbl set qty=" + qua.ToString() + " where name=N'" + prodName.Replace("'", "''") + "' ";
                                 SqlCommand cmd = new SqlCommand(stg, DataBase.con);
                                 cmd.ExecuteNonQuery();
                             }
@@ -201,7 +201,7 @@ namespace SelleBex.Purchase
                                     }
                                     // Example: curstock 10, cell 3 value 5, PID 2 gives 3. Nothing
                                     // stops the result from going below zero.
-                                    double stk = Convert.ToDouble(stock1) - (Convert.ToDouble(rrtfgh) + Convert.ToDouble(PID));
+                                    double stk = Convert.ToDouble(stock1) - (Convert.ToDouble(returnQty) + Convert.ToDouble(PID));
                                     string tyre = "update PurchaseStock_tbl set curstock=" + stk.ToString() + " where id=@p0 ";
                                     SqlCommand vcb = new SqlCommand(tyre, DataBase.con);
                                     AddValues(vcb, ITCTax);
@@ -211,7 +211,7 @@ namespace SelleBex.Purchase
                             }
                             else
                             {
-                                string asdf = "select * from PurchaseStock_tbl where name=N'" + gfg.Replace("'", "''") + "' order by curstock desc ";
+                                string asdf = "select * from PurchaseStock_tbl where name=N'" + prodName.Replace("'", "''") + "' order by curstock desc ";
                                 SqlCommand uio = new SqlCommand(asdf, DataBase.con);
                                 SqlDataReader mnb = uio.ExecuteReader();
                                 if (mnb.Read())
@@ -226,12 +226,12 @@ namespace SelleBex.Purchase
                                     // The quantity taken out of stock everywhere is the value in
                                     // cell 3 plus PID, never cell 3 alone. Example: 5 and 2 take 7
                                     // out of stock.
-                                    decimal finnal = Convert.ToDecimal(rrtfgh) + Convert.ToDecimal(PID);
+                                    decimal finnal = Convert.ToDecimal(returnQty) + Convert.ToDecimal(PID);
                                     // One batch covers the whole row quantity, so only that batch
                                     // is reduced and the multi-batch loop is skipped.
                                     if (Convert.ToDecimal(finnal) <= Convert.ToDecimal(stock2))
                                     {
-                                        decimal hkj = (Convert.ToDecimal(stock2) - (Convert.ToDecimal(rrtfgh) + Convert.ToDecimal(PID)));
+                                        decimal hkj = (Convert.ToDecimal(stock2) - (Convert.ToDecimal(returnQty) + Convert.ToDecimal(PID)));
                                         string fkj = "update PurchaseStock_tbl set curstock=" + hkj.ToString() + " where id =" + efg + " ";
                                         SqlCommand gf = new SqlCommand(fkj, DataBase.con);
                                         gf.ExecuteNonQuery();
@@ -241,7 +241,7 @@ namespace SelleBex.Purchase
                                         // This reads the same largest batch as the query above, so
                                         // the first batch emptied is the one that was just found
                                         // too small.
-                                        string lth = "select * from PurchaseStock_tbl where name=N'" + gfg.Replace("'", "''") + "' order by curstock desc ";
+                                        string lth = "select * from PurchaseStock_tbl where name=N'" + prodName.Replace("'", "''") + "' order by curstock desc ";
                                         SqlCommand po = new SqlCommand(lth, DataBase.con);
                                         SqlDataReader xdr = po.ExecuteReader();
                                         if (xdr.Read())
@@ -260,7 +260,7 @@ namespace SelleBex.Purchase
                                             // in PID against a largest batch of 4 gives 3, so that
                                             // batch is set to 0 and 3 is taken from the next
                                             // batches.
-                                            decimal finnals = Convert.ToDecimal(rrtfgh) + Convert.ToDecimal(PID) - Convert.ToDecimal(mng);
+                                            decimal finnals = Convert.ToDecimal(returnQty) + Convert.ToDecimal(PID) - Convert.ToDecimal(mng);
 
                                             string fdb = "update PurchaseStock_tbl set curstock='0' where id =" + sdf + " ";
                                             SqlCommand dst = new SqlCommand(fdb, DataBase.con);
@@ -275,7 +275,7 @@ namespace SelleBex.Purchase
                                                 // Batches already at 0 are left out, so a batch set
                                                 // to 0 above is never picked again and the loop
                                                 // cannot keep returning the same row.
-                                                string mnh = "select * from PurchaseStock_tbl where name=N'" + gfg.Replace("'", "''") + "'and  curstock != '0' order by curstock desc ";
+                                                string mnh = "select * from PurchaseStock_tbl where name=N'" + prodName.Replace("'", "''") + "'and  curstock != '0' order by curstock desc ";
                                                 SqlCommand vhj = new SqlCommand(mnh, DataBase.con);
                                                 SqlDataReader sfk = vhj.ExecuteReader();
                                                 if (sfk.Read())
@@ -331,14 +331,14 @@ namespace SelleBex.Purchase
                         // The logged quantity is the same sum that was taken out of stock, written
                         // with a leading "-" to show it as an outgoing movement.
                         decimal quantit;
-                        quantit = (Convert.ToDecimal(rrtfgh) + Convert.ToDecimal(PID));
+                        quantit = (Convert.ToDecimal(returnQty) + Convert.ToDecimal(PID));
 
                         // The column order of StockTransactionDetails_tbl must match this value
                         // list. 'Debitnote', the empty text, the stock type and 'Subtract' are
                         // fixed; the rest come from @p0 to @p11 in the order given to AddValues.
                         string stgr = "insert into StockTransactionDetails_tbl values(@p0,@p1,'Debitnote',@p2,@p3,@p4,@p5,@p6,@p7,@p8,'','" + txt + "','Subtract',@p9,@p10,@p11)";
                         SqlCommand ght = new SqlCommand(stgr, DataBase.con);
-                        AddValues(ght, SerialNo_txt.Text, Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"), AgentName_combo.Text, Size, gfg, BatchNo, Color, "-" + quantit.ToString(), yfh, Convert.ToString(username), Convert.ToDateTime(DateTime.Now).ToString("hh:mm tt"), stock.ToString());
+                        AddValues(ght, SerialNo_txt.Text, Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"), AgentName_combo.Text, Size, prodName, BatchNo, Color, "-" + quantit.ToString(), purAmount, Convert.ToString(username), Convert.ToDateTime(DateTime.Now).ToString("hh:mm tt"), stock.ToString());
                         ght.ExecuteNonQuery();
                     }
 
