@@ -19,33 +19,33 @@ namespace SelleBex.Purchase
         private void prodclose()
         {
             decimal qtySum;
-            string tis;
-            decimal value;
+            string qtySumText;
+            decimal qtyTotal;
             decimal totalSum;
-            string tis1;
+            string totalSumText;
             decimal freeSum;
-            string tis2;
-            decimal value2;
+            string freeSumText;
+            decimal freeTotal;
             decimal discountSum;
-            string tis3;
-            decimal value3;
+            string discountSumText;
+            decimal discountTotal;
             decimal taxableSum;
-            string tis4;
-            decimal value4;
+            string taxableSumText;
+            decimal taxableTotal;
             decimal sgstSum;
-            string tis5;
-            decimal value5;
+            string sgstSumText;
+            decimal sgstTotal;
             decimal cgstSum;
-            string tis6;
-            decimal value6;
+            string cgstSumText;
+            decimal cgstTotal;
             decimal igstSum;
-            string tis7;
-            decimal value7;
+            string igstSumText;
+            decimal igstTotal;
             decimal cessSum;
-            string tis8;
-            decimal value8;
-            decimal value9;
-            int pp, vv;
+            string cessSumText;
+            decimal cessTotal;
+            decimal taxTotal;
+            int pp, rowCount;
             decimal SGST0 = 0, SGST25 = 0, SGST6 = 0, SGST9 = 0, SGST14 = 0;
             decimal CGST0 = 0, CGST25 = 0, CGST6 = 0, CGST9 = 0, CGST14 = 0;
             decimal IGST0 = 0, IGST5 = 0, IGST12 = 0, IGST18 = 0, IGST28 = 0;
@@ -230,27 +230,27 @@ namespace SelleBex.Purchase
             // Converting to a string and back does not change the value. Only ToString("0.00")
             // rounds it, and only for display. Example: a summed quantity of 12.5 is shown as
             // "12.50".
-            tis = qtySum.ToString();
-            value = Convert.ToDecimal(tis);
-            Quantity_txt.Text = value.ToString("0.00");
+            qtySumText = qtySum.ToString();
+            qtyTotal = Convert.ToDecimal(qtySumText);
+            Quantity_txt.Text = qtyTotal.ToString("0.00");
             freeSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
                 freeSum = freeSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells["Free"].Value);
             }
-            tis2 = freeSum.ToString();
-            value2 = Convert.ToDecimal(tis2);
-            TotFree_txt.Text = value2.ToString("0.00");
+            freeSumText = freeSum.ToString();
+            freeTotal = Convert.ToDecimal(freeSumText);
+            TotFree_txt.Text = freeTotal.ToString("0.00");
             totalSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
                 totalSum = totalSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
             }
-            tis1 = totalSum.ToString();
+            totalSumText = totalSum.ToString();
             // gettotal1 is a form field, so the grand total stays available after this method
             // returns. The same value is shown in three places: TotalAmount_txt, FinalAmount1_lbl
             // and FinaTot_txt.
-            gettotal1 = Convert.ToDecimal(tis1);
+            gettotal1 = Convert.ToDecimal(totalSumText);
             TotalAmount_txt.Text = gettotal1.ToString("0.00");
             FinalAmount1_lbl.Text = gettotal1.ToString("0.00");
             FinaTot_txt.Text = gettotal1.ToString("0.00");
@@ -259,89 +259,89 @@ namespace SelleBex.Purchase
             {
                 discountSum = discountSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[5].Value);
             }
-            tis3 = discountSum.ToString();
-            value3 = Convert.ToDecimal(tis3);
-            ProdDisc_txt.Text = value3.ToString("0.00");
+            discountSumText = discountSum.ToString();
+            discountTotal = Convert.ToDecimal(discountSumText);
+            ProdDisc_txt.Text = discountTotal.ToString("0.00");
             taxableSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
                 taxableSum = taxableSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
             }
-            tis4 = taxableSum.ToString();
-            value4 = Convert.ToDecimal(tis4);
-            TotTaxable_txt.Text = value4.ToString("0.00");
+            taxableSumText = taxableSum.ToString();
+            taxableTotal = Convert.ToDecimal(taxableSumText);
+            TotTaxable_txt.Text = taxableTotal.ToString("0.00");
             // The total taxable value is written to both the running field and the final field, so
             // the two start out equal.
-            FinalTaxable_txt.Text = value4.ToString("0.00");
+            FinalTaxable_txt.Text = taxableTotal.ToString("0.00");
             sgstSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
                 sgstSum = sgstSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
             }
-            tis5 = sgstSum.ToString();
-            value5 = Convert.ToDecimal(tis5);
-            SGSTTot_txt.Text = value5.ToString("0.00");
+            sgstSumText = sgstSum.ToString();
+            sgstTotal = Convert.ToDecimal(sgstSumText);
+            SGSTTot_txt.Text = sgstTotal.ToString("0.00");
             cgstSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
                 cgstSum = cgstSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
             }
-            tis6 = cgstSum.ToString();
-            value6 = Convert.ToDecimal(tis6);
-            CGSTTot_txt.Text = value6.ToString("0.00");
+            cgstSumText = cgstSum.ToString();
+            cgstTotal = Convert.ToDecimal(cgstSumText);
+            CGSTTot_txt.Text = cgstTotal.ToString("0.00");
             igstSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
                 igstSum = igstSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
             }
-            tis7 = igstSum.ToString();
-            value7 = Convert.ToDecimal(tis7);
-            IGSTTot_txt.Text = value7.ToString("0.00");
+            igstSumText = igstSum.ToString();
+            igstTotal = Convert.ToDecimal(igstSumText);
+            IGSTTot_txt.Text = igstTotal.ToString("0.00");
             cessSum = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
                 cessSum = cessSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[14].Value);
             }
-            tis8 = cessSum.ToString();
-            value8 = Convert.ToDecimal(tis8);
-            CessTot_txt.Text = value8.ToString("0.00");
+            cessSumText = cessSum.ToString();
+            cessTotal = Convert.ToDecimal(cessSumText);
+            CessTot_txt.Text = cessTotal.ToString("0.00");
             // Total tax is SGST + CGST + IGST + cess. Example: with 9.00 SGST, 9.00 CGST, 0 IGST
             // and 1.50 cess, the tax value is 19.50.
-            value9 = value5 + value6 + value7 + value8;
-            TaxValue_txt.Text = value9.ToString("0.00");
+            taxTotal = sgstTotal + cgstTotal + igstTotal + cessTotal;
+            TaxValue_txt.Text = taxTotal.ToString("0.00");
             // This counts grid rows, not quantity. If AllowUserToAddRows is on, the blank new row
             // is counted too, and the loops above also read its null cells as 0.
-            vv = dataGridView1.Rows.Count;
-            NoOfItems_txt.Text = vv.ToString();
-            for (int d = 0; d < this.dataGridView1.Rows.Count; d++)
+            rowCount = dataGridView1.Rows.Count;
+            NoOfItems_txt.Text = rowCount.ToString();
+            for (int i = 0; i < this.dataGridView1.Rows.Count; i++)
             {
                 String vg;
                 // The rate is matched as exact text, so "2.50" or "9.0" does not land in any band
                 // and shows the warning instead. A null rate cell throws NullReferenceException
                 // here.
-                vg = this.dataGridView1.Rows[d].Cells[7].Value.ToString();
+                vg = this.dataGridView1.Rows[i].Cells[7].Value.ToString();
                 // SGST and CGST each use the half-rate bands 0, 2.5, 6, 9 and 14. IGST below uses
                 // the full rates 0, 5, 12, 18 and 28. Example: an 18% item is filed under SGST9,
                 // CGST9 and IGST18.
                 if (vg == "0")
                 {
-                    SGST0 = SGST0 + Convert.ToDecimal(this.dataGridView1.Rows[d].Cells[8].Value);
+                    SGST0 = SGST0 + Convert.ToDecimal(this.dataGridView1.Rows[i].Cells[8].Value);
                 }
                 else if (vg == "2.5")
                 {
-                    SGST25 = SGST25 + Convert.ToDecimal(dataGridView1.Rows[d].Cells[8].Value);
+                    SGST25 = SGST25 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                 }
                 else if (vg == "6")
                 {
-                    SGST6 = SGST6 + Convert.ToDecimal(dataGridView1.Rows[d].Cells[8].Value);
+                    SGST6 = SGST6 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                 }
                 else if (vg == "9")
                 {
-                    SGST9 = SGST9 + Convert.ToDecimal(dataGridView1.Rows[d].Cells[8].Value);
+                    SGST9 = SGST9 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                 }
                 else if (vg == "14")
                 {
-                    SGST14 = SGST14 + Convert.ToDecimal(dataGridView1.Rows[d].Cells[8].Value);
+                    SGST14 = SGST14 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                 }
                 else
                 {
@@ -356,31 +356,31 @@ namespace SelleBex.Purchase
             SGST14_txt.Text = SGST14.ToString("0.00");
             SGST9_txt.Text = SGST9.ToString("0.00");
             SGST25_txt.Text = SGST25.ToString("0.00");
-            for (int d = 0; d < this.dataGridView1.Rows.Count; d++)
+            for (int i = 0; i < this.dataGridView1.Rows.Count; i++)
             {
                 String vg;
                 // This uses the same exact-text matching as the SGST loop, with the rate read from
                 // cell 9 and the amount from cell 10.
-                vg = this.dataGridView1.Rows[d].Cells[9].Value.ToString();
+                vg = this.dataGridView1.Rows[i].Cells[9].Value.ToString();
                 if (vg == "0")
                 {
-                    CGST0 = CGST0 + Convert.ToDecimal(this.dataGridView1.Rows[d].Cells[10].Value);
+                    CGST0 = CGST0 + Convert.ToDecimal(this.dataGridView1.Rows[i].Cells[10].Value);
                 }
                 else if (vg == "2.5")
                 {
-                    CGST25 = CGST25 + Convert.ToDecimal(dataGridView1.Rows[d].Cells[10].Value);
+                    CGST25 = CGST25 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                 }
                 else if (vg == "6")
                 {
-                    CGST6 = CGST6 + Convert.ToDecimal(dataGridView1.Rows[d].Cells[10].Value);
+                    CGST6 = CGST6 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                 }
                 else if (vg == "9")
                 {
-                    CGST9 = CGST9 + Convert.ToDecimal(dataGridView1.Rows[d].Cells[10].Value);
+                    CGST9 = CGST9 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                 }
                 else if (vg == "14")
                 {
-                    CGST14 = CGST14 + Convert.ToDecimal(dataGridView1.Rows[d].Cells[10].Value);
+                    CGST14 = CGST14 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                 }
                 else
                 {
@@ -392,31 +392,31 @@ namespace SelleBex.Purchase
             CGST14_txt.Text = CGST14.ToString("0.00");
             CGST9_txt.Text = CGST9.ToString("0.00");
             CGST25_txt.Text = CGST25.ToString("0.00");
-            for (int d = 0; d < this.dataGridView1.Rows.Count; d++)
+            for (int i = 0; i < this.dataGridView1.Rows.Count; i++)
             {
                 String vg;
                 // IGST bands use the full rate from cell 11, so "2.5", "6", "9" and "14" count as
                 // invalid here even though they are valid for SGST and CGST.
-                vg = this.dataGridView1.Rows[d].Cells[11].Value.ToString();
+                vg = this.dataGridView1.Rows[i].Cells[11].Value.ToString();
                 if (vg == "0")
                 {
-                    IGST0 = IGST0 + Convert.ToDecimal(this.dataGridView1.Rows[d].Cells[12].Value);
+                    IGST0 = IGST0 + Convert.ToDecimal(this.dataGridView1.Rows[i].Cells[12].Value);
                 }
                 else if (vg == "5")
                 {
-                    IGST5 = IGST5 + Convert.ToDecimal(dataGridView1.Rows[d].Cells[12].Value);
+                    IGST5 = IGST5 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
                 }
                 else if (vg == "12")
                 {
-                    IGST12 = IGST12 + Convert.ToDecimal(dataGridView1.Rows[d].Cells[12].Value);
+                    IGST12 = IGST12 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
                 }
                 else if (vg == "18")
                 {
-                    IGST18 = IGST18 + Convert.ToDecimal(dataGridView1.Rows[d].Cells[12].Value);
+                    IGST18 = IGST18 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
                 }
                 else if (vg == "28")
                 {
-                    IGST28 = IGST28 + Convert.ToDecimal(dataGridView1.Rows[d].Cells[12].Value);
+                    IGST28 = IGST28 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
                 }
                 else
                 {
@@ -430,9 +430,9 @@ namespace SelleBex.Purchase
             IGST5_txt.Text = IGST5.ToString("0.00");
             // This sums the same cell 14 as cessSum, so cess1_txt always shows the same figure as
             // CessTot_txt.
-            for (int d = 0; d < this.dataGridView1.Rows.Count; d++)
+            for (int i = 0; i < this.dataGridView1.Rows.Count; i++)
             {
-                cess1 = cess1 + Convert.ToDecimal(this.dataGridView1.Rows[d].Cells[14].Value);
+                cess1 = cess1 + Convert.ToDecimal(this.dataGridView1.Rows[i].Cells[14].Value);
             }
             cess1_txt.Text = cess1.ToString("0.00");
         }
