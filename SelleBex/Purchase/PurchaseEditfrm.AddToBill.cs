@@ -321,9 +321,9 @@ namespace SelleBex.Purchase
             // Each column total is rebuilt from every bill row, so it always reflects the grid
             // after the add or edit. Convert.ToDecimal turns a null cell into 0 but throws on text
             // that is not a number.
-            for (int u = 0; u < dataGridView1.Rows.Count; u++)
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                Quantity = Quantity + Convert.ToDecimal(dataGridView1.Rows[u].Cells[3].Value);
+                Quantity = Quantity + Convert.ToDecimal(dataGridView1.Rows[i].Cells[3].Value);
             }
 
             // Going through a string and back to decimal leaves the value unchanged. Only the
@@ -333,9 +333,9 @@ namespace SelleBex.Purchase
             Quantity_txt.Text = totalquat.ToString("0.00");
 
             decimal Free = 0;
-            for (int u = 0; u < dataGridView1.Rows.Count; u++)
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                Free = Free + Convert.ToDecimal(dataGridView1.Rows[u].Cells["Free"].Value);
+                Free = Free + Convert.ToDecimal(dataGridView1.Rows[i].Cells["Free"].Value);
             }
 
             string free = Free.ToString();
@@ -343,9 +343,9 @@ namespace SelleBex.Purchase
             TotFree_txt.Text = totalfree.ToString("0.00");
 
             decimal amount = 0;
-            for (int u = 0; u < dataGridView1.Rows.Count; u++)
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                amount = amount + Convert.ToDecimal(dataGridView1.Rows[u].Cells[15].Value);
+                amount = amount + Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
             }
 
             string amount1 = amount.ToString();
@@ -357,20 +357,20 @@ namespace SelleBex.Purchase
             // boxes, before any bill-level discount is applied.
             FinalAmount1_lbl.Text = gettotal1.ToString("0.00");
             FinaTot_txt.Text = gettotal1.ToString("0.00");
-            decimal dis = 0;
-            for (int u = 0; u < dataGridView1.Rows.Count; u++)
+            decimal discountSum = 0;
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                dis = dis + Convert.ToDecimal(dataGridView1.Rows[u].Cells[5].Value);
+                discountSum = discountSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[5].Value);
             }
 
-            string dis1 = dis.ToString();
-            decimal dis2 = Convert.ToDecimal(dis1);
-            ProdDisc_txt.Text = dis2.ToString("0.00");
+            string discountSumText = discountSum.ToString();
+            decimal discountTotal = Convert.ToDecimal(discountSumText);
+            ProdDisc_txt.Text = discountTotal.ToString("0.00");
 
             decimal Taxable = 0;
-            for (int u = 0; u < dataGridView1.Rows.Count; u++)
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                Taxable = Taxable + Convert.ToDecimal(dataGridView1.Rows[u].Cells[6].Value);
+                Taxable = Taxable + Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
             }
 
             string Taxable1 = Taxable.ToString();
@@ -379,9 +379,9 @@ namespace SelleBex.Purchase
             FinalTaxable_txt.Text = Taxable2.ToString("0.00");
 
             decimal SGSTa = 0;
-            for (int u = 0; u < dataGridView1.Rows.Count; u++)
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                SGSTa = SGSTa + Convert.ToDecimal(dataGridView1.Rows[u].Cells[8].Value);
+                SGSTa = SGSTa + Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
             }
 
             string SGSTa1 = SGSTa.ToString();
@@ -389,9 +389,9 @@ namespace SelleBex.Purchase
             SGSTTot_txt.Text = SGSTa2.ToString("0.00");
 
             decimal CGSTa = 0;
-            for (int u = 0; u < dataGridView1.Rows.Count; u++)
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                CGSTa = CGSTa + Convert.ToDecimal(dataGridView1.Rows[u].Cells[10].Value);
+                CGSTa = CGSTa + Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
             }
 
             string CGSTa1 = CGSTa.ToString();
@@ -399,9 +399,9 @@ namespace SelleBex.Purchase
             CGSTTot_txt.Text = CGSTa2.ToString("0.00");
 
             decimal IGSTa = 0;
-            for (int u = 0; u < dataGridView1.Rows.Count; u++)
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                IGSTa = IGSTa + Convert.ToDecimal(dataGridView1.Rows[u].Cells[12].Value);
+                IGSTa = IGSTa + Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
             }
 
             string IGSTa1 = IGSTa.ToString();
@@ -409,9 +409,9 @@ namespace SelleBex.Purchase
             IGSTTot_txt.Text = IGSTa2.ToString("0.00");
 
             decimal Cessa = 0;
-            for (int u = 0; u < dataGridView1.Rows.Count; u++)
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                Cessa = Cessa + Convert.ToDecimal(dataGridView1.Rows[u].Cells[14].Value);
+                Cessa = Cessa + Convert.ToDecimal(dataGridView1.Rows[i].Cells[14].Value);
             }
 
             string Cessa1 = Cessa.ToString();
@@ -440,30 +440,30 @@ namespace SelleBex.Purchase
             decimal SGSTAmnt8 = 0;
             decimal SGSTAmnt9 = 0;
             decimal SGSTAmnt10 = 0;
-            for (int u = 0; u < dataGridView1.Rows.Count; u++)
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
                 // The rate is matched as exact text, so "2.50" or "9.0" falls to the invalid
                 // branch. That branch shows one message per bad row but does not stop the method.
-                string cellvalue = dataGridView1.Rows[u].Cells[7].Value.ToString();
+                string cellvalue = dataGridView1.Rows[i].Cells[7].Value.ToString();
                 if (cellvalue == "0")
                 {
-                    SGSTAmnt8 = SGSTAmnt8 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[8].Value);
+                    SGSTAmnt8 = SGSTAmnt8 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                 }
                 else if (cellvalue == "2.5")
                 {
-                    SGSTAmnt9 = SGSTAmnt9 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[8].Value);
+                    SGSTAmnt9 = SGSTAmnt9 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                 }
                 else if (cellvalue == "6")
                 {
-                    SGSTAmnt7 = SGSTAmnt7 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[8].Value);
+                    SGSTAmnt7 = SGSTAmnt7 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                 }
                 else if (cellvalue == "9")
                 {
-                    SGSTAmnt10 = SGSTAmnt10 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[8].Value);
+                    SGSTAmnt10 = SGSTAmnt10 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                 }
                 else if (cellvalue == "14")
                 {
-                    SGSTAmnt6 = SGSTAmnt6 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[8].Value);
+                    SGSTAmnt6 = SGSTAmnt6 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                 }
                 else
                 {
@@ -488,28 +488,28 @@ namespace SelleBex.Purchase
             decimal CGSTAmnt10 = 0;
             // CGST uses the same rate set and the same crossed accumulator mapping as SGST. The
             // rate is in column 9 and the amount in column 10.
-            for (int u = 0; u < dataGridView1.Rows.Count; u++)
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                string cellvalue = dataGridView1.Rows[u].Cells[9].Value.ToString();
+                string cellvalue = dataGridView1.Rows[i].Cells[9].Value.ToString();
                 if (cellvalue == "0")
                 {
-                    CGSTAmnt8 = CGSTAmnt8 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[10].Value);
+                    CGSTAmnt8 = CGSTAmnt8 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                 }
                 else if (cellvalue == "2.5")
                 {
-                    CGSTAmnt9 = CGSTAmnt9 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[10].Value);
+                    CGSTAmnt9 = CGSTAmnt9 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                 }
                 else if (cellvalue == "6")
                 {
-                    CGSTAmnt7 = CGSTAmnt7 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[10].Value);
+                    CGSTAmnt7 = CGSTAmnt7 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                 }
                 else if (cellvalue == "9")
                 {
-                    CGSTAmnt10 = CGSTAmnt10 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[10].Value);
+                    CGSTAmnt10 = CGSTAmnt10 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                 }
                 else if (cellvalue == "14")
                 {
-                    CGSTAmnt6 = CGSTAmnt6 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[10].Value);
+                    CGSTAmnt6 = CGSTAmnt6 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                 }
                 else
                 {
@@ -534,28 +534,28 @@ namespace SelleBex.Purchase
             decimal IGSTAmnt10 = 0;
             // IGST rates are the whole combined rates 0, 5, 12, 18 and 28, unlike the split SGST
             // and CGST rates. The mapping is 5% to IGSTAmnt10, 12% to 7, 18% to 9 and 28% to 6.
-            for (int u = 0; u < dataGridView1.Rows.Count; u++)
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                string cellvalue = dataGridView1.Rows[u].Cells[11].Value.ToString();
+                string cellvalue = dataGridView1.Rows[i].Cells[11].Value.ToString();
                 if (cellvalue == "0")
                 {
-                    IGSTAmnt8 = IGSTAmnt8 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[12].Value);
+                    IGSTAmnt8 = IGSTAmnt8 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
                 }
                 else if (cellvalue == "5")
                 {
-                    IGSTAmnt10 = IGSTAmnt10 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[12].Value);
+                    IGSTAmnt10 = IGSTAmnt10 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
                 }
                 else if (cellvalue == "12")
                 {
-                    IGSTAmnt7 = IGSTAmnt7 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[12].Value);
+                    IGSTAmnt7 = IGSTAmnt7 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
                 }
                 else if (cellvalue == "18")
                 {
-                    IGSTAmnt9 = IGSTAmnt9 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[12].Value);
+                    IGSTAmnt9 = IGSTAmnt9 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
                 }
                 else if (cellvalue == "28")
                 {
-                    IGSTAmnt6 = IGSTAmnt6 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[12].Value);
+                    IGSTAmnt6 = IGSTAmnt6 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
                 }
                 else
                 {
@@ -571,9 +571,9 @@ namespace SelleBex.Purchase
             // Cess is summed without splitting by rate, so this shows the same figure as
             // CessTot_txt.
             decimal Cess0 = 0;
-            for (int u = 0; u < dataGridView1.Rows.Count; u++)
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                Cess0 = Cess0 + Convert.ToDecimal(dataGridView1.Rows[u].Cells[14].Value);
+                Cess0 = Cess0 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[14].Value);
             }
             cess1_txt.Text = Cess0.ToString("0.00");
             // The entry area and the previous-value labels are reset even when the add was
