@@ -185,48 +185,48 @@ namespace SelleBex.Order
                                         SubTotal1_txt.Text = "0";
                                     }
 
-                                    decimal t1 = 0;
+                                    decimal amountSum = 0;
                                     // The subtotal is summed again over every grid row instead of
                                     // adding one amount to it. This keeps SubTotal1_txt equal to
                                     // the grid, whatever was typed into it before.
                                     for (int i = 0; i < SaleBill1_Grid.Rows.Count; ++i)
                                     {
-                                        t1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                                        amountSum += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
 
                                     }
-                                    string t2 = t1.ToString();
+                                    string amountSumText = amountSum.ToString();
 
-                                    decimal t3 = Convert.ToDecimal(t2);
-                                    double grandTotal = Convert.ToDouble(t3);
+                                    decimal amountTotal = Convert.ToDecimal(amountSumText);
+                                    double grandTotal = Convert.ToDouble(amountTotal);
                                     // Math.Round on a double rounds halves to the nearest even
                                     // number, so 100.5 becomes 100 and 101.5 becomes 102.
-                                    double t4 = Math.Round(grandTotal);
+                                    double roundedTotal = Math.Round(grandTotal);
                                     // Adding a line discards any discount and payment entered
                                     // earlier, and net, paid and final are all set to the new
                                     // rounded subtotal.
                                     Discount1_txt.Text = "0";
-                                    SubTotal1_txt.Text = t4.ToString("0.00");
-                                    NetAmount1_txt.Text = t4.ToString("0.00");
-                                    Paid1_txt.Text = t4.ToString("0.00");
-                                    FinalAmount1_lbl.Text = t4.ToString("0.00");
+                                    SubTotal1_txt.Text = roundedTotal.ToString("0.00");
+                                    NetAmount1_txt.Text = roundedTotal.ToString("0.00");
+                                    Paid1_txt.Text = roundedTotal.ToString("0.00");
+                                    FinalAmount1_lbl.Text = roundedTotal.ToString("0.00");
 
-                                    int c6 = SaleBill1_Grid.Rows.Count;
-                                    NoOfItem1_lbl.Text = c6.ToString();
+                                    int itemCount = SaleBill1_Grid.Rows.Count;
+                                    NoOfItem1_lbl.Text = itemCount.ToString();
 
 
                                     // total6 is the sum of MRP × Qty over all rows, and an empty
                                     // MRP counts as zero.
                                     double total6 = 0;
-                                    for (int t = 0; t < SaleBill1_Grid.Rows.Count; t++)
+                                    for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                                     {
-                                        string mm = SaleBill1_Grid.Rows[t].Cells["mrprate"].Value.ToString();
-                                        if (mm == "")
+                                        string mrpText = SaleBill1_Grid.Rows[i].Cells["mrprate"].Value.ToString();
+                                        if (mrpText == "")
                                         {
-                                            mm = "0";
+                                            mrpText = "0";
                                         }
-                                        double e1 = Convert.ToDouble(mm);
-                                        double t7 = e1 * Convert.ToDouble(SaleBill1_Grid.Rows[t].Cells["Qty"].Value);
-                                        total6 += t7;
+                                        double rowMrp = Convert.ToDouble(mrpText);
+                                        double lineMrpTotal = rowMrp * Convert.ToDouble(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                                        total6 += lineMrpTotal;
                                     }
                                     SaleBill1_Grid.Rows[n1].Cells["box"].Value = 0;
                                     SaleBill1_Grid.Columns["box"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -305,35 +305,35 @@ namespace SelleBex.Order
                     NoOfItem1_lbl.Text = ers1.ToString();
 
                     double total6 = 0;
-                    for (int t = 0; t < SaleBill1_Grid.Rows.Count; t++)
+                    for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                     {
-                        string mm = SaleBill1_Grid.Rows[t].Cells["mrprate"].Value.ToString();
-                        if (mm == "")
+                        string mrpText = SaleBill1_Grid.Rows[i].Cells["mrprate"].Value.ToString();
+                        if (mrpText == "")
                         {
-                            mm = "0";
+                            mrpText = "0";
                         }
-                        double e1 = Convert.ToDouble(mm);
+                        double rowMrp = Convert.ToDouble(mrpText);
 
-                        double t7 = e1 * Convert.ToDouble(SaleBill1_Grid.Rows[t].Cells["Qty"].Value);
-                        total6 += t7;
+                        double lineMrpTotal = rowMrp * Convert.ToDouble(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                        total6 += lineMrpTotal;
                     }
 
-                    decimal t1 = 0;
+                    decimal amountSum = 0;
                     for (int i = 0; i < SaleBill1_Grid.Rows.Count; ++i)
                     {
-                        t1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                        amountSum += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
 
                     }
 
-                    string t2 = t1.ToString();
+                    string amountSumText = amountSum.ToString();
 
-                    decimal t3 = Convert.ToDecimal(t2);
-                    double grandTotal = Convert.ToDouble(t3);
-                    double t4 = Math.Round(grandTotal);
-                    SubTotal1_txt.Text = t4.ToString("0.00");
-                    FinalAmount1_lbl.Text = t4.ToString("0.00");
-                    NetAmount1_txt.Text = t4.ToString("0.00");
-                    Paid1_txt.Text = t4.ToString("0.00");
+                    decimal amountTotal = Convert.ToDecimal(amountSumText);
+                    double grandTotal = Convert.ToDouble(amountTotal);
+                    double roundedTotal = Math.Round(grandTotal);
+                    SubTotal1_txt.Text = roundedTotal.ToString("0.00");
+                    FinalAmount1_lbl.Text = roundedTotal.ToString("0.00");
+                    NetAmount1_txt.Text = roundedTotal.ToString("0.00");
+                    Paid1_txt.Text = roundedTotal.ToString("0.00");
                     Discount1_txt.Text = "0";
                     Remaining1_txt.Text = "0";
 
@@ -390,17 +390,17 @@ namespace SelleBex.Order
                     Discount1_txt.Focus();
                     return;
                 }
-                decimal n1 = Convert.ToDecimal(SubTotal1_txt.Text) - discountValue;
-                double d1 = Convert.ToDouble(n1);
-                double d2 = Math.Round(d1);
-                NetAmount1_txt.Text = d2.ToString("0.00");
+                decimal netAmount = Convert.ToDecimal(SubTotal1_txt.Text) - discountValue;
+                double netAmountDouble = Convert.ToDouble(netAmount);
+                double roundedNet = Math.Round(netAmountDouble);
+                NetAmount1_txt.Text = roundedNet.ToString("0.00");
 
                 if (NetAmount1_txt.Text == "")
                 {
                     NetAmount1_txt.Text = "0.00";
                 }
-                FinalAmount1_lbl.Text = d2.ToString("0.00");
-                Paid1_txt.Text = d2.ToString();
+                FinalAmount1_lbl.Text = roundedNet.ToString("0.00");
+                Paid1_txt.Text = roundedNet.ToString();
                 Remaining1_txt.Text = "0";
 
                 Paid1_txt.Focus();
