@@ -108,22 +108,22 @@ namespace SelleBex.Order
                     string showamountnew = amount.ToString("0.00");
                     e.Graphics.DrawString(showamountnew, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 270, lineheight, format);
 
-                int ss = 0;
-                string barcode = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                int nameLength = 0;
+                string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 // Only the first 12 characters of the item name are printed. For example, "Basmati
                 // Rice 5kg" prints as "Basmati Rice".
-                e.Graphics.DrawString(barcode.Substring(0, Math.Min(12, barcode.Length)), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, lineheight));
-                ss = barcode.Length;
-                decimal SS = Convert.ToDecimal(ss);
+                e.Graphics.DrawString(productName.Substring(0, Math.Min(12, productName.Length)), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, lineheight));
+                nameLength = productName.Length;
+                decimal nameLengthDec = Convert.ToDecimal(nameLength);
                 i++;
                 sNo++;
                 // The row gap depends on the full name length, not the printed part. For example,
                 // 16 characters gives +50, 10 to 14 gives +30, and anything shorter gives +24.
-                if (SS >= 15) 
+                if (nameLengthDec >= 15) 
                 {
                     lineheight = lineheight + 50;
                 }
-                else if(SS >= 10)
+                else if(nameLengthDec >= 10)
                 {
                     lineheight = lineheight + 30;
 

@@ -53,39 +53,39 @@ namespace SelleBex.Order
 
         private void ThermalPrint_PrintPage(object sender, PrintPageEventArgs e)
         {
-            int x = 1, w = 4;
+            int sNo = 1, y = 4;
 
             Bitmap logo = SelleBex.Properties.Resources.RaldariaSR;
             Image image = (Image)logo;
 
-            e.Graphics.DrawString(shopname, new Font("Cambria", 12, FontStyle.Bold), Brushes.Black, new Point(16, w));
+            e.Graphics.DrawString(shopname, new Font("Cambria", 12, FontStyle.Bold), Brushes.Black, new Point(16, y));
 
             // When content is set, it is printed as a second heading line. The address lines below
             // it then use wider spacing (23/17/17 against 22/16/16).
             if (content != "")
             {
 
-                e.Graphics.DrawString(content, new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(35, w = w + 26));
-                e.Graphics.DrawString(shopaddress, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(23, w = w + 23));
-                e.Graphics.DrawString(shopplace, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(85, w = w + 17));
-                e.Graphics.DrawString(shopcontact, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(40, w = w + 17));
+                e.Graphics.DrawString(content, new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(35, y = y + 26));
+                e.Graphics.DrawString(shopaddress, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(23, y = y + 23));
+                e.Graphics.DrawString(shopplace, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(85, y = y + 17));
+                e.Graphics.DrawString(shopcontact, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(40, y = y + 17));
 
             }
             else
             {
-                e.Graphics.DrawString(shopaddress, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(23, w = w + 22));
-                e.Graphics.DrawString(shopplace, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(85, w = w + 16));
-                e.Graphics.DrawString(shopcontact, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(40, w = w + 16));
+                e.Graphics.DrawString(shopaddress, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(23, y = y + 22));
+                e.Graphics.DrawString(shopplace, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(85, y = y + 16));
+                e.Graphics.DrawString(shopcontact, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(40, y = y + 16));
             }
 
             //Header
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, w = w + 10));
-            e.Graphics.DrawString("ர.எண் : " + serialno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, w = w + 13));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y = y + 10));
+            e.Graphics.DrawString("ர.எண் : " + serialno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, y = y + 13));
             // The picker text is parsed with the current culture and then reprinted as dd-MM-yyyy,
             // so the receipt format does not follow the machine's date settings.
-            e.Graphics.DrawString("தேதி    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, w = w + 18));
+            e.Graphics.DrawString("தேதி    : " + Convert.ToDateTime(dateTimePicker1.Text).ToString("dd-MM-yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, y = y + 18));
 
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, w = w + 13));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y = y + 13));
             DateTime oDate = DateTime.Now;
             String inTime = oDate.ToLongTimeString();
             string cname = "";
@@ -99,18 +99,18 @@ namespace SelleBex.Order
             {
                 cname = CustomerName1_txt.Text;
             }
-          e.Graphics.DrawString("பெயர் : " + cname, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, w = w + 18));
+          e.Graphics.DrawString("பெயர் : " + cname, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, y = y + 18));
 
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, w = w + 13));
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y = y + 13));
 
 
-            e.Graphics.DrawString("விபரம்", new Font("Tahoma", 9, FontStyle.Bold), Brushes.Black, new Point(10, w = w + 15));
-            e.Graphics.DrawString("எடை", new Font("Tahoma", 9, FontStyle.Bold), Brushes.Black, new Point(110, w));
-            e.Graphics.DrawString("விலை", new Font("Tahoma", 9, FontStyle.Bold), Brushes.Black, new Point(160, w));
-            e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 9, FontStyle.Bold), Brushes.Black, new Point(217, w));
+            e.Graphics.DrawString("விபரம்", new Font("Tahoma", 9, FontStyle.Bold), Brushes.Black, new Point(10, y = y + 15));
+            e.Graphics.DrawString("எடை", new Font("Tahoma", 9, FontStyle.Bold), Brushes.Black, new Point(110, y));
+            e.Graphics.DrawString("விலை", new Font("Tahoma", 9, FontStyle.Bold), Brushes.Black, new Point(160, y));
+            e.Graphics.DrawString("ரூ.பை", new Font("Tahoma", 9, FontStyle.Bold), Brushes.Black, new Point(217, y));
 
-            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, w = w + 13));
-            int Detailsy = w = w + 15;
+            e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y = y + 13));
+            int Detailsy = y = y + 15;
             // i is a field, not a local. It is set to 0 here so every print begins from the first
             // grid row.
             i = 0;
@@ -150,7 +150,7 @@ namespace SelleBex.Order
 
 
 
-                int k = 0;
+                int nameLength = 0;
                     string sst = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string query3 = "select tamil from item_tbl where name=@name";
                 SqlCommand cmd3 = new SqlCommand(query3, DataBase.con);
@@ -168,7 +168,7 @@ namespace SelleBex.Order
                     SizeF sizef = grap.MeasureString(tamilName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 115);
                     grap.DrawString(tamilName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 
                         Brushes.Black, new RectangleF(new PointF(10, Detailsy), sizef), StringFormat.GenericTypographic);
-                    k = tamilName.Length;
+                    nameLength = tamilName.Length;
 
                 }
                 else
@@ -176,25 +176,25 @@ namespace SelleBex.Order
                     string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                     e.Graphics.DrawString(productName.Substring(0, Math.Min(12, productName.Length)), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, Detailsy));
 
-                    // k takes the full name length even though only the first 12 characters are
+                    // nameLength takes the full name length even though only the first 12 characters are
                     // drawn. This means a long English name still gets the taller row spacing.
-                    k = productName.Length;
+                    nameLength = productName.Length;
                 }
 
                 red3.Close();
-                decimal l = Convert.ToDecimal(k);
+                decimal nameLengthDec = Convert.ToDecimal(nameLength);
                 i++;
-                x++;
+                sNo++;
 
                 // The step to the next row depends on the length of the name, not on its measured
                 // height. For example, a 12-character name adds 30, a 15-character one adds 50,
                 // and anything under 10 adds 24.
-                if (l >= 15)
+                if (nameLengthDec >= 15)
                 {
 
                     Detailsy += 50;
                 }
-                else if (l >= 10)
+                else if (nameLengthDec >= 10)
                 {
                     Detailsy += 30;
                 }
@@ -211,16 +211,16 @@ namespace SelleBex.Order
 
             e.Graphics.DrawString("எண் -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, Detailsy + 15));
 
-            decimal t = 0;
+            decimal weightSum = 0;
             for (int rowNo = 0; rowNo < SaleBill1_Grid.Rows.Count; rowNo++)
             {
                 // Column 7 holds the weight. The sum is printed as the total weight, using decimal
                 // so nothing is lost to rounding.
-                t = t + Convert.ToDecimal(SaleBill1_Grid.Rows[rowNo].Cells[7].Value);
+                weightSum = weightSum + Convert.ToDecimal(SaleBill1_Grid.Rows[rowNo].Cells[7].Value);
             }
-            var a = t.ToString();
-            decimal at = Convert.ToDecimal(a);
-            e.Graphics.DrawString("எடை -: " + at.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(100, Detailsy + 15));
+            var weightSumText = weightSum.ToString();
+            decimal weightTotal = Convert.ToDecimal(weightSumText);
+            e.Graphics.DrawString("எடை -: " + weightTotal.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(100, Detailsy + 15));
 
             decimal q = 0;
             for (int rowNo = 0; rowNo < SaleBill1_Grid.Rows.Count; rowNo++)
@@ -230,16 +230,16 @@ namespace SelleBex.Order
             var b = q.ToString();
             decimal br = Convert.ToDecimal(b);
 
-            decimal r = 0;
+            decimal amountSum = 0;
             for (int rowNo = 0; rowNo < SaleBill1_Grid.Rows.Count; rowNo++)
             {
                 // Column 6 is summed as the line amount total and drawn right-aligned at x=270,
                 // under the amount column.
-                r = r + Convert.ToDecimal(SaleBill1_Grid.Rows[rowNo].Cells[6].Value);
+                amountSum = amountSum + Convert.ToDecimal(SaleBill1_Grid.Rows[rowNo].Cells[6].Value);
             }
-            var c = r.ToString();
-            decimal ct = Convert.ToDecimal(c);
-            e.Graphics.DrawString(ct.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, Detailsy + 15, format);
+            var amountSumText = amountSum.ToString();
+            decimal amountTotal = Convert.ToDecimal(amountSumText);
+            e.Graphics.DrawString(amountTotal.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, Detailsy + 15, format);
 
             // A blank discount is written back to the form as "0". The check below then skips the
             // discount line for both blank and zero.
@@ -269,7 +269,7 @@ namespace SelleBex.Order
 
 
             i = 0;
-            x = 1;
+            sNo = 1;
             Detailsy = 260;
 
         }
