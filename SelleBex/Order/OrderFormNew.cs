@@ -374,11 +374,11 @@ namespace SelleBex.Order
 
                             // Takes the last six digits, which carry the quantity; the middle
                             // digits between barcode and quantity are ignored.
-                            string value2 = strippedText.Substring(Math.Max(0, strippedText.Length - 6));
+                            string quantityDigits = strippedText.Substring(Math.Max(0, strippedText.Length - 6));
 
-                            string part1 = value2.Substring(0, 3);
+                            string part1 = quantityDigits.Substring(0, 3);
 
-                            string part2 = value2.Substring(Math.Max(0, value2.Length - 3));
+                            string part2 = quantityDigits.Substring(Math.Max(0, quantityDigits.Length - 3));
 
                             // Inserts a decimal point after three digits, so "001250" becomes
                             // "001.250", read later as 1.25. This local string hides the decimal
