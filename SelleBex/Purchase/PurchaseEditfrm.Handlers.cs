@@ -115,18 +115,18 @@ namespace SelleBex.Purchase
                                 RoundOff_txt.Text = "0";
 
                                 decimal getquantity = 0;
-                                for (int k = 0; k < dataGridView1.Rows.Count; ++k)
+                                for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                                 {
-                                    getquantity += Convert.ToDecimal(dataGridView1.Rows[k].Cells[3].Value);
+                                    getquantity += Convert.ToDecimal(dataGridView1.Rows[i].Cells[3].Value);
                                 }
                                 string getgrand = getquantity.ToString();
                                 decimal GetQtyValue = Convert.ToDecimal(getgrand);
                                 Quantity_txt.Text = GetQtyValue.ToString("0.00");
 
                                 decimal gettotalfree = 0;
-                                for (int mk = 0; mk < dataGridView1.Rows.Count; ++mk)
+                                for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                                 {
-                                    gettotalfree += Convert.ToDecimal(dataGridView1.Rows[mk].Cells["Free"].Value);
+                                    gettotalfree += Convert.ToDecimal(dataGridView1.Rows[i].Cells["Free"].Value);
                                 }
                                 string getfree = gettotalfree.ToString();
                                 decimal GetTotalFreeValue = Convert.ToDecimal(getfree);
@@ -135,9 +135,9 @@ namespace SelleBex.Purchase
 
 
                                 decimal totamtres = 0;
-                                for (int l = 0; l < dataGridView1.Rows.Count; ++l)
+                                for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                                 {
-                                    totamtres += Convert.ToDecimal(dataGridView1.Rows[l].Cells[15].Value);
+                                    totamtres += Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
                                 }
 
                                 string grandtotamt = totamtres.ToString();
@@ -146,9 +146,9 @@ namespace SelleBex.Purchase
                                 FinalAmount1_lbl.Text = gettotal1.ToString("0.00");
                                 FinaTot_txt.Text = gettotal1.ToString("0.00");
                                 decimal getproddis = 0;
-                                for (int w = 0; w < dataGridView1.Rows.Count; ++w)
+                                for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                                 {
-                                    getproddis += Convert.ToDecimal(dataGridView1.Rows[w].Cells[5].Value);
+                                    getproddis += Convert.ToDecimal(dataGridView1.Rows[i].Cells[5].Value);
                                 }
                                 string proddiscountres = getproddis.ToString();
                                 decimal proddisresults = Convert.ToDecimal(proddiscountres);
@@ -156,9 +156,9 @@ namespace SelleBex.Purchase
 
 
                                 decimal gettaxable = 0;
-                                for (int x = 0; x < dataGridView1.Rows.Count; ++x)
+                                for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                                 {
-                                    gettaxable += Convert.ToDecimal(dataGridView1.Rows[x].Cells[6].Value);
+                                    gettaxable += Convert.ToDecimal(dataGridView1.Rows[i].Cells[6].Value);
                                 }
                                 string totled = gettaxable.ToString();
                                 decimal totaltaxable = Convert.ToDecimal(totled);
@@ -166,18 +166,18 @@ namespace SelleBex.Purchase
                                 FinalTaxable_txt.Text = totaltaxable.ToString("0.00");
 
                                 decimal sgstvalue = 0;
-                                for (int y = 0; y < dataGridView1.Rows.Count; ++y)
+                                for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                                 {
-                                    sgstvalue += Convert.ToDecimal(dataGridView1.Rows[y].Cells[8].Value);
+                                    sgstvalue += Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                                 }
                                 string sgsttotal = sgstvalue.ToString();
                                 decimal sgstresults = Convert.ToDecimal(sgsttotal);
                                 SGSTTot_txt.Text = sgstresults.ToString("0.00");
 
                                 decimal cgsttot = 0;
-                                for (int z = 0; z < dataGridView1.Rows.Count; ++z)
+                                for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                                 {
-                                    cgsttot += Convert.ToDecimal(dataGridView1.Rows[z].Cells[10].Value);
+                                    cgsttot += Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                                 }
                                 string cgstrestot = cgsttot.ToString();
                                 decimal cgstrestives = Convert.ToDecimal(cgstrestot);
@@ -193,9 +193,9 @@ namespace SelleBex.Purchase
                                 IGSTTot_txt.Text = igsttotres.ToString("0.00");
 
                                 decimal cessvalue = 0;
-                                for (int bb = 0; bb < dataGridView1.Rows.Count; ++bb)
+                                for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                                 {
-                                    cessvalue += Convert.ToDecimal(dataGridView1.Rows[bb].Cells[14].Value);
+                                    cessvalue += Convert.ToDecimal(dataGridView1.Rows[i].Cells[14].Value);
                                 }
                                 string cesstotres = cessvalue.ToString();
                                 decimal cesstotresults = Convert.ToDecimal(cesstotres);
@@ -217,30 +217,30 @@ namespace SelleBex.Purchase
                                 decimal Sgst14 = 0;
                                 decimal Sgst9 = 0;
                                 decimal Sgst25 = 0;
-                                for (int m = 0; m < dataGridView1.Rows.Count; ++m)
+                                for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                                 {
 
-                                    string abc = dataGridView1.Rows[m].Cells[7].Value.ToString();
-                                    if (abc == "0")
+                                    string sgstRateText = dataGridView1.Rows[i].Cells[7].Value.ToString();
+                                    if (sgstRateText == "0")
                                     {
-                                        Sgst0 += Convert.ToDecimal(dataGridView1.Rows[m].Cells[8].Value);
+                                        Sgst0 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                                     }
 
-                                    else if (abc == "2.5")
+                                    else if (sgstRateText == "2.5")
                                     {
-                                        Sgst25 += Convert.ToDecimal(dataGridView1.Rows[m].Cells[8].Value);
+                                        Sgst25 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                                     }
-                                    else if (abc == "6")
+                                    else if (sgstRateText == "6")
                                     {
-                                        Sgst6 += Convert.ToDecimal(dataGridView1.Rows[m].Cells[8].Value);
+                                        Sgst6 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                                     }
-                                    else if (abc == "9")
+                                    else if (sgstRateText == "9")
                                     {
-                                        Sgst9 += Convert.ToDecimal(dataGridView1.Rows[m].Cells[8].Value);
+                                        Sgst9 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                                     }
-                                    else if (abc == "14")
+                                    else if (sgstRateText == "14")
                                     {
-                                        Sgst14 += Convert.ToDecimal(dataGridView1.Rows[m].Cells[8].Value);
+                                        Sgst14 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[8].Value);
                                     }
                                     else
                                     {
@@ -258,30 +258,30 @@ namespace SelleBex.Purchase
                                 decimal Cgst6 = 0;
                                 decimal Cgst9 = 0;
                                 decimal Cgst14 = 0;
-                                for (int jk = 0; jk < dataGridView1.Rows.Count; ++jk)
+                                for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                                 {
 
-                                    string abcres = dataGridView1.Rows[jk].Cells[9].Value.ToString();
-                                    if (abcres == "0")
+                                    string cgstRateText = dataGridView1.Rows[i].Cells[9].Value.ToString();
+                                    if (cgstRateText == "0")
                                     {
-                                        Cgst0 += Convert.ToDecimal(dataGridView1.Rows[jk].Cells[10].Value);
+                                        Cgst0 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                                     }
 
-                                    else if (abcres == "2.5")
+                                    else if (cgstRateText == "2.5")
                                     {
-                                        Cgst25 += Convert.ToDecimal(dataGridView1.Rows[jk].Cells[10].Value);
+                                        Cgst25 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                                     }
-                                    else if (abcres == "6")
+                                    else if (cgstRateText == "6")
                                     {
-                                        Cgst6 += Convert.ToDecimal(dataGridView1.Rows[jk].Cells[10].Value);
+                                        Cgst6 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                                     }
-                                    else if (abcres == "9")
+                                    else if (cgstRateText == "9")
                                     {
-                                        Cgst9 += Convert.ToDecimal(dataGridView1.Rows[jk].Cells[10].Value);
+                                        Cgst9 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                                     }
-                                    else if (abcres == "14")
+                                    else if (cgstRateText == "14")
                                     {
-                                        Cgst14 += Convert.ToDecimal(dataGridView1.Rows[jk].Cells[10].Value);
+                                        Cgst14 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[10].Value);
                                     }
                                     else
                                     {
@@ -303,30 +303,30 @@ namespace SelleBex.Purchase
                                 decimal Igst28 = 0;
                                 decimal Igst14 = 0;
 
-                                for (int lm = 0; lm < dataGridView1.Rows.Count; ++lm)
+                                for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                                 {
 
-                                    string abcres = dataGridView1.Rows[lm].Cells[11].Value.ToString();
-                                    if (abcres == "0")
+                                    string igstRateText = dataGridView1.Rows[i].Cells[11].Value.ToString();
+                                    if (igstRateText == "0")
                                     {
-                                        Igst0 += Convert.ToDecimal(dataGridView1.Rows[lm].Cells[12].Value);
+                                        Igst0 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
                                     }
 
-                                    else if (abcres == "5")
+                                    else if (igstRateText == "5")
                                     {
-                                        Igst5 += Convert.ToDecimal(dataGridView1.Rows[lm].Cells[12].Value);
+                                        Igst5 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
                                     }
-                                    else if (abcres == "12")
+                                    else if (igstRateText == "12")
                                     {
-                                        Igst12 += Convert.ToDecimal(dataGridView1.Rows[lm].Cells[12].Value);
+                                        Igst12 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
                                     }
-                                    else if (abcres == "18")
+                                    else if (igstRateText == "18")
                                     {
-                                        Igst18 += Convert.ToDecimal(dataGridView1.Rows[lm].Cells[12].Value);
+                                        Igst18 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
                                     }
-                                    else if (abcres == "28")
+                                    else if (igstRateText == "28")
                                     {
-                                        Igst28 += Convert.ToDecimal(dataGridView1.Rows[lm].Cells[12].Value);
+                                        Igst28 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
                                     }
                                     else
                                     {
@@ -340,9 +340,9 @@ namespace SelleBex.Purchase
                                 IGST5_txt.Text = Igst5.ToString("0.00");
                                 decimal getcessam = 0;
 
-                                for (int jk = 0; jk < dataGridView1.Rows.Count; ++jk)
+                                for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                                 {
-                                    getcessam += Convert.ToDecimal(dataGridView1.Rows[jk].Cells[14].Value);
+                                    getcessam += Convert.ToDecimal(dataGridView1.Rows[i].Cells[14].Value);
                                 }
                                 cess1_txt.Text = getcessam.ToString("0.00");
 
@@ -610,8 +610,8 @@ namespace SelleBex.Purchase
 
                     else
                     {
-                        string b = "select * from Item_tbl where barcode=@barcode";
-                        SqlCommand b1 = new SqlCommand(b, DataBase.con);
+                        string barcodeQuery = "select * from Item_tbl where barcode=@barcode";
+                        SqlCommand b1 = new SqlCommand(barcodeQuery, DataBase.con);
                         b1.Parameters.AddWithValue("@barcode", ProdId1_txt.Text);
                         SqlDataReader c1 = b1.ExecuteReader();
                         if (c1.Read())
@@ -717,8 +717,8 @@ namespace SelleBex.Purchase
 
             else
             {
-                string b = "select * from Item_tbl where name=@name";
-                SqlCommand b1 = new SqlCommand(b, DataBase.con);
+                string nameQuery = "select * from Item_tbl where name=@name";
+                SqlCommand b1 = new SqlCommand(nameQuery, DataBase.con);
                 b1.Parameters.AddWithValue("@name", ProductName_combo.Text);
                 SqlDataReader c1 = b1.ExecuteReader();
                 if (c1.Read())
