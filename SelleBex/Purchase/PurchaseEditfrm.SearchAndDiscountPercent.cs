@@ -202,10 +202,10 @@ namespace SelleBex.Purchase
 
                 // FinalDisocunt_txt must already hold a number, which the key handler or record
                 // reset provides.
-                decimal dd = (total - Convert.ToDecimal(FinalDisocunt_txt.Text));
-                TotalAmount_txt.Text = dd.ToString("0.00");
-                FinalAmount1_lbl.Text = dd.ToString("0.00");
-                FinaTot_txt.Text = dd.ToString("0.00");
+                decimal discountedTotal = (total - Convert.ToDecimal(FinalDisocunt_txt.Text));
+                TotalAmount_txt.Text = discountedTotal.ToString("0.00");
+                FinalAmount1_lbl.Text = discountedTotal.ToString("0.00");
+                FinaTot_txt.Text = discountedTotal.ToString("0.00");
             }
             else
             {
@@ -277,8 +277,8 @@ namespace SelleBex.Purchase
                 // the exclusive path the buckets only feed the tax lines, not the taxable figure.
                 tot = Convert.ToDecimal(TotTaxable_txt.Text);
 
-                decimal dd = (tot - Convert.ToDecimal(FinalDisocunt_txt.Text));
-                FinalTaxable_txt.Text = dd.ToString("0.00");
+                decimal discountedTaxable = (tot - Convert.ToDecimal(FinalDisocunt_txt.Text));
+                FinalTaxable_txt.Text = discountedTaxable.ToString("0.00");
             }
 
             // The discount percentage is applied to each rate bucket before tax is taken out; e.g.
@@ -489,9 +489,9 @@ namespace SelleBex.Purchase
                     {
                         DiscountPerc_txt.Text = "0";
                     }
-                    decimal cc = Convert.ToDecimal(tot) * Convert.ToDecimal(DiscountPerc_txt.Text);
-                    decimal dc = cc / 100;
-                    FinalDisocunt_txt.Text = dc.ToString("0.00");
+                    decimal totalTimesPercent = Convert.ToDecimal(tot) * Convert.ToDecimal(DiscountPerc_txt.Text);
+                    decimal discountAmount = totalTimesPercent / 100;
+                    FinalDisocunt_txt.Text = discountAmount.ToString("0.00");
                     Discperc();
                     RoundOff_txt.Focus();
                 }
