@@ -425,12 +425,12 @@ namespace SelleBex.Purchase
                             }
                             else
                             {
-                                decimal x = Convert.ToDecimal(cgst_Perc) + Convert.ToDecimal(sgst_Perc);
+                                decimal combinedRate = Convert.ToDecimal(cgst_Perc) + Convert.ToDecimal(sgst_Perc);
                                 // The divisor uses the combined CGST+SGST rate, so each half is
                                 // extracted from the same inclusive total. For example, 118 at 9%
                                 // + 9% gives 9.00 CGST, 9.00 SGST and 100.00 taxable.
-                                sgstCalculate = (SetTotal * Convert.ToDecimal(sgst_Perc)) / (100 + x);
-                                cgstCalculate = (SetTotal * Convert.ToDecimal(cgst_Perc)) / (100 + x);
+                                sgstCalculate = (SetTotal * Convert.ToDecimal(sgst_Perc)) / (100 + combinedRate);
+                                cgstCalculate = (SetTotal * Convert.ToDecimal(cgst_Perc)) / (100 + combinedRate);
                                 row1.Cells[guna2DataGridView2.Columns["ACgstAmnt"].Index].Value = cgstCalculate.ToString("0.00");
                                 row1.Cells[guna2DataGridView2.Columns["ASgstAmnt"].Index].Value = sgstCalculate.ToString("0.00");
                             }
@@ -533,9 +533,9 @@ namespace SelleBex.Purchase
                             }
                             else
                             {
-                                decimal x = Convert.ToDecimal(cgst_Perc) + Convert.ToDecimal(sgst_Perc);
-                                sgstCalculate = (totalAmnt * Convert.ToDecimal(sgst_Perc)) / (100 + x);
-                                cgstCalculate = (totalAmnt * Convert.ToDecimal(cgst_Perc)) / (100 + x);
+                                decimal combinedRate = Convert.ToDecimal(cgst_Perc) + Convert.ToDecimal(sgst_Perc);
+                                sgstCalculate = (totalAmnt * Convert.ToDecimal(sgst_Perc)) / (100 + combinedRate);
+                                cgstCalculate = (totalAmnt * Convert.ToDecimal(cgst_Perc)) / (100 + combinedRate);
                                 row1.Cells[guna2DataGridView2.Columns["ACgstAmnt"].Index].Value = cgstCalculate.ToString("0.00");
                                 row1.Cells[guna2DataGridView2.Columns["ASgstAmnt"].Index].Value = sgstCalculate.ToString("0.00");
                             }
