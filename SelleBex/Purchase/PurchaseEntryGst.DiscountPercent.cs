@@ -416,13 +416,13 @@ namespace SelleBex.Purchase
                 if (gstmethod == "IncludeGst")
                 {
 
-                    decimal ab = 0;
+                    decimal totalSum = 0;
                     for (int i = 0; i < dataGridView1.Rows.Count; i++)
                     {
-                        ab += Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
+                        totalSum += Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
                     }
-                    string gst = ab.ToString();
-                    total = Convert.ToDecimal(gst);
+                    string totalSumText = totalSum.ToString();
+                    total = Convert.ToDecimal(totalSumText);
                 }
                 else
                 {
@@ -437,9 +437,9 @@ namespace SelleBex.Purchase
                 {
                     DiscountPerc_txt.Text = "0";
                 }
-                decimal a = Convert.ToDecimal(total) * Convert.ToDecimal(DiscountPerc_txt.Text);
-                decimal r = a / 100;
-                FinalDisocunt_txt.Text = r.ToString("0.00");
+                decimal totalTimesPercent = Convert.ToDecimal(total) * Convert.ToDecimal(DiscountPerc_txt.Text);
+                decimal discountAmount = totalTimesPercent / 100;
+                FinalDisocunt_txt.Text = discountAmount.ToString("0.00");
                 Discperc();
                 RoundOff_txt.Focus();
             }
