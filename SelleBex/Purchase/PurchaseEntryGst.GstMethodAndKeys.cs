@@ -53,10 +53,10 @@ namespace SelleBex.Purchase
                         // The line amount is recomputed as qty times purchase amount rather than
                         // copied, e.g. qty 12 at 8.50 gives "102.00". A non-numeric qty or
                         // puramount makes Convert.ToDecimal throw.
-                        string x = row.Cells["qty"].Value.ToString();
-                        string y = row.Cells["puramount"].Value.ToString();
-                        decimal z = System.Convert.ToDecimal(x) * System.Convert.ToDecimal(y);
-                        this.guna2DataGridView2.Rows[n].Cells["AAmount"].Value = z.ToString("0.00");
+                        string qtyText = row.Cells["qty"].Value.ToString();
+                        string purAmountText = row.Cells["puramount"].Value.ToString();
+                        decimal lineAmount = System.Convert.ToDecimal(qtyText) * System.Convert.ToDecimal(purAmountText);
+                        this.guna2DataGridView2.Rows[n].Cells["AAmount"].Value = lineAmount.ToString("0.00");
                         this.guna2DataGridView2.Rows[n].Cells["ADisperc"].Value = row.Cells["disperc"].Value.ToString();
                         this.guna2DataGridView2.Rows[n].Cells["ADisamnt"].Value = row.Cells["disamount"].Value.ToString();
                         this.guna2DataGridView2.Rows[n].Cells["ASalesAmntPerc"].Value = row.Cells["salesperc"].Value.ToString();

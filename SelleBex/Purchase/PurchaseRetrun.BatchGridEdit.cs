@@ -314,11 +314,11 @@ namespace SelleBex.Purchase
 
                         // AAmount is recomputed as qty × purchase price rather than copied, so it
                         // is shown before any discount.
-                        var x = row.Cells["qty"].Value.ToString();
-                        var y = row.Cells["puramount"].Value.ToString();
-                        var z = Convert.ToDecimal(x) * Convert.ToDecimal(y);
+                        var qtyText = row.Cells["qty"].Value.ToString();
+                        var purAmountText = row.Cells["puramount"].Value.ToString();
+                        var lineAmount = Convert.ToDecimal(qtyText) * Convert.ToDecimal(purAmountText);
 
-                        guna2DataGridView2.Rows[count].Cells["AAmount"].Value = z.ToString("0.00");
+                        guna2DataGridView2.Rows[count].Cells["AAmount"].Value = lineAmount.ToString("0.00");
 
                         guna2DataGridView2.Rows[count].Cells["ADisperc"].Value = row.Cells["disperc"].Value.ToString();
                         guna2DataGridView2.Rows[count].Cells["ADisamnt"].Value = row.Cells["disamount"].Value.ToString();
