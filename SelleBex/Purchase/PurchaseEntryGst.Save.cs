@@ -188,8 +188,8 @@ namespace SelleBex.Purchase
                                 // A4 plus A32. For example, 10 + 5 + 1 gives 16. That resulting
                                 // quantity is also kept in avgrate and logged with the stock
                                 // transaction.
-                                double q1 = Convert.ToDouble(qut) + Convert.ToDouble(A4) + Convert.ToDouble(A32);
-                                avgrate = Convert.ToDecimal(q1);
+                                double newStockQty = Convert.ToDouble(qut) + Convert.ToDouble(A4) + Convert.ToDouble(A32);
+                                avgrate = Convert.ToDecimal(newStockQty);
 
                                 // cost price and profit pec update in item_tbl table*****************
 
@@ -197,7 +197,7 @@ namespace SelleBex.Purchase
                                 SqlCommand Command38 = new SqlCommand(Query38, DataBase.con);
                                 // Arguments map to @p0, @p1 and so on in order, so this list must
                                 // follow the parameter order in Query38.
-                                AddValues(Command38, q1, Convert.ToDecimal(A3), Convert.ToDecimal(A24), Convert.ToDecimal(A25), Convert.ToDecimal(A18), Convert.ToDecimal(A21), A1);
+                                AddValues(Command38, newStockQty, Convert.ToDecimal(A3), Convert.ToDecimal(A24), Convert.ToDecimal(A25), Convert.ToDecimal(A18), Convert.ToDecimal(A21), A1);
                                 Command38.ExecuteNonQuery();
                             }
                             else
@@ -234,13 +234,13 @@ namespace SelleBex.Purchase
 
                                 // A new item starts with the purchased quantity plus A32, since
                                 // there is no prior stock to add.
-                                double q2 = Convert.ToDouble(A4) + Convert.ToDouble(A32);
+                                double newItemQty = Convert.ToDouble(A4) + Convert.ToDouble(A32);
                                 //insert to item_tbl table**********
                                 string Query4 = "insert into Item_tbl values(@p0,@p1,@p2,'0',@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,'0',@p11,N'Openning',@p12,'GST',@p13,@p14,'0',@p15,'1','Manual','Normal','True')";
                                 SqlCommand Command4 = new SqlCommand(Query4, DataBase.con);
                                 // A1 is passed three times, filling the three columns that take
                                 // the item name.
-                                AddValues(Command4, A1, A19, A1, Convert.ToDecimal(A22), Convert.ToDecimal(A3), Convert.ToDecimal(A24), Convert.ToDecimal(A25), Convert.ToDecimal(A8), Convert.ToDecimal(A10), Convert.ToDecimal(A14), Convert.ToDecimal(A18), q2, A1, A27, Convert.ToDecimal(A21), A28);
+                                AddValues(Command4, A1, A19, A1, Convert.ToDecimal(A22), Convert.ToDecimal(A3), Convert.ToDecimal(A24), Convert.ToDecimal(A25), Convert.ToDecimal(A8), Convert.ToDecimal(A10), Convert.ToDecimal(A14), Convert.ToDecimal(A18), newItemQty, A1, A27, Convert.ToDecimal(A21), A28);
                                 Command4.ExecuteNonQuery();
 
                             }
@@ -552,9 +552,9 @@ namespace SelleBex.Purchase
 
                     // Discount percent equals discount × 100 ÷ base. For example, 50 on 1000 gives
                     // 5.00. A zero base throws DivideByZeroException, which is shown by the catch.
-                    decimal tt = Convert.ToDecimal(FinalDisocunt_txt.Text) * 100;
-                    decimal tt1 = tt / Convert.ToDecimal(totamt);
-                    DiscountPerc_txt.Text = tt1.ToString("0.00");
+                    decimal scaledDiscount = Convert.ToDecimal(FinalDisocunt_txt.Text) * 100;
+                    decimal discountPercent = scaledDiscount / Convert.ToDecimal(totamt);
+                    DiscountPerc_txt.Text = discountPercent.ToString("0.00");
                     Discperc();
 
                     RoundOff_txt.Focus();

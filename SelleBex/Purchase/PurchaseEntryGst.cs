@@ -439,9 +439,9 @@ namespace SelleBex.Purchase
                 {
                     sum += Convert.ToDecimal(dataGridView1.Rows[i].Cells["qty"].Value);
                 }
-                string bb = sum.ToString();
-                decimal cc = Convert.ToDecimal(bb);
-                Quantity_txt.Text = cc.ToString("0.00");
+                string qtySumText = sum.ToString();
+                decimal qtyTotal = Convert.ToDecimal(qtySumText);
+                Quantity_txt.Text = qtyTotal.ToString("0.00");
             }
         }
         /// <summary>
