@@ -83,9 +83,9 @@ namespace SelleBex.Purchase
                             SqlDataAdapter ad = new SqlDataAdapter(db, DataBase.con);
                             ad.SelectCommand.Parameters.AddWithValue("@name", itemname);
                             ad.SelectCommand.Parameters.AddWithValue("@supplier", AgentName_combo.Text);
-                            DataTable d = new DataTable();
-                            ad.Fill(d);
-                            dataGridView6.DataSource = d;
+                            DataTable stockTable = new DataTable();
+                            ad.Fill(stockTable);
+                            dataGridView6.DataSource = stockTable;
 
                             // Grey marks the sales, wholesale and stock columns as reference
                             // values. The names must match the aliases in the select.
