@@ -85,9 +85,9 @@ namespace SelleBex.Setting
             if (reader.Read())
             {
                 string getno = reader["serialno"].ToString();
-                int g = Convert.ToInt32(getno);
-                int t = g + 1;
-                this.AgentID_txt.Text = t.ToString();
+                int lastSerial = Convert.ToInt32(getno);
+                int nextSerial = lastSerial + 1;
+                this.AgentID_txt.Text = nextSerial.ToString();
             }
         }
 
@@ -106,8 +106,8 @@ namespace SelleBex.Setting
                 this.dataGridView1.Columns[3].HeaderText = "Contact";
                 this.dataGridView1.Columns[4].HeaderText = "Address";
                 this.dataGridView1.Columns[5].HeaderText = "BankDetails";
-                int c = this.dataGridView1.Rows.Count;
-                this.Count_txt.Text = c.ToString("0");
+                int rowCount = this.dataGridView1.Rows.Count;
+                this.Count_txt.Text = rowCount.ToString("0");
             }
             catch (Exception ex)
             {
