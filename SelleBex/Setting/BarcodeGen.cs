@@ -99,25 +99,25 @@ namespace SelleBex.Setting
                     if (Dr.Read())
                     {
                         BarCode_btn.Text = Dr["barcode"].ToString();
-                        string a = Dr["rtsaleamount"].ToString();
+                        string saleAmountText = Dr["rtsaleamount"].ToString();
                         // A NULL column comes back from ToString() as "". It becomes "0" so that
                         // Convert.ToDecimal does not throw.
-                        if (a == "")
+                        if (saleAmountText == "")
                         {
-                            a = "0";
+                            saleAmountText = "0";
 
                         }
-                        decimal totalamount = Convert.ToDecimal(a);
+                        decimal totalamount = Convert.ToDecimal(saleAmountText);
                         // The price is shown with two decimals, for example 12.5 becomes "12.50".
                         // The large label prints this text as is.
                         Amount_txt.Text = totalamount.ToString("0.00");
-                        string b = Dr["mrp"].ToString();
-                        if (b == "")
+                        string mrpText = Dr["mrp"].ToString();
+                        if (mrpText == "")
                         {
-                            b = "0";
+                            mrpText = "0";
 
                         }
-                        decimal totalb = Convert.ToDecimal(b);
+                        decimal mrpValue = Convert.ToDecimal(mrpText);
                         Quan_txt.Focus();
                     }
                     Dr.Close();
