@@ -182,8 +182,8 @@ namespace SelleBex.Setting
             // The grid is cleared first because rows are appended one by one. Without this, every
             // refresh would add the same printers again.
             dataGridView1.Rows.Clear();
-            string a = "select * from KitchenPrinter_tbl ";
-            SqlCommand cmd = new SqlCommand(a, DataBase.con);
+            string kitchenPrinterQuery = "select * from KitchenPrinter_tbl ";
+            SqlCommand cmd = new SqlCommand(kitchenPrinterQuery, DataBase.con);
             SqlDataReader dr1 = cmd.ExecuteReader();
             while (dr1.Read())
             {
