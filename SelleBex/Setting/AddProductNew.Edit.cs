@@ -329,15 +329,15 @@ namespace SelleBex.Setting
         {
             // Picks the row whose first cell is selected. Cell 0 is the item id used by Edit, and
             // cell 1 is the current name kept in prodnames for the rename step.
-            foreach (DataGridViewRow r in dataGridView1.Rows)
+            foreach (DataGridViewRow row in dataGridView1.Rows)
             {
-                if (r.Cells[0].Selected == true)
+                if (row.Cells[0].Selected == true)
                 {
                     OPQuantity_txt.Enabled = false;
                     Add_btn.Enabled = false;
                     Edit_btn.Enabled = true;
-                    getid = r.Cells[0].Value.ToString();
-                    prodnames = r.Cells[1].Value.ToString();
+                    getid = row.Cells[0].Value.ToString();
+                    prodnames = row.Cells[1].Value.ToString();
                     string sel1 = "select * from Item_tbl where id=@id";
                     SqlCommand cmd1 = new SqlCommand(sel1, DataBase.con);
                     cmd1.Parameters.AddWithValue("@id", getid);
@@ -369,8 +369,8 @@ namespace SelleBex.Setting
                         // Any comboStatus other than "Normal" is treated as a combo. Its parts are
                         // loaded into the combo grid, and numbering continues from the current sno
                         // value.
-                        string bb = dr1["comboStatus"].ToString();
-                        if (bb == "Normal")
+                        string comboStatus = dr1["comboStatus"].ToString();
+                        if (comboStatus == "Normal")
                         {
                             Normal_Radio.Checked = true;
                         }
