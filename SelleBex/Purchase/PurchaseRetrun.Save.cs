@@ -133,12 +133,12 @@ namespace SelleBex.Purchase
                             SqlDataReader ds = pt.ExecuteReader();
                             if (ds.Read())
                             {
-                                string quan = ds["qty"].ToString();
-                                string curq = ds["groupcurstock"].ToString();
+                                string groupQtyText = ds["qty"].ToString();
+                                string groupCurStockText = ds["groupcurstock"].ToString();
                                 // Both the group quantity and its current stock drop by the same
                                 // amount. Groups do not touch PurchaseStock_tbl batches.
-                                double newGroupQty = Convert.ToDouble(quan) - Convert.ToDouble(returnQty);
-                                double newGroupCurStock = Convert.ToDouble(curq) - Convert.ToDouble(returnQty);
+                                double newGroupQty = Convert.ToDouble(groupQtyText) - Convert.ToDouble(returnQty);
+                                double newGroupCurStock = Convert.ToDouble(groupCurStockText) - Convert.ToDouble(returnQty);
                                 string stg = "update GroupStock_tbl set qty=" + newGroupQty.ToString() + ",groupcurstock = " + newGroupCurStock.ToString() + " where groupname=N'" + prodName.Replace("'", "''") + "' ";
                                 SqlCommand cmd = new SqlCommand(stg, DataBase.con);
                                 cmd.ExecuteNonQuery();
@@ -155,18 +155,18 @@ namespace SelleBex.Purchase
 
                             if (erg.Read())
                             {
-                                string quan1 = erg["qty"].ToString();
-                                if (quan1 == "")
+                                string itemQtyText = erg["qty"].ToString();
+                                if (itemQtyText == "")
                                 {
-                                    quan1 = "0";
+                                    itemQtyText = "0";
                                 }
                                 // Item stock drops by the cell 3 value plus PID, while group stock
                                 // above drops by the cell 3 value only. An empty qty counts as 0.
-                                double qua = (Convert.ToDouble(quan1) - (Convert.ToDouble(returnQty) + Convert.ToDouble(PID)));
+                                double newItemQty = (Convert.ToDouble(itemQtyText) - (Convert.ToDouble(returnQty) + Convert.ToDouble(PID)));
                                 // stock keeps the new item quantity for the stock log row. It
                                 // stays 0 for groups and for items not found in item_tbl.
-                                stock = Convert.ToDecimal(qua);
-                                string stg = "update item_tbl set qty=" + qua.ToString() + " where name=N'" + prodName.Replace("'", "''") + "' ";
+                                stock = Convert.ToDecimal(newItemQty);
+                                string stg = "update item_tbl set qty=" + newItemQty.ToString() + " where name=N'" + prodName.Replace("'", "''") + "' ";
                                 SqlCommand cmd = new SqlCommand(stg, DataBase.con);
                                 cmd.ExecuteNonQuery();
                             }
@@ -201,8 +201,8 @@ namespace SelleBex.Purchase
                                     }
                                     // Example: curstock 10, cell 3 value 5, PID 2 gives 3. Nothing
                                     // stops the result from going below zero.
-                                    double stk = Convert.ToDouble(stock1) - (Convert.ToDouble(returnQty) + Convert.ToDouble(PID));
-                                    string tyre = "update PurchaseStock_tbl set curstock=" + stk.ToString() + " where id=@p0 ";
+                                    double newBatchStock = Convert.ToDouble(stock1) - (Convert.ToDouble(returnQty) + Convert.ToDouble(PID));
+                                    string tyre = "update PurchaseStock_tbl set curstock=" + newBatchStock.ToString() + " where id=@p0 ";
                                     SqlCommand vcb = new SqlCommand(tyre, DataBase.con);
                                     AddValues(vcb, ITCTax);
                                     vcb.ExecuteNonQuery();
@@ -217,7 +217,7 @@ namespace SelleBex.Purchase
                                 if (mnb.Read())
                                 {
                                     string stock2 = mnb["curstock"].ToString();
-                                    string efg = mnb["id"].ToString();
+                                    string largestBatchId = mnb["id"].ToString();
                                     string batchno = mnb["batchno"].ToString();
                                     if (stock2 == "")
                                     {
@@ -226,13 +226,13 @@ namespace SelleBex.Purchase
                                     // The quantity taken out of stock everywhere is the value in
                                     // cell 3 plus PID, never cell 3 alone. Example: 5 and 2 take 7
                                     // out of stock.
-                                    decimal finnal = Convert.ToDecimal(returnQty) + Convert.ToDecimal(PID);
+                                    decimal takeQty = Convert.ToDecimal(returnQty) + Convert.ToDecimal(PID);
                                     // One batch covers the whole row quantity, so only that batch
                                     // is reduced and the multi-batch loop is skipped.
-                                    if (Convert.ToDecimal(finnal) <= Convert.ToDecimal(stock2))
+                                    if (Convert.ToDecimal(takeQty) <= Convert.ToDecimal(stock2))
                                     {
-                                        decimal hkj = (Convert.ToDecimal(stock2) - (Convert.ToDecimal(returnQty) + Convert.ToDecimal(PID)));
-                                        string fkj = "update PurchaseStock_tbl set curstock=" + hkj.ToString() + " where id =" + efg + " ";
+                                        decimal newBatchStock = (Convert.ToDecimal(stock2) - (Convert.ToDecimal(returnQty) + Convert.ToDecimal(PID)));
+                                        string fkj = "update PurchaseStock_tbl set curstock=" + newBatchStock.ToString() + " where id =" + largestBatchId + " ";
                                         SqlCommand gf = new SqlCommand(fkj, DataBase.con);
                                         gf.ExecuteNonQuery();
                                     }
@@ -246,23 +246,23 @@ namespace SelleBex.Purchase
                                         SqlDataReader xdr = po.ExecuteReader();
                                         if (xdr.Read())
                                         {
-                                            string mng = xdr["curstock"].ToString();
-                                            string sdf = xdr["id"].ToString();
+                                            string batchStockText = xdr["curstock"].ToString();
+                                            string batchId = xdr["id"].ToString();
                                             // From here on batchno holds the batch id, not its
                                             // batch number. It is not read again in this method.
                                             batchno = xdr["id"].ToString();
-                                            if (mng == "")
+                                            if (batchStockText == "")
                                             {
-                                                mng = "0";
+                                                batchStockText = "0";
                                             }
                                             // Shortfall carried into the loop: what this row needs
                                             // beyond the largest batch. Example: 5 returned plus 2
                                             // in PID against a largest batch of 4 gives 3, so that
                                             // batch is set to 0 and 3 is taken from the next
                                             // batches.
-                                            decimal finnals = Convert.ToDecimal(returnQty) + Convert.ToDecimal(PID) - Convert.ToDecimal(mng);
+                                            decimal shortfall = Convert.ToDecimal(returnQty) + Convert.ToDecimal(PID) - Convert.ToDecimal(batchStockText);
 
-                                            string fdb = "update PurchaseStock_tbl set curstock='0' where id =" + sdf + " ";
+                                            string fdb = "update PurchaseStock_tbl set curstock='0' where id =" + batchId + " ";
                                             SqlCommand dst = new SqlCommand(fdb, DataBase.con);
                                             dst.ExecuteNonQuery();
                                             // Each pass reads the largest batch with stock left,
@@ -270,7 +270,7 @@ namespace SelleBex.Purchase
                                             // loop ends when the shortfall reaches 0 or no batch
                                             // with stock is left; any amount still owed then is
                                             // not recorded anywhere.
-                                            while (0 < finnals)
+                                            while (0 < shortfall)
                                             {
                                                 // Batches already at 0 are left out, so a batch set
                                                 // to 0 above is never picked again and the loop
@@ -280,23 +280,23 @@ namespace SelleBex.Purchase
                                                 SqlDataReader sfk = vhj.ExecuteReader();
                                                 if (sfk.Read())
                                                 {
-                                                    mng = sfk["curstock"].ToString();
-                                                    sdf = sfk["id"].ToString();
-                                                    if (mng == "")
+                                                    batchStockText = sfk["curstock"].ToString();
+                                                    batchId = sfk["id"].ToString();
+                                                    if (batchStockText == "")
                                                     {
-                                                        mng = "0";
+                                                        batchStockText = "0";
                                                     }
 
                                                     // The current batch covers what is left: reduce it
                                                     // and end the loop. Example: shortfall 3, batch
                                                     // holds 10, so the batch becomes 7.
-                                                    if (finnals <= Convert.ToDecimal(mng))
+                                                    if (shortfall <= Convert.ToDecimal(batchStockText))
                                                     {
-                                                        decimal hgyy = (Convert.ToDecimal(mng) - Convert.ToDecimal(finnals));
-                                                        string sdk = "update PurchaseStock_tbl set curstock=" + hgyy.ToString() + " where id =" + sdf + " ";
+                                                        decimal newBatchStock = (Convert.ToDecimal(batchStockText) - Convert.ToDecimal(shortfall));
+                                                        string sdk = "update PurchaseStock_tbl set curstock=" + newBatchStock.ToString() + " where id =" + batchId + " ";
                                                         SqlCommand fhjss = new SqlCommand(sdk, DataBase.con);
                                                         fhjss.ExecuteNonQuery();
-                                                        finnals = 0;
+                                                        shortfall = 0;
                                                     }
                                                     else
                                                     {
@@ -304,9 +304,9 @@ namespace SelleBex.Purchase
                                                         // the shortfall and empty it, so the next pass takes
                                                         // the following batch. Example: shortfall 3, batch
                                                         // holds 2, so 1 is left.
-                                                        decimal rrt = (Convert.ToDecimal(finnals) - Convert.ToDecimal(mng));
-                                                        finnals = Convert.ToDecimal(rrt);
-                                                        string tkj = "update PurchaseStock_tbl set curstock='0' where id =" + sdf + " ";
+                                                        decimal remainingShortfall = (Convert.ToDecimal(shortfall) - Convert.ToDecimal(batchStockText));
+                                                        shortfall = Convert.ToDecimal(remainingShortfall);
+                                                        string tkj = "update PurchaseStock_tbl set curstock='0' where id =" + batchId + " ";
                                                         SqlCommand fjg = new SqlCommand(tkj, DataBase.con);
                                                         fjg.ExecuteNonQuery();
                                                     }
@@ -316,7 +316,7 @@ namespace SelleBex.Purchase
                                                 }
                                                 else
                                                 {
-                                                    finnals = 0;
+                                                    shortfall = 0;
                                                 }
                                                 sfk.Close();
                                             }
