@@ -125,15 +125,15 @@ namespace SelleBex.Purchase
                             }
                         }
 
-                        decimal ad = 0;
+                        decimal lineTotalSum = 0;
                         for (int i = 0; i < dataGridView1.Rows.Count; i++)
                         {
 
-                            ad = ad + Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
+                            lineTotalSum = lineTotalSum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
 
                         }
-                        string cvb = ad.ToString();
-                        discountBase = Convert.ToDecimal(cvb);
+                        string lineTotalSumText = lineTotalSum.ToString();
+                        discountBase = Convert.ToDecimal(lineTotalSumText);
 
                         // The discounted inclusive total is set here first. It is later reduced by
                         // both tax halves to get the final taxable value.
@@ -294,14 +294,14 @@ namespace SelleBex.Purchase
                     {
                         // This uses the rounded text in the tax boxes, so it matches the displayed
                         // tax to the paisa.
-                        decimal lala = Convert.ToDecimal(TotalAmount_txt.Text) - Convert.ToDecimal(SGSTTot_txt.Text) - Convert.ToDecimal(CGSTTot_txt.Text);
-                        FinalTaxable_txt.Text = lala.ToString("0.00");
+                        decimal backedOutTaxable = Convert.ToDecimal(TotalAmount_txt.Text) - Convert.ToDecimal(SGSTTot_txt.Text) - Convert.ToDecimal(CGSTTot_txt.Text);
+                        FinalTaxable_txt.Text = backedOutTaxable.ToString("0.00");
                     }
                     else
                     {
-                        decimal vvvv = Convert.ToDecimal(FinalTaxable_txt.Text) + Convert.ToDecimal(SGSTTot_txt.Text) + Convert.ToDecimal(CGSTTot_txt.Text);
-                        TotalAmount_txt.Text = vvvv.ToString("0.00");
-                        FinalAmount1_lbl.Text = vvvv.ToString("0.00");
+                        decimal totalWithTax = Convert.ToDecimal(FinalTaxable_txt.Text) + Convert.ToDecimal(SGSTTot_txt.Text) + Convert.ToDecimal(CGSTTot_txt.Text);
+                        TotalAmount_txt.Text = totalWithTax.ToString("0.00");
+                        FinalAmount1_lbl.Text = totalWithTax.ToString("0.00");
                     }
 
                     // The round-off resets to 0 so that a new round-off entry starts from the
