@@ -133,12 +133,12 @@ namespace SelleBex.Purchase
 
                                 if (dr.Read())
                                 {
-                                    string qqtt = dr["qty"].ToString();
+                                    string itemQtyText = dr["qty"].ToString();
                                     // Item stock moves by the difference between the new units and
                                     // the units saved before, so only the change is applied.
                                     // Example: stock 50, old qty 10 free 2, new qty 12 free 1
                                     // gives 50 + 13 - 12 = 51.
-                                    decimal newStock = Convert.ToDecimal(qqtt) + Convert.ToDecimal(qty) + Convert.ToDecimal(Free) - (Convert.ToDecimal(perqtyss) + Convert.ToDecimal(freess));
+                                    decimal newStock = Convert.ToDecimal(itemQtyText) + Convert.ToDecimal(qty) + Convert.ToDecimal(Free) - (Convert.ToDecimal(perqtyss) + Convert.ToDecimal(freess));
                                     cur = Convert.ToDecimal(newStock);
                                     string stockUpdateQuery = "update Item_tbl set qty=@qty where name=@name";
                                     SqlCommand cmdd1111 = new SqlCommand(stockUpdateQuery, DataBase.con);
@@ -167,8 +167,8 @@ namespace SelleBex.Purchase
                                     // when the line shrank and negative when it grew.
                                     decimal subs = Convert.ToDecimal(perqtyss) + Convert.ToDecimal(freess) - (Convert.ToDecimal(qty) + Convert.ToDecimal(Free));
 
-                                    string ukia = "update PurchaseStock_tbl set batchno = @batchno,purstock = @purstock,curstock=@curstock,unitprice = @unitprice,taxable = @taxable,amount = @amount,date=@date,salesamount = @salesamount,expdt = @expdt,wholesaleamount=@wholesaleamount,mrp = @mrp,salesperc = @salesperc,wholesaleperc = @wholesaleperc,free = @free where id = @id  ";
-                                    SqlCommand cmdd11 = new SqlCommand(ukia, DataBase.con);
+                                    string batchUpdateQuery = "update PurchaseStock_tbl set batchno = @batchno,purstock = @purstock,curstock=@curstock,unitprice = @unitprice,taxable = @taxable,amount = @amount,date=@date,salesamount = @salesamount,expdt = @expdt,wholesaleamount=@wholesaleamount,mrp = @mrp,salesperc = @salesperc,wholesaleperc = @wholesaleperc,free = @free where id = @id  ";
+                                    SqlCommand cmdd11 = new SqlCommand(batchUpdateQuery, DataBase.con);
                                     cmdd11.Parameters.AddWithValue("@batchno", batchno);
                                     cmdd11.Parameters.AddWithValue("@purstock", qty);
                                     cmdd11.Parameters.AddWithValue("@curstock", currents.ToString());
@@ -189,8 +189,8 @@ namespace SelleBex.Purchase
                                     cmdd11.ExecuteNonQuery();
 
                                     // Log the update transaction
-                                    string N = "insert into StockTransactionDetails_tbl values(@serialno,@date,'PurchaseEdit',@agentname,@barcode,@productname,@batchno,@expdt,@qty,@rate,'','ProductStock','',@username,@time,'0')";
-                                    SqlCommand afew = new SqlCommand(N, DataBase.con);
+                                    string stockLogQuery = "insert into StockTransactionDetails_tbl values(@serialno,@date,'PurchaseEdit',@agentname,@barcode,@productname,@batchno,@expdt,@qty,@rate,'','ProductStock','',@username,@time,'0')";
+                                    SqlCommand afew = new SqlCommand(stockLogQuery, DataBase.con);
                                     afew.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
                                     afew.Parameters.AddWithValue("@date", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                                     afew.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
@@ -263,11 +263,11 @@ namespace SelleBex.Purchase
 
                                 if (dr.Read())
                                 {
-                                    string qqtt = dr["qty"].ToString();
+                                    string itemQtyText = dr["qty"].ToString();
                                     // A new line for an existing item adds all of qty plus free to
                                     // item stock, because nothing of it was counted before. This
                                     // branch uses double, while the edit branch uses decimal.
-                                    double newStock = Convert.ToDouble(qqtt) + Convert.ToDouble(qty) + Convert.ToDouble(Free);
+                                    double newStock = Convert.ToDouble(itemQtyText) + Convert.ToDouble(qty) + Convert.ToDouble(Free);
 
                                     string stockUpdateQuery = "update Item_tbl set qty=@qty where name=@name ";
                                     SqlCommand cmdd1111 = new SqlCommand(stockUpdateQuery, DataBase.con);
@@ -411,10 +411,10 @@ namespace SelleBex.Purchase
                                 cmd11.Parameters.AddWithValue("@free", Free);
                                 cmd11.ExecuteNonQuery();
 
-                                string H = "insert into StockTransactionDetails_tbl values(@serialno,@date,'PurchaseEdit',@agentname,@barcode,@productname,@batchno,@expdt,@qty,@rate,'','ProductStock','',@username,@time,'0')";
+                                string stockLogQuery = "insert into StockTransactionDetails_tbl values(@serialno,@date,'PurchaseEdit',@agentname,@barcode,@productname,@batchno,@expdt,@qty,@rate,'','ProductStock','',@username,@time,'0')";
 
 
-                                SqlCommand afert = new SqlCommand(H, DataBase.con);
+                                SqlCommand afert = new SqlCommand(stockLogQuery, DataBase.con);
                                 afert.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
                                 afert.Parameters.AddWithValue("@date", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                                 afert.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
@@ -487,21 +487,21 @@ namespace SelleBex.Purchase
                         // paid minus returns. Example: amount 1000, paid 600, returns 100 gives
                         // balance 300. Because of the inner join, a bill with no payments keeps
                         // its old paid and balance.
-                        string dfds = " UPDATE pr SET pr.paid = pp.TotalPaid,pr.balance =pr.amount- pp.TotalPaid - pr.returnamount FROM PurchaseRound_tbl pr INNER JOIN (SELECT serialno, SUM(amount) AS TotalPaid FROM PurchasePayment_tbl where serialno = @serialno GROUP BY serialno) pp ON pp.serialno = pr.serialno where pr.serialno = @serialno ";
-                        SqlCommand dsdcf = new SqlCommand(dfds, DataBase.con);
+                        string paidUpdateQuery = " UPDATE pr SET pr.paid = pp.TotalPaid,pr.balance =pr.amount- pp.TotalPaid - pr.returnamount FROM PurchaseRound_tbl pr INNER JOIN (SELECT serialno, SUM(amount) AS TotalPaid FROM PurchasePayment_tbl where serialno = @serialno GROUP BY serialno) pp ON pp.serialno = pr.serialno where pr.serialno = @serialno ";
+                        SqlCommand dsdcf = new SqlCommand(paidUpdateQuery, DataBase.con);
                         dsdcf.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
                         dsdcf.ExecuteNonQuery();
 
                         // The status is only ever set to Paid here, never back again. A bill whose
                         // total rose above what was paid keeps its earlier Paid status.
-                        string DD = "update  PurchaseRound_tbl set status='Paid' where agentname = @agentname and serialno=@serialno and balance <='0' ";
-                        SqlCommand cmdStatus = new SqlCommand(DD, DataBase.con);
+                        string paidStatusQuery = "update  PurchaseRound_tbl set status='Paid' where agentname = @agentname and serialno=@serialno and balance <='0' ";
+                        SqlCommand cmdStatus = new SqlCommand(paidStatusQuery, DataBase.con);
                         cmdStatus.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
                         cmdStatus.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
                         cmdStatus.ExecuteNonQuery();
 
-                        string S = "Insert into LogReport_tbl values(' admin',@logtime,'PurchaseEdit',@details,@logdate)";
-                        SqlCommand command = new SqlCommand(S, DataBase.con);
+                        string logQuery = "Insert into LogReport_tbl values(' admin',@logtime,'PurchaseEdit',@details,@logdate)";
+                        SqlCommand command = new SqlCommand(logQuery, DataBase.con);
                         command.Parameters.AddWithValue("@logtime", System.DateTime.Now.ToString());
                         // Log details are record number, agent, total and "Updated", joined with
                         // underscores. Example: "12_Agent_1500_Updated".
