@@ -175,13 +175,13 @@ namespace SelleBex.Purchase
                 return;
             }
 
-            string dfds = " UPDATE pr SET pr.paid = pp.TotalPaid,pr.balance =pr.amount- pp.TotalPaid - pr.returnamount FROM PurchaseRound_tbl pr INNER JOIN (SELECT serialno, SUM(amount) AS TotalPaid FROM PurchasePayment_tbl where serialno = @serialno GROUP BY serialno) pp ON pp.serialno = pr.serialno where pr.serialno = @serialno ";
-            SqlCommand dsdcf = new SqlCommand(dfds, DataBase.con);
+            string paidUpdateQuery = " UPDATE pr SET pr.paid = pp.TotalPaid,pr.balance =pr.amount- pp.TotalPaid - pr.returnamount FROM PurchaseRound_tbl pr INNER JOIN (SELECT serialno, SUM(amount) AS TotalPaid FROM PurchasePayment_tbl where serialno = @serialno GROUP BY serialno) pp ON pp.serialno = pr.serialno where pr.serialno = @serialno ";
+            SqlCommand dsdcf = new SqlCommand(paidUpdateQuery, DataBase.con);
             dsdcf.Parameters.AddWithValue("@serialno", serialno);
             dsdcf.ExecuteNonQuery();
 
-            string DD = "update  PurchaseRound_tbl set status='Paid' where agentname = @agentname and serialno=@serialno and balance <='0' ";
-            SqlCommand cmdStatus = new SqlCommand(DD, DataBase.con);
+            string paidStatusQuery = "update  PurchaseRound_tbl set status='Paid' where agentname = @agentname and serialno=@serialno and balance <='0' ";
+            SqlCommand cmdStatus = new SqlCommand(paidStatusQuery, DataBase.con);
             cmdStatus.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
             cmdStatus.Parameters.AddWithValue("@serialno", serialno);
             cmdStatus.ExecuteNonQuery();
