@@ -175,9 +175,9 @@ namespace SelleBex.Setting
 
             string query = "select * from PrintColumnSettings_tbl  ";
             SqlDataAdapter dr = new SqlDataAdapter(query, DataBase.con);
-            DataTable nm = new DataTable();
-            dr.Fill(nm);
-            guna2DataGridView1.DataSource = nm; 
+            DataTable columnSettingsTable = new DataTable();
+            dr.Fill(columnSettingsTable);
+            guna2DataGridView1.DataSource = columnSettingsTable; 
             
             // The grid is cleared first because rows are appended one by one. Without this, every
             // refresh would add the same printers again.
@@ -256,8 +256,8 @@ namespace SelleBex.Setting
         /// </summary>
         void get()
         {
-            string hbvj = "select * from BankDetails_tbl ";
-            SqlCommand cmd123 = new SqlCommand(hbvj, DataBase.con);
+            string bankDetailsQuery = "select * from BankDetails_tbl ";
+            SqlCommand cmd123 = new SqlCommand(bankDetailsQuery, DataBase.con);
             SqlDataReader ehbj = cmd123.ExecuteReader();
             if (ehbj.Read())
             {
@@ -269,8 +269,8 @@ namespace SelleBex.Setting
 
             }
 
-            string hbvj1 = "select * from Termsconditions_tbl ";
-            SqlCommand cmd1234 = new SqlCommand(hbvj1, DataBase.con);
+            string termsQuery = "select * from Termsconditions_tbl ";
+            SqlCommand cmd1234 = new SqlCommand(termsQuery, DataBase.con);
             SqlDataReader ehbj1 = cmd1234.ExecuteReader();
             if (ehbj1.Read())
             {
@@ -278,8 +278,8 @@ namespace SelleBex.Setting
                 Description2_txt.Text = ehbj1[2].ToString();
             }
 
-            string hbvj2 = "select * from PrintContent_tbl ";
-            SqlCommand cmd12345 = new SqlCommand(hbvj2, DataBase.con);
+            string printContentQuery = "select * from PrintContent_tbl ";
+            SqlCommand cmd12345 = new SqlCommand(printContentQuery, DataBase.con);
             SqlDataReader ehbj2 = cmd12345.ExecuteReader();
             if (ehbj2.Read())
             {
@@ -313,8 +313,8 @@ namespace SelleBex.Setting
                     if (Type_combo.Text == "Barcode")
                     {
                         // Only one Barcode row may exist. If one is found, nothing is inserted.
-                        string g1 = "select * from BarcodeGen_tbl where type = 'Barcode'";
-                        SqlCommand cmd111 = new SqlCommand(g1, DataBase.con);
+                        string barcodeSettingQuery = "select * from BarcodeGen_tbl where type = 'Barcode'";
+                        SqlCommand cmd111 = new SqlCommand(barcodeSettingQuery, DataBase.con);
                         SqlDataReader dr111 = cmd111.ExecuteReader();
                         if (dr111.Read())
                         {
@@ -336,8 +336,8 @@ namespace SelleBex.Setting
                     {
                         // Each non-barcode type may have only one row. The type, not the name,
                         // decides whether a row is a duplicate.
-                        string gd = "select * from KitchenPrinter_tbl where type='" + Type_combo.Text.Replace("'", "''") + "'";
-                        SqlCommand cmd1 = new SqlCommand(gd, DataBase.con);
+                        string kitchenPrinterTypeQuery = "select * from KitchenPrinter_tbl where type='" + Type_combo.Text.Replace("'", "''") + "'";
+                        SqlCommand cmd1 = new SqlCommand(kitchenPrinterTypeQuery, DataBase.con);
                         SqlDataReader dr1 = cmd1.ExecuteReader();
                         if (dr1.Read())
                         {
@@ -488,8 +488,8 @@ namespace SelleBex.Setting
 
                     // Today's date, formatted as yyyy-MM-dd text, fills two columns of the log
                     // row.
-                    string q = "Insert into LogReport_tbl values(@user,'" + Convert.ToDateTime(DateTime.Now).ToString("yyyy-MM-dd") + "','Print Details',@details,'" + Convert.ToDateTime(DateTime.Now).ToString("yyyy-MM-dd") + "')";
-                    SqlCommand cmd123 = new SqlCommand(q, DataBase.con);
+                    string logQuery = "Insert into LogReport_tbl values(@user,'" + Convert.ToDateTime(DateTime.Now).ToString("yyyy-MM-dd") + "','Print Details',@details,'" + Convert.ToDateTime(DateTime.Now).ToString("yyyy-MM-dd") + "')";
+                    SqlCommand cmd123 = new SqlCommand(logQuery, DataBase.con);
                     // The stored user value has a leading space before the username.
                     cmd123.Parameters.AddWithValue("@user", " " + username);
                     // For example, PrintType_txt "Kitchen" is logged as "Name : Kitchen_Updated".
