@@ -127,7 +127,7 @@ namespace SelleBex.Setting
                                 com.Parameters.AddWithValue("@id", getid);
                                 com.ExecuteNonQuery();
 
-                                string yq = "0";
+                                string openingStockText = "0";
                                 // Finds the opening-stock row by the already-renamed name and the
                                 // supplier text 'Openning'. That spelling must match what the item
                                 // update writes.
@@ -136,20 +136,20 @@ namespace SelleBex.Setting
                                 SqlDataReader drselq = cmdselq.ExecuteReader();
                                 if (drselq.Read())
                                 {
-                                    yq = drselq["purstock"].ToString();
+                                    openingStockText = drselq["purstock"].ToString();
                                 }
                                 // A row with a null purstock gives an empty string here, and no
                                 // row leaves "0". Both count as zero stock, so the amounts below
                                 // become 0.
-                                if (yq == "")
+                                if (openingStockText == "")
                                 {
-                                    yq = "0";
+                                    openingStockText = "0";
                                 }
-                                decimal yq1 = Convert.ToDecimal(yq);
+                                decimal openingStock = Convert.ToDecimal(openingStockText);
                                 // Worked example: purstock 10 at purchase price 50 gives taxable
                                 // 500. With CGST 9 and SGST 9, amount = 500 * 18 / 100 + 500 =
                                 // 590.
-                                decimal taxableamt = yq1 * Convert.ToDecimal(PurchseAmount_txt.Text);
+                                decimal taxableamt = openingStock * Convert.ToDecimal(PurchseAmount_txt.Text);
                                 decimal amt1 = 0;
 
                                 // The tax branch keys only on the CGST text being exactly "0". In
@@ -245,48 +245,48 @@ namespace SelleBex.Setting
             if (Category_Combo.Text != "")
             {
                 Normal_Radio.Checked = true;
-                string sta = "";
+                string codeType = "";
 
                 string staaa = "select * from Category_tbl where cat = N'" + Category_Combo.Text.Replace("'", "''") + "'";
                 SqlCommand cmdstaa = new SqlCommand(staaa, DataBase.con);
                 SqlDataReader drssta = cmdstaa.ExecuteReader();
                 if (drssta.Read())
                 {
-                    sta = drssta["status"].ToString();
+                    codeType = drssta["status"].ToString();
                 }
 
                 // The Manual barcode is the two-digit year followed by the next id. For example, a
                 // last id of 141 gives the year digits followed by 142. An empty Item_tbl gives
                 // the year digits followed by 1.
-                if (sta == "Manual")
+                if (codeType == "Manual")
                 {
                     Manual_radio.Checked = true;
-                    string sam = "select top 1 id from Item_tbl order by id desc";
-                    SqlCommand cmd = new SqlCommand(sam, DataBase.con);
+                    string lastIdQuery = "select top 1 id from Item_tbl order by id desc";
+                    SqlCommand cmd = new SqlCommand(lastIdQuery, DataBase.con);
                     SqlDataReader drsss = cmd.ExecuteReader();
                     if (drsss.Read())
                     {
-                        string idd = drsss["id"].ToString();
-                        int idaaad = Convert.ToInt32(idd);
+                        string lastIdText = drsss["id"].ToString();
+                        int lastId = Convert.ToInt32(lastIdText);
 
-                        int idaaad1 = idaaad + 1;
+                        int nextId = lastId + 1;
                         string year = Convert.ToDateTime(DateTime.Now).ToString("yy");
-                        BarCode_txt.Text = year+idaaad1.ToString();
+                        BarCode_txt.Text = year+nextId.ToString();
                     }
                     else
                     {
-                        int idaaad11 = 1;
+                        int firstId = 1;
                         string year = Convert.ToDateTime(DateTime.Now).ToString("yy");
-                        BarCode_txt.Text = year + idaaad11.ToString();
+                        BarCode_txt.Text = year + firstId.ToString();
                     }
                     HSN_txt.Focus();
                 }
-                if (sta == "ProdCode")
+                if (codeType == "ProdCode")
                 {
                     ProdCode_radio.Checked = true;
                     BarCode_txt.Focus();
                 }
-                if (sta == "WeightScale")
+                if (codeType == "WeightScale")
                 {
                     Weight_radio.Checked = true;
                     // Each weight-scale category has its own serial table named
@@ -297,9 +297,9 @@ namespace SelleBex.Setting
                     SqlDataReader drssel = cmdsel.ExecuteReader();
                     if (drssel.Read())
                     {
-                        string qweq = drssel["sno"].ToString();
-                        int weqweqe = Convert.ToInt32(qweq);
-                        int weqweqe1 = weqweqe;
+                        string serialText = drssel["sno"].ToString();
+                        int serial = Convert.ToInt32(serialText);
+                        int weqweqe1 = serial;
                         if (weqweqe1 < 10)
                         {
                             BarCode_txt.Text =  "" + weqweqe1.ToString();
@@ -344,16 +344,16 @@ namespace SelleBex.Setting
                     SqlDataReader dr1 = cmd1.ExecuteReader();
                     if (dr1.Read())
                     {
-                        string sta = dr1["status"].ToString();
-                        if (sta == "Manual")
+                        string codeType = dr1["status"].ToString();
+                        if (codeType == "Manual")
                         {
                             Manual_radio.Checked = true;
                         }
-                        if (sta == "ProdCode")
+                        if (codeType == "ProdCode")
                         {
                             ProdCode_radio.Checked = true;
                         }
-                        if (sta == "WeightScale")
+                        if (codeType == "WeightScale")
                         {
                             Weight_radio.Checked = true;
                         }
@@ -459,9 +459,9 @@ namespace SelleBex.Setting
                     SqlDataReader drssel = cmdsel.ExecuteReader();
                     if (drssel.Read())
                     {
-                        string qweq = drssel["sno"].ToString();
-                        int weqweqe = Convert.ToInt32(qweq);
-                        int weqweqe1 = weqweqe;
+                        string serialText = drssel["sno"].ToString();
+                        int serial = Convert.ToInt32(serialText);
+                        int weqweqe1 = serial;
                         // These checks are not exclusive, so each later match overwrites the
                         // earlier one and the result is six digits. For example, 7 gives "000007",
                         // 42 gives "000042", 123 gives "000123" and 1234 gives "001234". Serials
@@ -587,13 +587,13 @@ namespace SelleBex.Setting
                 }
                 else
                 {
-                    decimal day32 = (Convert.ToDecimal(salesamt) - stockamt);
-                    decimal day33 = (day32 * 100 / stockamt);
+                    decimal marginAmount = (Convert.ToDecimal(salesamt) - stockamt);
+                    decimal marginPercent = (marginAmount * 100 / stockamt);
                     // Margin = floor((wholesale - purchase) * 100 / purchase). Purchase 80 and
                     // wholesale 100 gives 25. Wholesale 90 gives 12.5, shown as 12. Wholesale 75
                     // gives -6.25, which floors to -7.
-                    decimal day322a = Math.Floor(day33);
-                    WholeSalesPerc_txt.Text = day322a.ToString();
+                    decimal marginPercentFloor = Math.Floor(marginPercent);
+                    WholeSalesPerc_txt.Text = marginPercentFloor.ToString();
                 }
             }
         }
