@@ -19,9 +19,9 @@ namespace SelleBex.Purchase
             if (dr.Read())
             {
                 String nt = dr["serialno"].ToString();
-                int nt1 = Convert.ToInt32(nt);
-                int nt11 = nt1 + 1;
-                SerialNo_txt.Text = nt11.ToString();
+                int lastSerial = Convert.ToInt32(nt);
+                int nextSerial = lastSerial + 1;
+                SerialNo_txt.Text = nextSerial.ToString();
             }
         }
 
@@ -35,10 +35,10 @@ namespace SelleBex.Purchase
             {
                 String nt = dr["serialno"].ToString();
                 dr.Close();
-                int nt1 = Convert.ToInt32(nt);
-                int nt11 = nt1 + 1;
+                int lastSerial = Convert.ToInt32(nt);
+                int nextSerial = lastSerial + 1;
 
-                string query77 = "insert into TempPurchaseSerial_tbl values(" + nt11.ToString() + ")";
+                string query77 = "insert into TempPurchaseSerial_tbl values(" + nextSerial.ToString() + ")";
 
                 SqlCommand cmd77 = new SqlCommand(query77, DataBase.con);
                 cmd77.ExecuteNonQuery();
