@@ -125,16 +125,16 @@ namespace SelleBex.Purchase
                         dataGridView1.Rows[n].Cells["Free"].Value = guna2DataGridView2.Rows[i].Cells["AFree"].Value.ToString();
                         // Column 25 stores "Group" or "Product", matching what was written into
                         // column 0 above.
-                        string Item = "";
+                        string itemType = "";
                         if (Forgroupname_check.Checked)
                         {
-                            Item = "Group";
+                            itemType = "Group";
                         }
                         else
                         {
-                            Item = "Product";
+                            itemType = "Product";
                         }
-                        dataGridView1.Rows[n].Cells[25].Value = Item;
+                        dataGridView1.Rows[n].Cells[25].Value = itemType;
                     }
                     else
                     {
@@ -188,16 +188,16 @@ namespace SelleBex.Purchase
                         dataGridView1.Rows[indexRow].Cells["CaseQty"].Value = guna2DataGridView2.Rows[i].Cells["ACaseQty"].Value.ToString();
                         dataGridView1.Rows[indexRow].Cells["Extras"].Value = guna2DataGridView2.Rows[i].Cells["AExtraPcs"].Value.ToString();
                         dataGridView1.Rows[indexRow].Cells["Free"].Value = guna2DataGridView2.Rows[i].Cells["AFree"].Value.ToString();
-                        string Item = "";
+                        string itemType = "";
                         if (Forgroupname_check.Checked)
                         {
-                            Item = "Group";
+                            itemType = "Group";
                         }
                         else
                         {
-                            Item = "Product";
+                            itemType = "Product";
                         }
-                        dataGridView1.Rows[indexRow].Cells[25].Value = Item;
+                        dataGridView1.Rows[indexRow].Cells[25].Value = itemType;
                     }
                     // The category check runs once for each transferred popup row, using the
                     // category typed in the combo. A new name is inserted only when no row with
@@ -250,17 +250,17 @@ namespace SelleBex.Purchase
             }
             // Converting to text and back leaves the value unchanged. Only the "0.00" formatting
             // affects what is shown, for example 12.5 becomes "12.50".
-            string qty = TOtqty.ToString();
-            decimal qtys = Convert.ToDecimal(qty);
-            Quantity_txt.Text = qtys.ToString("0.00");
+            string qtySumText = TOtqty.ToString();
+            decimal qtyTotal = Convert.ToDecimal(qtySumText);
+            Quantity_txt.Text = qtyTotal.ToString("0.00");
             decimal TOtqty1 = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; ++i)
             {
                 TOtqty1 = TOtqty1 + Convert.ToDecimal(dataGridView1.Rows[i].Cells["Free"].Value);
             }
-            string qty1 = TOtqty1.ToString();
-            decimal qtys1 = Convert.ToDecimal(qty1);
-            TotFree_txt.Text = qtys1.ToString("0.00");
+            string freeSumText = TOtqty1.ToString();
+            decimal freeTotal = Convert.ToDecimal(freeSumText);
+            TotFree_txt.Text = freeTotal.ToString("0.00");
             // Column 15 is the line total. Its sum is shown in three places, and gettotal1 keeps
             // it for use outside this method.
             decimal TOtAmt = 0;
