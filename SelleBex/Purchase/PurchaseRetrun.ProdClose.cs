@@ -55,9 +55,9 @@ namespace SelleBex.Purchase
             {
                 // A row counts as empty when ATotal is exactly the text "0" or "0.00". Any other
                 // zero form, such as "0.0" or "0.000", is copied into the list as a real line.
-                string vt = guna2DataGridView2.Rows[pp].Cells["ATotal"].Value.ToString();
+                string rowTotalText = guna2DataGridView2.Rows[pp].Cells["ATotal"].Value.ToString();
 
-                if (vt == "0" || vt == "0.00")
+                if (rowTotalText == "0" || rowTotalText == "0.00")
                 {
                     // The warning is shown once per zero-total row and nothing stops the loop. The
                     // rows after it are still processed, so one click can show several warnings
@@ -137,11 +137,11 @@ namespace SelleBex.Purchase
 
 
 
-                        string Prd = "";
-                        Prd = "Product";
+                        string itemType = "";
+                        itemType = "Product";
                         // Column 25 marks the row as a product line with the literal "Product".
                         // The edit branch writes the same marker.
-                        dataGridView1.Rows[vw].Cells[25].Value = Prd;
+                        dataGridView1.Rows[vw].Cells[25].Value = itemType;
 
                     }
                     else
@@ -198,9 +198,9 @@ namespace SelleBex.Purchase
                         row.Cells["CaseQty"].Value = guna2DataGridView2.Rows[pp].Cells["ACaseQty"].Value.ToString();
                         row.Cells["Extras"].Value = guna2DataGridView2.Rows[pp].Cells["AExtraPcs"].Value.ToString();
                         row.Cells["Free"].Value = guna2DataGridView2.Rows[pp].Cells["AFree"].Value.ToString();
-                        string Prd = "";
-                        Prd = "Product";
-                        row.Cells[25].Value = Prd;
+                        string itemType = "";
+                        itemType = "Product";
+                        row.Cells[25].Value = itemType;
                     }
                     copied = true;
 
@@ -452,8 +452,8 @@ namespace SelleBex.Purchase
                 // curstock is compared with the text '0', so only a stored value of exactly zero
                 // is left out. The supplier name is passed as a parameter and is not inserted into
                 // the query text.
-                string taml = "select distinct name from PurchaseStock_tbl where supplier=@supplier and curstock !='0' order by name asc";
-                SqlCommand command = new SqlCommand(taml, DataBase.con);
+                string stockNamesQuery = "select distinct name from PurchaseStock_tbl where supplier=@supplier and curstock !='0' order by name asc";
+                SqlCommand command = new SqlCommand(stockNamesQuery, DataBase.con);
                 command.Parameters.AddWithValue("@supplier", AgentName_combo.Text);
                 // The reader is closed when the list is filled, so later commands on the shared
                 // connection DataBase.con can run.
