@@ -28,8 +28,8 @@ namespace SelleBex.Purchase
                                 getidres = dr.Cells[16].Value.ToString();
                                 pursno = dr.Cells["Sno"].Value.ToString();
                                 string first = "0";
-                                string fv = "select * from PurchaseStock_tbl where serialno = @serialno and sno=@sno ";
-                                SqlCommand cmd9 = new SqlCommand(fv, DataBase.con);
+                                string batchQuery = "select * from PurchaseStock_tbl where serialno = @serialno and sno=@sno ";
+                                SqlCommand cmd9 = new SqlCommand(batchQuery, DataBase.con);
                                 cmd9.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
                                 cmd9.Parameters.AddWithValue("@sno", pursno);
                                 SqlDataReader dr09 = cmd9.ExecuteReader();
@@ -104,7 +104,7 @@ namespace SelleBex.Purchase
                                     logrep.Parameters.AddWithValue("@date", DateTime.Now.ToString("yyyy-MM-dd"));
                                     logrep.ExecuteNonQuery();
                                 }
-                                int data = dr.Index;
+                                int deletedRowIndex = dr.Index;
                                 dataGridView1.Rows.RemoveAt(dr.Index);
                                 MessageBox.Show("Record Deleted Successfully, Click Update Button For Update this Modification", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 
@@ -393,9 +393,9 @@ namespace SelleBex.Purchase
                     {
                         decimal ttotal = 0;
 
-                        for (int l = 0; l < dataGridView1.Rows.Count; ++l)
+                        for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                         {
-                            ttotal += Convert.ToDecimal(dataGridView1.Rows[l].Cells[15].Value);
+                            ttotal += Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
                         }
                         string ltotal = ttotal.ToString();
                         alltotal = Convert.ToDecimal(ltotal);
@@ -405,9 +405,9 @@ namespace SelleBex.Purchase
                     {
                         alltotal = Convert.ToDecimal(TotTaxable_txt.Text);
                     }
-                    decimal p1 = Convert.ToDecimal(FinalDisocunt_txt.Text) * 100;
-                    decimal p2 = p1 / Convert.ToDecimal(alltotal);
-                    DiscountPerc_txt.Text = p2.ToString("0.00");
+                    decimal scaledDiscount = Convert.ToDecimal(FinalDisocunt_txt.Text) * 100;
+                    decimal discountPercent = scaledDiscount / Convert.ToDecimal(alltotal);
+                    DiscountPerc_txt.Text = discountPercent.ToString("0.00");
                     Discperc();
                     RoundOff_txt.Focus();
                 }
@@ -629,8 +629,8 @@ namespace SelleBex.Purchase
                         }
                         else
                         {
-                            string b3 = "select * from Item_tbl where itemcode=@itemcode";
-                            SqlCommand b4 = new SqlCommand(b3, DataBase.con);
+                            string itemCodeQuery = "select * from Item_tbl where itemcode=@itemcode";
+                            SqlCommand b4 = new SqlCommand(itemCodeQuery, DataBase.con);
                             b4.Parameters.AddWithValue("@itemcode", ProdId1_txt.Text);
                             SqlDataReader c4 = b4.ExecuteReader();
                             if (c4.Read())
@@ -668,8 +668,8 @@ namespace SelleBex.Purchase
 
         private void AgentName_combo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string que = "select agentid as AgentID,agentname as Name,mobile as Contact,gst as GstNo from AgentInfo_tbl where  agentname= @agentname ";
-            SqlDataAdapter da = new SqlDataAdapter(que, DataBase.con);
+            string agentQuery = "select agentid as AgentID,agentname as Name,mobile as Contact,gst as GstNo from AgentInfo_tbl where  agentname= @agentname ";
+            SqlDataAdapter da = new SqlDataAdapter(agentQuery, DataBase.con);
             da.SelectCommand.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
             System.Data.DataTable dt = new System.Data.DataTable();
             da.Fill(dt);
