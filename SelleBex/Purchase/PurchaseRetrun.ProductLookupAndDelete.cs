@@ -79,8 +79,8 @@ namespace SelleBex.Purchase
                         // empty.
                         if (drow2.Read())
                         {
-                            string db = "select id,name as ProductName,curstock as Stock,batchno as BatchNo,expdt as ExpDate,mrp as Mrp,unitprice as PurchaseAmount,salesamount as SalesAmount ,wholesaleamount as  WholeSalesAmount from PurchaseStock_tbl where name=@name and curstock!= 0  and supplier =@supplier";
-                            SqlDataAdapter ad = new SqlDataAdapter(db, DataBase.con);
+                            string stockQuery = "select id,name as ProductName,curstock as Stock,batchno as BatchNo,expdt as ExpDate,mrp as Mrp,unitprice as PurchaseAmount,salesamount as SalesAmount ,wholesaleamount as  WholeSalesAmount from PurchaseStock_tbl where name=@name and curstock!= 0  and supplier =@supplier";
+                            SqlDataAdapter ad = new SqlDataAdapter(stockQuery, DataBase.con);
                             ad.SelectCommand.Parameters.AddWithValue("@name", itemname);
                             ad.SelectCommand.Parameters.AddWithValue("@supplier", AgentName_combo.Text);
                             DataTable stockTable = new DataTable();
@@ -150,7 +150,7 @@ namespace SelleBex.Purchase
                             MessageBoxButtons.YesNo);
                         if (dialogResult == DialogResult.Yes)
                         {
-                            int asv = row.Index;
+                            int deletedRowIndex = row.Index;
                             // RemoveAt runs before the row's cells are read; the detached row
                             // object still holds its values, so the product name read below is the
                             // deleted row's. The stored index is only useful while it matches that
@@ -163,8 +163,8 @@ namespace SelleBex.Purchase
                             // number, product name and "_Delete". Time and date are stored as
                             // text. It runs before the totals are rebuilt, so a later exception
                             // leaves the log entry in place.
-                            string vd = "Insert into LogReport_tbl values(' admin',@logtime,'PurchaseEntry',@detail,@logdate)";
-                            SqlCommand com = new SqlCommand(vd, DataBase.con);
+                            string logQuery = "Insert into LogReport_tbl values(' admin',@logtime,'PurchaseEntry',@detail,@logdate)";
+                            SqlCommand com = new SqlCommand(logQuery, DataBase.con);
                             com.Parameters.AddWithValue("@logtime", System.DateTime.Now.ToString());
                             com.Parameters.AddWithValue("@detail", SerialNo_txt.Text + "_item_" + productname + "_Delete");
                             com.Parameters.AddWithValue("@logdate", System.DateTime.Now.ToString("yyyy-MM-dd"));
