@@ -640,8 +640,8 @@ namespace SelleBex.Order
                     {
                         ShachetQty_txt.Text = "0";
                     }
-                    decimal qt = Convert.ToDecimal(ShachetQty_txt.Text);
-                    if ((ShachetQty_txt.Text == "") || (ShachetQty_txt.Text == "0") || (qt <= 0))
+                    decimal sachetQty = Convert.ToDecimal(ShachetQty_txt.Text);
+                    if ((ShachetQty_txt.Text == "") || (ShachetQty_txt.Text == "0") || (sachetQty <= 0))
                     {
                         MessageBox.Show("Kindly Enter Quantity More than 0....", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         ShachetQty_txt.Focus();
@@ -687,8 +687,8 @@ namespace SelleBex.Order
                 {
                     ShachetQty_txt.Text = "0";
                 }
-                decimal qt = Convert.ToDecimal(ShachetQty_txt.Text);
-                if ((ShachetQty_txt.Text == "") || (ShachetQty_txt.Text == "0") || (qt <= 0))
+                decimal sachetQty = Convert.ToDecimal(ShachetQty_txt.Text);
+                if ((ShachetQty_txt.Text == "") || (ShachetQty_txt.Text == "0") || (sachetQty <= 0))
                 {
                     MessageBox.Show("Kindly Enter Quantity More than 0....", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     ShachetQty_txt.Focus();
@@ -709,8 +709,8 @@ namespace SelleBex.Order
                         decimal grossAmount = finalqty * Convert.ToDecimal(UnitPrice1_txt.Text);
                         decimal grossTimesDiscount = grossAmount * Convert.ToDecimal(CurDis_txt.Text);
                         decimal discountAmount = grossTimesDiscount / 100;
-                        decimal fina = grossAmount - discountAmount;
-                        Amount1_txt.Text = fina.ToString("0.00");
+                        decimal lineAmount = grossAmount - discountAmount;
+                        Amount1_txt.Text = lineAmount.ToString("0.00");
                         Add1_btn.Focus();
                     }
                     // Focus ends on the discount box even after the add button was focused just
