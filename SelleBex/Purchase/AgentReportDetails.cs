@@ -244,14 +244,14 @@ namespace SelleBex.Purchase
 
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
-            string data = printprod;
+            string printName = printprod;
             // Math.Min keeps Substring in range for names shorter than ten characters.
-            string data1 = data.Substring(0, Math.Min(10, data.Length));
+            string shortName = printName.Substring(0, Math.Min(10, printName.Length));
 
             // The same four lines are drawn at x = 10, 112, 210 and 310, one column per label.
             // Changing one column's layout means changing all four.
             e.Graphics.DrawString("", new Font("Cambria", 6, FontStyle.Bold), Brushes.Black, new Point(10, 0));
-            e.Graphics.DrawString(data1, new Font("Cambria", 7, FontStyle.Bold), Brushes.Black, new Point(10, 10));
+            e.Graphics.DrawString(shortName, new Font("Cambria", 7, FontStyle.Bold), Brushes.Black, new Point(10, 10));
             // The id is wrapped in asterisks because Code 39 barcode fonts use "*" as the start
             // and stop character.
             e.Graphics.DrawString("*" + printid + "*", new Font("IDAutomationHC39M", 8, FontStyle.Regular), Brushes.Black, new Point(10, 25));
@@ -259,19 +259,19 @@ namespace SelleBex.Purchase
 
 
             e.Graphics.DrawString("", new Font("Cambria", 6, FontStyle.Bold), Brushes.Black, new Point(112, 0));
-            e.Graphics.DrawString(data1, new Font("Cambria", 7, FontStyle.Bold), Brushes.Black, new Point(112, 10));
+            e.Graphics.DrawString(shortName, new Font("Cambria", 7, FontStyle.Bold), Brushes.Black, new Point(112, 10));
             e.Graphics.DrawString("*" + printid + "*", new Font("IDAutomationHC39M", 8, FontStyle.Regular), Brushes.Black, new Point(112, 25));
             e.Graphics.DrawString("Rs. " + printmrp, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(112, 70));
 
 
             e.Graphics.DrawString("", new Font("Cambria", 6, FontStyle.Bold), Brushes.Black, new Point(210, 0));
-            e.Graphics.DrawString(data1, new Font("Cambria", 7, FontStyle.Bold), Brushes.Black, new Point(210, 10));
+            e.Graphics.DrawString(shortName, new Font("Cambria", 7, FontStyle.Bold), Brushes.Black, new Point(210, 10));
             e.Graphics.DrawString("*" + printid + "*", new Font("IDAutomationHC39M", 8, FontStyle.Regular), Brushes.Black, new Point(210, 25));
             e.Graphics.DrawString("Rs. " + printmrp, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(210, 70));
 
 
             e.Graphics.DrawString("", new Font("Cambria", 6, FontStyle.Bold), Brushes.Black, new Point(310, 0));
-            e.Graphics.DrawString(data1, new Font("Cambria", 7, FontStyle.Bold), Brushes.Black, new Point(310, 10));
+            e.Graphics.DrawString(shortName, new Font("Cambria", 7, FontStyle.Bold), Brushes.Black, new Point(310, 10));
             e.Graphics.DrawString("*" + printid + "*", new Font("IDAutomationHC39M", 8, FontStyle.Regular), Brushes.Black, new Point(310, 25));
             e.Graphics.DrawString("Rs. " + printmrp, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(310, 70));
         }
