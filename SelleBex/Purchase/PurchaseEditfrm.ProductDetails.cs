@@ -291,8 +291,8 @@ namespace SelleBex.Purchase
                                 String db1 = dr2["qty"].ToString();
                                 // Stock is reduced by paid plus free units, because both were
                                 // added when the line was bought. For example, with stock 50, qty
-                                // 10 and free 2, fr is 12 and the new stock is 38.
-                                double fr = Convert.ToDouble(qtytxt) + Convert.ToDouble(frees);
+                                // 10 and free 2, qtyWithFree is 12 and the new stock is 38.
+                                double qtyWithFree = Convert.ToDouble(qtytxt) + Convert.ToDouble(frees);
                                 double newStock = Convert.ToDouble(db1) - (Convert.ToDouble(qtytxt) + Convert.ToDouble(frees));
                                 String qry3 = "update Item_tbl set qty=@qty where name=@name ";
                                 SqlCommand cmd3 = new SqlCommand(qry3, DataBase.con);
@@ -321,7 +321,7 @@ namespace SelleBex.Purchase
                                 cmd5.Parameters.AddWithValue("@expiry", expiry1);
                                 // The stock log records the same paid-plus-free count as a
                                 // negative change, so 12 units taken back are logged as -12.
-                                cmd5.Parameters.AddWithValue("@qtychange", -fr);
+                                cmd5.Parameters.AddWithValue("@qtychange", -qtyWithFree);
                                 cmd5.Parameters.AddWithValue("@mrp", mrptxt1);
                                 // A null username is stored as DBNull, because AddWithValue cannot
                                 // send a C# null.
