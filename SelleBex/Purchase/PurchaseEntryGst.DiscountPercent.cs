@@ -118,13 +118,13 @@ namespace SelleBex.Purchase
                     // Column 15 is summed as the gross base for the discount under IncludeGst. The
                     // same column is read in DiscountPerc_txt_KeyDown, so both must keep using the
                     // same index.
-                    decimal ab1 = 0;
+                    decimal totalSum = 0;
                     for (int i = 0; i < dataGridView1.Rows.Count; i++)
                     {
-                        ab1 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
+                        totalSum += Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
                     }
-                    string gst = ab1.ToString();
-                    gstval2 = Convert.ToDecimal(gst);
+                    string totalSumText = totalSum.ToString();
+                    gstval2 = Convert.ToDecimal(totalSumText);
                     // gstval3 and gstval4 are not used further. The discount actually applied is
                     // the amount already placed in FinalDisocunt_txt by the key handler.
                     decimal gstval3 = Convert.ToDecimal(gstval2) * Convert.ToDecimal(DiscountPerc_txt.Text);
