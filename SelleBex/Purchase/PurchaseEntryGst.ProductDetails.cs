@@ -528,8 +528,8 @@ namespace SelleBex.Purchase
                 // Only a click on the name column (cell 0) of a selected row counts as a choice.
                 if (dr.Cells[0].Selected)
                 {
-                    string pass = dr.Cells[0].Value.ToString();
-                    ProductName_combo.Text = pass;
+                    string productName = dr.Cells[0].Value.ToString();
+                    ProductName_combo.Text = productName;
                     Product_GridView.Visible = false;
                     ProdKeyDown();
                 }
@@ -544,8 +544,8 @@ namespace SelleBex.Purchase
                 {
                     if (dr.Cells[0].Selected)
                     {
-                        string pass = dr.Cells[0].Value.ToString();
-                        ProductName_combo.Text = pass;
+                        string productName = dr.Cells[0].Value.ToString();
+                        ProductName_combo.Text = productName;
                         Product_GridView.Visible = false;
                         ProdKeyDown();
                     }
