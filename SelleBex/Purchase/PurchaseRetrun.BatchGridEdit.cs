@@ -254,15 +254,15 @@ namespace SelleBex.Purchase
                     // This is the same as the sales % rule, applied to the wholesale columns.
                     if (e.ColumnIndex == 15)
                     {
-                        var whsl = (Convert.ToDecimal(purchase) * Convert.ToDecimal(whlsper) / 100) + Convert.ToDecimal(purchase);
-                        row1.Cells[dataGridView.Columns["AWSalesAmnt"].Index].Value = whsl.ToString("0.00");
+                        var wholesaleAmount = (Convert.ToDecimal(purchase) * Convert.ToDecimal(whlsper) / 100) + Convert.ToDecimal(purchase);
+                        row1.Cells[dataGridView.Columns["AWSalesAmnt"].Index].Value = wholesaleAmount.ToString("0.00");
                     }
                     // This is the inverse of the wholesale % rule, worked from the wholesale
                     // amount.
                     if (e.ColumnIndex == 16)
                     {
-                        var whsl = ((Convert.ToDecimal(row1.Cells[dataGridView.Columns["AWSalesAmnt"].Index].Value) - Convert.ToDecimal(row1.Cells[dataGridView.Columns["APuramnt"].Index].Value)) * 100) / Convert.ToDecimal(row1.Cells[dataGridView.Columns["APuramnt"].Index].Value);
-                        row1.Cells[dataGridView.Columns["AWSalesAmntPerc"].Index].Value = whsl.ToString("0.00");
+                        var wholesalePerc = ((Convert.ToDecimal(row1.Cells[dataGridView.Columns["AWSalesAmnt"].Index].Value) - Convert.ToDecimal(row1.Cells[dataGridView.Columns["APuramnt"].Index].Value)) * 100) / Convert.ToDecimal(row1.Cells[dataGridView.Columns["APuramnt"].Index].Value);
+                        row1.Cells[dataGridView.Columns["AWSalesAmntPerc"].Index].Value = wholesalePerc.ToString("0.00");
                     }
                 }
 
