@@ -86,9 +86,9 @@ namespace SelleBex.Purchase
                     gsttotal = gsttotal + Convert.ToDecimal(dataGridView1.Rows[i].Cells[15].Value);
                 }
 
-                var te = gsttotal.ToString();
+                var gstTotalText = gsttotal.ToString();
 
-                grandTotal = Convert.ToDecimal(te);
+                grandTotal = Convert.ToDecimal(gstTotalText);
                 // The discount is a percentage of the grand total. For example, 1000.00 at 5
                 // percent gives 50.00, and the amount due becomes 950.00.
                 var GSTAMNT1 = Convert.ToDecimal(grandTotal) * Convert.ToDecimal(DiscountPerc_txt.Text);
