@@ -441,8 +441,8 @@ namespace SelleBex.Purchase
 
                 }
                 dr.Close();
-                string cus = "select * from CustomizeSetting_tbl where name = 'Sales Product Select Prefix Suffix'";
-                SqlCommand cmds = new SqlCommand(cus, DataBase.con);
+                string prefixSettingQuery = "select * from CustomizeSetting_tbl where name = 'Sales Product Select Prefix Suffix'";
+                SqlCommand cmds = new SqlCommand(prefixSettingQuery, DataBase.con);
                 SqlDataReader dr1 = cmds.ExecuteReader();
                 if (dr1.Read())
                 {
