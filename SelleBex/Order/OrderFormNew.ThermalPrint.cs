@@ -118,11 +118,11 @@ namespace SelleBex.Order
             {
                 //Details
 
-                string st = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                string hsnLookupName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 
                 string query2 = "select hsn from item_tbl where name=@name";
                 SqlCommand cmd2 = new SqlCommand(query2, DataBase.con);
-                cmd2.Parameters.AddWithValue("@name", st);
+                cmd2.Parameters.AddWithValue("@name", hsnLookupName);
                 SqlDataReader red2 = cmd2.ExecuteReader();
                 if (red2.Read())
                 {
@@ -132,29 +132,29 @@ namespace SelleBex.Order
 
                 // Convert.ToDecimal throws if the cell's formatted text is empty or not a number.
                 // The printed line is right-aligned at x=200 by the shared format.
-                var p1 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
-                var p2 = p1.ToString("0.00");
+                var price = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
+                var priceText = price.ToString("0.00");
 
-                e.Graphics.DrawString(p2, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, Detailsy, format);
+                e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, Detailsy, format);
 
-                var p7 = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
-                var p8 = p7.ToString("0.00");
+                var mrpRate = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString());
+                var mrpRateText = mrpRate.ToString("0.00");
                 e.Graphics.DrawString(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 150, Detailsy, format);
 
 
 
-                var p3 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                double p4 = Convert.ToDouble(p3);
-                var p5 = p4.ToString("0.00");
-                e.Graphics.DrawString(p5, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 270, Detailsy, format);
+                var amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
+                double amount = Convert.ToDouble(amountText);
+                var amountShown = amount.ToString("0.00");
+                e.Graphics.DrawString(amountShown, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 270, Detailsy, format);
 
 
 
                 int nameLength = 0;
-                    string sst = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                    string tamilLookupName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string query3 = "select tamil from item_tbl where name=@name";
                 SqlCommand cmd3 = new SqlCommand(query3, DataBase.con);
-                cmd3.Parameters.AddWithValue("@name", sst);
+                cmd3.Parameters.AddWithValue("@name", tamilLookupName);
                 // When item_tbl has no Tamil name for the product, the English grid name is
                 // printed instead.
                 SqlDataReader red3 = cmd3.ExecuteReader();
@@ -258,8 +258,8 @@ namespace SelleBex.Order
             }
             // The final amount is taken from the on-screen label rather than recomputed here.
             // Cancel resets that label to "0.00", so it always parses after a reset.
-            var i1 = Convert.ToDecimal(FinalAmount1_lbl.Text);
-            e.Graphics.DrawString("மொத்தம் ₹: " + i1.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(5, Detailsy = Detailsy + 20));
+            var finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
+            e.Graphics.DrawString("மொத்தம் ₹: " + finalAmount.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(5, Detailsy = Detailsy + 20));
 
     e.Graphics.DrawString("---------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, Detailsy =Detailsy + 25));
            
