@@ -154,7 +154,7 @@ namespace SelleBex.Setting
                 else
                 {
 
-                    string them2 = "0";
+                    string skipDelete = "0";
 
                     // The lookup is by product name, not id, so purchases recorded under the same
                     // name block the delete whatever id the grid row has. The N prefix keeps
@@ -165,19 +165,19 @@ namespace SelleBex.Setting
                     if (dr1.Read())
                     {
                         DialogResult dialogResult = MessageBox.Show("This product already purchase stock available, can not delete this product...", "Warning..!!", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                        // Answering Yes to this warning sets them2 to "1", which skips the delete
+                        // Answering Yes to this warning sets skipDelete to "1", which skips the delete
                         // entirely. Only No lets the flow reach the confirmation below.
                         if (dialogResult == DialogResult.Yes)
                         {
-                            them2 = "1";
+                            skipDelete = "1";
                         }
                         else if (dialogResult == DialogResult.No)
                         {
-                            them2 = "0";
+                            skipDelete = "0";
                         }
                     }
 
-                    if (them2 == "0")
+                    if (skipDelete == "0")
                     {
                     DialogResult dialogResult = MessageBox.Show("Are you sure.. Do you wish to delete the selected details..??", "Question..??",
                MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -225,18 +225,18 @@ namespace SelleBex.Setting
                         SqlCommand cmd22 = new SqlCommand(ss22, DataBase.con);
                         cmd22.ExecuteNonQuery();
 
-                        string de = "";
+                        string codeType = "";
                         string s11 = "select * from Category_tbl where cat = '" + Category_Combo.Text.Replace("'", "''") + "' ";
                         SqlCommand cmd3 = new SqlCommand(s11, DataBase.con);
                         SqlDataReader dr3 = cmd3.ExecuteReader();
                         if (dr3.Read())
                         {
-                            de = dr3["status"].ToString();
+                            codeType = dr3["status"].ToString();
                         }
                         // Weight-scale categories keep serial numbers in a per-category table.
                         // Setting the barcode's serial back to 'NotBook' lets a later product
                         // reuse it.
-                        if (de == "WeightScale")
+                        if (codeType == "WeightScale")
                         {
                             // The table name is built from the category text. Doubling ']' keeps a
                             // bracket in a category name from closing the quoted identifier early.
