@@ -416,11 +416,11 @@ namespace SelleBex.Purchase
 
                             if (checkBox1.Checked)
                             {
-                                decimal m = Convert.ToDecimal(igst_Perc);
+                                decimal igstRate = Convert.ToDecimal(igst_Perc);
                                 // Tax contained in a tax-inclusive total is total × rate / (100 +
                                 // rate). For example, a total of 118 at 18% IGST gives 18.00,
                                 // leaving 100.00 taxable.
-                                igstCalculate = (SetTotal * Convert.ToDecimal(igst_Perc)) / (100 + m);
+                                igstCalculate = (SetTotal * Convert.ToDecimal(igst_Perc)) / (100 + igstRate);
                                 row1.Cells[guna2DataGridView2.Columns["AIgstAmnt"].Index].Value = igstCalculate.ToString("0.00");
                             }
                             else
@@ -525,10 +525,10 @@ namespace SelleBex.Purchase
 
                             if (checkBox1.Checked)
                             {
-                                decimal m = Convert.ToDecimal(igst_Perc);
+                                decimal igstRate = Convert.ToDecimal(igst_Perc);
                                 // This uses the same inclusive extraction as above, applied to the
                                 // total after the direct discount.
-                                igstcalculate = (totalAmnt * Convert.ToDecimal(igst_Perc)) / (100 + m);
+                                igstcalculate = (totalAmnt * Convert.ToDecimal(igst_Perc)) / (100 + igstRate);
                                 row1.Cells[guna2DataGridView2.Columns["AIgstAmnt"].Index].Value = igstcalculate.ToString("0.00");
                             }
                             else
