@@ -229,7 +229,7 @@ namespace SelleBex.Purchase
             {
                 string Case = r.Cells["ACase"].Value.ToString();
                 string casequan = r.Cells["ACaseQty"].Value.ToString();
-                string flow = r.Cells["AExtraPcs"].Value.ToString();
+                string extraPcs = r.Cells["AExtraPcs"].Value.ToString();
                 string qty = r.Cells["AQty"].Value.ToString();
                 string free = r.Cells["AFree"].Value.ToString();
                 string puramnt = r.Cells["APuramnt"].Value.ToString();
@@ -251,7 +251,7 @@ namespace SelleBex.Purchase
                 // typed quantity is kept.
                 if (Case != "0" && casequan != "0")
                 {
-                    qty = ((Convert.ToDecimal(Case) * Convert.ToDecimal(casequan)) + Convert.ToDecimal(flow)).ToString("0.00");
+                    qty = ((Convert.ToDecimal(Case) * Convert.ToDecimal(casequan)) + Convert.ToDecimal(extraPcs)).ToString("0.00");
                 }
                 r.Cells[dgvw.Columns["AQty"].Index].Value = qty.ToString();
 
