@@ -22,9 +22,9 @@ namespace SelleBex.Sales
         /// </summary>
         private void TermalEnglishPrint_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            // a is incremented alongside i in the item loops and reset to 1 at the end. Nothing
+            // rowNo is incremented alongside i in the item loops and reset to 1 at the end. Nothing
             // else in this method reads it.
-            int a = 1;
+            int rowNo = 1;
 
             int top = 0;
             string shopNameWithLogo = "";
@@ -321,50 +321,50 @@ namespace SelleBex.Sales
             {
                 // i is a class field, not a local. It is set to 0 here, so each print starts at the
                 // first row.
-                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, rowNo++)
                 {
 
                     // Cells are read through FormattedValue, so a grid format with grouping or
                     // currency symbols has to remain parseable by Convert.ToDecimal in the current
                     // culture.
-                    decimal xfc1 = Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString()));
+                    decimal price = Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString()));
 
-                    string xff1 = xfc1.ToString();
+                    string priceText = price.ToString();
 
                     // The format field controls alignment at these x positions. The numeric
                     // columns are positioned by the x values given here.
-                    e.Graphics.DrawString(xff1, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 195, yPos, format);
+                    e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 195, yPos, format);
 
 
-                    decimal pt = Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString()));
-                    string pt1 = pt.ToString("0.00");
+                    decimal mrp = Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString()));
+                    string mrpText = mrp.ToString("0.00");
 
-                    e.Graphics.DrawString(pt1, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 148, yPos, format);
+                    e.Graphics.DrawString(mrpText, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 148, yPos, format);
 
 
                     e.Graphics.DrawString((SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 220, yPos, format);
 
-                    // yff1 and yft1 are parsed but never drawn. The amount printed is recomputed
+                    // amountText and amountFormatted are parsed but never drawn. The amount printed is recomputed
                     // below as Qty × Price.
-                    string yff1 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                    double yfc1 = Convert.ToDouble(yff1);
-                    string yft1 = yfc1.ToString("0.00");
+                    string amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
+                    double amountValue = Convert.ToDouble(amountText);
+                    string amountFormatted = amountValue.ToString("0.00");
 
 
                     // The line amount is Qty × Price, not the grid's Amount cell. For example, 3 ×
                     // 45.50 prints 136.50.
-                    decimal lineAmount = (Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()))) * xfc1;
+                    decimal lineAmount = (Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()))) * price;
                     e.Graphics.DrawString(lineAmount.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 270, yPos, format);
 
-                    int itxn = 0;
+                    int nameLength = 0;
 
-                    string yff = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
-                    string tyg = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
+                    string nameText = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
+                    string productName = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
                     Graphics graphics = e.Graphics;
                     // The product name wraps within 110 units in this layout. Its actual height is
                     // not used to advance yPos.
-                    SizeF drawingSize = graphics.MeasureString(tyg, new Font(new FontFamily("Calibri"), 8, FontStyle.Bold), 110);
-                    graphics.DrawString(tyg, new Font(new FontFamily("Calibri"), 8, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos), drawingSize), StringFormat.GenericTypographic);
+                    SizeF drawingSize = graphics.MeasureString(productName, new Font(new FontFamily("Calibri"), 8, FontStyle.Bold), 110);
+                    graphics.DrawString(productName, new Font(new FontFamily("Calibri"), 8, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos), drawingSize), StringFormat.GenericTypographic);
 
 
 
@@ -373,19 +373,19 @@ namespace SelleBex.Sales
                     // height. Names of 25 or more characters reserve 50, 17–24 reserve 30, and
                     // shorter names reserve 18. A name that wraps to more lines than estimated
                     // overlaps the next row.
-                    itxn = tyg.Length;
+                    nameLength = productName.Length;
 
-                    decimal up = Convert.ToDecimal(itxn);
-
-
+                    decimal nameLengthValue = Convert.ToDecimal(nameLength);
 
 
 
-                    if (up >= 25)
+
+
+                    if (nameLengthValue >= 25)
                     {
                         yPos = yPos + 50;
                     }
-                    else if (up > 16)
+                    else if (nameLengthValue > 16)
                     {
                         yPos = yPos + 30;
                     }
@@ -395,24 +395,24 @@ namespace SelleBex.Sales
                         yPos = yPos + 18;
                     }
 
-                    string fg1 = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
+                    string discountAmountText = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
 
-                    string fg2 = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
+                    string discountPercText = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
 
 
-                    decimal itemdis1 = Convert.ToDecimal(fg1);
+                    decimal itemDiscount = Convert.ToDecimal(discountAmountText);
                     // A discount sub-line appears only for a positive discount amount, and it adds
                     // 12 to the row. The percentage is printed exactly as the grid shows it.
-                    if (itemdis1 > 0)
+                    if (itemDiscount > 0)
                     {
-                        e.Graphics.DrawString("Dis% :" + fg2, new Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 10, yPos);
+                        e.Graphics.DrawString("Dis% :" + discountPercText, new Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 10, yPos);
 
-                        string dg3 = itemdis1.ToString("0.00");
+                        string discountText = itemDiscount.ToString("0.00");
                             
 
                         // The trailing "-" marks the amount as a deduction, aligned under the line
                         // amount column.
-                        e.Graphics.DrawString(dg3 + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 270, yPos, format);
+                        e.Graphics.DrawString(discountText + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 270, yPos, format);
 
                         yPos = yPos + 12;
                     }
@@ -424,67 +424,67 @@ namespace SelleBex.Sales
 
                 // This is the four-column layout. It shares the class field i, with the same reset
                 // rule as the other loop.
-                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, a++)
+                for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, rowNo++)
                 {
 
-                    string ff = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
-                    string gcvx1 = "";
-                    // The HSN lookup runs once per row, and its result gcvx1 is not printed. Each
+                    string lookupName = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
+                    string hsn = "";
+                    // The HSN lookup runs once per row, and its result hsn is not printed. Each
                     // of these readers is closed after the read.
-                    string p1 = "select hsn from item_tbl where name=@name";
-                    SqlCommand da1 = new SqlCommand(p1, DataBase.con);
-                    da1.Parameters.AddWithValue("@name", ff);
-                    SqlDataReader cc1 = da1.ExecuteReader();
+                    string hsnQuery = "select hsn from item_tbl where name=@name";
+                    SqlCommand hsnCmd = new SqlCommand(hsnQuery, DataBase.con);
+                    hsnCmd.Parameters.AddWithValue("@name", lookupName);
+                    SqlDataReader hsnReader = hsnCmd.ExecuteReader();
 
 
-                    if (cc1.Read())
+                    if (hsnReader.Read())
                     {
-                        gcvx1 = ((cc1["hsn"]).ToString());
+                        hsn = ((hsnReader["hsn"]).ToString());
                     }
-                    cc1.Close();
-                    decimal fc = Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString()));
+                    hsnReader.Close();
+                    decimal price = Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString()));
 
-                    string ff1 = fc.ToString("0.00");
+                    string priceText = price.ToString("0.00");
 
-                    e.Graphics.DrawString(ff1, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
+                    e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
 
 
-                    // ty is formatted here but not drawn. This layout has no MRP column.
-                    decimal ty = Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString()));
-                    string ty1 = ty.ToString("0.00");
+                    // mrp is formatted here but not drawn. This layout has no MRP column.
+                    decimal mrp = Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["mrprate"].FormattedValue.ToString()));
+                    string mrpText = mrp.ToString("0.00");
 
                     e.Graphics.DrawString((SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 135, yPos, format);
 
 
-                    string ff2 = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
-                    double ff3 = Convert.ToDouble(ff2);
-                    string ff4 = ff3.ToString("0.00");
+                    string amountText = SaleBill1_Grid.Rows[i].Cells["Amount"].FormattedValue.ToString();
+                    double amountValue = Convert.ToDouble(amountText);
+                    string amountFormatted = amountValue.ToString("0.00");
 
 
-                    decimal lineAmount = (Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()))) * fc;
+                    decimal lineAmount = (Convert.ToDecimal((SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()))) * price;
                     e.Graphics.DrawString(lineAmount.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 270, yPos, format);
 
-                    int itxn1 = 0;
-                    string tyh = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
+                    int nameLength = 0;
+                    string productName = ((SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString()));
                     Graphics graphics = e.Graphics;
                     // The name wraps within 114 units at 9pt, a little wider than the 110 units
                     // used in the other layout.
-                    SizeF drawingSize = graphics.MeasureString(tyh, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 114);
-                    graphics.DrawString(tyh, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos), drawingSize), StringFormat.GenericTypographic);
+                    SizeF drawingSize = graphics.MeasureString(productName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 114);
+                    graphics.DrawString(productName, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPos), drawingSize), StringFormat.GenericTypographic);
 
 
 
-                    itxn1 = tyh.Length;
+                    nameLength = productName.Length;
 
-                    decimal up1 = Convert.ToDecimal(itxn1);
+                    decimal nameLengthValue = Convert.ToDecimal(nameLength);
 
                     // The thresholds differ from the other layout: 25 or more characters reserve
                     // 50, 19–24 reserve 31, and shorter names reserve 18.
-                    if (up1 >= 25)
+                    if (nameLengthValue >= 25)
                     {
                         yPos = yPos + 50;
                     }
-                    else if (up1 >= 19)
+                    else if (nameLengthValue >= 19)
                     {
                         yPos = yPos + 31;
                     }
@@ -493,18 +493,18 @@ namespace SelleBex.Sales
                         yPos = yPos + 18;
                     }
 
-                    string fg = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
-                    string fg4 = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
+                    string discountAmountText = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
+                    string discountPercText = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
 
 
-                    decimal itemdis = Convert.ToDecimal(fg);
-                    if (itemdis > 0)
+                    decimal itemDiscount = Convert.ToDecimal(discountAmountText);
+                    if (itemDiscount > 0)
                     {
-                        e.Graphics.DrawString("Dis% :" + fg4, new Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 10, yPos);
+                        e.Graphics.DrawString("Dis% :" + discountPercText, new Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 10, yPos);
 
-                        string fg10 = itemdis.ToString("0.00");
+                        string discountText = itemDiscount.ToString("0.00");
 
-                        e.Graphics.DrawString(fg10 + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 270, yPos, format);
+                        e.Graphics.DrawString(discountText + "-", new Font("Calibri (Body)", 6, FontStyle.Regular), System.Drawing.Brushes.Black, 270, yPos, format);
 
                         yPos = yPos + 12;
                     }
@@ -1100,7 +1100,7 @@ namespace SelleBex.Sales
 
             // Resets the class field i; the item loops also set it to 0 before they start.
             i = 0;
-            a = 1;
+            rowNo = 1;
 
     }
 
