@@ -23,7 +23,7 @@ namespace SelleBex.Sales
         {
             // Per-row counter. It advances with the row index in the item loop and is set back to
             // 1 at the end of the handler.
-            int kite = 1;
+            int rowNo = 1;
 
             // Fills the shop fields used below (shopnameE, addressE, area2E, placeE, shopcontactE,
             // gstnoE, licenseno) before the header is drawn.
@@ -233,7 +233,7 @@ namespace SelleBex.Sales
 
             // i is a field, not a local. It is set to 0 here so every print starts from the
             // first grid row.
-            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, kite++)
+            for (i = 0; i < SaleBill1_Grid.Rows.Count; i++, rowNo++)
             {
 
                 var name = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
@@ -801,7 +801,7 @@ namespace SelleBex.Sales
             // so the next print begins at the first row. ypos11 is set to 260, though each call
             // also reassigns it before use.
             i = 0;//for printing purpose
-            kite = 1;
+            rowNo = 1;
             ypos11 = 260;
         }
     }
