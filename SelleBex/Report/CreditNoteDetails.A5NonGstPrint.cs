@@ -314,7 +314,7 @@ namespace SelleBex.Report
                 string qty = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
                 string rate = SaleBill1_Grid.Rows[m].Cells["Rate"].FormattedValue.ToString();
                 // This column always prints 0.
-                string totm = "0";
+                string zeroText = "0";
 
                 string tots = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
                 e.Graphics.DrawString(serials.ToString(), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(20, pages));
@@ -327,7 +327,7 @@ namespace SelleBex.Report
                 e.Graphics.DrawString(qrw, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 285, pages, format);
                 e.Graphics.DrawString(qty, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 350, pages, format);
                 e.Graphics.DrawString(rate, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 420, pages, format);
-                e.Graphics.DrawString(totm, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 485, pages, format);
+                e.Graphics.DrawString(zeroText, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 485, pages, format);
                 e.Graphics.DrawString(tots, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 570, pages, format);
 
                 // Long names wrap inside the 180-wide box, so extra height is reserved. A

@@ -328,7 +328,7 @@ namespace SelleBex.Sales
                 string qtyText = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
                 string priceText = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
                 string amountText = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
-                string tttt = "0";
+                string zeroText = "0";
                 string rtamount = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
 
                
@@ -353,7 +353,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString(qtyText, new System.Drawing.Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 350, y2, format);
                 e.Graphics.DrawString(priceText, new Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 420, y2, format);
                 // This column always prints "0".
-                e.Graphics.DrawString(tttt, new Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 485, y2, format);
+                e.Graphics.DrawString(zeroText, new Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 485, y2, format);
                 e.Graphics.DrawString(rtamount, new Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, 570, y2, format);
                 // The product name wraps inside a 180-wide box. Longer names take extra lines, so
                 // the next row moves down further. For example, a 60-character name advances 20 +
