@@ -373,7 +373,7 @@ namespace SelleBex.Report
             e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(10, m + 15));
 
             decimal amnt = 0, qtyy = 0, mrpp = 0;
-            decimal tamnt = 0, tsaveamt = 0, tdiscount = 0, rowMrpAmount = 0, tmrpp = 0, tamount = 0;
+            decimal tamnt = 0, tsaveamt = 0, tdiscount = 0, rowMrpAmount = 0, rowRateAmount = 0, tamount = 0;
             for (int o = 0; o < SaleBill1_Grid.Rows.Count; o++)
             {
                 // These totals read Cells[...].Value, while the row loop above read
@@ -383,18 +383,18 @@ namespace SelleBex.Report
                 amnt = amnt + (Convert.ToDecimal(SaleBill1_Grid.Rows[o].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[o].Cells["Qty"].Value));
                 mrpp = mrpp + (Convert.ToDecimal(SaleBill1_Grid.Rows[o].Cells["mrp"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[o].Cells["Qty"].Value));
 
-                // Per row, tmrpp is Cells[1] times Qty and rowMrpAmount is mrp times Qty.
+                // Per row, rowRateAmount is Cells[1] times Qty and rowMrpAmount is mrp times Qty.
                 // Savings are counted only for rows where mrp times Qty exceeds Cells[1]
                 // times Qty; e.g. mrp 50, Cells[1] 45, Qty 2 adds 100 to tsaveamt, 90 to tdiscount
                 // and 10 to tamount.
-                tmrpp = (Convert.ToDecimal(SaleBill1_Grid.Rows[o].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[o].Cells["Qty"].Value));
+                rowRateAmount = (Convert.ToDecimal(SaleBill1_Grid.Rows[o].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[o].Cells["Qty"].Value));
 
                 rowMrpAmount = (Convert.ToDecimal(SaleBill1_Grid.Rows[o].Cells["mrp"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[o].Cells["Qty"].Value));
 
-                tamnt = Convert.ToDecimal(rowMrpAmount) - Convert.ToDecimal(tmrpp);
+                tamnt = Convert.ToDecimal(rowMrpAmount) - Convert.ToDecimal(rowRateAmount);
 
 
-                if (tamnt > 0) { tsaveamt = tsaveamt + rowMrpAmount; tdiscount = tdiscount + tmrpp; tamount = tamount + tamnt; }
+                if (tamnt > 0) { tsaveamt = tsaveamt + rowMrpAmount; tdiscount = tdiscount + rowRateAmount; tamount = tamount + tamnt; }
 
             }
 
