@@ -19,7 +19,7 @@ namespace SelleBex.Sales
 	{
 		/// <summary>
 		/// Runs once per printed page. The header, totals, tax table, bank details and QR code are
-		/// drawn on every page; only the item rows move on, tracked by the fields i, o and pageno,
+		/// drawn on every page; only the item rows move on, tracked by the fields i, rowSerial and pageno,
 		/// which keep their values between calls.
 		/// </summary>
 		private void A5Landscape_PrintPage(object sender, PrintPageEventArgs e)
@@ -486,7 +486,7 @@ namespace SelleBex.Sales
 					return;
 				}
 				string formattedValue = this.SaleBill1_Grid.Rows[this.i].Cells[0].FormattedValue.ToString();
-				e.Graphics.DrawString(this.o.ToString(), new Font("Calibri", 7f, FontStyle.Bold), Brushes.Black, new Point(10, rowY));
+				e.Graphics.DrawString(this.rowSerial.ToString(), new Font("Calibri", 7f, FontStyle.Bold), Brushes.Black, new Point(10, rowY));
 				string productName = this.SaleBill1_Grid.Rows[this.i].Cells["ProductName"].FormattedValue.ToString();
 				int length = productName.Length;
 				e.Graphics.DrawString(productName, new Font(new FontFamily("Calibri"), 7f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(57f, (float)rowY), e.Graphics.MeasureString(productName, new Font(new FontFamily("Calibri"), 7f, FontStyle.Bold), 210)), StringFormat.GenericTypographic);
@@ -528,7 +528,7 @@ namespace SelleBex.Sales
 				rowY += 20;
 				rowNo++;
 				this.i++;
-				this.o++;
+				this.rowSerial++;
 			}
 			// Reset once every row is printed, so the next print or preview of this form starts at
 			// row 0 and serial 1 and the first page has no number suffix.
@@ -536,7 +536,7 @@ namespace SelleBex.Sales
 			this.i = 0;
 			this.pageno = 0;
 			rowY = 208;
-			this.o = 1;
+			this.rowSerial = 1;
 		}
 	}
 }

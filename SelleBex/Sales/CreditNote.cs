@@ -317,7 +317,7 @@ namespace SelleBex.Sales
         private int m = 0;
         private int serials = 1;
         private int p = 0;
-        private int o = 1;
+        private int rowSerial = 1;
         private int pageno = 0;
         private int serialsno = 1;
         private decimal cusremain = 0m;
