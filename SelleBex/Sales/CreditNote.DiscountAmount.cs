@@ -115,8 +115,8 @@ namespace SelleBex.Sales
                         NetAmount1_txt.Text = afterDiscount.ToString("0");
                         // The round-off is taken from the rounded net text, not from the unrounded
                         // value.
-                        decimal ghijk = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(SubTotal1_txt.Text);
-                        RoundOff1_txt.Text = ghijk.ToString("0.00");
+                        decimal roundOff = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(SubTotal1_txt.Text);
+                        RoundOff1_txt.Text = roundOff.ToString("0.00");
                         if (PayType_combo.Text == "Credit")
                         {
                             Paid1_txt.Text = "0";
@@ -307,8 +307,8 @@ namespace SelleBex.Sales
                         NetAmount1_txt.Text = netAmount.ToString("0");
                         // The round-off is measured from the rounded net text, so it is the gap
                         // between the whole-number bill and the sub-total.
-                        decimal ghijk = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(SubTotal1_txt.Text);
-                        RoundOff1_txt.Text = ghijk.ToString("0.00");
+                        decimal roundOff = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(SubTotal1_txt.Text);
+                        RoundOff1_txt.Text = roundOff.ToString("0.00");
                         // On credit, nothing counts as paid and the whole net amount stays as
                         // remaining. Any other pay type is treated as fully paid.
                         if (PayType_combo.Text == "Credit")

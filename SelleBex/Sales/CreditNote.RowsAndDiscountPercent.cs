@@ -262,34 +262,34 @@ namespace SelleBex.Sales
                         }
 
 
-                        decimal adfg = 0;
+                        decimal amountTotal = 0;
                         for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                         {
-                            adfg += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            amountTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
-                        string convsub = adfg.ToString();
+                        string convsub = amountTotal.ToString();
                         decimal cgf = Convert.ToDecimal(convsub);
                         double cgft = Convert.ToDouble(cgf);
                         // The net and paid amounts are rounded to whole units. For example, 1049.5
                         // becomes 1050 under the default banker's rounding of Math.Round, and
                         // 1048.5 becomes 1048.
-                        double kljgh = System.Math.Round(cgft);
-                        SubTotal1_txt.Text = kljgh.ToString("0");
+                        double roundedTotal = System.Math.Round(cgft);
+                        SubTotal1_txt.Text = roundedTotal.ToString("0");
 
-                        NetAmount1_txt.Text = kljgh.ToString("0");
+                        NetAmount1_txt.Text = roundedTotal.ToString("0");
                         // Credit sales leave everything outstanding. Other pay types are treated
                         // as fully paid.
                         if (PayType_combo.Text == "Credit")
                         {
                             Paid1_txt.Text = "0";
-                            Remaining1_txt.Text = kljgh.ToString("0.00");
+                            Remaining1_txt.Text = roundedTotal.ToString("0.00");
                         }
                         else
                         {
-                            Paid1_txt.Text = kljgh.ToString("0");
+                            Paid1_txt.Text = roundedTotal.ToString("0");
                             Remaining1_txt.Text = "0";
                         }
-                        FinalAmount1_lbl.Text = kljgh.ToString("0");
+                        FinalAmount1_lbl.Text = roundedTotal.ToString("0");
 
                         double totmrp = 0;
                         for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
@@ -307,8 +307,8 @@ namespace SelleBex.Sales
                             }
 
                             double typemrp = Convert.ToDouble(mrpcheck);
-                            double tyuiw = typemrp * Convert.ToDouble(SaleBill1_Grid.Rows[j].Cells["Qty"].Value);
-                            totmrp += tyuiw;
+                            double rowMrpAmount = typemrp * Convert.ToDouble(SaleBill1_Grid.Rows[j].Cells["Qty"].Value);
+                            totmrp += rowMrpAmount;
 
                         }
 
@@ -637,8 +637,8 @@ namespace SelleBex.Sales
                 // Tax contained in a tax-inclusive amount, for one half of the 5% slab. The
                 // redeemed amount is taken off before the tax is worked out. Example: 1050 * 2.5 /
                 // 105 = 25, so taxable5 = 1050 - 50 = 1000.
-                decimal abcf = (Convert.ToDecimal(gst5taxableamt) - (slabtotal == 0 ? 0 : redeem * gst5taxableamt / slabtotal)) * Convert.ToDecimal(percentfive);
-                halfTax5 = abcf / 105;
+                decimal netTimesRate = (Convert.ToDecimal(gst5taxableamt) - (slabtotal == 0 ? 0 : redeem * gst5taxableamt / slabtotal)) * Convert.ToDecimal(percentfive);
+                halfTax5 = netTimesRate / 105;
                 // halfTax5 is one half of the slab tax, so it is subtracted twice, once for the state
                 // share and once for the central share.
                 taxable5 = gst5taxableamt - (halfTax5 + halfTax5);
@@ -647,45 +647,45 @@ namespace SelleBex.Sales
             {
                 // Tax on top of an exclusive amount for one half of the 5% slab. Example: 1000 *
                 // 2.5 / 100 = 25 per half.
-                decimal z5per = (Convert.ToDecimal(gst5taxableamt) - (slabtotal == 0 ? 0 : redeem * gst5taxableamt / slabtotal)) * Convert.ToDecimal(percentfive);
-                halfTax5 = z5per / 100;
+                decimal netTimesRate = (Convert.ToDecimal(gst5taxableamt) - (slabtotal == 0 ? 0 : redeem * gst5taxableamt / slabtotal)) * Convert.ToDecimal(percentfive);
+                halfTax5 = netTimesRate / 100;
                 taxable5 = gst5taxableamt;
             }
             if (gstmethod == "IncludeGst")
             {
-                decimal abcy = (Convert.ToDecimal(gst12taxableamt) - (slabtotal == 0 ? 0 : redeem * gst12taxableamt / slabtotal)) * Convert.ToDecimal(percenttwelve);
-                halfTax12 = abcy / 112;
+                decimal netTimesRate = (Convert.ToDecimal(gst12taxableamt) - (slabtotal == 0 ? 0 : redeem * gst12taxableamt / slabtotal)) * Convert.ToDecimal(percenttwelve);
+                halfTax12 = netTimesRate / 112;
                 taxable12 = gst12taxableamt - (halfTax12 + halfTax12);
             }
             else if (gstmethod == "ExcludeGst")
             {
-                decimal z12per = (Convert.ToDecimal(gst12taxableamt) - (slabtotal == 0 ? 0 : redeem * gst12taxableamt / slabtotal)) * Convert.ToDecimal(percenttwelve);
-                halfTax12 = z12per / 100;
+                decimal netTimesRate = (Convert.ToDecimal(gst12taxableamt) - (slabtotal == 0 ? 0 : redeem * gst12taxableamt / slabtotal)) * Convert.ToDecimal(percenttwelve);
+                halfTax12 = netTimesRate / 100;
                 taxable12 = gst12taxableamt;
             }
             if (gstmethod == "IncludeGst")
             {
-                decimal abc = (Convert.ToDecimal(gst18taxableamt) - (slabtotal == 0 ? 0 : redeem * gst18taxableamt / slabtotal)) * Convert.ToDecimal(percenteigth);
-                halfTax18 = abc / 118;
+                decimal netTimesRate = (Convert.ToDecimal(gst18taxableamt) - (slabtotal == 0 ? 0 : redeem * gst18taxableamt / slabtotal)) * Convert.ToDecimal(percenteigth);
+                halfTax18 = netTimesRate / 118;
                 taxable18 = gst18taxableamt - (halfTax18 + halfTax18);
             }
             else if (gstmethod == "ExcludeGst")
             {
-                decimal z18per = (Convert.ToDecimal(gst18taxableamt) - (slabtotal == 0 ? 0 : redeem * gst18taxableamt / slabtotal)) * Convert.ToDecimal(percenteigth);
-                halfTax18 = z18per / 100;
+                decimal netTimesRate = (Convert.ToDecimal(gst18taxableamt) - (slabtotal == 0 ? 0 : redeem * gst18taxableamt / slabtotal)) * Convert.ToDecimal(percenteigth);
+                halfTax18 = netTimesRate / 100;
                 taxable18 = gst18taxableamt;
             }
 
             if (gstmethod == "IncludeGst")
             {
-                decimal abcd = (Convert.ToDecimal(gst28taxableamt) - (slabtotal == 0 ? 0 : redeem * gst28taxableamt / slabtotal)) * Convert.ToDecimal(percentweenty);
-                halfTax28 = abcd / 128;
+                decimal netTimesRate = (Convert.ToDecimal(gst28taxableamt) - (slabtotal == 0 ? 0 : redeem * gst28taxableamt / slabtotal)) * Convert.ToDecimal(percentweenty);
+                halfTax28 = netTimesRate / 128;
                 taxable28 = gst28taxableamt - (halfTax28 + halfTax28);
             }
             else if (gstmethod == "ExcludeGst")
             {
-                decimal z28per = (Convert.ToDecimal(gst28taxableamt) - (slabtotal == 0 ? 0 : redeem * gst28taxableamt / slabtotal)) * Convert.ToDecimal(percentweenty);
-                halfTax28 = z28per / 100;
+                decimal netTimesRate = (Convert.ToDecimal(gst28taxableamt) - (slabtotal == 0 ? 0 : redeem * gst28taxableamt / slabtotal)) * Convert.ToDecimal(percentweenty);
+                halfTax28 = netTimesRate / 100;
                 taxable28 = gst28taxableamt;
             }
 
@@ -768,7 +768,7 @@ namespace SelleBex.Sales
                 {
                     RoundOff1_txt.Text = "0";
                 }
-                decimal ererer = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(Discount1_txt.Text);
+                decimal taxableAfterDiscount = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(Discount1_txt.Text);
             }
             else
             {
