@@ -254,48 +254,48 @@ namespace SelleBex.Report
                             e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 285, fp, format);
                             e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 400, fp, format);
                         }
-                        decimal z1 = 0;
-                        decimal z2 = 0;
-                        decimal z3 = 0;
-                        decimal z4 = 0;
-                        decimal z5 = 0;
-                        decimal z6 = 0;
-                        decimal z7 = 0;
-                        decimal z8 = 0;
-                        decimal z9 = 0;
-                        decimal z10 = 0;
+                        decimal sgstAt0 = 0;
+                        decimal sgstAt2point5 = 0;
+                        decimal sgstAt6 = 0;
+                        decimal sgstAt9 = 0;
+                        decimal sgstAt14 = 0;
+                        decimal sgstTaxableAt0 = 0;
+                        decimal sgstTaxableAt2point5 = 0;
+                        decimal sgstTaxableAt6 = 0;
+                        decimal sgstTaxableAt9 = 0;
+                        decimal sgstTaxableAt14 = 0;
                         for (int p = 0; p < SaleBill1_Grid.Rows.Count; p++)
                         {
-                            var zz1 = SaleBill1_Grid.Rows[p].Cells["SGSTPerc"].Value.ToString();
+                            var sgstPercText = SaleBill1_Grid.Rows[p].Cells["SGSTPerc"].Value.ToString();
                             // Rows are grouped by the exact text of the SGST percentage. Only "0",
                             // "2.5", "6", "9" and "14" match, so a value stored as "2.50" or "5"
                             // falls to the else branch. That branch shows a message box for each
                             // such row while the page is being printed, and the row is left out of
                             // every group.
-                            if (zz1 == "0")
+                            if (sgstPercText == "0")
                             {
-                                z1 +=Convert.ToDecimal( SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
-                                z6 +=Convert.ToDecimal( SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
+                                sgstAt0 +=Convert.ToDecimal( SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
+                                sgstTaxableAt0 +=Convert.ToDecimal( SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
                             }
-                            else if (zz1 == "2.5")
+                            else if (sgstPercText == "2.5")
                             {
-                                z2 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
-                                z7 +=Convert.ToDecimal( SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
+                                sgstAt2point5 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
+                                sgstTaxableAt2point5 +=Convert.ToDecimal( SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
                             }
-                            else if (zz1 == "6")
+                            else if (sgstPercText == "6")
                             {
-                                z3 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
-                                z8 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
+                                sgstAt6 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
+                                sgstTaxableAt6 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
                             }
-                            else if (zz1 == "9")
+                            else if (sgstPercText == "9")
                             {
-                                z4 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
-                                z9 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
+                                sgstAt9 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
+                                sgstTaxableAt9 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
                             }
-                            else if (zz1 == "14")
+                            else if (sgstPercText == "14")
                             {
-                                z5 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
-                                z10 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
+                                sgstAt14 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["SGSTAmt"].Value);
+                                sgstTaxableAt14 += Convert.ToDecimal(SaleBill1_Grid.Rows[p].Cells["Taxable"].Value);
                             }
                             else
                             {
@@ -355,7 +355,7 @@ namespace SelleBex.Report
                             decimal tot0 = Convert.ToDecimal(taxableAt0);
                             e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 165, fp, format);
                             e.Graphics.DrawString(taxAt0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 285, fp, format);
-                            e.Graphics.DrawString(z1.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, fp, format);
+                            e.Graphics.DrawString(sgstAt0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 400, fp, format);
                         }
                         if (taxAt5 != 0)
                         {
