@@ -16,8 +16,8 @@ namespace SelleBex.Report
             ShopInfo();
             int count = 0;
             string imgstatus = "";
-            string wwidth = "";
-            string hheighth = "";
+            string imgwidth = "";
+            string imgheight = "";
             string phl = "0";
 
             // The first row of SalesPrintLogo_tbl supplies the logo image, its printed width and
@@ -31,8 +31,8 @@ namespace SelleBex.Report
             {
                 Byte[] bitmapData = (Byte[])(drLogo["Logo"]);
                 imgstatus = (drLogo["Shopnamewithlogo"].ToString());
-                wwidth = (drLogo["ImgWidth"].ToString());
-                hheighth = (drLogo["ImgHeight"].ToString());
+                imgwidth = (drLogo["ImgWidth"].ToString());
+                imgheight = (drLogo["ImgHeight"].ToString());
                 phl = (drLogo["Printheightlogoadjustno"].ToString());
 
                 System.IO.MemoryStream stream = new System.IO.MemoryStream(bitmapData);
@@ -42,10 +42,10 @@ namespace SelleBex.Report
 
                 // ImgWidth and ImgHeight are stored as text and parsed here, so a blank or
                 // non-numeric value throws; Convert.ToInt16 also throws once a value passes 32767.
-                float ww = float.Parse(wwidth);
+                float logoWidth = float.Parse(imgwidth);
                 // Centres the logo across the printable width; for example a 280-unit printable
                 // area and a 200-unit logo gives an x of 40.
-                float postitionlogo = (e.PageSettings.PrintableArea.Width - ww) / 2;
+                float postitionlogo = (e.PageSettings.PrintableArea.Width - logoWidth) / 2;
 
                 int logoLeft = Convert.ToInt16(postitionlogo);
 
@@ -58,13 +58,13 @@ namespace SelleBex.Report
 
                 // The running y position starts below the logo, which is drawn at y 10, so the
                 // next line begins at 10 plus the logo height.
-                count = 10 + (Convert.ToInt16(hheighth));
+                count = 10 + (Convert.ToInt16(imgheight));
             }
             else
             {
 
-                wwidth = "0";
-                hheighth = "0";
+                imgwidth = "0";
+                imgheight = "0";
                 imgstatus = "No";
 
                 count = 10;
@@ -242,8 +242,8 @@ namespace SelleBex.Report
                 // it the same way, so reordering the grid columns changes what prints.
                 decimal pricee = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[1].FormattedValue.ToString());
 
-                string texttttt = pricee.ToString();
-                e.Graphics.DrawString(texttttt, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 223, (float)linecount, format);
+                string priceText = pricee.ToString();
+                e.Graphics.DrawString(priceText, new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 223, (float)linecount, format);
 
                 decimal mrp = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrp"].FormattedValue.ToString());
 
@@ -597,7 +597,7 @@ namespace SelleBex.Report
                 {
 
                     e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, linecount = linecount + 25));
-                    decimal hhh = Convert.ToDecimal(taxable0df);
+                    decimal slabTaxable = Convert.ToDecimal(taxable0df);
                     // The printed slab figures come from the form fields gst0taxableamt, taxable5
                     // and so on, and from the cgstTA fields, not from the sums built in the loops
                     // above; the same CGST value fills both the CGST and SGST columns.
@@ -609,7 +609,7 @@ namespace SelleBex.Report
                 if (cgstamt5 != 0)
                 {
                     e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, linecount = linecount + 25));
-                    decimal hhh = Convert.ToDecimal(taxable5df);
+                    decimal slabTaxable = Convert.ToDecimal(taxable5df);
                     e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, (float)linecount, format); e.Graphics.DrawString(cgstTA5.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, (float)linecount, format);
                     e.Graphics.DrawString((cgstTA5.ToString()), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, (float)linecount, format);
                 }
@@ -618,7 +618,7 @@ namespace SelleBex.Report
                 {
 
                     e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, linecount = linecount + 25));
-                    decimal hhh = Convert.ToDecimal(taxable12df);
+                    decimal slabTaxable = Convert.ToDecimal(taxable12df);
                     e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, (float)linecount, format); e.Graphics.DrawString(cgstTA12.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, (float)linecount, format);
                     e.Graphics.DrawString((cgstTA12.ToString()), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, (float)linecount, format);
                 }
@@ -626,7 +626,7 @@ namespace SelleBex.Report
                 if (cgstamt18 != 0)
                 {
                     e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, linecount = linecount + 25));
-                    decimal hhh = Convert.ToDecimal(taxable18df);
+                    decimal slabTaxable = Convert.ToDecimal(taxable18df);
                     e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, (float)linecount, format); e.Graphics.DrawString(cgstTA18.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, (float)linecount, format);
                     e.Graphics.DrawString((cgstTA18.ToString()), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, (float)linecount, format);
                 }
@@ -634,7 +634,7 @@ namespace SelleBex.Report
                 if (cgstamt28 != 0)
                 {
                     e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, linecount = linecount + 25));
-                    decimal hhh = Convert.ToDecimal(taxable28df);
+                    decimal slabTaxable = Convert.ToDecimal(taxable28df);
                     e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, (float)linecount, format); e.Graphics.DrawString(cgstTA28.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, (float)linecount, format);
                     e.Graphics.DrawString((cgstTA28.ToString()), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, (float)linecount, format);
                 }
