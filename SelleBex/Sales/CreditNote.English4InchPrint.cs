@@ -527,8 +527,8 @@ namespace SelleBex.Sales
                 // takes priority, and the CGST/SGST line is the else branch.
                 if (igst0taxableamt1 != 0)
                 {
-                    decimal hhss = System.Convert.ToDecimal(igst0taxableamt1);
-                    if (hhss > 0)
+                    decimal igstSlabValue = System.Convert.ToDecimal(igst0taxableamt1);
+                    if (igstSlabValue > 0)
                     {
                         e.Graphics.DrawString("IGST 0%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, ypos11 = ypos11 + 20));
                         e.Graphics.DrawString(igst0amt.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, ypos11, format);
@@ -548,11 +548,11 @@ namespace SelleBex.Sales
                 // percent slab tests the taxable amount.
                 if (igst5amt != 0)
                 {
-                    decimal hhss = System.Convert.ToDecimal(igst5amt);
-                    if (hhss > 0)
+                    decimal igstSlabValue = System.Convert.ToDecimal(igst5amt);
+                    if (igstSlabValue > 0)
                     {
                         e.Graphics.DrawString("IGST 5%", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, ypos11 = ypos11 + 20));
-                        e.Graphics.DrawString(hhss.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, ypos11, format);
+                        e.Graphics.DrawString(igstSlabValue.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 280, ypos11, format);
                         // The taxable figures for these slabs come from the form fields taxable5,
                         // taxable12, taxable18 and taxable28, not from the buckets summed above.
                         e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, ypos11, format);
@@ -570,8 +570,8 @@ namespace SelleBex.Sales
                 }
                 if (igst12amt != 0)
                 {
-                    decimal hhss = System.Convert.ToDecimal(igst12amt);
-                    if (hhss > 0)
+                    decimal igstSlabValue = System.Convert.ToDecimal(igst12amt);
+                    if (igstSlabValue > 0)
                     {
                         e.Graphics.DrawString("IGST 12% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, ypos11 = ypos11 + 20));
                         e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, ypos11, format);
@@ -588,8 +588,8 @@ namespace SelleBex.Sales
                 }
                 if (igst18amt != 0)
                 {
-                    decimal hhss = System.Convert.ToDecimal(igst18amt);
-                    if (hhss > 0)
+                    decimal igstSlabValue = System.Convert.ToDecimal(igst18amt);
+                    if (igstSlabValue > 0)
                     {
                         e.Graphics.DrawString("IGST 18% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(10, ypos11 = ypos11 + 20));
                         e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, ypos11, format);
@@ -606,8 +606,8 @@ namespace SelleBex.Sales
                 }
                 if (igst28amt != 0)
                 {
-                    decimal hhss = System.Convert.ToDecimal(igst28amt);
-                    if (hhss > 0)
+                    decimal igstSlabValue = System.Convert.ToDecimal(igst28amt);
+                    if (igstSlabValue > 0)
                     {
                         e.Graphics.DrawString("IGST 28% ", new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(20, ypos11 = ypos11 + 25));
                         e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 180, ypos11, format);
