@@ -507,11 +507,11 @@ namespace SelleBex.Report
             // Convert.ToInt32 rounds to the nearest whole number, with halves going to even, so
             // the amount in words drops the paise. For example, 1234.50 becomes 1234 and 1235.50
             // becomes 1236.
-            string mal3 = ConvertNumbertoWords(Convert.ToInt32(dt71));
+            string amountInWords = ConvertNumbertoWords(Convert.ToInt32(dt71));
             e.Graphics.DrawString("Amount in words ", new Font("Cambria", 7, FontStyle.Bold), Brushes.Black, new Point(10, 490));
             Graphics g24 = e.Graphics;
-            SizeF size24 = g24.MeasureString(mal3, new Font(new FontFamily("Calibri"), 7, FontStyle.Regular), 220);
-            g24.DrawString(mal3, new Font(new FontFamily("Calibri"), 7, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(10, 505), size24), StringFormat.GenericTypographic);
+            SizeF size24 = g24.MeasureString(amountInWords, new Font(new FontFamily("Calibri"), 7, FontStyle.Regular), 220);
+            g24.DrawString(amountInWords, new Font(new FontFamily("Calibri"), 7, FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(10, 505), size24), StringFormat.GenericTypographic);
             y = 1;
 
             int linespace = 155;

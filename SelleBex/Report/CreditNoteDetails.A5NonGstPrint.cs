@@ -116,18 +116,18 @@ namespace SelleBex.Report
                 string customerAddress = "";
                 string cuscontact = "";
 
-                string csscus = "select * from CustomerCard_tbl where name=@name";
-                SqlCommand btsd = new SqlCommand(csscus, DataBase.con);
-                btsd.Parameters.AddWithValue("@name", CustomerNm_txt.Text);
+                string customerQuery = "select * from CustomerCard_tbl where name=@name";
+                SqlCommand customerCommand = new SqlCommand(customerQuery, DataBase.con);
+                customerCommand.Parameters.AddWithValue("@name", CustomerNm_txt.Text);
 
-                SqlDataReader sdose = btsd.ExecuteReader();
+                SqlDataReader customerReader = customerCommand.ExecuteReader();
 
-                if (sdose.Read())
+                if (customerReader.Read())
                 {
-                    customerAddress = sdose["addres"].ToString();
-                    cuscontact = sdose["contact"].ToString();
+                    customerAddress = customerReader["addres"].ToString();
+                    cuscontact = customerReader["contact"].ToString();
                 }
-                sdose.Close();
+                customerReader.Close();
                 Graphics gp = e.Graphics;
                 // Measuring with a width of 280 lets the address wrap within a 280-wide box under
                 // the name.
@@ -294,14 +294,14 @@ namespace SelleBex.Report
                 }
 
 
-                string pqr = SaleBill1_Grid.Rows[m].Cells["Item"].FormattedValue.ToString();
+                string itemName = SaleBill1_Grid.Rows[m].Cells["Item"].FormattedValue.ToString();
                 string qr = SaleBill1_Grid.Rows[m].Cells["Item"].FormattedValue.ToString();
                 string qrw = "";
                 // Each row's HSN is fetched from Item_tbl by the item's displayed name. An
                 // unmatched item prints a blank HSN.
                 string casher = "select * from Item_tbl where name=@name";
                 SqlCommand cash = new SqlCommand(casher, DataBase.con);
-                cash.Parameters.AddWithValue("@name", pqr);
+                cash.Parameters.AddWithValue("@name", itemName);
 
                 SqlDataReader sdr = cash.ExecuteReader();
 

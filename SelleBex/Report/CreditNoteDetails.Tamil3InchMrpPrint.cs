@@ -285,8 +285,8 @@ namespace SelleBex.Report
                 // 0.
                 am += Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells["Amount"].Value);
             }
-            string io = am.ToString();
-            decimal qps = Convert.ToDecimal(io);
+            string amountSumText = am.ToString();
+            decimal amountSumValue = Convert.ToDecimal(amountSumText);
             e.Graphics.DrawString("எண் : " + NoOfItem1_lbl.Text + "", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, TotleY + 15));
 
             decimal rateSum = 0;
@@ -308,27 +308,27 @@ namespace SelleBex.Report
                 // figure.
                 mrpSum += Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells["mrp"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells["Qty"].Value);
             }
-            string ma = mrpSum.ToString();
-            decimal mq = Convert.ToDecimal(ma);
-            decimal sqrot = 0;
+            string mrpTotalText = mrpSum.ToString();
+            decimal mrpTotalValue = Convert.ToDecimal(mrpTotalText);
+            decimal rateTotal = 0;
             for (int ii = 0; ii < SaleBill1_Grid.Rows.Count; ++ii)
             {
                 // Rate × quantity total from Cells[1] and Cells[2], e.g. 45 × 2 + 10 × 1 = 100.
                 // This is the grand line total printed at x = 270.
-                sqrot += Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[2].Value);
+                rateTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[2].Value);
             }
-            string far = sqrot.ToString();
-            decimal qfs = Convert.ToDecimal(far);
+            string rateTotalText = rateTotal.ToString();
+            decimal rateTotalValue = Convert.ToDecimal(rateTotalText);
 
             string gst = "";
-            string gjq = "select * from GstSetting_tbl where type = 'Sales'";
-            SqlCommand cmd1 = new SqlCommand(gjq, DataBase.con);
+            string gstSettingQuery = "select * from GstSetting_tbl where type = 'Sales'";
+            SqlCommand cmd1 = new SqlCommand(gstSettingQuery, DataBase.con);
             SqlDataReader cv1 = cmd1.ExecuteReader();
             if (cv1.Read())
             {
                 gst = cv1["gstprint"].ToString();
             }
-            e.Graphics.DrawString(qfs.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, (TotleY + 15), format);
+            e.Graphics.DrawString(rateTotalValue.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 270, (TotleY + 15), format);
 
             // gstprint is compared as the text "True". If the setting row is missing, gst stays
             // empty and the tax block is skipped.
@@ -591,7 +591,7 @@ namespace SelleBex.Report
             // Savings = MRP total − rate total + bill discount. For example, 120 − 100 + 5 = 25.
             // If the rate exceeds the MRP the result can be zero or negative, and then nothing is
             // printed.
-            decimal saving = Convert.ToDecimal(ma) - Convert.ToDecimal(far) + Convert.ToDecimal(DisCount_txt.Text);
+            decimal saving = Convert.ToDecimal(mrpTotalText) - Convert.ToDecimal(rateTotalText) + Convert.ToDecimal(DisCount_txt.Text);
             e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, TotleY = TotleY + 25));
 
             decimal itwdDis = 0;

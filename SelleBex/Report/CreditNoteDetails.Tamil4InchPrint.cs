@@ -53,9 +53,9 @@ namespace SelleBex.Report
                 // 400 and an ImgWidth of 200 gives x = 100. ImgWidth is the stored value, not the
                 // decoded image's own width.
                 float x = (e.PageSettings.PrintableArea.Width - st) / 2;
-                int xcvr = System.Convert.ToInt16(x);
+                int logoLeft = System.Convert.ToInt16(x);
                 Image newImage = logoimg;
-                e.Graphics.DrawImage(newImage, xcvr, 10);
+                e.Graphics.DrawImage(newImage, logoLeft, 10);
                 // The cursor moves past the logo using the stored ImgHeight, not the image's real
                 // height.
                 y2 = 10 + System.Convert.ToInt16(Height);
@@ -385,31 +385,31 @@ namespace SelleBex.Report
 
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    string ig = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
+                    string igstPercText = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
 
 
 
-                    if (ig == "0")
+                    if (igstPercText == "0")
                     {
                         igst0T = igst0T + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
                         taxable0I = taxable0I + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                     }
-                    else if (ig == "5")
+                    else if (igstPercText == "5")
                     {
                         igst5T = igst5T + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
                         taxable5I = taxable5I + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                     }
-                    else if (ig == "12")
+                    else if (igstPercText == "12")
                     {
                         igst12T = igst12T + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
                         taxable12I = taxable12I + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                     }
-                    else if (ig == "18")
+                    else if (igstPercText == "18")
                     {
                         igst18T = igst18T + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
                         taxable18I = taxable18I + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                     }
-                    else if (ig == "28")
+                    else if (igstPercText == "28")
                     {
                         igst28T = igst28T + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["IGSTAmt"].Value);
                         taxable28I = taxable28I + System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
