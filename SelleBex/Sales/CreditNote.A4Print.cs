@@ -89,9 +89,9 @@ namespace SelleBex.Sales
                 // This centres the logo vertically in the 156 high band above the customer box.
                 // For example, a 100 high image gives a top of (156 - 100) / 2 = 28.
                 float height = (156 - calcheight) / 2;
-                int heig = Convert.ToInt16(height);
+                int logoTop = Convert.ToInt16(height);
                 Image img1 = logoimg;
-                e.Graphics.DrawImage(img1, 30, heig);
+                e.Graphics.DrawImage(img1, 30, logoTop);
             }
             else
             {
