@@ -70,61 +70,61 @@ namespace SelleBex.Report
 			}
 			else if (shopnameE != "")
 			{
-				Font font = new Font("Cambria", 15f, FontStyle.Bold);
-				float width = e.Graphics.MeasureString(shopnameE, font).Width;
+				Font lineFont = new Font("Cambria", 15f, FontStyle.Bold);
+				float textWidth = e.Graphics.MeasureString(shopnameE, lineFont).Width;
 				// Text lines are centred on the full page width (PageBounds), while the logo is
 				// centred on PrintableArea.Width.
-				float centredX = (e.PageBounds.Width - width) / 2f;
+				float centredX = (e.PageBounds.Width - textWidth) / 2f;
 				int x = Convert.ToInt16(centredX);
 				e.Graphics.DrawString(shopnameE, new Font("Cambria", 15f, FontStyle.Bold), Brushes.Black, new Point(x, top));
 			}
 			if (addressE != "")
 			{
-				Font font2 = new Font("Calibri", 11f, FontStyle.Bold);
-				float width2 = e.Graphics.MeasureString(addressE, font2).Width;
-				float centredX = (e.PageBounds.Width - width2) / 2f;
+				Font lineFont = new Font("Calibri", 11f, FontStyle.Bold);
+				float textWidth = e.Graphics.MeasureString(addressE, lineFont).Width;
+				float centredX = (e.PageBounds.Width - textWidth) / 2f;
 				int x = Convert.ToInt16(centredX);
 				e.Graphics.DrawString(addressE, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, top += 20));
 			}
 			if (area2E != "")
 			{
-				Font font3 = new Font("Calibri", 11f, FontStyle.Bold);
-				float width3 = e.Graphics.MeasureString(area2E, font3).Width;
-				float centredX = (e.PageBounds.Width - width3) / 2f;
+				Font lineFont = new Font("Calibri", 11f, FontStyle.Bold);
+				float textWidth = e.Graphics.MeasureString(area2E, lineFont).Width;
+				float centredX = (e.PageBounds.Width - textWidth) / 2f;
 				int x = Convert.ToInt16(centredX);
 				e.Graphics.DrawString(area2E, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, top += 16));
 			}
 			if (placeE != "")
 			{
-				Font font4 = new Font("Calibri", 11f, FontStyle.Bold);
-				float width4 = e.Graphics.MeasureString(placeE, font4).Width;
-				float centredX = (e.PageBounds.Width - width4) / 2f;
+				Font lineFont = new Font("Calibri", 11f, FontStyle.Bold);
+				float textWidth = e.Graphics.MeasureString(placeE, lineFont).Width;
+				float centredX = (e.PageBounds.Width - textWidth) / 2f;
 				int x = Convert.ToInt16(centredX);
 				e.Graphics.DrawString(placeE, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, top += 16));
 			}
 			if (shopcontactE != "")
 			{
-				Font font5 = new Font("Calibri", 11f, FontStyle.Bold);
-				float width5 = e.Graphics.MeasureString("Contact : " + shopcontactE, font5).Width;
-				float centredX = (e.PageBounds.Width - width5) / 2f;
+				Font lineFont = new Font("Calibri", 11f, FontStyle.Bold);
+				float textWidth = e.Graphics.MeasureString("Contact : " + shopcontactE, lineFont).Width;
+				float centredX = (e.PageBounds.Width - textWidth) / 2f;
 				int x = Convert.ToInt16(centredX);
 				e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, top += 16));
 			}
 			// A GSTIN stored as "0" counts as absent, the same as an empty one.
 			if (gstnoE != "" && gstnoE != "0")
 			{
-				Font font6 = new Font("Calibri", 11f, FontStyle.Bold);
-				float width6 = e.Graphics.MeasureString("GSTIN : " + gstnoE, font6).Width;
-				float centredX = (e.PageBounds.Width - width6) / 2f;
+				Font lineFont = new Font("Calibri", 11f, FontStyle.Bold);
+				float textWidth = e.Graphics.MeasureString("GSTIN : " + gstnoE, lineFont).Width;
+				float centredX = (e.PageBounds.Width - textWidth) / 2f;
 				int x = Convert.ToInt16(centredX);
 				e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, top += 16));
 			}
 			// A license number of "0" is also treated as absent.
 			if (licenseno != "" && licenseno != "0")
 			{
-				Font font7 = new Font("Calibri", 11f, FontStyle.Bold);
-				float width7 = e.Graphics.MeasureString(licenseno, font7).Width;
-				float centredX = (e.PageBounds.Width - width7) / 2f;
+				Font lineFont = new Font("Calibri", 11f, FontStyle.Bold);
+				float textWidth = e.Graphics.MeasureString(licenseno, lineFont).Width;
+				float centredX = (e.PageBounds.Width - textWidth) / 2f;
 				int x = Convert.ToInt16(centredX);
 				e.Graphics.DrawString(licenseno, new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(x, top += 16));
 			}
@@ -489,11 +489,11 @@ namespace SelleBex.Report
 				e.Graphics.DrawString("Discount  -: " + billDiscount.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, gridY += 25));
 			}
 			decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
-			Font font8 = new Font("Tahoma", 14f, FontStyle.Bold);
-			float width8 = e.Graphics.MeasureString("Total ₹: " + finalAmount.ToString("0.00"), font8).Width;
+			Font totalFont = new Font("Tahoma", 14f, FontStyle.Bold);
+			float totalWidth = e.Graphics.MeasureString("Total ₹: " + finalAmount.ToString("0.00"), totalFont).Width;
 			// The total is centred on the page. For example, a page width of 400 and a measured
 			// text width of 180 give x = 110.
-			float totalCentredX = (e.PageBounds.Width - width8) / 2f;
+			float totalCentredX = (e.PageBounds.Width - totalWidth) / 2f;
 			int totalX = Convert.ToInt16(totalCentredX);
 			e.Graphics.DrawString("Total ₹: " + finalAmount.ToString("0.00"), new Font("Tahoma", 14f, FontStyle.Bold), Brushes.Black, new Point(totalX, gridY += 33));
 			decimal paidAmount = Convert.ToDecimal(Paid1_txt.Text);
@@ -524,14 +524,14 @@ namespace SelleBex.Report
 				}
 			}
 			e.Graphics.DrawString("---------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, gridY += 35));
-			Font font9 = new Font("Calibri", 8f, FontStyle.Bold);
-			float width9 = e.Graphics.MeasureString("*** Thank You Visit Again ***", font9).Width;
-			float thanksCentredX = (e.PageBounds.Width - width9) / 2f;
+			Font thanksFont = new Font("Calibri", 8f, FontStyle.Bold);
+			float thanksWidth = e.Graphics.MeasureString("*** Thank You Visit Again ***", thanksFont).Width;
+			float thanksCentredX = (e.PageBounds.Width - thanksWidth) / 2f;
 			int thanksX = Convert.ToInt16(thanksCentredX);
 			e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8f, FontStyle.Bold), Brushes.Black, new Point(thanksX, gridY += 15));
-			Font font10 = new Font("Calibri", 7f, FontStyle.Bold);
-			float width10 = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", font10).Width;
-			float partnerCentredX = (e.PageBounds.Width - width10) / 2f;
+			Font partnerFont = new Font("Calibri", 7f, FontStyle.Bold);
+			float partnerWidth = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", partnerFont).Width;
+			float partnerCentredX = (e.PageBounds.Width - partnerWidth) / 2f;
 			int partnerX = Convert.ToInt16(partnerCentredX);
 			e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7f, FontStyle.Bold), Brushes.Black, new Point(partnerX, gridY += 20));
 			// Resets the row index so that a reprint, or a second call on the same form, starts

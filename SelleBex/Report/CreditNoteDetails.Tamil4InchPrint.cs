@@ -79,47 +79,47 @@ namespace SelleBex.Report
             {
                 if (shopname != "")
                 {
-                    Font cols2 = new Font("Cambria", 15, FontStyle.Bold);
-                    float titleWidth2 = e.Graphics.MeasureString(shopname, cols2).Width;
-                    float xTitle2 = (e.PageBounds.Width - titleWidth2) / 2;
-                    int xTitle11 = System.Convert.ToInt16(xTitle2);
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(xTitle11, y2 - 3));
+                    Font lineFont = new Font("Cambria", 15, FontStyle.Bold);
+                    float textWidth = e.Graphics.MeasureString(shopname, lineFont).Width;
+                    float centredX = (e.PageBounds.Width - textWidth) / 2;
+                    int textLeft = System.Convert.ToInt16(centredX);
+                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(textLeft, y2 - 3));
                 }
             }
             if (address != "")
             {
-                Font cols1 = new Font("Calibri", 9, FontStyle.Bold);
-                float titleWidth1 = e.Graphics.MeasureString(address, cols1).Width;
-                float xTitle1f = (e.PageBounds.Width - titleWidth1) / 2;
-                int xTitle1d = System.Convert.ToInt16(xTitle1f);
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(address, lineFont).Width;
+                float centredX = (e.PageBounds.Width - textWidth) / 2;
+                int textLeft = System.Convert.ToInt16(centredX);
                 // The assignment inside the Point both moves the cursor and places this line. Each
                 // header line below does the same with its own step.
-                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xTitle1d, y2 = y2 + 25));
+                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, y2 = y2 + 25));
             }
             if (area2 != "")
             {
-                Font cols12 = new Font("Calibri", 9, FontStyle.Bold);
-                float titleWidth12 = e.Graphics.MeasureString(area2, cols12).Width;
-                float xTitle12 = (e.PageBounds.Width - titleWidth12) / 2;
-                int xTitle12d = System.Convert.ToInt16(xTitle12);
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xTitle12d, y2 = y2 + 16));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(area2, lineFont).Width;
+                float centredX = (e.PageBounds.Width - textWidth) / 2;
+                int textLeft = System.Convert.ToInt16(centredX);
+                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, y2 = y2 + 16));
             }
             if (place != "")
             {
-                Font cols13 = new Font("Calibri", 9, FontStyle.Bold);
-                float titleWidth13 = e.Graphics.MeasureString(place, cols13).Width;
-                float xTitle13 = (e.PageBounds.Width - titleWidth13) / 2;
-                int xTitle13d = System.Convert.ToInt16(xTitle13);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xTitle13d, y2 = y2 + 16));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(place, lineFont).Width;
+                float centredX = (e.PageBounds.Width - textWidth) / 2;
+                int textLeft = System.Convert.ToInt16(centredX);
+                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, y2 = y2 + 16));
             }
 
             if (shopcontact != "")
             {
-                Font cols1002 = new Font("Calibri", 9, FontStyle.Bold);
-                float titleWidth1002 = e.Graphics.MeasureString("Contact : " + shopcontact, cols1002).Width;
-                float xTitle1002 = (e.PageBounds.Width - titleWidth1002) / 2;
-                int xTitle11002 = System.Convert.ToInt16(xTitle1002);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xTitle11002, y2 = y2 + 16));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString("Contact : " + shopcontact, lineFont).Width;
+                float centredX = (e.PageBounds.Width - textWidth) / 2;
+                int textLeft = System.Convert.ToInt16(centredX);
+                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, y2 = y2 + 16));
             }
             // An empty GSTIN or "0" means none, and the line is skipped. The same rule applies to
             // the licence number below.
@@ -128,22 +128,22 @@ namespace SelleBex.Report
             }
             else
             {
-                Font cols1003 = new Font("Calibri", 9, FontStyle.Bold);
-                float titleWidth1003 = e.Graphics.MeasureString("GSTIN : " + gstno, cols1003).Width;
-                float xTitle1003 = (e.PageBounds.Width - titleWidth1003) / 2;
-                int xTitle11003 = System.Convert.ToInt16(xTitle1003);
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xTitle11003, y2 = y2 + 16));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString("GSTIN : " + gstno, lineFont).Width;
+                float centredX = (e.PageBounds.Width - textWidth) / 2;
+                int textLeft = System.Convert.ToInt16(centredX);
+                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, y2 = y2 + 16));
             }
             if (licenseno == "" || licenseno == "0")
             {
             }
             else
             {
-                Font cols1004 = new Font("Calibri", 9, FontStyle.Bold);
-                float titleWidth1004 = e.Graphics.MeasureString(licenseno, cols1004).Width;
-                float xTitle1004 = (e.PageBounds.Width - titleWidth1004) / 2;
-                int xTitle11004 = System.Convert.ToInt16(xTitle1004);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(xTitle11004, y2 = y2 + 16));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(licenseno, lineFont).Width;
+                float centredX = (e.PageBounds.Width - textWidth) / 2;
+                int textLeft = System.Convert.ToInt16(centredX);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, y2 = y2 + 16));
             }
 
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y2 = y2 + 10));
@@ -615,17 +615,17 @@ namespace SelleBex.Report
             // decimal.
             decimal final = System.Convert.ToDecimal(FinalAmount1_lbl.Text);
 
-            var font = new Font("Tahoma", 14, FontStyle.Bold);
+            var totalFont = new Font("Tahoma", 14, FontStyle.Bold);
 
 
             // Measure string.
-            float titleWidth = e.Graphics.MeasureString("மொத்தம் ₹: " + final.ToString("0.00"), font).Width;
+            float totalWidth = e.Graphics.MeasureString("மொத்தம் ₹: " + final.ToString("0.00"), totalFont).Width;
             // The total is centred on the full page width (PageBounds), while the logo and QR code
             // use PrintableArea.
-            float xTitle = (e.PageBounds.Width - titleWidth) / 2;
-            int xTitle1 = System.Convert.ToInt16(xTitle);
+            float totalCentredX = (e.PageBounds.Width - totalWidth) / 2;
+            int totalX = System.Convert.ToInt16(totalCentredX);
 
-            e.Graphics.DrawString("மொத்தம் ₹: " + final.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(xTitle1, i2 = i2 + 33));
+            e.Graphics.DrawString("மொத்தம் ₹: " + final.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalX, i2 = i2 + 33));
 
 
 
@@ -735,20 +735,20 @@ namespace SelleBex.Report
 
             //--------THANK YOUU------------
 
-            Font cols21 = new Font("Calibri", 8, FontStyle.Bold);
-            float titleWidth21 = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", cols21).Width;
-            float xTitle21 = (e.PageBounds.Width - titleWidth21) / 2;
-            int xTitle211 = System.Convert.ToInt16(xTitle21);
-            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(xTitle211, i2 = i2 + 15));
+            Font thanksFont = new Font("Calibri", 8, FontStyle.Bold);
+            float thanksWidth = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", thanksFont).Width;
+            float thanksCentredX = (e.PageBounds.Width - thanksWidth) / 2;
+            int thanksX = System.Convert.ToInt16(thanksCentredX);
+            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksX, i2 = i2 + 15));
 
 
 
 
-            Font cols22 = new Font("Calibri", 7, FontStyle.Bold);
-            float titleWidth22 = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 555 0100", cols22).Width;
-            float xTitle22 = (e.PageBounds.Width - titleWidth22) / 2;
-            int xTitle212 = System.Convert.ToInt16(xTitle22);
-            e.Graphics.DrawString("Technology Partner Velnomex - 1800 555 0100", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(xTitle212, i2 = i2 + 20));
+            Font partnerFont = new Font("Calibri", 7, FontStyle.Bold);
+            float partnerWidth = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 555 0100", partnerFont).Width;
+            float partnerCentredX = (e.PageBounds.Width - partnerWidth) / 2;
+            int partnerX = System.Convert.ToInt16(partnerCentredX);
+            e.Graphics.DrawString("Technology Partner Velnomex - 1800 555 0100", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerX, i2 = i2 + 20));
 
             // Resetting i and k here is what makes the next page or print start the item loop from
             // the first row.
