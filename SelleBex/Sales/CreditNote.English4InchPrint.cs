@@ -97,59 +97,59 @@ namespace SelleBex.Sales
                 // Text shop name, drawn only when the logo does not already include it.
                 if (shopnameE != "")
                 {
-                    Font fbold2 = new Font("Cambria", 15, FontStyle.Bold);
-                    float fwith2 = e.Graphics.MeasureString(shopnameE, fbold2).Width;
+                    Font lineFont = new Font("Cambria", 15, FontStyle.Bold);
+                    float textWidth = e.Graphics.MeasureString(shopnameE, lineFont).Width;
                     // Same centring rule as the logo: (printable width − measured text width) / 2.
-                    float xpos2 = ((e.PageSettings.PrintableArea.Width - fwith2) / 2);
-                    int xp2 = System.Convert.ToInt16(xpos2);
+                    float centredX = ((e.PageSettings.PrintableArea.Width - textWidth) / 2);
+                    int textLeft = System.Convert.ToInt16(centredX);
 
-                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(xp2, ypos));
+                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(textLeft, ypos));
                     ypos = (ypos);
                 }
             }
 
             if (addressE != "")
             {
-                Font fbold = new Font("Calibri", 11, FontStyle.Bold);
-                float fwith = e.Graphics.MeasureString(addressE, fbold).Width;
-                float xpos = ((e.PageSettings.PrintableArea.Width - fwith) / 2);
-                int xp = System.Convert.ToInt16(xpos);
+                Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(addressE, lineFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width - textWidth) / 2);
+                int textLeft = System.Convert.ToInt16(centredX);
 
                 // Each header line advances the y position inside the Point argument, so the step
                 // (20 for the first line, 16 for the rest) is applied only when that line is
                 // printed. Empty fields therefore leave no blank gap.
-                e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(xp, ypos = ypos + 20));
+                e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, ypos = ypos + 20));
                 ypos = (ypos);
             }
 
             if (area2E != "")
             {
-                Font fbold = new Font("Calibri", 11, FontStyle.Bold);
-                float fwith = e.Graphics.MeasureString(area2E, fbold).Width;
-                float xpos = ((e.PageSettings.PrintableArea.Width - fwith) / 2);
-                int xp = System.Convert.ToInt16(xpos);
+                Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(area2E, lineFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width - textWidth) / 2);
+                int textLeft = System.Convert.ToInt16(centredX);
 
-                e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(xp, ypos = ypos + 16));
+                e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, ypos = ypos + 16));
                 ypos = (ypos);
             }
             if (placeE != "")
             {
-                Font fbold = new Font("Calibri", 11, FontStyle.Bold);
-                float fwith = e.Graphics.MeasureString(placeE, fbold).Width;
-                float xpos = ((e.PageSettings.PrintableArea.Width - fwith) / 2);
-                int xp = System.Convert.ToInt16(xpos);
+                Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(placeE, lineFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width - textWidth) / 2);
+                int textLeft = System.Convert.ToInt16(centredX);
 
-                e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(xp, ypos = ypos + 16));
+                e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, ypos = ypos + 16));
                 ypos = (ypos);
             }
             if (shopcontactE != "")
             {
-                Font fbold = new Font("Calibri", 11, FontStyle.Bold);
-                float fwith = e.Graphics.MeasureString("Contact : " + shopcontactE, fbold).Width;
-                float xpos = ((e.PageSettings.PrintableArea.Width - fwith) / 2);
-                int xp = System.Convert.ToInt16(xpos);
+                Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString("Contact : " + shopcontactE, lineFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width - textWidth) / 2);
+                int textLeft = System.Convert.ToInt16(centredX);
 
-                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(xp, ypos = ypos + 16));
+                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, ypos = ypos + 16));
                 ypos = (ypos);
             }
             // An empty GSTIN or the text "0" both mean no GSTIN, and the line is skipped.
@@ -158,12 +158,12 @@ namespace SelleBex.Sales
             }
             else
             {
-                Font fbold = new Font("Calibri", 11, FontStyle.Bold);
-                float fwith = e.Graphics.MeasureString("GSTIN : " + gstnoE, fbold).Width;
-                float xpos = ((e.PageSettings.PrintableArea.Width - fwith) / 2);
-                int xp = System.Convert.ToInt16(xpos);
+                Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString("GSTIN : " + gstnoE, lineFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width - textWidth) / 2);
+                int textLeft = System.Convert.ToInt16(centredX);
 
-                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(xp, ypos = ypos + 16));
+                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, ypos = ypos + 16));
                 ypos = (ypos);
             }
             // The licence number follows the same rule: empty or "0" suppresses the line.
@@ -172,12 +172,12 @@ namespace SelleBex.Sales
             }
             else
             {
-                Font fbold = new Font("Calibri", 11, FontStyle.Bold);
-                float fwith = e.Graphics.MeasureString(licenseno, fbold).Width;
-                float xpos = ((e.PageSettings.PrintableArea.Width - fwith) / 2);
-                int xp = System.Convert.ToInt16(xpos);
+                Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(licenseno, lineFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width - textWidth) / 2);
+                int textLeft = System.Convert.ToInt16(centredX);
 
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(xp, ypos = ypos + 16));
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(textLeft, ypos = ypos + 16));
                 ypos = (ypos);
             }
 
@@ -695,12 +695,12 @@ namespace SelleBex.Sales
             }
             // The grand total is taken from the final-amount label and centred in 14-point bold.
             decimal total = System.Convert.ToDecimal(FinalAmount1_lbl.Text);
-            Font fbold1 = new Font("Tahoma", 14, FontStyle.Bold);
-            float fwith1 = e.Graphics.MeasureString("Total ₹: " + total.ToString("0.00"), fbold1).Width;
-            float xpos1 = ((e.PageSettings.PrintableArea.Width - fwith1) / 2);
-            int xp1 = System.Convert.ToInt16(xpos1);
+            Font totalFont = new Font("Tahoma", 14, FontStyle.Bold);
+            float totalWidth = e.Graphics.MeasureString("Total ₹: " + total.ToString("0.00"), totalFont).Width;
+            float totalCentredX = ((e.PageSettings.PrintableArea.Width - totalWidth) / 2);
+            int totalX = System.Convert.ToInt16(totalCentredX);
 
-            e.Graphics.DrawString("Total ₹: " + total.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(xp1, ypos11 = ypos11 + 33));
+            e.Graphics.DrawString("Total ₹: " + total.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalX, ypos11 = ypos11 + 33));
 
             // Paid and remaining amounts are printed only when that setting is on. Both text boxes
             // must then hold numbers.
@@ -784,19 +784,19 @@ namespace SelleBex.Sales
             {
                 e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, ypos11 = ypos11 + 30));
             }
-            Font fbold12 = new Font("Calibri", 8, FontStyle.Bold);
-            float fwith12 = e.Graphics.MeasureString("*** Thank You Visit Again ***", fbold12).Width;
-            float xpos12 = ((e.PageSettings.PrintableArea.Width - fwith12) / 2);
-            int xp12 = System.Convert.ToInt16(xpos12);
+            Font thanksFont = new Font("Calibri", 8, FontStyle.Bold);
+            float thanksWidth = e.Graphics.MeasureString("*** Thank You Visit Again ***", thanksFont).Width;
+            float thanksCentredX = ((e.PageSettings.PrintableArea.Width - thanksWidth) / 2);
+            int thanksX = System.Convert.ToInt16(thanksCentredX);
 
-            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(xp12, ypos11 = ypos11 + 15));
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksX, ypos11 = ypos11 + 15));
             //TECH PART
-            Font fbold123 = new Font("Calibri", 7, FontStyle.Bold);
-            float fwith123 = e.Graphics.MeasureString("Technology Partner Example Tech - 1800 000 0000", fbold123).Width;
-            float xpos123 = ((e.PageSettings.PrintableArea.Width - fwith123) / 2);
-            int xp123 = System.Convert.ToInt16(xpos123);
+            Font partnerFont = new Font("Calibri", 7, FontStyle.Bold);
+            float partnerWidth = e.Graphics.MeasureString("Technology Partner Example Tech - 1800 000 0000", partnerFont).Width;
+            float partnerCentredX = ((e.PageSettings.PrintableArea.Width - partnerWidth) / 2);
+            int partnerX = System.Convert.ToInt16(partnerCentredX);
 
-            e.Graphics.DrawString("Technology Partner Example Tech - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(xp123, ypos11 = ypos11 + 20));
+            e.Graphics.DrawString("Technology Partner Example Tech - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerX, ypos11 = ypos11 + 20));
             // Resets the per-print state: the row index and counter return to their start values
             // so the next print begins at the first row. ypos11 is set to 260, though each call
             // also reassigns it before use.
