@@ -84,51 +84,51 @@ namespace SelleBex.Sales
                 // name begins directly with the address.
                 if (shopnameE != "")
                 {
-                    Font customFont1 = new Font("Cambria", 15, FontStyle.Bold);  // Shop name.
-                    float width1 = e.Graphics.MeasureString(shopnameE, customFont1).Width;
+                    Font shopNameFont = new Font("Cambria", 15, FontStyle.Bold);  // Shop name.
+                    float shopNameWidth = e.Graphics.MeasureString(shopnameE, shopNameFont).Width;
                     // Each centred header line uses the same rule: x = (printable width - measured
                     // text width) / 2. A text wider than the page gives a negative x and is
                     // clipped on both sides.
-                    float length1 = (e.PageSettings.PrintableArea.Width - width1) / 2;
-                    int with1 = Convert.ToInt16(length1);
-                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(with1, y));
+                    float shopNameLeft = (e.PageSettings.PrintableArea.Width - shopNameWidth) / 2;
+                    int shopNameX = Convert.ToInt16(shopNameLeft);
+                    e.Graphics.DrawString(shopnameE, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(shopNameX, y));
                 }
             }
 
             if (addressE != "")
             {
-                Font customFont2 = new Font("Calibri", 11, FontStyle.Bold); // Address.
-                float width2 = e.Graphics.MeasureString(addressE, customFont2).Width;
-                float length2 = (e.PageSettings.PrintableArea.Width - width2) / 2;
-                int with2 = Convert.ToInt16(length2);
+                Font headerFont = new Font("Calibri", 11, FontStyle.Bold); // Address.
+                float headerWidth = e.Graphics.MeasureString(addressE, headerFont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
+                int headerX = Convert.ToInt16(headerLeft);
                 // The address is drawn 20 below the name. The later header lines step by 16. Each
                 // optional line only moves the cursor when it is printed, so empty fields leave no
                 // gap.
-                e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(with2, y = y + 20));
+                e.Graphics.DrawString(addressE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(headerX, y = y + 20));
             }
             if (area2E != "")  // Area.
             {
-                Font customFont3 = new Font("Calibri", 11, FontStyle.Bold);     
-                float width3 = e.Graphics.MeasureString(area2E, customFont3).Width;
-                float length3 = (e.PageSettings.PrintableArea.Width - width3) / 2;
-                int with3 = Convert.ToInt16(length3);
-                e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(with3, y = y + 16));
+                Font headerFont = new Font("Calibri", 11, FontStyle.Bold);     
+                float headerWidth = e.Graphics.MeasureString(area2E, headerFont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
+                int headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString(area2E, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(headerX, y = y + 16));
             }
             if (placeE != "") // Place.
             {
-                Font customFont4 = new Font("Calibri", 11, FontStyle.Bold);    
-                float width4 = e.Graphics.MeasureString(placeE, customFont4).Width;
-                float length4 = (e.PageSettings.PrintableArea.Width - width4) / 2;
-                int with4 = Convert.ToInt16(length4);
-                e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(with4, y = y + 16));
+                Font headerFont = new Font("Calibri", 11, FontStyle.Bold);    
+                float headerWidth = e.Graphics.MeasureString(placeE, headerFont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
+                int headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString(placeE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(headerX, y = y + 16));
             }
             if (shopcontactE != "")   // Contact No.
             {
-                Font customFont5 = new Font("Calibri", 11, FontStyle.Bold);    
-                float width5 = e.Graphics.MeasureString("Contact : " + shopcontactE, customFont5).Width;
-                float length5 = (e.PageSettings.PrintableArea.Width - width5) / 2;
-                int with5 = Convert.ToInt16(length5);
-                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(with5, y = y + 16));
+                Font headerFont = new Font("Calibri", 11, FontStyle.Bold);    
+                float headerWidth = e.Graphics.MeasureString("Contact : " + shopcontactE, headerFont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
+                int headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(headerX, y = y + 16));
             }
             // A GSTIN of "" or "0" means none, and the line is left out.
             if (gstnoE == "" || gstnoE == "0")  //GSTIN
@@ -137,11 +137,11 @@ namespace SelleBex.Sales
             }
             else
             {
-                Font customFont6 = new Font("Calibri", 11, FontStyle.Bold);  //GSTIN
-                float width6 = e.Graphics.MeasureString("GSTIN : " + gstnoE, customFont6).Width;
-                float length6 = (e.PageSettings.PrintableArea.Width - width6) / 2;
-                int with6 = Convert.ToInt16(length6);
-                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(with6, y = y + 16));
+                Font headerFont = new Font("Calibri", 11, FontStyle.Bold);  //GSTIN
+                float headerWidth = e.Graphics.MeasureString("GSTIN : " + gstnoE, headerFont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
+                int headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(headerX, y = y + 16));
             }
             // The licence number follows the same "" or "0" rule as the GSTIN.
             if (licenseno == "" || licenseno == "0")
@@ -150,11 +150,11 @@ namespace SelleBex.Sales
             }
             else
             {
-                Font customFont7 = new Font("Calibri", 11, FontStyle.Bold);  //licenseno
-                float width7 = e.Graphics.MeasureString(licenseno, customFont7).Width;
-                float length7 = (e.PageSettings.PrintableArea.Width - width7) / 2;
-                int with7 = Convert.ToInt16(length7);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(with7, y = y + 16));
+                Font headerFont = new Font("Calibri", 11, FontStyle.Bold);  //licenseno
+                float headerWidth = e.Graphics.MeasureString(licenseno, headerFont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
+                int headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(headerX, y = y + 16));
             }
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y = y + 10));
             e.Graphics.DrawString("BillNo :", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, y = y + 13));
@@ -643,11 +643,11 @@ namespace SelleBex.Sales
             // The grand total is parsed from FinalAmount1_lbl and centred with the same width rule
             // as the header.
             decimal FinalAmountprint = Convert.ToDecimal(FinalAmount1_lbl.Text);
-            Font customFont9 = new Font("Tahoma", 14, FontStyle.Bold);  //Total
-            float width9 = e.Graphics.MeasureString("Total ₹: " + FinalAmountprint.ToString("0.00"), customFont9).Width;
-            float length9 = (e.PageSettings.PrintableArea.Width - width9) / 2;
-            int with9 = Convert.ToInt16(length9);
-            e.Graphics.DrawString("Total ₹: " + FinalAmountprint.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(with9, top = top + 33));
+            Font totalFont = new Font("Tahoma", 14, FontStyle.Bold);  //Total
+            float totalWidth = e.Graphics.MeasureString("Total ₹: " + FinalAmountprint.ToString("0.00"), totalFont).Width;
+            float totalLeft = (e.PageSettings.PrintableArea.Width - totalWidth) / 2;
+            int totalX = Convert.ToInt16(totalLeft);
+            e.Graphics.DrawString("Total ₹: " + FinalAmountprint.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalX, top = top + 33));
 
             string quwerytootalprint2 = "select * from CustomizeSetting_tbl where name ='Print PaidBalance' and status = 'True' ";
             SqlCommand comtotalprint2 = new SqlCommand(quwerytootalprint2, DataBase.con);
@@ -730,17 +730,17 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, top = top + 30));
 
             }
-            Font customFont10 = new Font("Calibri", 8, FontStyle.Bold);
-            float width10 = e.Graphics.MeasureString("*** Thank You Visit Again ***", customFont10).Width;
-            float length10 = (e.PageSettings.PrintableArea.Width - width10) / 2;
-            int with10 = Convert.ToInt16(length10);
-            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(with10, top = top + 15));
+            Font thanksFont = new Font("Calibri", 8, FontStyle.Bold);
+            float thanksWidth = e.Graphics.MeasureString("*** Thank You Visit Again ***", thanksFont).Width;
+            float thanksLeft = (e.PageSettings.PrintableArea.Width - thanksWidth) / 2;
+            int thanksX = Convert.ToInt16(thanksLeft);
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksX, top = top + 15));
 
-            Font customFont11 = new Font("Calibri", 7, FontStyle.Bold);
-            float width11 = e.Graphics.MeasureString("Technology Partner Examplesoft - 1800 000 0000", customFont11).Width;
-            float length11 = (e.PageSettings.PrintableArea.Width - width11) / 2;
-            int with11 = Convert.ToInt16(length11);
-            e.Graphics.DrawString("Technology Partner Examplesoft - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(with11, top = top + 20));
+            Font partnerFont = new Font("Calibri", 7, FontStyle.Bold);
+            float partnerWidth = e.Graphics.MeasureString("Technology Partner Examplesoft - 1800 000 0000", partnerFont).Width;
+            float partnerLeft = (e.PageSettings.PrintableArea.Width - partnerWidth) / 2;
+            int partnerX = Convert.ToInt16(partnerLeft);
+            e.Graphics.DrawString("Technology Partner Examplesoft - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerX, top = top + 20));
 
             // Resetting i, count and top lets the next print of this form start again from the first
             // row. top is put back to 260 here, although this handler sets it afresh before using
