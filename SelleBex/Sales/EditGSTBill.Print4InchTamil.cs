@@ -84,48 +84,48 @@ namespace SelleBex.Sales
 
                 if (shopname != "")
                 {
-                    Font font38 = new Font("Cambria", 15, FontStyle.Bold);
-                    float a38 = e.Graphics.MeasureString(shopname, font38).Width;
-                    float b38 = (e.PageSettings.PrintableArea.Width - a38) / 2;
-                    Int16 c38 = Convert.ToInt16(b38);
+                    Font shopNameFont = new Font("Cambria", 15, FontStyle.Bold);
+                    float shopNameWidth = e.Graphics.MeasureString(shopname, shopNameFont).Width;
+                    float shopNameLeft = (e.PageSettings.PrintableArea.Width - shopNameWidth) / 2;
+                    Int16 shopNameX = Convert.ToInt16(shopNameLeft);
                     // Drawn 3 above the cursor. The address below then advances 25, leaving room
                     // for the larger 15pt name.
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(c38, y - 3));
+                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(shopNameX, y - 3));
                 }
             }
             if (address != "")
             {
-                Font font81 = new Font("Calibri", 9, FontStyle.Bold);
-                float a81 = e.Graphics.MeasureString(address, font81).Width;
-                float b81 = (e.PageSettings.PrintableArea.Width - a81) / 2;
-                Int16 c81 = Convert.ToInt16(b81);
+                Font headerFont = new Font("Calibri", 9, FontStyle.Bold);
+                float headerWidth = e.Graphics.MeasureString(address, headerFont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
+                Int16 headerX = Convert.ToInt16(headerLeft);
                 // The assignment inside the call moves the cursor only when this line is actually
                 // printed. Empty fields therefore leave no blank gap.
-                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(c81, y = y + 25));
+                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(headerX, y = y + 25));
             }
             if (area2 != "")
             {
-                Font font82 = new Font("Calibri", 9, FontStyle.Bold);
-                float a82 = e.Graphics.MeasureString(area2, font82).Width;
-                float b82 = (e.PageSettings.PrintableArea.Width - a82) / 2;
-                Int16 c82 = Convert.ToInt16(b82);
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(c82, y = y + 16));
+                Font headerFont = new Font("Calibri", 9, FontStyle.Bold);
+                float headerWidth = e.Graphics.MeasureString(area2, headerFont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
+                Int16 headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(headerX, y = y + 16));
             }
             if (place != "")
             {
-                Font font83 = new Font("Calibri", 9, FontStyle.Bold);
-                float a83 = e.Graphics.MeasureString(place, font83).Width;
-                float b83 = (e.PageSettings.PrintableArea.Width - a83) / 2;
-                Int16 c83 = Convert.ToInt16(b83);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(c83, y = y + 16));
+                Font headerFont = new Font("Calibri", 9, FontStyle.Bold);
+                float headerWidth = e.Graphics.MeasureString(place, headerFont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
+                Int16 headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(headerX, y = y + 16));
             }
             if (shopcontact != "")
             {
-                Font font84 = new Font("Calibri", 9, FontStyle.Bold);
-                float a84 = e.Graphics.MeasureString("Contact : " + shopcontact, font84).Width;
-                float b84 = (e.PageSettings.PrintableArea.Width - a84) / 2;
-                Int16 c84 = Convert.ToInt16(b84);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(c84, y = y + 16));
+                Font headerFont = new Font("Calibri", 9, FontStyle.Bold);
+                float headerWidth = e.Graphics.MeasureString("Contact : " + shopcontact, headerFont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
+                Int16 headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(headerX, y = y + 16));
             }
             // A GST number or licence of "" or "0" is treated as absent and takes no space.
             if (gstno == "" || gstno == "0")
@@ -133,22 +133,22 @@ namespace SelleBex.Sales
             }
             else
             {
-                Font font85 = new Font("Calibri", 9, FontStyle.Bold);
-                float a85 = e.Graphics.MeasureString("GSTIN : " + gstno, font85).Width;
-                float b85 = (e.PageSettings.PrintableArea.Width - a85) / 2;
-                Int16 c85 = Convert.ToInt16(b85);
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(c85, y = y + 16));
+                Font headerFont = new Font("Calibri", 9, FontStyle.Bold);
+                float headerWidth = e.Graphics.MeasureString("GSTIN : " + gstno, headerFont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
+                Int16 headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(headerX, y = y + 16));
             }
             if (licenseno == "" || licenseno == "0")
             {
             }
             else
             {
-                Font font86 = new Font("Calibri", 9, FontStyle.Bold);
-                float a86 = e.Graphics.MeasureString(licenseno, font86).Width;
-                float b86 = (e.PageSettings.PrintableArea.Width - a86) / 2;
-                Int16 c86 = Convert.ToInt16(b86);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(c86, y = y + 16));
+                Font headerFont = new Font("Calibri", 9, FontStyle.Bold);
+                float headerWidth = e.Graphics.MeasureString(licenseno, headerFont).Width;
+                float headerLeft = (e.PageSettings.PrintableArea.Width - headerWidth) / 2;
+                Int16 headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(headerX, y = y + 16));
             }
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y = y + 10));
             e.Graphics.DrawString("ர.எண் :", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, y = y + 13));
@@ -856,17 +856,17 @@ namespace SelleBex.Sales
 
             }
 
-            Font font56 = new Font("Calibri", 8, FontStyle.Bold);
-            float a56 = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", font56).Width;
-            float b56 = (e.PageSettings.PrintableArea.Width - a56) / 2;
-            Int16 c56 = Convert.ToInt16(b56);
-            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(c56, top = top + 15));
+            Font thanksFont = new Font("Calibri", 8, FontStyle.Bold);
+            float thanksWidth = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", thanksFont).Width;
+            float thanksLeft = (e.PageSettings.PrintableArea.Width - thanksWidth) / 2;
+            Int16 thanksX = Convert.ToInt16(thanksLeft);
+            e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksX, top = top + 15));
 
-            Font font58 = new Font("Calibri", 7, FontStyle.Bold);
-            float a58 = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 555 0100", font58).Width;
-            float b58 = (e.PageSettings.PrintableArea.Width - a58) / 2;
-            Int16 c58 = Convert.ToInt16(b58);
-            e.Graphics.DrawString("Technology Partner Velnomex - 1800 555 0100", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(c58, top = top + 20));
+            Font partnerFont = new Font("Calibri", 7, FontStyle.Bold);
+            float partnerWidth = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 555 0100", partnerFont).Width;
+            float partnerLeft = (e.PageSettings.PrintableArea.Width - partnerWidth) / 2;
+            Int16 partnerX = Convert.ToInt16(partnerLeft);
+            e.Graphics.DrawString("Technology Partner Velnomex - 1800 555 0100", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerX, top = top + 20));
 
             // This reset is what lets the next print job start from the first grid row again. It
             // must stay the last step, after every use of i.
