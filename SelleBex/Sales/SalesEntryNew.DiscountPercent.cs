@@ -61,27 +61,27 @@ namespace SelleBex.Sales
                     // 5% slab). With it, the IGST rate is the full slab.
                     if (IGST_Check.Checked == false)
                     {
-                        string val = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
+                        string gstRate = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
                         // Rates are matched as exact strings. A cell holding "2.50" or "06"
                         // matches no slab, shows the warning, and that row's amount goes into no
                         // slab total.
-                        if (val == "0")
+                        if (gstRate == "0")
                         {
                             gst0aramt = gst0aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
-                        else if (val == "2.5")
+                        else if (gstRate == "2.5")
                         {
                             gst5aramt = gst5aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
-                        else if (val == "6")
+                        else if (gstRate == "6")
                         {
                             gst12aramt = gst12aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
-                        else if (val == "9")
+                        else if (gstRate == "9")
                         {
                             gst18aramt = gst18aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
-                        else if (val == "14")
+                        else if (gstRate == "14")
                         {
                             gst28aramt = gst28aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
@@ -94,24 +94,24 @@ namespace SelleBex.Sales
                     }
                     else
                     {
-                        string val = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
-                        if (val == "0")
+                        string gstRate = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
+                        if (gstRate == "0")
                         {
                             gst0aramt = gst0aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
-                        else if (val == "5")
+                        else if (gstRate == "5")
                         {
                             gst5aramt = gst5aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
-                        else if (val == "12")
+                        else if (gstRate == "12")
                         {
                             gst12aramt = gst12aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
-                        else if (val == "18")
+                        else if (gstRate == "18")
                         {
                             gst18aramt = gst18aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
-                        else if (val == "28")
+                        else if (gstRate == "28")
                         {
                             gst28aramt = gst28aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
@@ -156,24 +156,24 @@ namespace SelleBex.Sales
                 {
                     if (IGST_Check.Checked == false)
                     {
-                        string val = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
-                        if (val == "0")
+                        string gstRate = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
+                        if (gstRate == "0")
                         {
                             gst0aramt = gst0aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (val == "2.5")
+                        else if (gstRate == "2.5")
                         {
                             gst5aramt = gst5aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (val == "6")
+                        else if (gstRate == "6")
                         {
                             gst12aramt = gst12aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (val == "9")
+                        else if (gstRate == "9")
                         {
                             gst18aramt = gst18aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (val == "14")
+                        else if (gstRate == "14")
                         {
                             gst28aramt = gst28aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
@@ -184,24 +184,24 @@ namespace SelleBex.Sales
                     }
                     else
                     {
-                        string val = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
-                        if (val == "0")
+                        string gstRate = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
+                        if (gstRate == "0")
                         {
                             gst0aramt = gst0aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (val == "5")
+                        else if (gstRate == "5")
                         {
                             gst5aramt = gst5aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (val == "12")
+                        else if (gstRate == "12")
                         {
                             gst12aramt = gst12aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (val == "18")
+                        else if (gstRate == "18")
                         {
                             gst18aramt = gst18aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (val == "28")
+                        else if (gstRate == "28")
                         {
                             gst28aramt = gst28aramt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
@@ -279,20 +279,20 @@ namespace SelleBex.Sales
             {
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal a0 = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(vat1);
+                    decimal slabTimesRate = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(vat1);
                     // This pulls one half of the tax out of a tax-inclusive amount, using the full
                     // slab in the divisor. For example, 105 × 2.5 / 105 = 2.5 CGST, and SGST is
                     // the same. The taxable value is then 105 − 5 = 100.
-                    cgst2_5 = a0 / 105;
+                    cgst2_5 = slabTimesRate / 105;
                     taxable5 = gst5taxableamt - (cgst2_5 + cgst2_5);
 
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal a0 = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(vat1);
+                    decimal slabTimesRate = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(vat1);
                     // With tax excluded, the tax is a plain percentage of the pre-tax value. For
                     // example, 100 × 2.5 / 100 = 2.5 each for CGST and SGST.
-                    cgst2_5 = a0 / 100;
+                    cgst2_5 = slabTimesRate / 100;
 
                     taxable5 = gst5taxableamt;
                 }
@@ -300,53 +300,53 @@ namespace SelleBex.Sales
 
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal a1 = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(vat2);
+                    decimal slabTimesRate = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(vat2);
 
                     // The 12% slab inside an inclusive amount works the same way. For example, 112
                     // × 6 / 112 = 6 each, leaving a taxable value of 100.
-                    sgst6 = a1 / 112;
+                    sgst6 = slabTimesRate / 112;
                     taxable12 = gst12taxableamt - (sgst6 + sgst6);
 
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal a1 = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(vat2);
-                    sgst6 = a1 / 100;
+                    decimal slabTimesRate = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(vat2);
+                    sgst6 = slabTimesRate / 100;
                     taxable12 = gst12taxableamt;
                 }
 
 
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal a2 = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(vat3);
+                    decimal slabTimesRate = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(vat3);
                     
                     // For example, 118 × 9 / 118 = 9 each, leaving a taxable value of 100.
-                    cgst9 = a2 / 118;
+                    cgst9 = slabTimesRate / 118;
                     taxable18 = gst18taxableamt - (cgst9 + cgst9);
 
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal a2 = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(vat3);
+                    decimal slabTimesRate = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(vat3);
                    
-                    cgst9 = a2 / 100;
+                    cgst9 = slabTimesRate / 100;
                     taxable18 = gst18taxableamt;
                 }
 
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal a3 = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(vat4);
+                    decimal slabTimesRate = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(vat4);
 
                     // For example, 128 × 14 / 128 = 14 each, leaving a taxable value of 100.
-                    cgst14 = a3 / 128;
+                    cgst14 = slabTimesRate / 128;
                     taxable28 = gst28taxableamt - (cgst14 + cgst14);
 
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal a3 = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(vat4);
+                    decimal slabTimesRate = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(vat4);
                     
-                    cgst14 = a3 / 100;
+                    cgst14 = slabTimesRate / 100;
                     taxable28 = gst28taxableamt;
                 }
 
@@ -360,55 +360,55 @@ namespace SelleBex.Sales
                 // stay 0 and the taxable fields keep their earlier values.
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal a0 = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(vat1);
+                    decimal slabTimesRate = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(vat1);
                     // IGST is the whole tax, so only one share is subtracted. For example, 105 × 5
                     // / 105 = 5, leaving a taxable value of 100.
-                    igst5 = a0 / 105;
+                    igst5 = slabTimesRate / 105;
                     taxable5 = gst5taxableamt - igst5;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal a0 = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(vat1);
-                    igst5 = a0 / 100;
+                    decimal slabTimesRate = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(vat1);
+                    igst5 = slabTimesRate / 100;
                     taxable5 = gst5taxableamt;
                 }
 
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal a1 = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(vat2);
-                    igst12 = a1 / 112;
+                    decimal slabTimesRate = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(vat2);
+                    igst12 = slabTimesRate / 112;
                     taxable12 = gst12taxableamt - igst12;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal a1 = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(vat2);
-                    igst12 = a1 / 100;
+                    decimal slabTimesRate = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(vat2);
+                    igst12 = slabTimesRate / 100;
                     taxable12 = gst12taxableamt;
                 }
 
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal a2 = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(vat3);
-                    igst18 = a2 / 118;
+                    decimal slabTimesRate = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(vat3);
+                    igst18 = slabTimesRate / 118;
                     taxable18 = gst18taxableamt - igst18;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal a2 = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(vat3);
-                    igst18 = a2 / 100;
+                    decimal slabTimesRate = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(vat3);
+                    igst18 = slabTimesRate / 100;
                     taxable18 = gst18taxableamt;
                 }
 
                 if (gstmethod == "IncludeGst")
                 {
-                    decimal a3 = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(vat4);
-                    igst28 = a3 / 128;
+                    decimal slabTimesRate = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(vat4);
+                    igst28 = slabTimesRate / 128;
                     taxable28 = gst28taxableamt - igst28;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    decimal a3 = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(vat4);
-                    igst28 = a3 / 100;
+                    decimal slabTimesRate = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(vat4);
+                    igst28 = slabTimesRate / 100;
                     taxable28 = gst28taxableamt;
                 }
 
@@ -434,15 +434,15 @@ namespace SelleBex.Sales
             IGST18_txt.Text = igst18.ToString("0.00");
             IGST5_txt.Text = igst5.ToString("0.00");
 
-            // igst holds one side only, the CGST total, which equals the SGST total. igst2 holds
+            // cgstTotal holds one side only, which equals the SGST total. igstTotal holds
             // the IGST total.
-            decimal igst = cgst2_5 + sgst6 + cgst9 + cgst14;
+            decimal cgstTotal = cgst2_5 + sgst6 + cgst9 + cgst14;
 
-            decimal igst2 = igst5 + igst12 + igst18 + igst28;
+            decimal igstTotal = igst5 + igst12 + igst18 + igst28;
 
-            SGSTTot_txt.Text = igst.ToString("0.00");
-            CGSTTot_txt.Text = igst.ToString("0.00");
-            TotIgst_txt.Text = igst2.ToString("0.00");
+            SGSTTot_txt.Text = cgstTotal.ToString("0.00");
+            CGSTTot_txt.Text = cgstTotal.ToString("0.00");
+            TotIgst_txt.Text = igstTotal.ToString("0.00");
             if (TotIgst_txt.Text == "")
             {
                 TotIgst_txt.Text = "0";
@@ -450,17 +450,17 @@ namespace SelleBex.Sales
 
             if (gstmethod == "IncludeGst")
             {
-                // The net here already includes tax. Subtracting CGST, SGST (igst twice) and IGST
+                // The net here already includes tax. Subtracting CGST, SGST (cgstTotal twice) and IGST
                 // gives the taxable value after discount.
-                decimal ter = Convert.ToDecimal(netvalue) - Convert.ToDecimal(igst) - Convert.ToDecimal(igst) - Convert.ToDecimal(igst2);
-                FinalTaxable_txt.Text = ter.ToString("0.00");
+                decimal finalTaxable = Convert.ToDecimal(netvalue) - Convert.ToDecimal(cgstTotal) - Convert.ToDecimal(cgstTotal) - Convert.ToDecimal(igstTotal);
+                FinalTaxable_txt.Text = finalTaxable.ToString("0.00");
                 decimal discamt = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(Discount1_txt.Text);
             }
             else
             {
                 // With tax excluded, tax is added on top of the discounted taxable value. For
                 // example, 180 + 4.5 + 4.5 = 189.
-                decimal aftr = Convert.ToDecimal(FinalTaxable_txt.Text) + Convert.ToDecimal(igst) + Convert.ToDecimal(igst) + Convert.ToDecimal(igst2);
+                decimal aftr = Convert.ToDecimal(FinalTaxable_txt.Text) + Convert.ToDecimal(cgstTotal) + Convert.ToDecimal(cgstTotal) + Convert.ToDecimal(igstTotal);
                 SubTotal1_txt.Text = aftr.ToString("0.00");
                 NetAmount1_txt.Text = aftr.ToString("0");
 
