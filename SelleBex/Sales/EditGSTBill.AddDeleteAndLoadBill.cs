@@ -501,26 +501,26 @@ namespace SelleBex.Sales
                 {
                     // Lines are added to the grid, not replacing it, so the caller clears the grid
                     // before loading a bill.
-                    int n = SaleBill1_Grid.Rows.Add();
-                    SaleBill1_Grid.Rows[n].Cells["box"].Value = sqldr1["box"].ToString();
+                    int newRowIndex = SaleBill1_Grid.Rows.Add();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["box"].Value = sqldr1["box"].ToString();
                     SaleBill1_Grid.Columns["box"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    SaleBill1_Grid.Rows[n].Cells["shachet"].Value = sqldr1["shachet"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["shachet"].Value = sqldr1["shachet"].ToString();
                     SaleBill1_Grid.Columns["shachet"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    SaleBill1_Grid.Rows[n].Cells["ProductName"].Value = sqldr1["prodname"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["ProductName"].Value = sqldr1["prodname"].ToString();
                     string prodname = sqldr1["prodname"].ToString();
 
-                    SaleBill1_Grid.Rows[n].Cells["batchno"].Value = sqldr1["batchno"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["batchno"].Value = sqldr1["batchno"].ToString();
                     SaleBill1_Grid.Columns["batchno"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    SaleBill1_Grid.Rows[n].Cells["id"].Value = sqldr1["id"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["id"].Value = sqldr1["id"].ToString();
                     SaleBill1_Grid.Columns["id"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    SaleBill1_Grid.Rows[n].Cells["barcode"].Value = sqldr1["barcode"].ToString();
-                    SaleBill1_Grid.Rows[n].Cells["BatchID"].Value = sqldr1["stockid"].ToString();
-                    SaleBill1_Grid.Rows[n].Cells["ExpDt"].Value = sqldr1["expdt"].ToString();
-                    SaleBill1_Grid.Rows[n].Cells["purprice"].Value = sqldr1["purprice"].ToString();
-                    SaleBill1_Grid.Rows[n].Cells["discountamt"].Value = sqldr1["curdisamnt"].ToString();
-                    SaleBill1_Grid.Rows[n].Cells["Discountperc"].Value = sqldr1["curdis"].ToString();
-                    SaleBill1_Grid.Rows[n].Cells["igstperc"].Value = sqldr1["igstperc"].ToString();
-                    SaleBill1_Grid.Rows[n].Cells["igstamount"].Value = sqldr1["igstamount"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["barcode"].Value = sqldr1["barcode"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["BatchID"].Value = sqldr1["stockid"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["ExpDt"].Value = sqldr1["expdt"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["purprice"].Value = sqldr1["purprice"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["discountamt"].Value = sqldr1["curdisamnt"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["Discountperc"].Value = sqldr1["curdis"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["igstperc"].Value = sqldr1["igstperc"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["igstamount"].Value = sqldr1["igstamount"].ToString();
 
 
                     string mrp = sqldr1["mrp"].ToString();
@@ -528,25 +528,25 @@ namespace SelleBex.Sales
                     {
                         mrp = "0";
                     }
-                    SaleBill1_Grid.Rows[n].Cells["mrprate"].Value = mrp;
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["mrprate"].Value = mrp;
                     string uprice = sqldr1["unitprc"].ToString();
                     if (uprice == "")
                     {
                         uprice = "0";
                     }
-                    SaleBill1_Grid.Rows[n].Cells["Price"].Value = uprice;
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["Price"].Value = uprice;
                     SaleBill1_Grid.Columns["Price"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                     string qty = sqldr1["qty"].ToString();
                     if (qty == "")
                     {
                         qty = "0";
                     }
-                    SaleBill1_Grid.Rows[n].Cells["Qty"].Value = qty;
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["Qty"].Value = qty;
                     SaleBill1_Grid.Columns["Qty"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 
                     // The line total is quantity times unit price, for example 2 × 45.50 = 91.00.
                     Decimal total = (Convert.ToDecimal(qty) * Convert.ToDecimal(uprice));
-                    SaleBill1_Grid.Rows[n].Cells["Total"].Value = total.ToString("0.00");
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["Total"].Value = total.ToString("0.00");
 
                     string curdis = sqldr1["curdis"].ToString();
 
@@ -554,7 +554,7 @@ namespace SelleBex.Sales
                     {
                         curdis = "0";
                     }
-                    SaleBill1_Grid.Rows[n].Cells["curdis"].Value = curdis;
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["curdis"].Value = curdis;
                     SaleBill1_Grid.Columns["curdis"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 
                     string amount = sqldr1["amount"].ToString();
@@ -564,7 +564,7 @@ namespace SelleBex.Sales
                     }
                     // Amount and taxable are shown straight from the table, so the zero defaults
                     // computed just above are not what the grid receives.
-                    SaleBill1_Grid.Rows[n].Cells["Amount"].Value = sqldr1["amount"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["Amount"].Value = sqldr1["amount"].ToString();
                     SaleBill1_Grid.Columns["Amount"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 
                     string cgstprc = sqldr1["cgstperc"].ToString();
@@ -572,38 +572,38 @@ namespace SelleBex.Sales
                     {
                         cgstprc = "0";
                     }
-                    SaleBill1_Grid.Rows[n].Cells["cgstperc"].Value = cgstprc;
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["cgstperc"].Value = cgstprc;
                     string sgstprc = sqldr1["sgstperc"].ToString();
                     if (sgstprc == "")
                     {
                         sgstprc = "0";
                     }
-                    SaleBill1_Grid.Rows[n].Cells["sgstperc"].Value = sgstprc;
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["sgstperc"].Value = sgstprc;
                     string cgstamt = sqldr1["cgstamount"].ToString();
                     if (cgstamt == "")
                     {
                         cgstamt = "0";
                     }
-                    SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = cgstamt;
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["cgstamount"].Value = cgstamt;
                     string sgstamt = sqldr1["sgstamount"].ToString();
                     if (sgstamt == "")
                     {
                         sgstamt = "0";
                     }
-                    SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = sgstamt;
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["sgstamount"].Value = sgstamt;
 
                     string cessprc = sqldr1["cessperc"].ToString();
                     if (cessprc == "")
                     {
                         cessprc = "0";
                     }
-                    SaleBill1_Grid.Rows[n].Cells["cessperc"].Value = cessprc;
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["cessperc"].Value = cessprc;
                     string cessamt = sqldr1["cessamount"].ToString();
                     if (cessamt == "")
                     {
                         cessamt = "0";
                     }
-                    SaleBill1_Grid.Rows[n].Cells["cessamount"].Value = cessamt;
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["cessamount"].Value = cessamt;
 
 
                     string taxable = sqldr1["taxable"].ToString();
@@ -611,12 +611,12 @@ namespace SelleBex.Sales
                     {
                         taxable = "0";
                     }
-                    SaleBill1_Grid.Rows[n].Cells["taxable"].Value = sqldr1["taxable"].ToString();
-                    SaleBill1_Grid.Rows[n].Cells["purprice"].Value = sqldr1["purprice"].ToString();
-                    SaleBill1_Grid.Rows[n].Cells["hsn"].Value = sqldr1["hsn"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["taxable"].Value = sqldr1["taxable"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["purprice"].Value = sqldr1["purprice"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["hsn"].Value = sqldr1["hsn"].ToString();
                     // salesid gets the same id as the id cell, and its presence is how deleting a
                     // row tells a saved line from a new one.
-                    SaleBill1_Grid.Rows[n].Cells["salesid"].Value = sqldr1["id"].ToString();
+                    SaleBill1_Grid.Rows[newRowIndex].Cells["salesid"].Value = sqldr1["id"].ToString();
 
                 }
 
@@ -629,10 +629,10 @@ namespace SelleBex.Sales
                 SqlDataReader sqldr11 = cmd11.ExecuteReader();
                 while (sqldr11.Read())
                 {
-                    int n = guna2DataGridView2.Rows.Add();
-                    guna2DataGridView2.Rows[n].Cells[0].Value = sqldr11["Paytype"].ToString();
-                    guna2DataGridView2.Rows[n].Cells[1].Value = sqldr11["Amount"].ToString();
-                    guna2DataGridView2.Rows[n].Cells[2].Value = sqldr11["id"].ToString();
+                    int newRowIndex = guna2DataGridView2.Rows.Add();
+                    guna2DataGridView2.Rows[newRowIndex].Cells[0].Value = sqldr11["Paytype"].ToString();
+                    guna2DataGridView2.Rows[newRowIndex].Cells[1].Value = sqldr11["Amount"].ToString();
+                    guna2DataGridView2.Rows[newRowIndex].Cells[2].Value = sqldr11["id"].ToString();
                 }
                 if(PayType_combo.Text=="Others")
                 {
