@@ -72,87 +72,87 @@ namespace SelleBex.Sales
             }
             if (shopname != "")
             {
-                System.Drawing.Font sqlFont = new System.Drawing.Font("Cambria", 14, System.Drawing.FontStyle.Bold);
-                float width = e.Graphics.MeasureString(shopname, sqlFont).Width;
+                System.Drawing.Font shopNameFont = new System.Drawing.Font("Cambria", 14, System.Drawing.FontStyle.Bold);
+                float shopNameWidth = e.Graphics.MeasureString(shopname, shopNameFont).Width;
                 // Centres the text on the page. For example, a page width of 600 and a text width
                 // of 200 give x = 200.
-                float x = (e.PageBounds.Width - width) / 2;
-                int x1 = Convert.ToInt16(x);
+                float shopNameLeft = (e.PageBounds.Width - shopNameWidth) / 2;
+                int shopNameX = Convert.ToInt16(shopNameLeft);
                 // yoriginal is advanced inside the call. Each header line that prints pushes the
                 // next one down, and a line left blank takes no space.
-                e.Graphics.DrawString(shopname, new System.Drawing.Font("Cambria", 14, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(x1, yoriginal = yoriginal + 23));
+                e.Graphics.DrawString(shopname, new System.Drawing.Font("Cambria", 14, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(shopNameX, yoriginal = yoriginal + 23));
             }
 
             // Door number and address are joined with a comma only when both are present. If only
             // one is present, it prints alone on the same 22-step line.
             if (doorno != "" && address != "")
             {
-                System.Drawing.Font sqlFont11= new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
-                float width1 = e.Graphics.MeasureString(doorno + ", " + address, sqlFont11).Width;
-                float addressLeft = (e.PageBounds.Width - width1) / 2;
+                System.Drawing.Font addressFont= new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
+                float addressWidth = e.Graphics.MeasureString(doorno + ", " + address, addressFont).Width;
+                float addressLeft = (e.PageBounds.Width - addressWidth) / 2;
                 int addressX = Convert.ToInt16(addressLeft);
                 e.Graphics.DrawString(doorno + ", " + address, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(addressX, yoriginal = yoriginal + 22));
 
             }
             else if (doorno != "" && address == "")
             {
-                System.Drawing.Font sqlFont1 = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
-                float width2 = e.Graphics.MeasureString(doorno, sqlFont1).Width;
-                float addressLeft = (e.PageBounds.Width - width2) / 2;
+                System.Drawing.Font addressFont = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
+                float addressWidth = e.Graphics.MeasureString(doorno, addressFont).Width;
+                float addressLeft = (e.PageBounds.Width - addressWidth) / 2;
                 int addressX = Convert.ToInt16(addressLeft);
                 e.Graphics.DrawString(doorno, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(addressX, yoriginal = yoriginal + 22));
             }
             else if (doorno == "" && address != "")
             {
-                System.Drawing.Font sqlFont2 = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
-                float width3 = e.Graphics.MeasureString(address, sqlFont2).Width;
-                float addressLeft = (e.PageBounds.Width - width3) / 2;
+                System.Drawing.Font addressFont = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
+                float addressWidth = e.Graphics.MeasureString(address, addressFont).Width;
+                float addressLeft = (e.PageBounds.Width - addressWidth) / 2;
                 int addressX = Convert.ToInt16(addressLeft);
                 e.Graphics.DrawString(address, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(addressX, yoriginal = yoriginal + 22));
 
             }
             if (area2 != "")
             {
-                System.Drawing.Font sqlFont3 = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
-                float width4 = e.Graphics.MeasureString(area2, sqlFont3).Width;
-                float x8 = (e.PageBounds.Width - width4) / 2;
-                int x9 = Convert.ToInt16(x8);
-                e.Graphics.DrawString(area2, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(x9, yoriginal = yoriginal + 11));
+                System.Drawing.Font headerFont = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
+                float headerWidth = e.Graphics.MeasureString(area2, headerFont).Width;
+                float headerLeft = (e.PageBounds.Width - headerWidth) / 2;
+                int headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString(area2, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(headerX, yoriginal = yoriginal + 11));
             }
             if (place != "")
             {
-                System.Drawing.Font sqlFont4 = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
-                float width5 = e.Graphics.MeasureString(place, sqlFont4).Width;
-                float x10 = (e.PageBounds.Width - width5) / 2;
-                int x11 = Convert.ToInt16(x10);
-                e.Graphics.DrawString(place, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(x11, yoriginal = yoriginal + 11));
+                System.Drawing.Font headerFont = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
+                float headerWidth = e.Graphics.MeasureString(place, headerFont).Width;
+                float headerLeft = (e.PageBounds.Width - headerWidth) / 2;
+                int headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString(place, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(headerX, yoriginal = yoriginal + 11));
             }
             if (shopcontact != "")
             {
-                System.Drawing.Font sqlFont5 = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
-                float width6 = e.Graphics.MeasureString("Contact :" + shopcontact, sqlFont5).Width;
-                float x12 = (e.PageBounds.Width - width6) / 2;
-                int x13 = Convert.ToInt16(x12);
-                e.Graphics.DrawString("Contact :" + shopcontact, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(x13, yoriginal = yoriginal + 11));
+                System.Drawing.Font headerFont = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
+                float headerWidth = e.Graphics.MeasureString("Contact :" + shopcontact, headerFont).Width;
+                float headerLeft = (e.PageBounds.Width - headerWidth) / 2;
+                int headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString("Contact :" + shopcontact, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(headerX, yoriginal = yoriginal + 11));
 
             }
             // A GSTIN of "0" is treated the same as an empty one and is not printed.
             if (gstno != "" && gstno != "0")
             {
-                System.Drawing.Font sqlFont6 = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
-                float width7 = e.Graphics.MeasureString("GSTIN : " + gstno, sqlFont6).Width;
-                float x14 = (e.PageBounds.Width - width7) / 2;
-                int x15 = Convert.ToInt16(x14);
-                e.Graphics.DrawString("GSTIN : " + gstno, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(x15, yoriginal = yoriginal + 11));
+                System.Drawing.Font headerFont = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
+                float headerWidth = e.Graphics.MeasureString("GSTIN : " + gstno, headerFont).Width;
+                float headerLeft = (e.PageBounds.Width - headerWidth) / 2;
+                int headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString("GSTIN : " + gstno, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(headerX, yoriginal = yoriginal + 11));
             }
             // A licence number of "0" is likewise skipped.
             if (licenseno != "" && licenseno != "0")
             {
-                System.Drawing.Font sqlFont7 = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
-                float width8 = e.Graphics.MeasureString(licenseno, sqlFont7).Width;
-                float x16 = (e.PageBounds.Width - width8) / 2;
-                int x17 = Convert.ToInt16(x16);
-                e.Graphics.DrawString(licenseno, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(x17, yoriginal = yoriginal + 11));
+                System.Drawing.Font headerFont = new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold);
+                float headerWidth = e.Graphics.MeasureString(licenseno, headerFont).Width;
+                float headerLeft = (e.PageBounds.Width - headerWidth) / 2;
+                int headerX = Convert.ToInt16(headerLeft);
+                e.Graphics.DrawString(licenseno, new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(headerX, yoriginal = yoriginal + 11));
             }
             // The party block and the invoice block use fixed positions, independent of how many
             // header lines printed above them.
