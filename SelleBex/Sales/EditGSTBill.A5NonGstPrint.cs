@@ -46,18 +46,18 @@ namespace SelleBex.Sales
             if (area2E != "")
             {
                 Font Font3 = new Font("Calibri", 10, FontStyle.Bold);
-                float area2E1 = e.Graphics.MeasureString(area2E, Font3).Width;
-                float ar2 = (e.PageSettings.PrintableArea.Width - area2E1) / 2;
-                int arr2 = Convert.ToInt16(ar2);
-                e.Graphics.DrawString(area2E, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(arr2, y += 16));
+                float areaWidth = e.Graphics.MeasureString(area2E, Font3).Width;
+                float areaLeft = (e.PageSettings.PrintableArea.Width - areaWidth) / 2;
+                int areaX = Convert.ToInt16(areaLeft);
+                e.Graphics.DrawString(area2E, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(areaX, y += 16));
             }
             if (placeE != "")
             {
                 Font Font3 = new Font("Calibri", 10, FontStyle.Bold);
                 float placeWidth = e.Graphics.MeasureString(placeE, Font3).Width;
-                float ar1 = (e.PageSettings.PrintableArea.Width - placeWidth) / 2;
-                int arr1 = Convert.ToInt16(ar1);
-                e.Graphics.DrawString(placeE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(arr1, y += 16));
+                float placeLeft = (e.PageSettings.PrintableArea.Width - placeWidth) / 2;
+                int placeX = Convert.ToInt16(placeLeft);
+                e.Graphics.DrawString(placeE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(placeX, y += 16));
             }
             if (shopcontactE != "")
             {
