@@ -76,37 +76,37 @@ namespace SelleBex.Sales
                     Font doornoaddressf = new Font("Cambria", 7, FontStyle.Bold);
                     float doorwidth = e.Graphics.MeasureString(doorno + ", " + address, doornoaddressf).Width;
                     var doorlocation = (e.PageBounds.Width - doorwidth) / 2;
-                    Int16 doorno1 = Convert.ToInt16(doorlocation);
+                    Int16 doorAddressX = Convert.ToInt16(doorlocation);
 
                     e.Graphics.DrawString(doorno + ", " + address, new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(doorno1,y += 22));
+                    Brushes.Black, new Point(doorAddressX,y += 22));
                 }
                 else if (doorno != "" && address == "")
                 {
                     Font donof = new Font("Cambria", 7, FontStyle.Bold);
                     float dnowidth = e.Graphics.MeasureString(doorno, donof).Width;
                     var dnolocation = (e.PageBounds.Width - dnowidth) / 2;
-                    Int16 dno1 = Convert.ToInt16(dnolocation);
+                    Int16 doornoX = Convert.ToInt16(dnolocation);
                     e.Graphics.DrawString(doorno, new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(dno1,y += 22));
+                    Brushes.Black, new Point(doornoX,y += 22));
                 }
                 else if (doorno == "" && address != "")
                 {
                     Font addressf = new Font("Cambria", 7, FontStyle.Bold);
                     float addwidth = e.Graphics.MeasureString(address, addressf).Width;
                     var addlocation = (e.PageBounds.Width - addwidth) / 2;
-                    Int16 add1 = Convert.ToInt16(addlocation);
+                    Int16 addressX = Convert.ToInt16(addlocation);
                     e.Graphics.DrawString(address, new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(add1,y += 22));
+                    Brushes.Black, new Point(addressX,y += 22));
                 }
                 if (area2 != "")
                 {
                     Font Areaf = new Font("Cambria", 7, FontStyle.Bold);
                     float Areawidth = e.Graphics.MeasureString(area2, Areaf).Width;
                     var area2location = (e.PageBounds.Width - Areawidth) / 2;
-                    Int16 area22 = Convert.ToInt16(area2location);
+                    Int16 areaX = Convert.ToInt16(area2location);
                     e.Graphics.DrawString(area2, new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(area22,y += 11));
+                    Brushes.Black, new Point(areaX,y += 11));
                 }
                 if (place != "")
                 {
@@ -114,9 +114,9 @@ namespace SelleBex.Sales
                     float Placewidth = e.Graphics.MeasureString(place, Placef).Width;
                     var Placelocation = (e.PageBounds.Width - Placewidth) / 2;
 
-                    Int16 place1 = Convert.ToInt16(Placelocation);
+                    Int16 placeX = Convert.ToInt16(Placelocation);
                     e.Graphics.DrawString(place, new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(place1,y += 11));
+                    Brushes.Black, new Point(placeX,y += 11));
                 }
                 if (shopcontact != "")
                 {
@@ -124,19 +124,19 @@ namespace SelleBex.Sales
                     float shopcontactwidth = e.Graphics.MeasureString("Contact :" + shopcontact, shopcontactf).Width;
                     var shoplocation = (e.PageBounds.Width - shopcontactwidth) / 2;
 
-                    Int16 shopcontactxx = Convert.ToInt16(shoplocation);
+                    Int16 contactX = Convert.ToInt16(shoplocation);
                     e.Graphics.DrawString("Contact :" + shopcontact, new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(shopcontactxx,y += 11));
+                    Brushes.Black, new Point(contactX,y += 11));
                 }
                 if (gstno != "" && gstno != "0")
                 {
                     Font gstnof = new Font("Cambria", 7, FontStyle.Bold);
                     float gstnowidth = e.Graphics.MeasureString("GSTIN : " + gstno, gstnof).Width;
                     var gstnolocation = (e.PageBounds.Width - gstnowidth) / 2;
-                    Int16 gstno1 = Convert.ToInt16(gstnolocation);
+                    Int16 gstnoX = Convert.ToInt16(gstnolocation);
 
                     e.Graphics.DrawString("GSTIN : " + gstno, new Font("Cambria", 7, FontStyle.Bold),
-                    Brushes.Black, new Point(gstno1,y += 11));
+                    Brushes.Black, new Point(gstnoX,y += 11));
                 }
                 if(licenseno != "" && licenseno != "0")
                 {
