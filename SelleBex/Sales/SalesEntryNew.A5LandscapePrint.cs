@@ -11,7 +11,7 @@ namespace SelleBex.Sales
     public partial class SalesEntryNew : Form
     {
         /// <summary>
-        /// Draws one page of the landscape half-page invoice. The fields i (grid row), o (serial
+        /// Draws one page of the landscape half-page invoice. The fields i (grid row), rowSerial (serial
         /// number) and pageno carry state between calls, so each call resumes the item list where
         /// the previous page stopped. The header, totals, tax summary, bank details, QR code and
         /// amount in words are drawn again on every page.
@@ -562,7 +562,7 @@ namespace SelleBex.Sales
                 if (top > 330)
                 {
                     // HasMorePages makes the print engine call this handler again. The early
-                    // return skips the reset at the end, so i, o and pageno keep their values for
+                    // return skips the reset at the end, so i, rowSerial and pageno keep their values for
                     // the next page.
                     e.HasMorePages = true;
                     top = 155;
@@ -573,9 +573,9 @@ namespace SelleBex.Sales
                 }
 
                 var datasnofst = SaleBill1_Grid.Rows[i].Cells[0].FormattedValue.ToString();
-                // The serial number comes from the field o, which keeps counting across pages
+                // The serial number comes from the field rowSerial, which keeps counting across pages
                 // rather than restarting at 1.
-                e.Graphics.DrawString(o.ToString(), new Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(10, top));
+                e.Graphics.DrawString(rowSerial.ToString(), new Font("Calibri", 7, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(10, top));
 
                 string productnameofst = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 int productnam_len = productnameofst.Length;
@@ -631,14 +631,14 @@ namespace SelleBex.Sales
                 top = top + 20;
 
                 i++;
-                o++;
+                rowSerial++;
             }
 
             // Runs only after the last row is printed. It resets the paging state so the next
             // print job starts from row 0, page 0 and serial 1.
             i = 0;
             pageno = 0;
-            o = 1;
+            rowSerial = 1;
         }
     }
 

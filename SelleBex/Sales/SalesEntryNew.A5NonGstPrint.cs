@@ -222,9 +222,9 @@ namespace SelleBex.Sales
 
             int ReduheadCount = 255;
 
-            // m and serials are fields, so the row position survives between PrintPage calls; each
+            // printRow and serials are fields, so the row position survives between PrintPage calls; each
             // page resumes from the first row not yet printed.
-            while (m < SaleBill1_Grid.Rows.Count)
+            while (printRow < SaleBill1_Grid.Rows.Count)
             {
                 // A page holds rows from y = 255 up to 510. When the next row would start past
                 // that line, the handler asks for another page and returns. The header and totals
@@ -236,8 +236,8 @@ namespace SelleBex.Sales
                     return;
                 }
 
-                string pname = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
-                string itemnme = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
+                string pname = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
+                string itemnme = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
 
                 string hsncode = "";
                 string wsql = "select * from Item_tbl where name=@name  ";
@@ -247,9 +247,9 @@ namespace SelleBex.Sales
                 if (sdr1.Read()) { hsncode = sdr1["hsn"].ToString(); }
 
 
-                string qty1 = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
-                string price1 = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
-                string totl1 = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                string qty1 = SaleBill1_Grid.Rows[printRow].Cells["Qty"].FormattedValue.ToString();
+                string price1 = SaleBill1_Grid.Rows[printRow].Cells["Price"].FormattedValue.ToString();
+                string totl1 = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
                 string disc1 = "0";
 
                 e.Graphics.DrawString(serials.ToString(), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(20, ReduheadCount));
@@ -272,11 +272,11 @@ namespace SelleBex.Sales
                 // Names that wrap to more lines than this allows will overlap the next row.
                 if (choc1 > 70) { ReduheadCount += 30; }
                 else if (choc1 > 50) { ReduheadCount += 20; }
-                ReduheadCount += 15; m++; serials++;
+                ReduheadCount += 15; printRow++; serials++;
             }
-            // This is only reached once every row has been printed. Resetting m and serials here
+            // This is only reached once every row has been printed. Resetting printRow and serials here
             // lets the next print or preview start again at row 0 with serial 1.
-            m = 0; serials = 1;
+            printRow = 0; serials = 1;
         }
 
         public static string ConvertNumbertoWords(int number)

@@ -12,7 +12,7 @@ namespace SelleBex.Sales
 
     /// <summary>
     /// Print handler for one page. Every call redraws the whole header and footer, then prints grid
-    /// rows starting at the field m. Rows carry across pages through m and e.HasMorePages.
+    /// rows starting at the field printRow. Rows carry across pages through printRow and e.HasMorePages.
     /// </summary>
     private void A5Print_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
     {
@@ -310,12 +310,12 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString(IGST28_txt.Text.ToString(), new System.Drawing.Font("Cambria", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(170, 760));
             }
             int ycoord1 = 255;
-            // m is a field rather than a local, so its value survives between PrintPage calls.
+            // printRow is a field rather than a local, so its value survives between PrintPage calls.
             // Each new page resumes at the first row the previous page did not print.
-            while (m < SaleBill1_Grid.Rows.Count)
+            while (printRow < SaleBill1_Grid.Rows.Count)
             {
                 // Rows start at y = 255. Once y passes 620, the page ends before the current row
-                // is drawn. m is not advanced here, so that same row becomes the first row on the
+                // is drawn. printRow is not advanced here, so that same row becomes the first row on the
                 // next page.
                 if (ycoord1 > 620)
                 {
@@ -326,8 +326,8 @@ namespace SelleBex.Sales
                 }
                 // The product name is used both for the HSN lookup and for printing. If no item
                 // row matches, the HSN column stays blank.
-                string ar = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
-                string productname = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
+                string ar = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
+                string productname = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
                 string hsn = "";
                 string ss2 = "select * from Item_tbl where name=@name  ";
                 SqlCommand cmd6 = new SqlCommand(ss2, DataBase.con);
@@ -338,14 +338,14 @@ namespace SelleBex.Sales
                     hsn = read9["hsn"].ToString();
                 }
                 read9.Close();
-                string pqty = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
-                string price = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
-                string amount = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                string pqty = SaleBill1_Grid.Rows[printRow].Cells["Qty"].FormattedValue.ToString();
+                string price = SaleBill1_Grid.Rows[printRow].Cells["Price"].FormattedValue.ToString();
+                string amount = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
                 string discpresnt = "0";
                 // The column drawn at x = 430 takes its value from the Discountperc cell.
-                string gstprint = SaleBill1_Grid.Rows[m].Cells["Discountperc"].FormattedValue.ToString();
-                string sgstperc = SaleBill1_Grid.Rows[m].Cells["sgstperc"].FormattedValue.ToString();
-                string amount1 = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                string gstprint = SaleBill1_Grid.Rows[printRow].Cells["Discountperc"].FormattedValue.ToString();
+                string sgstperc = SaleBill1_Grid.Rows[printRow].Cells["sgstperc"].FormattedValue.ToString();
+                string amount1 = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
                 RectangleF rect1 = new RectangleF(10, 10, 200, 30);
                 e.Graphics.DrawString(i.ToString(), new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, ycoord1));
                 int strlen = productname.Length;
@@ -381,13 +381,13 @@ namespace SelleBex.Sales
                 // This is the base row pitch. It applies on top of any extra height added for long
                 // names.
                 ycoord1 = ycoord1 + 25;
-                m++;
+                printRow++;
                 i++;
             }
             // Resetting after the last row means the next print job starts again from row 0 on
             // page 1.
             pgno = 1;
-            m = 0;
+            printRow = 0;
             i = 1;
         }
         catch (Exception ex)

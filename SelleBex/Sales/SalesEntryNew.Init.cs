@@ -36,8 +36,8 @@ namespace SelleBex.Sales
         private decimal pointsettingamount = 0;
         private System.Drawing.StringFormat format = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.DirectionRightToLeft);
         private int i = 0;
-        private int m = 0;
-        private int o = 1;
+        private int printRow = 0;
+        private int rowSerial = 1;
         private int pgno = 1;
         private int serials = 1;
         private int pageno = 0;

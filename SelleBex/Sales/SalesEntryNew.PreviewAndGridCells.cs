@@ -22,15 +22,15 @@ namespace SelleBex.Sales
         private void printPreviewDialog1_Load(object sender, EventArgs e)
         {
             int i = 0;
-            z = 240;
+            paperHeight = 240;
             while (i < SaleBill1_Grid.Rows.Count)
             {
                 i++;
-                z = z + 30;
+                paperHeight = paperHeight + 30;
             }
 
-            z = z + 300;
-            PaperSize ps = new PaperSize("First custom size", 800, z);
+            paperHeight = paperHeight + 300;
+            PaperSize ps = new PaperSize("First custom size", 800, paperHeight);
 
 
             // Set on the default page settings so every printed page takes this size.

@@ -71,7 +71,7 @@ namespace SelleBex.Sales
         /// is missing.
         /// </summary>
         private Image logoimg;
-        int z;
+        int paperHeight;
         /// <summary>
         /// This is a double, while the running totals above are decimal. Moving a value between the
         /// two needs an explicit cast, and sums kept as double are not exact in decimal fractions.
