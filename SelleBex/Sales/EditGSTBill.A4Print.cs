@@ -676,11 +676,11 @@ namespace SelleBex.Sales
 
 
             // Rows are printed only after the header, customer box, column grid, totals, QR code
-            // and footer have been drawn, so every page repeats all of them. The row index m, the
+            // and footer have been drawn, so every page repeats all of them. The row index printRow, the
             // page number pg and serialno1 are fields, not locals, so they keep their values from
             // one PrintPage call to the next and each new page continues from the first row not
             // yet printed.
-            while (m < SaleBill1_Grid.Rows.Count)
+            while (printRow < SaleBill1_Grid.Rows.Count)
             {
 
                 // The item grid's column lines and bottom rule end at y 800. A row that would
@@ -704,17 +704,17 @@ namespace SelleBex.Sales
 
 
 
-                string productname = SaleBill1_Grid.Rows[m].Cells[0].FormattedValue.ToString();
-                string qty = SaleBill1_Grid.Rows[m].Cells[1].FormattedValue.ToString();
-                string taxable = SaleBill1_Grid.Rows[m].Cells[2].FormattedValue.ToString();
-                string tax = SaleBill1_Grid.Rows[m].Cells[16].FormattedValue.ToString();
-                string price = SaleBill1_Grid.Rows[m].Cells[7].FormattedValue.ToString();
-                string amt = SaleBill1_Grid.Rows[m].Cells[2].FormattedValue.ToString();
+                string productname = SaleBill1_Grid.Rows[printRow].Cells[0].FormattedValue.ToString();
+                string qty = SaleBill1_Grid.Rows[printRow].Cells[1].FormattedValue.ToString();
+                string taxable = SaleBill1_Grid.Rows[printRow].Cells[2].FormattedValue.ToString();
+                string tax = SaleBill1_Grid.Rows[printRow].Cells[16].FormattedValue.ToString();
+                string price = SaleBill1_Grid.Rows[printRow].Cells[7].FormattedValue.ToString();
+                string amt = SaleBill1_Grid.Rows[printRow].Cells[2].FormattedValue.ToString();
 
-                string hsn1 = SaleBill1_Grid.Rows[m].Cells[13].FormattedValue.ToString();
-                string tax1 = SaleBill1_Grid.Rows[m].Cells[5].FormattedValue.ToString();
-                string tax2 = SaleBill1_Grid.Rows[m].Cells[15].FormattedValue.ToString();
-                string tax3 = SaleBill1_Grid.Rows[m].Cells[13].FormattedValue.ToString();
+                string hsn1 = SaleBill1_Grid.Rows[printRow].Cells[13].FormattedValue.ToString();
+                string tax1 = SaleBill1_Grid.Rows[printRow].Cells[5].FormattedValue.ToString();
+                string tax2 = SaleBill1_Grid.Rows[printRow].Cells[15].FormattedValue.ToString();
+                string tax3 = SaleBill1_Grid.Rows[printRow].Cells[13].FormattedValue.ToString();
                
                 string tax4 = "0";
                 decimal igst;
@@ -724,27 +724,27 @@ namespace SelleBex.Sales
                 // prints as 18 and 2.5 prints as 5.
                 if (IGST_Check.Checked)
                 {
-                    igst = Convert.ToDecimal(SaleBill1_Grid.Rows[m].Cells[20].FormattedValue.ToString());
+                    igst = Convert.ToDecimal(SaleBill1_Grid.Rows[printRow].Cells[20].FormattedValue.ToString());
                 }
                 else
                 {
-                    tax4 = SaleBill1_Grid.Rows[m].Cells[11].FormattedValue.ToString();
+                    tax4 = SaleBill1_Grid.Rows[printRow].Cells[11].FormattedValue.ToString();
                     igst = (Convert.ToDecimal(tax4) * 2);
 
                 }
 
-                string tax5 = SaleBill1_Grid.Rows[m].Cells[8].FormattedValue.ToString();
-                string tax6 = SaleBill1_Grid.Rows[m].Cells[9].FormattedValue.ToString();
-                string Qtyin = SaleBill1_Grid.Rows[m].Cells[6].FormattedValue.ToString();
-                string Igst = SaleBill1_Grid.Rows[m].Cells[20].FormattedValue.ToString();
-                string Cess = SaleBill1_Grid.Rows[m].Cells[21].FormattedValue.ToString();
-                string taxAmount = SaleBill1_Grid.Rows[m].Cells[13].FormattedValue.ToString();
-                string amt1 = SaleBill1_Grid.Rows[m].Cells[6].FormattedValue.ToString();
+                string tax5 = SaleBill1_Grid.Rows[printRow].Cells[8].FormattedValue.ToString();
+                string tax6 = SaleBill1_Grid.Rows[printRow].Cells[9].FormattedValue.ToString();
+                string Qtyin = SaleBill1_Grid.Rows[printRow].Cells[6].FormattedValue.ToString();
+                string Igst = SaleBill1_Grid.Rows[printRow].Cells[20].FormattedValue.ToString();
+                string Cess = SaleBill1_Grid.Rows[printRow].Cells[21].FormattedValue.ToString();
+                string taxAmount = SaleBill1_Grid.Rows[printRow].Cells[13].FormattedValue.ToString();
+                string amt1 = SaleBill1_Grid.Rows[printRow].Cells[6].FormattedValue.ToString();
                 
 
                 RectangleF ContactRect = new RectangleF(10, 10, 200, 30);
                 e.Graphics.DrawString((serialno1).ToString(), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, new Point(27, yPos));
-                string productname1 = SaleBill1_Grid.Rows[m].Cells[0].FormattedValue.ToString();
+                string productname1 = SaleBill1_Grid.Rows[printRow].Cells[0].FormattedValue.ToString();
                 int productlen = productname1.Length;
                 //Special Case for Splitting words
 
@@ -818,7 +818,7 @@ namespace SelleBex.Sales
 
 
 
-                m = m + 1;
+                printRow = printRow + 1;
                 serialno1 = serialno1 + 1;
 
 
@@ -829,7 +829,7 @@ namespace SelleBex.Sales
             // This runs only after the last row has been printed. Resetting the counters here
             // makes the next print job start at row 0, serial 1 and page 1. A job that stops
             // before reaching this point leaves them where they were.
-            m = 0;
+            printRow = 0;
             pg = 1;
             serialno1 = 1;
 

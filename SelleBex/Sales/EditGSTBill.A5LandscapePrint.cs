@@ -18,7 +18,7 @@ namespace SelleBex.Sales
 
         #region A5 Landscape Printing
         /// <summary>
-        /// PrintPage handler for one A5 landscape page. Class fields i, o and pageno carry the next
+        /// PrintPage handler for one A5 landscape page. Class fields i, rowSerial and pageno carry the next
         /// grid row, the printed serial number and the page counter between calls, so a multi-page
         /// bill resumes where the last page stopped.
         /// </summary>
@@ -570,7 +570,7 @@ namespace SelleBex.Sales
                 //of the printing area...
                 if (print_height > 330)
                 {
-                    // Returning here leaves i, o and pageno as they are so the next PrintPage call
+                    // Returning here leaves i, rowSerial and pageno as they are so the next PrintPage call
                     // continues from this row. Everything above the loop, including header,
                     // totals, tax table and QR code, has already been drawn, so it repeats on
                     // every page.
@@ -586,9 +586,9 @@ namespace SelleBex.Sales
 
                 string fname = this.SaleBill1_Grid.Rows[i].Cells[0].FormattedValue.ToString();
 
-                // The serial number comes from the field o, which keeps counting across pages. The
+                // The serial number comes from the field rowSerial, which keeps counting across pages. The
                 // local srnumbers is incremented but never printed.
-                e.Graphics.DrawString(o + "", new Font("Calibri", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(10, print_height));
+                e.Graphics.DrawString(rowSerial + "", new Font("Calibri", 7, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(10, print_height));
                 string productName = this.SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 
                 int length = productName.Length;
@@ -650,7 +650,7 @@ namespace SelleBex.Sales
 
                 srnumbers++;
                 i++;
-                o++;
+                rowSerial++;
             }
             // Reached only when every row has printed. Resetting the shared fields here lets the
             // next print or preview start again at row 0, serial 1 and page 0; if this reset were
@@ -659,7 +659,7 @@ namespace SelleBex.Sales
             i = 0;
             pageno = 0;
             print_height = 208;
-            o = 1;
+            rowSerial = 1;
         }
         #endregion
 

@@ -11,7 +11,7 @@ namespace SelleBex.Sales
     {
         /// <summary>
         /// PrintPage handler for one A5 page. Header, party details, totals and balances are
-        /// redrawn on every page; only the item rows continue across pages, driven by the fields m
+        /// redrawn on every page; only the item rows continue across pages, driven by the fields printRow
         /// and serials.
         /// </summary>
         private void A5NonGstPrint_PrintPage(object sender, PrintPageEventArgs e)
@@ -246,12 +246,12 @@ namespace SelleBex.Sales
 
 
             int height = 255;
-            // m is a field, not a local, so the row index survives between PrintPage calls. Each
+            // printRow is a field, not a local, so the row index survives between PrintPage calls. Each
             // new page resumes at the first row not yet printed.
-            while (m < SaleBill1_Grid.Rows.Count)
+            while (printRow < SaleBill1_Grid.Rows.Count)
             {
                 // Rows are drawn from y 255 until height passes 510. At that point HasMorePages
-                // asks for another page and the method returns, leaving m on the next row to
+                // asks for another page and the method returns, leaving printRow on the next row to
                 // print.
                 if (height > 510)
                 {
@@ -263,9 +263,9 @@ namespace SelleBex.Sales
                 }
                 else
                 {
-                    string prod = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
+                    string prod = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
                     string item = ""; 
-                    item = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
+                    item = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
                     string hsn = "";
                     string sq = "select * from Item_tbl where name=@name  ";
                     SqlCommand cmd = new SqlCommand(sq, DataBase.con);
@@ -278,11 +278,11 @@ namespace SelleBex.Sales
                         hsn = re["hsn"].ToString();
                     }
                     re.Close();
-                    string Qty = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
-                    string Rate = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
-                    string amount = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                    string Qty = SaleBill1_Grid.Rows[printRow].Cells["Qty"].FormattedValue.ToString();
+                    string Rate = SaleBill1_Grid.Rows[printRow].Cells["Price"].FormattedValue.ToString();
+                    string amount = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
                      String Discount = "0";
-                    String Tot = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                    String Tot = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
 
                     RectangleF layoutRect = new RectangleF(10, 10, 200, 30);
 
@@ -313,14 +313,14 @@ namespace SelleBex.Sales
                     }
                     height = height + 15;
 
-                    m++;
+                    printRow++;
                     serials++;
                 }
             }
-            // Reached only after the last row is printed. Resetting m and serials lets the next
+            // Reached only after the last row is printed. Resetting printRow and serials lets the next
             // print or preview start from row one with serial 1. Without it, a second print would
-            // find m at the row count and draw no items.
-            m = 0;
+            // find printRow at the row count and draw no items.
+            printRow = 0;
             serials = 1;
 
         }

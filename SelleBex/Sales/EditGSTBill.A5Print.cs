@@ -353,7 +353,7 @@ namespace SelleBex.Sales
                    
                 }
                 int top = 255;
-                while (m < SaleBill1_Grid.Rows.Count)
+                while (printRow < SaleBill1_Grid.Rows.Count)
                 {
 
                     if (top > 640)
@@ -365,8 +365,8 @@ namespace SelleBex.Sales
                         return;
                     }
 
-                    string pdname = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
-                    string pdname1 = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
+                    string pdname = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
+                    string pdname1 = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
 
                     string hsncode = "";
                     string hsnn = "select * from Item_tbl where name=@name  ";
@@ -379,24 +379,24 @@ namespace SelleBex.Sales
                     }
                     hs.Close();
 
-                    string quantity = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
-                    string rate = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
-                    string amount = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                    string quantity = SaleBill1_Grid.Rows[printRow].Cells["Qty"].FormattedValue.ToString();
+                    string rate = SaleBill1_Grid.Rows[printRow].Cells["Price"].FormattedValue.ToString();
+                    string amount = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
                     string cgstper = "0";
-                    string discountperc = SaleBill1_Grid.Rows[m].Cells["Discountperc"].FormattedValue.ToString();
+                    string discountperc = SaleBill1_Grid.Rows[printRow].Cells["Discountperc"].FormattedValue.ToString();
                     string sgstper = "0";
                     decimal gstpersgitcgst;
                     gstpersgitcgst = 0;
                     if (IGST_Check.Checked)
                     {
-                         gstpersgitcgst = Convert.ToDecimal(SaleBill1_Grid.Rows[m].Cells[20].FormattedValue.ToString());
+                         gstpersgitcgst = Convert.ToDecimal(SaleBill1_Grid.Rows[printRow].Cells[20].FormattedValue.ToString());
                     }
                     else
                     {
-                        sgstper = SaleBill1_Grid.Rows[m].Cells["sgstperc"].FormattedValue.ToString();
+                        sgstper = SaleBill1_Grid.Rows[printRow].Cells["sgstperc"].FormattedValue.ToString();
                         gstpersgitcgst = Convert.ToDecimal(sgstper) * 2;
                     }
-                    string totals = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                    string totals = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
 
                     RectangleF sg = new RectangleF(10, 10, 200, 30);
 
@@ -427,11 +427,11 @@ namespace SelleBex.Sales
                  
                     top += 25;
 
-                    m++;
+                    printRow++;
                     i++;
                 }
                 pgno = 1;
-                m = 0;
+                printRow = 0;
                 i = 1;
             }
             catch (Exception ex)

@@ -60,7 +60,7 @@ namespace SelleBex.Sales
         string IGSTTot = "0";
         decimal getigstperc = 0;
         int pgno = 1;
-        int m = 0;
+        int printRow = 0;
         int serials = 1;
         string serialno = "";
         int i = 0;
@@ -70,7 +70,7 @@ namespace SelleBex.Sales
         int z = 0;
         string igstcheked = "true";
         int p = 0;
-        int o = 1;
+        int rowSerial = 1;
         int pageno = 0;
         string gststste = "true";
 
