@@ -484,35 +484,35 @@ namespace SelleBex.Sales
             Discount1_txt.Text = "0";
 
 
-            decimal sg = 0;
+            decimal totalSgst = 0;
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
-                sg += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                totalSgst += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
             }
-            string sg1 = sg.ToString();
-            decimal sg1p = Convert.ToDecimal(sg1);
-            SGSTTot_txt.Text = sg1p.ToString("0.00");
+            string totalSgstText = totalSgst.ToString();
+            decimal totalSgstValue = Convert.ToDecimal(totalSgstText);
+            SGSTTot_txt.Text = totalSgstValue.ToString("0.00");
 
-            decimal cg = 0;
+            decimal totalCgst = 0;
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
-                cg += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
+                totalCgst += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
             }
-            string cg1 = cg.ToString();
-            decimal cg1p = Convert.ToDecimal(cg1);
-            CGSTTot_txt.Text = cg1p.ToString("0.00");
+            string totalCgstText = totalCgst.ToString();
+            decimal totalCgstValue = Convert.ToDecimal(totalCgstText);
+            CGSTTot_txt.Text = totalCgstValue.ToString("0.00");
 
 
-            decimal ig = 0;
+            decimal totalIgst = 0;
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
                 // IGST is summed by column position 18, not by name. That position must stay the
                 // igstamount column.
-                ig += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[18].Value);
+                totalIgst += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[18].Value);
             }
-            string ig1 = ig.ToString();
-            decimal ig1p = Convert.ToDecimal(ig1);
-            TotIgst_txt.Text = ig1p.ToString("0.00");
+            string totalIgstText = totalIgst.ToString();
+            decimal totalIgstValue = Convert.ToDecimal(totalIgstText);
+            TotIgst_txt.Text = totalIgstValue.ToString("0.00");
 
 
             decimal subtotal = 0;
