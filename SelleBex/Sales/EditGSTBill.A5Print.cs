@@ -242,7 +242,7 @@ namespace SelleBex.Sales
                 }
                 string amountTotalText = nett.ToString();
                 decimal amountTotal = Convert.ToDecimal(amountTotalText);
-                decimal gg = Convert.ToDecimal(FinalAmount1_lbl.Text);
+                decimal finalLineAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
                 e.Graphics.DrawString(amountTotal.ToString("0.00"), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520, 644, format);
 
 
@@ -269,7 +269,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("Final", new Font("Cambria", 12, FontStyle.Bold),
                Brushes.Black, new Point(348,760));
                 e.Graphics.DrawString((Discount1_txt.Text), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, 520,720, format);
-                e.Graphics.DrawString((gg.ToString("0.00")), new Font("Cambria", 12, FontStyle.Bold), Brushes.Black, 520,760, format);
+                e.Graphics.DrawString((finalLineAmount.ToString("0.00")), new Font("Cambria", 12, FontStyle.Bold), Brushes.Black, 520,760, format);
                 if (gstmethod == "NonGst")
                 {
                     e.Graphics.DrawString("Our Bank Details ", new Font("cambria", 8, FontStyle.Bold),
