@@ -171,9 +171,9 @@ namespace SelleBex.Sales
 
                             sum = sum + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
                         }
-                        string res = sum.ToString();
-                        Decimal ress = Convert.ToDecimal(res);
-                        TotQty_txt.Text = ress.ToString("0.00");
+                        string qtySumText = sum.ToString();
+                        Decimal qtySumValue = Convert.ToDecimal(qtySumText);
+                        TotQty_txt.Text = qtySumValue.ToString("0.00");
 
 
 
@@ -183,10 +183,10 @@ namespace SelleBex.Sales
 
                             taxableSum = taxableSum + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        string res1 = taxableSum.ToString();
-                        Decimal ress1 = Convert.ToDecimal(res1);
-                        TotTaxable_txt.Text = ress1.ToString("0.00");
-                        FinalTaxable_txt.Text = ress1.ToString("0.00");
+                        string taxableSumText = taxableSum.ToString();
+                        Decimal taxableSumValue = Convert.ToDecimal(taxableSumText);
+                        TotTaxable_txt.Text = taxableSumValue.ToString("0.00");
+                        FinalTaxable_txt.Text = taxableSumValue.ToString("0.00");
 
 
 
@@ -205,23 +205,23 @@ namespace SelleBex.Sales
 
                             sgstSum = sgstSum + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                         }
-                        string res3 = sgstSum.ToString();
-                        Decimal ress3 = Convert.ToDecimal(res3);
-                        SGSTTot_txt.Text = ress3.ToString("0.00");
+                        string sgstSumText = sgstSum.ToString();
+                        Decimal sgstSumValue = Convert.ToDecimal(sgstSumText);
+                        SGSTTot_txt.Text = sgstSumValue.ToString("0.00");
 
 
 
 
 
-                        decimal sum4 = 0;
+                        decimal cgstSum = 0;
                         for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                         {
 
-                            sum4 = sum4 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
+                            cgstSum = cgstSum + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                         }
-                        string res4 = sum4.ToString();
-                        Decimal ress4 = Convert.ToDecimal(res4);
-                        CGSTTot_txt.Text = ress4.ToString("0.00");
+                        string cgstSumText = cgstSum.ToString();
+                        Decimal cgstSumValue = Convert.ToDecimal(cgstSumText);
+                        CGSTTot_txt.Text = cgstSumValue.ToString("0.00");
 
 
 
@@ -233,9 +233,9 @@ namespace SelleBex.Sales
                             // in the grid changes which value is totalled.
                             igstSum = igstSum + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[21].Value);
                         }
-                        string res5 = igstSum.ToString();
-                        Decimal ress5 = Convert.ToDecimal(res5);
-                        TotIgst_txt.Text = ress5.ToString("0.00");
+                        string igstSumText = igstSum.ToString();
+                        Decimal igstSumValue = Convert.ToDecimal(igstSumText);
+                        TotIgst_txt.Text = igstSumValue.ToString("0.00");
 
 
 
@@ -258,30 +258,30 @@ namespace SelleBex.Sales
                             amountSum = amountSum + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
 
-                        string res2 = amountSum.ToString();
-                        Decimal ress2 = Convert.ToDecimal(res2);
-                        SubTotal1_txt.Text = ress2.ToString("0.00");
+                        string amountSumText = amountSum.ToString();
+                        Decimal amountSumValue = Convert.ToDecimal(amountSumText);
+                        SubTotal1_txt.Text = amountSumValue.ToString("0.00");
 
 
                         // The net and final amounts are the subtotal rounded to whole units with
                         // the "0" format, for example 199.75 becomes 200.
-                        NetAmount1_txt.Text = Convert.ToDecimal(ress2).ToString("0");
-                        FinalAmount1_lbl.Text = Convert.ToDecimal(ress2).ToString("0");
+                        NetAmount1_txt.Text = Convert.ToDecimal(amountSumValue).ToString("0");
+                        FinalAmount1_lbl.Text = Convert.ToDecimal(amountSumValue).ToString("0");
                         // The round-off is the rounded net amount minus the exact subtotal, for
                         // example 200 − 199.75 = 0.25.
-                        Decimal nettamount1 = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(ress2);
-                        RoundOff1_txt.Text = nettamount1.ToString("0.00");
+                        Decimal roundOff = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(amountSumValue);
+                        RoundOff1_txt.Text = roundOff.ToString("0.00");
 
                         // On a credit bill nothing is counted as paid and the whole subtotal stays
                         // due; for any other pay type the rounded amount is counted as paid.
                         if (PayType_combo.Text == "Credit")
                         {
                             Paid1_txt.Text = "0";
-                            Remaining1_txt.Text = Convert.ToDecimal(ress2).ToString("0.00");
+                            Remaining1_txt.Text = Convert.ToDecimal(amountSumValue).ToString("0.00");
                         }
                         else
                         {
-                            Paid1_txt.Text = Convert.ToDecimal(ress2).ToString("0");
+                            Paid1_txt.Text = Convert.ToDecimal(amountSumValue).ToString("0");
                             Remaining1_txt.Text = "0";
                         }
 
@@ -647,10 +647,10 @@ namespace SelleBex.Sales
 
                     paidSum = paidSum + Convert.ToDecimal(guna2DataGridView2.Rows[i].Cells[1].Value);
                 }
-                string res3 = paidSum.ToString();
-                Decimal ress3 = Convert.ToDecimal(res3);
+                string paidSumText = paidSum.ToString();
+                Decimal paidSumValue = Convert.ToDecimal(paidSumText);
                 // The payments total is shown rounded to whole units.
-                OtherTotalAmount_txt.Text = ress3.ToString("0");
+                OtherTotalAmount_txt.Text = paidSumValue.ToString("0");
 
                 ProdId1_txt.Focus();
 
@@ -660,9 +660,9 @@ namespace SelleBex.Sales
 
                     totqty = totqty + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
                 }
-                string restotqty = totqty.ToString();
-                Decimal resstotqty = Convert.ToDecimal(restotqty);
-                TotQty_txt.Text = resstotqty.ToString("0.00");
+                string totqtyText = totqty.ToString();
+                Decimal totqtyValue = Convert.ToDecimal(totqtyText);
+                TotQty_txt.Text = totqtyValue.ToString("0.00");
 
                 ValueChanged = "True";
             }
