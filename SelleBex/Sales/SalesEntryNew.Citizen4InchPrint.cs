@@ -64,16 +64,16 @@ namespace SelleBex.Sales
                 string itm = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 // Looks up the item by its displayed name, so two items with the same name in
                 // item_tbl match whichever row the database returns first.
-                string selqrry = "select hsn from item_tbl where name=@name";
-                SqlCommand cmdss1 = new SqlCommand(selqrry, DataBase.con);
-                cmdss1.Parameters.AddWithValue("@name", itm);
-                SqlDataReader resmm = cmdss1.ExecuteReader();
+                string hsnQuery = "select hsn from item_tbl where name=@name";
+                SqlCommand hsnCmd = new SqlCommand(hsnQuery, DataBase.con);
+                hsnCmd.Parameters.AddWithValue("@name", itm);
+                SqlDataReader hsnReader = hsnCmd.ExecuteReader();
 
-                if (resmm.Read())
+                if (hsnReader.Read())
                 {
-                    String codee = resmm["hsn"].ToString();
+                    String hsn = hsnReader["hsn"].ToString();
                 }
-                resmm.Close();
+                hsnReader.Close();
 
                 // Price, mrprate, Qty and Amount are drawn at fixed X positions with the shared
                 // format. These X values line up with the column headings above.
@@ -112,16 +112,16 @@ namespace SelleBex.Sales
                 {
                     string itm1 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
 
-                    string selqrry1 = "select tamil from item_tbl where name=@name";
-                    SqlCommand cmdss2 = new SqlCommand(selqrry1, DataBase.con);
-                    cmdss2.Parameters.AddWithValue("@name", itm1);
-                    SqlDataReader resmm1 = cmdss2.ExecuteReader();
+                    string tamilQuery = "select tamil from item_tbl where name=@name";
+                    SqlCommand tamilCmd = new SqlCommand(tamilQuery, DataBase.con);
+                    tamilCmd.Parameters.AddWithValue("@name", itm1);
+                    SqlDataReader tamilReader = tamilCmd.ExecuteReader();
 
-                    if (resmm1.Read())
+                    if (tamilReader.Read())
                     {
 
-                        String codee1 = resmm1[0].ToString();
-                        e.Graphics.DrawString(codee1.Substring(0, Math.Min(40, codee1.Length)), new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, jump));
+                        String tamilName = tamilReader[0].ToString();
+                        e.Graphics.DrawString(tamilName.Substring(0, Math.Min(40, tamilName.Length)), new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, jump));
                     }
                     else
                     {
@@ -129,7 +129,7 @@ namespace SelleBex.Sales
 
                         e.Graphics.DrawString(data3.Substring(0, Math.Min(40, data3.Length)), new System.Drawing.Font("Calibri (Body)", 9, FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Point(10, jump));
                     }
-                    resmm1.Close();
+                    tamilReader.Close();
                 }
 
                 i++;
