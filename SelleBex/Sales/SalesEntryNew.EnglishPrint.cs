@@ -364,7 +364,7 @@ namespace SelleBex.Sales
 
                 double db1 = Convert.ToDouble(amt1);
 
-                string res11 = db1.ToString("0.00");
+                string amountText = db1.ToString("0.00");
 
                 decimal total = 0;
 
