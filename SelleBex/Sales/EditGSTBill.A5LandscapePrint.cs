@@ -29,8 +29,8 @@ namespace SelleBex.Sales
 
             #region Print Header
             int salespriheight = 165;
-            Image res = Properties.Resources.A5LanscapePrint;
-            Image imagef = res;
+            Image templateImage = Properties.Resources.A5LanscapePrint;
+            Image imagef = templateImage;
             e.Graphics.DrawImage(imagef, new Rectangle(0, 0, imagef.Width, imagef.Height));
             int srnumbers = 1;
 

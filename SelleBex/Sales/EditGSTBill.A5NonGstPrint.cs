@@ -198,12 +198,12 @@ namespace SelleBex.Sales
                 string sqlsales = "select sum(finalamount) from SalesRound_tbl where cusname=@cusname and cashtype='Credit' ";
                 SqlCommand cmdsales = new SqlCommand(sqlsales, DataBase.con);
                 cmdsales.Parameters.AddWithValue("@cusname", CustomerName1_txt.Text);
-                SqlDataReader resales = cmdsales.ExecuteReader();
-                if (resales.Read())
+                SqlDataReader creditSalesReader = cmdsales.ExecuteReader();
+                if (creditSalesReader.Read())
                 {
-                    sales1 = resales[0].ToString();
+                    sales1 = creditSalesReader[0].ToString();
                 }
-                resales.Close();
+                creditSalesReader.Close();
                 if (sales1 == "")
                 {
                     sales1 = "0";
