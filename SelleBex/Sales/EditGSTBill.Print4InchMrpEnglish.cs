@@ -231,14 +231,14 @@ namespace SelleBex.Sales
                 decimal lineAmount = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * Price;
                 e.Graphics.DrawString(lineAmount.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 330, top, format);
 
-                int le = 0;
+                int nameLength = 0;
                 string Productname2 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 Graphics g1 = e.Graphics;
                 // Names wrap inside a box 122 wide. A name that takes two lines makes the row
                 // taller, and the +3 keeps a small gap before the next row.
                 SizeF size = g1.MeasureString(Productname2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 122);
                 g1.DrawString(Productname2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, top), size), StringFormat.GenericTypographic);
-                le = Productname2.Length;
+                nameLength = Productname2.Length;
                 int boxHeight = (int)Math.Ceiling(size.Height);
                 top = top + (boxHeight + 3);
 
