@@ -37,13 +37,13 @@ namespace SelleBex.Sales
                     // means the same thing in both methods.
                     if (gstmethod == "IncludeGst")
                     {
-                        decimal microsoftcashcollect = 0;
+                        decimal amountTotal = 0;
                         for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
                         {
-                            microsoftcashcollect += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Amount"].Value);
+                            amountTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Amount"].Value);
                         }
-                        string microsoftcashcollect1 = microsoftcashcollect.ToString();
-                        GrossAmt = Convert.ToDecimal(microsoftcashcollect1);
+                        string amountTotalText = amountTotal.ToString();
+                        GrossAmt = Convert.ToDecimal(amountTotalText);
                     }
                     else
                     {
@@ -89,11 +89,11 @@ namespace SelleBex.Sales
             decimal igst12 = 0;
             decimal igst18 = 0;
             decimal igst28 = 0;
-            decimal microsoftcashcollect0 = 0;
-            decimal microsoftcashcollect5 = 0;
-            decimal microsoftcashcollect12 = 0;
-            decimal microsoftcashcollect18 = 0;
-            decimal microsoftcashcollect28 = 0;
+            decimal slabBase0 = 0;
+            decimal slabBase5 = 0;
+            decimal slabBase12 = 0;
+            decimal slabBase18 = 0;
+            decimal slabBase28 = 0;
             // Rows are bucketed by the exact text of their rate cell, so "2.5" matches but "2.50"
             // would not. A row with an unknown rate raises a message and is left out of every
             // slab. In inclusive mode that row still counts in the gross summed below.
@@ -108,23 +108,23 @@ namespace SelleBex.Sales
                         var compareGstvalue = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
                         if (compareGstvalue == "0")
                         {
-                            microsoftcashcollect0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabBase0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
                         else if (compareGstvalue == "2.5")
                         {
-                            microsoftcashcollect5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabBase5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
                         else if (compareGstvalue == "6")
                         {
-                            microsoftcashcollect12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabBase12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
                         else if (compareGstvalue == "9")
                         {
-                            microsoftcashcollect18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabBase18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
                         else if (compareGstvalue == "14")
                         {
-                            microsoftcashcollect28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabBase28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
                         else
                         {
@@ -137,23 +137,23 @@ namespace SelleBex.Sales
                         var compareGstvalue = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
                         if (compareGstvalue == "0")
                         {
-                            microsoftcashcollect0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabBase0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
                         else if (compareGstvalue == "5")
                         {
-                            microsoftcashcollect5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabBase5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
                         else if (compareGstvalue == "12")
                         {
-                            microsoftcashcollect12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabBase12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
                         else if (compareGstvalue == "18")
                         {
-                            microsoftcashcollect18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabBase18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
                         else if (compareGstvalue == "28")
                         {
-                            microsoftcashcollect28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            slabBase28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
                         else
                         {
@@ -163,14 +163,14 @@ namespace SelleBex.Sales
                     }
                 }
 
-                decimal microsoftcashcollect = 0;
+                decimal amountTotal = 0;
                 for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
                 {
-                    microsoftcashcollect += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Amount"].Value);
+                    amountTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Amount"].Value);
 
                 }
-                string microsoftcashcollect2 = microsoftcashcollect.ToString();
-                decimal GrossAmt = Convert.ToDecimal(microsoftcashcollect2);
+                string amountTotalText = amountTotal.ToString();
+                decimal GrossAmt = Convert.ToDecimal(amountTotalText);
                 // In inclusive mode the net payable is the gross less the flat discount. The tax
                 // is only split out of it afterwards, so the tax does not change the payable
                 // amount.
@@ -194,23 +194,23 @@ namespace SelleBex.Sales
                         var compareGstvalue = SaleBill1_Grid.Rows[i].Cells["cgstperc"].Value.ToString();
                         if (compareGstvalue == "0")
                         {
-                            microsoftcashcollect0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabBase0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (compareGstvalue == "2.5")
                         {
-                            microsoftcashcollect5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabBase5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (compareGstvalue == "6")
                         {
-                            microsoftcashcollect12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabBase12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (compareGstvalue == "9")
                         {
-                            microsoftcashcollect18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabBase18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (compareGstvalue == "14")
                         {
-                            microsoftcashcollect28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabBase28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else
                         {
@@ -223,23 +223,23 @@ namespace SelleBex.Sales
                         var compareGstvalue = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
                         if (compareGstvalue == "0")
                         {
-                            microsoftcashcollect0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabBase0 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (compareGstvalue == "5")
                         {
-                            microsoftcashcollect5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabBase5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (compareGstvalue == "12")
                         {
-                            microsoftcashcollect12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabBase12 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (compareGstvalue == "18")
                         {
-                            microsoftcashcollect18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabBase18 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (compareGstvalue == "28")
                         {
-                            microsoftcashcollect28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            slabBase28 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else
                         {
@@ -256,38 +256,38 @@ namespace SelleBex.Sales
                 discountedAmount = GrossAmt - Convert.ToDecimal(Discount1_txt.Text);
                 FinalTaxable_txt.Text = discountedAmount.ToString("0.00");
             }
-            decimal calcprice0 = Convert.ToDecimal(microsoftcashcollect0);
+            decimal calcprice0 = Convert.ToDecimal(slabBase0);
             // Example: a slab base of 200 with a 5% discount gives 200 - 200 * 5 / 100 = 190.
             gst0taxableamt = calcprice0 - calcprice0 * discperc / 100;
-            decimal calcprice5 = Convert.ToDecimal(microsoftcashcollect5);
+            decimal calcprice5 = Convert.ToDecimal(slabBase5);
             gst5taxableamt = calcprice5 - calcprice5 * discperc / 100;
-            decimal calcprice12 = Convert.ToDecimal(microsoftcashcollect12);
+            decimal calcprice12 = Convert.ToDecimal(slabBase12);
             gst12taxableamt = calcprice12 - calcprice12 * discperc / 100;
-            decimal calcprice18 = Convert.ToDecimal(microsoftcashcollect18);
+            decimal calcprice18 = Convert.ToDecimal(slabBase18);
             gst18taxableamt = calcprice18 - calcprice18 * discperc / 100;
-            decimal calcprice28 = Convert.ToDecimal(microsoftcashcollect28);
+            decimal calcprice28 = Convert.ToDecimal(slabBase28);
             gst28taxableamt = calcprice28 - calcprice28 * discperc / 100;
 
-            string microDscountsoftcashcollect0 = "";
-            string microDscountsoftcashcollect1 = "";
-            string microDscountsoftcashcollect2 = "";
-            string microDscountsoftcashcollect3 = "";
+            string taxRate5 = "";
+            string taxRate12 = "";
+            string taxRate18 = "";
+            string taxRate28 = "";
             // These are the rates multiplied into each slab below. In the split mode each is half
             // the slab rate, and the result is one half of the tax. In the integrated mode it is
             // the full rate.
             if(IGST_Check.Checked == false)
             {
-                microDscountsoftcashcollect0 = "2.5";
-                microDscountsoftcashcollect1 = "6";
-                microDscountsoftcashcollect2 = "9";
-                microDscountsoftcashcollect3 = "14";
+                taxRate5 = "2.5";
+                taxRate12 = "6";
+                taxRate18 = "9";
+                taxRate28 = "14";
             }
             else
             {
-                microDscountsoftcashcollect0 = "5";
-                microDscountsoftcashcollect1 = "12";
-                microDscountsoftcashcollect2 = "18";
-                microDscountsoftcashcollect3 = "28";
+                taxRate5 = "5";
+                taxRate12 = "12";
+                taxRate18 = "18";
+                taxRate28 = "28";
             }
 
 
@@ -298,7 +298,7 @@ namespace SelleBex.Sales
                 // 100. Both halves are subtracted because the amount holds both.
                 if (gstmethod == "IncludeGst")
                 {
-                    var price = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect0);
+                    var price = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(taxRate5);
                     cgst5 = price / 105;
                     taxable5 = gst5taxableamt - (cgst5 + cgst5);
                 }
@@ -306,43 +306,43 @@ namespace SelleBex.Sales
                 {
                     // Exclusive mode applies the rate to the taxable value itself. Example: 100 *
                     // 2.5 / 100 = 2.50 for each half, and the taxable value stays 100.
-                    var price = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect0);
+                    var price = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(taxRate5);
                     cgst5 = price / 100;
                     taxable5 = gst5taxableamt;
                 }
                 if (gstmethod == "IncludeGst")
                 {
-                    var price = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect1);
+                    var price = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(taxRate12);
                     cgst12 = price / 112;
                     taxable12 = gst12taxableamt - (cgst12 + cgst12);
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    var price = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect1);
+                    var price = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(taxRate12);
                     cgst12 = price / 100;
                     taxable12 = gst12taxableamt;
                 }
                 if (gstmethod == "IncludeGst")
                 {
-                    var price = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect2);
+                    var price = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(taxRate18);
                     cgst18 = price / 118;
                     taxable18 = gst18taxableamt - (cgst18 + cgst18);
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    var price = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect2);
+                    var price = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(taxRate18);
                     cgst18 = price / 100;
                     taxable18 = gst18taxableamt;
                 }
                 if (gstmethod == "IncludeGst")
                 {
-                    var price = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect3);
+                    var price = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(taxRate28);
                     cgst28 = price / 128;
                     taxable28 = gst28taxableamt - (cgst28 + cgst28);
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    var price = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect3);
+                    var price = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(taxRate28);
                     cgst28 = price / 100;
                     taxable28 = gst28taxableamt;
                 }
@@ -353,49 +353,49 @@ namespace SelleBex.Sales
                 {
                     // Integrated tax takes the whole rate at once. Example: 105 * 5 / 105 = 5, so
                     // the taxable value is 100.
-                    var price = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect0);
+                    var price = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(taxRate5);
                     igst5 = price / 105;
                     taxable5 = gst5taxableamt - igst5;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    var price = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect0);
+                    var price = Convert.ToDecimal(gst5taxableamt) * Convert.ToDecimal(taxRate5);
                     igst5 = price / 100;
                     taxable5 = gst5taxableamt;
                 }
                 if (gstmethod == "IncludeGst")
                 {
-                    var price = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect1);
+                    var price = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(taxRate12);
                     igst12 = price / 112;
                     taxable12 = gst12taxableamt - igst12;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    var price = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect1);
+                    var price = Convert.ToDecimal(gst12taxableamt) * Convert.ToDecimal(taxRate12);
                     igst12 = price / 100;
                     taxable12 = gst12taxableamt;
                 }
                 if (gstmethod == "IncludeGst")
                 {
-                    var price = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect2);
+                    var price = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(taxRate18);
                     igst18 = price / 118;
                     taxable18 = gst18taxableamt - igst18;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    var price = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect2);
+                    var price = Convert.ToDecimal(gst18taxableamt) * Convert.ToDecimal(taxRate18);
                     igst18 = price / 100;
                     taxable18 = gst18taxableamt;
                 }
                 if (gstmethod == "IncludeGst")
                 {
-                    var price = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect3);
+                    var price = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(taxRate28);
                     igst28 = price / 128;
                     taxable28 = gst28taxableamt - igst28;
                 }
                 else if (gstmethod == "ExcludeGst")
                 {
-                    var price = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(microDscountsoftcashcollect3);
+                    var price = Convert.ToDecimal(gst28taxableamt) * Convert.ToDecimal(taxRate28);
                     igst28 = price / 100;
                     taxable28 = gst28taxableamt;
                 }
@@ -443,20 +443,20 @@ namespace SelleBex.Sales
             {
                 // Taxable = discounted payable amount minus all tax, so taxable plus tax always
                 // equals the payable amount.
-                var microsoftcashcollect32141424 = Convert.ToDecimal(discountedAmount) - Convert.ToDecimal(sgstvalue) - Convert.ToDecimal(sgstvalue) - Convert.ToDecimal(igstvalue);
-                FinalTaxable_txt.Text = microsoftcashcollect32141424.ToString("0.00");
+                var finalTaxable = Convert.ToDecimal(discountedAmount) - Convert.ToDecimal(sgstvalue) - Convert.ToDecimal(sgstvalue) - Convert.ToDecimal(igstvalue);
+                FinalTaxable_txt.Text = finalTaxable.ToString("0.00");
             }
             else
             {
                 // Exclusive mode builds the payable amount up from the discounted taxable value
                 // plus both halves and the integrated tax, then rounds it as in the inclusive
                 // branch.
-                var microsoftcashcollect32141424 = Convert.ToDecimal(FinalTaxable_txt.Text) + Convert.ToDecimal(sgstvalue) + Convert.ToDecimal(sgstvalue) + Convert.ToDecimal(igstvalue);
-                SubTotal1_txt.Text = microsoftcashcollect32141424.ToString("0.00");
-                NetAmount1_txt.Text = microsoftcashcollect32141424.ToString("0");
-                var differ = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(microsoftcashcollect32141424);
+                var netAmount = Convert.ToDecimal(FinalTaxable_txt.Text) + Convert.ToDecimal(sgstvalue) + Convert.ToDecimal(sgstvalue) + Convert.ToDecimal(igstvalue);
+                SubTotal1_txt.Text = netAmount.ToString("0.00");
+                NetAmount1_txt.Text = netAmount.ToString("0");
+                var differ = Convert.ToDecimal(NetAmount1_txt.Text) - Convert.ToDecimal(netAmount);
                 RoundOff1_txt.Text = differ.ToString("0.00");
-                FinalAmount1_lbl.Text = microsoftcashcollect32141424.ToString("0");
+                FinalAmount1_lbl.Text = netAmount.ToString("0");
             }
         }
         /// <summary>
@@ -483,64 +483,64 @@ namespace SelleBex.Sales
                         int rowCount = SaleBill1_Grid.Rows.Count;
                         NoOfItem1_lbl.Text = rowCount.ToString();
 
-                        decimal microsoftcashcollect3 = 0;
+                        decimal qtyTotal = 0;
                         for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                         {
-                            microsoftcashcollect3 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
+                            qtyTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
                         }
-                        string microDscountsoftcashcollect = microsoftcashcollect3.ToString();
-                        var price = Convert.ToDecimal(microDscountsoftcashcollect);
+                        string qtyTotalText = qtyTotal.ToString();
+                        var price = Convert.ToDecimal(qtyTotalText);
                         TotQty_txt.Text = price.ToString("0.00");
 
-                        decimal microsoftcashcollect = 0;
+                        decimal taxableTotal = 0;
                         for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                         {
-                            microsoftcashcollect += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
+                            taxableTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
-                        string microDscountsoftcashcollect1 = microsoftcashcollect.ToString();
-                        var priceRoundOff = Convert.ToDecimal(microDscountsoftcashcollect1);
+                        string taxableTotalText = taxableTotal.ToString();
+                        var priceRoundOff = Convert.ToDecimal(taxableTotalText);
                         TotTaxable_txt.Text = priceRoundOff.ToString("0.00");
                         FinalTaxable_txt.Text = priceRoundOff.ToString("0.00");
                         DiscountPerc_txt.Text = "0";
                         Discount1_txt.Text = "0";
-                        decimal microsoftcashcollect2 = 0;
+                        decimal sgstTotal = 0;
                         for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                         {
-                            microsoftcashcollect2 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
+                            sgstTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["sgstamount"].Value);
                         }
-                        string microDscountsoftcashcollect2 = microsoftcashcollect2.ToString();
-                        var price1 = Convert.ToDecimal(microDscountsoftcashcollect2);
+                        string sgstTotalText = sgstTotal.ToString();
+                        var price1 = Convert.ToDecimal(sgstTotalText);
                         SGSTTot_txt.Text = price1.ToString("0.00");
 
-                        decimal microsoftcashcollect4 = 0;
+                        decimal cgstTotal = 0;
                         for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                         {
-                            microsoftcashcollect4 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
+                            cgstTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["cgstamount"].Value);
                         }
-                        string microDscountsoftcashcollect4 = microsoftcashcollect4.ToString();
-                        var price2 = Convert.ToDecimal(microDscountsoftcashcollect4);
+                        string cgstTotalText = cgstTotal.ToString();
+                        var price2 = Convert.ToDecimal(cgstTotalText);
                         CGSTTot_txt.Text = price2.ToString("0.00");
 
-                        decimal microsoftcashcollect5 = 0;
+                        decimal igstTotal = 0;
                         for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                         {
-                            microsoftcashcollect5 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Igstamount"].Value);
+                            igstTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Igstamount"].Value);
                         }
-                        string microDscountsoftcashcollect5 = microsoftcashcollect5.ToString();
-                        var price3 = Convert.ToDecimal(microDscountsoftcashcollect5);
+                        string igstTotalText = igstTotal.ToString();
+                        var price3 = Convert.ToDecimal(igstTotalText);
                         TotIgst_txt.Text = price3.ToString("0.00");
 
                         if (SubTotal1_txt.Text == "")
                         {
                             SubTotal1_txt.Text = "0";
                         }
-                        decimal microsoftcashcollect1 = 0;
+                        decimal amountTotal = 0;
                         for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                         {
-                            microsoftcashcollect1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
+                            amountTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Amount"].Value);
                         }
-                        string microDscountsoftcashcollect3 = microsoftcashcollect1.ToString();
-                        var price4 = Convert.ToDecimal(microDscountsoftcashcollect3);
+                        string amountTotalText = amountTotal.ToString();
+                        var price4 = Convert.ToDecimal(amountTotalText);
                         // Unlike the decimal "0" format elsewhere, Math.Round on a double rounds
                         // halves to the nearest even number. Example: 2.5 becomes 2.
                         double roundfigure = Convert.ToDouble(price4);
