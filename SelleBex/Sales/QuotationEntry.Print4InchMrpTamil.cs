@@ -80,13 +80,13 @@ namespace SelleBex.Sales
                 // If shopname is empty, don't print it
                 if (shopname != "")
                 {
-                    Font shopnamefont1111 = new Font("Cambria", 15, FontStyle.Bold);
-                    float shopnamewidth11 = e.Graphics.MeasureString(shopname, shopnamefont1111).Width;
+                    Font lineFont = new Font("Cambria", 15, FontStyle.Bold);
+                    float textWidth = e.Graphics.MeasureString(shopname, lineFont).Width;
                     // The same centring pattern is used for every header line below: (printable
                     // width − text width) / 2. For example, 400 − 180 gives 110.
-                    float shopmarign111 = ((e.PageSettings.PrintableArea.Width) - shopnamewidth11) / 2;
-                    int shopmdng1 = Convert.ToInt16(shopmarign111);
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(shopmdng1, fbillprn - 3));
+                    float centredX = ((e.PageSettings.PrintableArea.Width) - textWidth) / 2;
+                    int textLeft = Convert.ToInt16(centredX);
+                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(textLeft, fbillprn - 3));
                 }
             }
 
@@ -94,14 +94,14 @@ namespace SelleBex.Sales
             // If address is empty, don't print it
             if (address != "")    // Use Measurestring then If you want to middle the text then
             {
-                Font shopaddressfont11111 = new Font("Calibri", 9, FontStyle.Bold);
-                float shopaddresswidth1 = e.Graphics.MeasureString(address, shopaddressfont11111).Width;
-                float shopaddressmarign111 = ((e.PageSettings.PrintableArea.Width) - shopaddresswidth1) / 2;
-                int shopaddressmdng = Convert.ToInt16(shopaddressmarign111);
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(address, lineFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width) - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
                 // The assignment inside the Point moves fbillprn down before this line is drawn.
                 // Each later header line adds its own step the same way, so a skipped field leaves
                 // no gap.
-                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(shopaddressmdng, (fbillprn = fbillprn + 25)));
+                e.Graphics.DrawString(address, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, (fbillprn = fbillprn + 25)));
             }
 
 
@@ -109,32 +109,32 @@ namespace SelleBex.Sales
             // If Area2 is empty, don't print it
             if (area2 != "")
             {
-                Font shopnamedawshsfont111 = new Font("Calibri", 9, FontStyle.Bold);
-                float shopnamewidthawhsa1 = e.Graphics.MeasureString(area2, shopnamedawshsfont111).Width;
-                float shopmargindawhsaa111 = ((e.PageSettings.PrintableArea.Width) - shopnamewidthawhsa1) / 2;
-                int shopmdngdahsa1 = Convert.ToInt16(shopmargindawhsaa111);
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(shopmdngdahsa1, (fbillprn = fbillprn + 16)));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(area2, lineFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width) - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, (fbillprn = fbillprn + 16)));
             }
 
             // If place is empty, don't print it
             if (place != "")
             {
-                Font shopnamedsa1font111 = new Font("Calibri", 9, FontStyle.Bold);
-                float shopnamewidth1da11 = e.Graphics.MeasureString(place, shopnamedsa1font111).Width;
-                float shopmargindsa111 = ((e.PageSettings.PrintableArea.Width) - shopnamewidth1da11) / 2;
-                int shopmdngdsa1 = Convert.ToInt16(shopmargindsa111);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(shopmdngdsa1, (fbillprn = fbillprn + 16)));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(place, lineFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width) - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, (fbillprn = fbillprn + 16)));
             }
 
 
             // If shopcontact is empty, don't print it
             if (shopcontact != "")
             {
-                Font shopnamebcvfont111 = new Font("Calibri", 9, FontStyle.Bold);
-                float shopnamewidth1bcv11 = e.Graphics.MeasureString("Contact : " + shopcontact, shopnamebcvfont111).Width;
-                float shopmarginbcv111 = ((e.PageSettings.PrintableArea.Width) - shopnamewidth1bcv11) / 2;
-                int shopmdngbcv1 = Convert.ToInt16(shopmarginbcv111);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(shopmdngbcv1, (fbillprn = fbillprn + 16)));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString("Contact : " + shopcontact, lineFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width) - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, (fbillprn = fbillprn + 16)));
             }
 
             // If GSTIN is empty, don't print it
@@ -143,11 +143,11 @@ namespace SelleBex.Sales
             }
             else
             {
-                Font shopnamevdfont111 = new Font("Calibri", 9, FontStyle.Bold);
-                float shopnamewidvdf11 = e.Graphics.MeasureString("GSTIN : " + gstno, shopnamevdfont111).Width;
-                float shopmarginvdf1 = ((e.PageSettings.PrintableArea.Width) - shopnamewidvdf11) / 2;
-                int shopmdngvdf = Convert.ToInt16(shopmarginvdf1);
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(shopmdngvdf, (fbillprn = fbillprn + 16)));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString("GSTIN : " + gstno, lineFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width) - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, (fbillprn = fbillprn + 16)));
             }
             // A licence number of "0" is treated as empty as well.
             if (licenseno == "" || licenseno == "0")
@@ -155,11 +155,11 @@ namespace SelleBex.Sales
             }
             else
             {
-                Font shopcontfont = new Font("Calibri", 9, FontStyle.Bold);
-                float shopnamewid = e.Graphics.MeasureString(licenseno, shopcontfont).Width;
-                float shopmargin2 = ((e.PageSettings.PrintableArea.Width) - shopnamewid) / 2;
-                int shopmdn2 = Convert.ToInt16(shopmargin2);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(shopmdn2, (fbillprn = fbillprn + 16)));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(licenseno, lineFont).Width;
+                float centredX = ((e.PageSettings.PrintableArea.Width) - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, (fbillprn = fbillprn + 16)));
             }
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, (fbillprn = fbillprn + 10)));
             e.Graphics.DrawString("ர.எண் : " + serialno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, (fbillprn = fbillprn + 13)));
@@ -268,15 +268,15 @@ namespace SelleBex.Sales
                         // inside the name column. The MRP column starts at 150. The rectangle from
                         // this measure is then used to draw the name, so text outside it is
                         // clipped.
-                        SizeF yyqx = e.Graphics.MeasureString(tmwords, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 130);
-                        e.Graphics.DrawString(tmwords, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, ys), yyqx), StringFormat.GenericTypographic);
+                        SizeF sizeTamil = e.Graphics.MeasureString(tmwords, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 130);
+                        e.Graphics.DrawString(tmwords, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, ys), sizeTamil), StringFormat.GenericTypographic);
                         countchar = tmwords.Length;
                     }
                     else
                     {
                         string teng = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
-                        SizeF yyqxs = e.Graphics.MeasureString(teng, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 130);
-                        e.Graphics.DrawString(teng, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, ys), yyqxs), StringFormat.GenericTypographic);
+                        SizeF sizeName = e.Graphics.MeasureString(teng, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 130);
+                        e.Graphics.DrawString(teng, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, ys), sizeName), StringFormat.GenericTypographic);
                         countchar = teng.Length;
                     }
                 }
@@ -324,8 +324,8 @@ namespace SelleBex.Sales
                 // Convert.ToDecimal on a null cell value gives 0, so empty Qty cells add nothing.
                 totalQty = totalQty + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Qty"].Value);
             }
-            string dfff = totalQty.ToString();
-            decimal totalqty = Convert.ToDecimal(dfff);
+            string totalQtyText = totalQty.ToString();
+            decimal totalqty = Convert.ToDecimal(totalQtyText);
             e.Graphics.DrawString("எடை : " + totalqty.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(160, ys + 15));
 
             //---------MRP--------------
@@ -587,16 +587,16 @@ namespace SelleBex.Sales
             decimal SAVINGG = Convert.ToDecimal(mrptotal) - Convert.ToDecimal(sprice);
 
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, (ys = ys + 15)));
-            decimal sqw1;
-            sqw1 = 0;
+            decimal itemDiscountTotal;
+            itemDiscountTotal = 0;
             for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
             {
-                sqw1 = sqw1 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["discountamt"].Value);
+                itemDiscountTotal = itemDiscountTotal + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["discountamt"].Value);
             }
-            if (sqw1 > 0)
+            if (itemDiscountTotal > 0)
             {
                 decimal disc111 = Convert.ToDecimal(Discount1_txt.Text);
-                e.Graphics.DrawString("பொருள் தள்ளுபடி -: " + sqw1.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, (ys = ys + 20)));
+                e.Graphics.DrawString("பொருள் தள்ளுபடி -: " + itemDiscountTotal.ToString("0.00"), new Font("Calibri", 8, FontStyle.Regular), Brushes.Black, new Point(5, (ys = ys + 20)));
             }
 
             // "0" and "0.00" both count as no bill discount. Any other text must parse as a
