@@ -178,17 +178,17 @@ namespace SelleBex.Sales
                 decimal pameted = (Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString())) * ppriceed;
                 e.Graphics.DrawString(pameted.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, 330f, yPosItem, format);
                 int lm2 = 0;
-                string nPT = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
+                string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                 string qryTamil = "select tamil from item_tbl where name=@name";
                 SqlCommand cmdTamil = new SqlCommand(qryTamil, DataBase.con);
-                cmdTamil.Parameters.AddWithValue("@name", nPT);
+                cmdTamil.Parameters.AddWithValue("@name", productName);
                 SqlDataReader readTamil = cmdTamil.ExecuteReader();
                 if (readTamil.Read())
                 {
-                    string nPT2 = readTamil[0].ToString();
-                    SizeF sizeTamil = e.Graphics.MeasureString(nPT2, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 130);
-                    e.Graphics.DrawString(nPT2, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPosItem), sizeTamil), StringFormat.GenericTypographic);
-                    lm2 = nPT2.Length;
+                    string tamilName = readTamil[0].ToString();
+                    SizeF sizeTamil = e.Graphics.MeasureString(tamilName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 130);
+                    e.Graphics.DrawString(tamilName, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, yPosItem), sizeTamil), StringFormat.GenericTypographic);
+                    lm2 = tamilName.Length;
                 }
                 else
                 {
@@ -224,24 +224,24 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPosItem));
             e.Graphics.DrawString("எண் : " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, yPosItem + 15));
             decimal SumOfQty1 = 0;
-            for (int r3 = 0; r3 < SaleBill1_Grid.Rows.Count; ++r3)
+            for (int row = 0; row < SaleBill1_Grid.Rows.Count; ++row)
             {
-                SumOfQty1 += Convert.ToDecimal(SaleBill1_Grid.Rows[r3].Cells["Qty"].Value);
+                SumOfQty1 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Qty"].Value);
             }
             var rasa1 = SumOfQty1.ToString();
             decimal rasa2 = Convert.ToDecimal(rasa1);
             e.Graphics.DrawString("எடை : " + rasa2.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(145, yPosItem + 15));
             decimal mrpItemvall = 0;
-            for (int r3 = 0; r3 < SaleBill1_Grid.Rows.Count; ++r3)
+            for (int row = 0; row < SaleBill1_Grid.Rows.Count; ++row)
             {
-                mrpItemvall += Convert.ToDecimal(SaleBill1_Grid.Rows[r3].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[r3].Cells["Qty"].Value);
+                mrpItemvall += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Qty"].Value);
             }
             var tmr = mrpItemvall.ToString();
             decimal rasa2mrpItemvalll = Convert.ToDecimal(tmr);
             decimal sumitemamt1 = 0;
-            for (int r3 = 0; r3 < SaleBill1_Grid.Rows.Count; ++r3)
+            for (int row = 0; row < SaleBill1_Grid.Rows.Count; ++row)
             {
-                sumitemamt1 += Convert.ToDecimal(SaleBill1_Grid.Rows[r3].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[r3].Cells["Qty"].Value);
+                sumitemamt1 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Qty"].Value);
             }
             var rasar11 = sumitemamt1.ToString();
             decimal rasa12 = Convert.ToDecimal(rasar11);
@@ -259,7 +259,7 @@ namespace SelleBex.Sales
             {
                 e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, yPosItem = yPosItem + 28));
                 e.Graphics.DrawString("TaxbleAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 150f, yPosItem = yPosItem + 22, format);
-                for (int r3 = 0; r3 < SaleBill1_Grid.Rows.Count; ++r3)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; ++row)
                 {
                     e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 230f, yPosItem, format);
                     e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330f, yPosItem, format);
@@ -269,38 +269,38 @@ namespace SelleBex.Sales
                 decimal sgstpercv21 = 0;
                 decimal sgstpercv25 = 0;
                 decimal sgstpercv24 = 0;
-                decimal txbleamountv23 = 0;
-                decimal txbleamountv22 = 0;
-                decimal txbleamountv21 = 0;
-                decimal txbleamountv25 = 0;
-                decimal txbleamountv24 = 0;
-                for (int g2 = 0; g2 < SaleBill1_Grid.Rows.Count; ++g2)
+                decimal sgstTaxable12 = 0;
+                decimal sgstTaxable18 = 0;
+                decimal sgstTaxable28 = 0;
+                decimal sgstTaxable0 = 0;
+                decimal sgstTaxable5 = 0;
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; ++row)
                 {
-                    string skp = SaleBill1_Grid.Rows[g2].Cells["sgstperc"].Value.ToString();
-                    if (skp == "0")
+                    string sgstPerc = SaleBill1_Grid.Rows[row].Cells["sgstperc"].Value.ToString();
+                    if (sgstPerc == "0")
                     {
-                        sgstpercv23 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["sgstamount"].Value);
-                        txbleamountv25 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
+                        sgstpercv23 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        sgstTaxable0 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
-                    else if (skp == "2.5")
+                    else if (sgstPerc == "2.5")
                     {
-                        sgstpercv22 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["sgstamount"].Value);
-                        txbleamountv24 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
+                        sgstpercv22 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        sgstTaxable5 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
-                    else if (skp == "6")
+                    else if (sgstPerc == "6")
                     {
-                        sgstpercv21 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["sgstamount"].Value);
-                        txbleamountv23 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
+                        sgstpercv21 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        sgstTaxable12 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
-                    else if (skp == "9")
+                    else if (sgstPerc == "9")
                     {
-                        sgstpercv24 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["sgstamount"].Value);
-                        txbleamountv22 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
+                        sgstpercv24 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        sgstTaxable18 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
-                    else if (skp == "14")
+                    else if (sgstPerc == "14")
                     {
-                        sgstpercv25 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["sgstamount"].Value);
-                        txbleamountv21 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
+                        sgstpercv25 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        sgstTaxable28 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else
                     {
@@ -312,38 +312,38 @@ namespace SelleBex.Sales
                 decimal cgstpercv21 = 0;
                 decimal cgstpercv25 = 0;
                 decimal cgstpercv24 = 0;
-                decimal txbleamountv12 = 0;
-                decimal txbleamountv13 = 0;
-                decimal txbleamountv14 = 0;
-                decimal txbleamountv15 = 0;
-                decimal txbleamountv11 = 0;
-                for (int g2 = 0; g2 < SaleBill1_Grid.Rows.Count; ++g2)
+                decimal cgstTaxable18 = 0;
+                decimal cgstTaxable5 = 0;
+                decimal cgstTaxable12 = 0;
+                decimal cgstTaxable0 = 0;
+                decimal cgstTaxable28 = 0;
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; ++row)
                 {
-                    string cgstPerc = SaleBill1_Grid.Rows[g2].Cells["cgstperc"].Value.ToString();
+                    string cgstPerc = SaleBill1_Grid.Rows[row].Cells["cgstperc"].Value.ToString();
                     if (cgstPerc == "0")
                     {
-                        cgstpercv23 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
-                        txbleamountv15 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
+                        cgstpercv23 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        cgstTaxable0 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (cgstPerc == "2.5")
                     {
-                        cgstpercv22 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
-                        txbleamountv13 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
+                        cgstpercv22 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        cgstTaxable5 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (cgstPerc == "6")
                     {
-                        cgstpercv21 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
-                        txbleamountv14 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
+                        cgstpercv21 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        cgstTaxable12 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (cgstPerc == "9")
                     {
-                        cgstpercv24 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
-                        txbleamountv12 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
+                        cgstpercv24 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        cgstTaxable18 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (cgstPerc == "14")
                     {
-                        cgstpercv25 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["cgstamount"].Value);
-                        txbleamountv11 += Convert.ToDecimal(SaleBill1_Grid.Rows[g2].Cells["taxable"].Value);
+                        cgstpercv25 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        cgstTaxable28 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else
                     {
@@ -353,7 +353,7 @@ namespace SelleBex.Sales
                 if (cgstpercv23 != 0)
                 {
                     e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal slabTaxable = Convert.ToDecimal(txbleamountv15);
+                    decimal slabTaxable = Convert.ToDecimal(cgstTaxable0);
                     e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
                     e.Graphics.DrawString("0%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
                     e.Graphics.DrawString(cgstpercv23.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
@@ -363,7 +363,7 @@ namespace SelleBex.Sales
                 if (cgstpercv22 != 0)
                 {
                     e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal slabTaxable = Convert.ToDecimal(txbleamountv13);
+                    decimal slabTaxable = Convert.ToDecimal(cgstTaxable5);
                     e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
                     e.Graphics.DrawString("2.5%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
                     e.Graphics.DrawString(cgstpercv22.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
@@ -373,7 +373,7 @@ namespace SelleBex.Sales
                 if (cgstpercv21 != 0)
                 {
                     e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal slabTaxable = Convert.ToDecimal(txbleamountv14);
+                    decimal slabTaxable = Convert.ToDecimal(cgstTaxable12);
                     e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
                     e.Graphics.DrawString("6%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
                     e.Graphics.DrawString(cgstpercv21.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
@@ -383,7 +383,7 @@ namespace SelleBex.Sales
                 if (cgstpercv24 != 0)
                 {
                     e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal slabTaxable = Convert.ToDecimal(txbleamountv12);
+                    decimal slabTaxable = Convert.ToDecimal(cgstTaxable18);
                     e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
                     e.Graphics.DrawString("9%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
                     e.Graphics.DrawString(cgstpercv24.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
@@ -393,7 +393,7 @@ namespace SelleBex.Sales
                 if (cgstpercv25 != 0)
                 {
                     e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, yPosItem = yPosItem + 25));
-                    decimal slabTaxable = Convert.ToDecimal(txbleamountv11);
+                    decimal slabTaxable = Convert.ToDecimal(cgstTaxable28);
                     e.Graphics.DrawString(slabTaxable.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
                     e.Graphics.DrawString("14%", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(150, yPosItem));
                     e.Graphics.DrawString(cgstpercv25.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
@@ -404,19 +404,19 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330f, yPosItem, format);
                 e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140f, yPosItem, format);
                 decimal Sumtotalcgstamount = 0;
-                for (int h = 0; h < SaleBill1_Grid.Rows.Count; ++h)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; ++row)
                 {
-                    Sumtotalcgstamount += Convert.ToDecimal(SaleBill1_Grid.Rows[h].Cells["cgstamount"].Value);
+                    Sumtotalcgstamount += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
                 }
                 decimal Sumtotalsgstamount = 0;
-                for (int h = 0; h < SaleBill1_Grid.Rows.Count; ++h)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; ++row)
                 {
-                    Sumtotalsgstamount += Convert.ToDecimal(SaleBill1_Grid.Rows[h].Cells["sgstamount"].Value);
+                    Sumtotalsgstamount += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
                 }
                 decimal Sumtotaltaxableamount = 0;
-                for (int h = 0; h < SaleBill1_Grid.Rows.Count; ++h)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; ++row)
                 {
-                    Sumtotaltaxableamount += Convert.ToDecimal(SaleBill1_Grid.Rows[h].Cells["taxable"].Value);
+                    Sumtotaltaxableamount += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                 }
                 e.Graphics.DrawString(Sumtotaltaxableamount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140f, yPosItem = yPosItem + 25, format);
                 e.Graphics.DrawString(Sumtotalcgstamount.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230f, yPosItem, format);
@@ -434,9 +434,9 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, yPosItem = yPosItem + 15));
             decimal Sumtotaldiscountamount1;
             Sumtotaldiscountamount1 = 0;
-            for (int h = 0; h < SaleBill1_Grid.Rows.Count; ++h)
+            for (int row = 0; row < SaleBill1_Grid.Rows.Count; ++row)
             {
-                Sumtotaldiscountamount1 += Convert.ToDecimal(SaleBill1_Grid.Rows[h].Cells["discountamt"].Value);
+                Sumtotaldiscountamount1 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["discountamt"].Value);
             }
             if (Sumtotaldiscountamount1 > 0)
             {
