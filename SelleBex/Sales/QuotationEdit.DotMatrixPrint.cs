@@ -204,11 +204,11 @@ namespace SelleBex.Sales
 
                 string discperc = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
                 string discamt = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
-                decimal ll = Convert.ToDecimal(discperc);
+                decimal discountPercent = Convert.ToDecimal(discperc);
                 // Only rows with a positive discount percent get an extra small line below them.
                 // On that line ly moves down a second time, so the row takes 30 units instead of
                 // 15.
-                if (ll > 0)
+                if (discountPercent > 0)
                 {
                     e.Graphics.DrawString("Dis%: "+discperc, new Font("Times New Roman", 6, FontStyle.Bold), Brushes.Black, new Point(8, ly=ly + 15));
                     e.Graphics.DrawString("Dis₹: " + discamt, new Font("Times New Roman", 6, FontStyle.Bold), Brushes.Black, new Point(xy, ly), format);
@@ -617,22 +617,22 @@ namespace SelleBex.Sales
 
                     e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, ly = ly + 28));
 
-                    Graphics gffg = e.Graphics;
+                    Graphics graphics = e.Graphics;
                     // Each term is wrapped to 250 units wide at x = 45, drawn into the box size
                     // that was measured for it. The next bullet moves down only a fixed 28 units,
                     // so a term that wraps to more than two lines can overlap the next one.
-                    SizeF size = gffg.MeasureString(Description1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
+                    SizeF size = graphics.MeasureString(Description1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
 
-                    gffg.DrawString(Description1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, ly), size), StringFormat.GenericTypographic);
+                    graphics.DrawString(Description1, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, ly), size), StringFormat.GenericTypographic);
                 }
                 if(Description2 != "")
                 {
                     e.Graphics.DrawString("• ", new Font("Calibri", 12, FontStyle.Bold), Brushes.Black, new Point(15, ly = ly + 28));
-                    Graphics gffg = e.Graphics;
+                    Graphics graphics = e.Graphics;
                
-                    SizeF size = gffg.MeasureString(Description2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
+                    SizeF size = graphics.MeasureString(Description2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 250);
 
-                gffg.DrawString(Description2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, ly), size), StringFormat.GenericTypographic);
+                graphics.DrawString(Description2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, ly), size), StringFormat.GenericTypographic);
 
                 }
 

@@ -518,17 +518,17 @@ namespace SelleBex.Sales
             var last111 = Convert.ToDecimal(amtfinal) - Convert.ToDecimal(amtfinal1);
             e.Graphics.DrawString("-------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, ppn = ppn + 15));
 
-            decimal sd3;
-            sd3 = 0;
-            for (int va = 0; va < SaleBill1_Grid.Rows.Count; va++)
+            decimal itemDiscountTotal;
+            itemDiscountTotal = 0;
+            for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
             {
-                sd3 += Convert.ToDecimal(SaleBill1_Grid.Rows[va].Cells["discountamt"].Value);
+                itemDiscountTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["discountamt"].Value);
             }
 
-            if (sd3 > 0)
+            if (itemDiscountTotal > 0)
             {
                 decimal disscnt1 = Convert.ToDecimal(Discount1_txt.Text);
-                e.Graphics.DrawString("ItemDiscount  -: " + sd3.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, ppn = ppn + 20));
+                e.Graphics.DrawString("ItemDiscount  -: " + itemDiscountTotal.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, new Point(5, ppn = ppn + 20));
             }
 
             // The bill discount line is skipped only for "", "0" and "0.00". Any other text is

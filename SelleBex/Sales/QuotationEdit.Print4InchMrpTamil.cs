@@ -234,20 +234,20 @@ namespace SelleBex.Sales
                 if (dros114.Read())
                 {
                     string stamil1 = dros114[0].ToString();
-                    Graphics glf = e.Graphics;
+                    Graphics graphics = e.Graphics;
                     // The width limit of 130 makes the name wrap inside the description column, so
                     // it stays clear of the numbers that start near x 150.
-                    SizeF newSize11 = glf.MeasureString(stamil1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 130);
-                    glf.DrawString(stamil1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, top), newSize11), StringFormat.GenericTypographic);
+                    SizeF sizeTamil = graphics.MeasureString(stamil1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), 130);
+                    graphics.DrawString(stamil1, new Font(new FontFamily("Calibri"), 7, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, top), sizeTamil), StringFormat.GenericTypographic);
                     schk = stamil1.Length;
 
                 }
                 else
                 {
                     string itm2 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
-                    Graphics glf = e.Graphics;
-                    SizeF newSize111 = glf.MeasureString(itm2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 130);
-                    glf.DrawString(itm2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, top), newSize111), StringFormat.GenericTypographic);
+                    Graphics graphics = e.Graphics;
+                    SizeF sizeName = graphics.MeasureString(itm2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 130);
+                    graphics.DrawString(itm2, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(10, top), sizeName), StringFormat.GenericTypographic);
                     schk = itm2.Length;
 
                 }

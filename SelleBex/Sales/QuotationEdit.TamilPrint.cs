@@ -380,10 +380,10 @@ namespace SelleBex.Sales
                 mrpvalue = mrpvalue + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
 
             }
-            string otaqm = mrpvalue.ToString();
-            decimal mrp = Convert.ToDecimal(otaqm);
-            string otaqmn = tQty.ToString();
-            decimal otq = Convert.ToDecimal(otaqmn);
+            string mrpTotalText = mrpvalue.ToString();
+            decimal mrp = Convert.ToDecimal(mrpTotalText);
+            string qtyTotalText = tQty.ToString();
+            decimal otq = Convert.ToDecimal(qtyTotalText);
             string otamt = tAmt.ToString();
             decimal otam = Convert.ToDecimal(otamt);
             e.Graphics.DrawString("எடை : " + otq.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(100, space + 15));
