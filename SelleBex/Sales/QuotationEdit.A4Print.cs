@@ -23,7 +23,7 @@ namespace SelleBex.Sales
         /// <summary>
         /// PrintPage handler that draws one A4 page of the quotation. The header, totals, tax
         /// summary, bank details and footer are drawn again on every page; only the item rows
-        /// continue from page to page. The fields m (next grid row), serialno1 (next serial number)
+        /// continue from page to page. The fields printRow (next grid row), serialno1 (next serial number)
         /// and pg (page count) carry state between calls, so they must hold their start values
         /// before printing begins.
         /// </summary>
@@ -568,10 +568,10 @@ namespace SelleBex.Sales
             string ssno, quantity, rate, disc, gross, cgst, sgst, cess, cgstAmount, sgstamount, tcessamt, namt;
 
 
-            // This draws the item rows from row m onward. When i passes 790, the loop asks for
+            // This draws the item rows from row printRow onward. When i passes 790, the loop asks for
             // another page and returns. The next call redraws the page frame and continues from
-            // the same m, because m is a field and is not reset.
-            while (m < SaleBill1_Grid.Rows.Count)
+            // the same printRow, because printRow is a field and is not reset.
+            while (printRow < SaleBill1_Grid.Rows.Count)
             {
                 if (i > 790)
                 {
@@ -591,40 +591,40 @@ namespace SelleBex.Sales
                   
 
 
-                    pname = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
-                    pmrprate = SaleBill1_Grid.Rows[m].Cells["mrprate"].FormattedValue.ToString();
-                    price = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
-                    ssno = SaleBill1_Grid.Rows[m].Cells["sno"].FormattedValue.ToString();
-                    quantity = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
-                    rate = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
+                    pname = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
+                    pmrprate = SaleBill1_Grid.Rows[printRow].Cells["mrprate"].FormattedValue.ToString();
+                    price = SaleBill1_Grid.Rows[printRow].Cells["Price"].FormattedValue.ToString();
+                    ssno = SaleBill1_Grid.Rows[printRow].Cells["sno"].FormattedValue.ToString();
+                    quantity = SaleBill1_Grid.Rows[printRow].Cells["Qty"].FormattedValue.ToString();
+                    rate = SaleBill1_Grid.Rows[printRow].Cells["Price"].FormattedValue.ToString();
                     // The variable names do not match their columns: disc holds taxable, gross
                     // holds Discountperc and sgstamount holds purprice. The values are printed by
                     // column, not by these names.
-                    disc = SaleBill1_Grid.Rows[m].Cells["taxable"].FormattedValue.ToString();
-                    gross = SaleBill1_Grid.Rows[m].Cells["Discountperc"].FormattedValue.ToString();
-                    cess = SaleBill1_Grid.Rows[m].Cells["cessamount"].FormattedValue.ToString();
+                    disc = SaleBill1_Grid.Rows[printRow].Cells["taxable"].FormattedValue.ToString();
+                    gross = SaleBill1_Grid.Rows[printRow].Cells["Discountperc"].FormattedValue.ToString();
+                    cess = SaleBill1_Grid.Rows[printRow].Cells["cessamount"].FormattedValue.ToString();
 
 
 
 
-                    tcessamt = SaleBill1_Grid.Rows[m].Cells["taxable"].FormattedValue.ToString();
-                    sgst = SaleBill1_Grid.Rows[m].Cells["sgstperc"].FormattedValue.ToString();
-                    sgstamount = SaleBill1_Grid.Rows[m].Cells["purprice"].FormattedValue.ToString();
+                    tcessamt = SaleBill1_Grid.Rows[printRow].Cells["taxable"].FormattedValue.ToString();
+                    sgst = SaleBill1_Grid.Rows[printRow].Cells["sgstperc"].FormattedValue.ToString();
+                    sgstamount = SaleBill1_Grid.Rows[printRow].Cells["purprice"].FormattedValue.ToString();
 
-                    cgst = SaleBill1_Grid.Rows[m].Cells["cgstperc"].FormattedValue.ToString();
-                    namt = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
-                    cess = SaleBill1_Grid.Rows[m].Cells["cessperc"].FormattedValue.ToString();
+                    cgst = SaleBill1_Grid.Rows[printRow].Cells["cgstperc"].FormattedValue.ToString();
+                    namt = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
+                    cess = SaleBill1_Grid.Rows[printRow].Cells["cessperc"].FormattedValue.ToString();
                   
-                    cgstAmount = SaleBill1_Grid.Rows[m].Cells["cgstamount"].FormattedValue.ToString();
+                    cgstAmount = SaleBill1_Grid.Rows[printRow].Cells["cgstamount"].FormattedValue.ToString();
 
-                    tcessamt = SaleBill1_Grid.Rows[m].Cells["taxable"].FormattedValue.ToString();
+                    tcessamt = SaleBill1_Grid.Rows[printRow].Cells["taxable"].FormattedValue.ToString();
 
 
-                    namt = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                    namt = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
                     RectangleF rectSno = new RectangleF(10, 10, 200, 30);
                     e.Graphics.DrawString(serialno1.ToString(), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, new Point(27, i));
 
-                    string ProductName1 = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString() ;
+                    string ProductName1 = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString() ;
                     int view1 = ProductName1.Length;
 
                     Graphics itemGraphics = e.Graphics;
@@ -685,7 +685,7 @@ namespace SelleBex.Sales
                         i = i + 15;
                     }
                     i = i + 25;
-                    m = m + 1;
+                    printRow = printRow + 1;
 
                     serialno1++;
 
@@ -696,7 +696,7 @@ namespace SelleBex.Sales
             }
             // This reset runs only after the last row has been drawn. It prepares the counters for
             // the next print or preview; an aborted job leaves them in mid-document.
-            m = 0;
+            printRow = 0;
             pg = 1;
             serialno1 = 1;
         }

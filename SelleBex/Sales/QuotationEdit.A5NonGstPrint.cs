@@ -287,10 +287,10 @@ namespace SelleBex.Sales
 
             // Item rows start at y = 255 on every page, including continuation pages.
             int height = 255;
-            // PrintPage is raised once per page. The fields m and serials keep their values
+            // PrintPage is raised once per page. The fields printRow and serials keep their values
             // between calls, so the next page resumes at the first row that did not fit and
             // continues the serial numbering.
-            while (m < SaleBill1_Grid.Rows.Count)
+            while (printRow < SaleBill1_Grid.Rows.Count)
             {
                 // The limit is checked before a row is drawn. Once height passes 510, the current
                 // row moves to the next page and this page ends with HasMorePages set.
@@ -303,8 +303,8 @@ namespace SelleBex.Sales
 
                 // The HSN code is looked up by the displayed product name. The first matching item
                 // supplies it, and if no item matches, the HSN column stays blank.
-                string ProductName1 = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
-                string itemname1 = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
+                string ProductName1 = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
+                string itemname1 = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
                 string uhsn = "";
                 string sql55 = "select * from Item_tbl where name=@name  ";
                 SqlCommand cmd55 = new SqlCommand(sql55, DataBase.con);
@@ -314,13 +314,13 @@ namespace SelleBex.Sales
                 {
                     uhsn = rdr55["hsn"].ToString();
                 }
-                string qty1 = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
-                string Price1 = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
-                string totalamount1 = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                string qty1 = SaleBill1_Grid.Rows[printRow].Cells["Qty"].FormattedValue.ToString();
+                string Price1 = SaleBill1_Grid.Rows[printRow].Cells["Price"].FormattedValue.ToString();
+                string totalamount1 = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
 
   
                 string totals = "0";
-                string totalsxx = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                string totalsxx = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
                 RectangleF textArea = new RectangleF(10, 10, 200, 30);
 
                 e.Graphics.DrawString(serials.ToString(), new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(20, height));
@@ -354,12 +354,12 @@ namespace SelleBex.Sales
                 }
 
                 height = height + 15;
-                m++;
+                printRow++;
                 serials++;
             }
             // These are reset only after the last row has been printed. A later print or preview
             // of the same form then starts again at row 0 with serial 1.
-            m = 0;
+            printRow = 0;
             serials = 1;
         }
     }

@@ -206,7 +206,7 @@ namespace SelleBex.Sales
         string getid = "", itemname = "", getprod = "", getbatch = "", getsalesmount = "", getbatchid = "", getWholesalesmount = "", PurStockVal = "", expdts = "", PPrice = "";
         decimal getigstperc = 0;
         string igstcheked = "true";
-        int m = 0;
+        int printRow = 0;
         int serials = 1;
         string CusId = "", Gst = "", Adress = "", CusgstNo = "";
         int serialno1 = 0;

@@ -481,11 +481,11 @@ namespace SelleBex.Sales
 
 
 
-            // Rows are printed from field m, which persists between PrintPage calls. A page that
-            // fills up returns with m pointing at the next unprinted row, so the following page
+            // Rows are printed from field printRow, which persists between PrintPage calls. A page that
+            // fills up returns with printRow pointing at the next unprinted row, so the following page
             // resumes from there. Everything above this loop is drawn again on every page,
             // including the header, the totals, the bank details and the QR code.
-            while (m < SaleBill1_Grid.Rows.Count)
+            while (printRow < SaleBill1_Grid.Rows.Count)
             {
                 // The item table body ends at the rule at y=800. Once the next row would start
                 // below 790, the row is left for a new page. The local i does not carry over,
@@ -499,32 +499,32 @@ namespace SelleBex.Sales
                 }
 
 
-                string pname = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
-                string mrp = SaleBill1_Grid.Rows[m].Cells["mrprate"].FormattedValue.ToString();
-                string price = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
-                string hsn = SaleBill1_Grid.Rows[m].Cells["hsn"].FormattedValue.ToString();
-                string qty = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
-                string rate = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
-                string rowamt = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
-                string dis = SaleBill1_Grid.Rows[m].Cells["Discountperc"].FormattedValue.ToString();
-                string tamt = SaleBill1_Grid.Rows[m].Cells["discountamt"].FormattedValue.ToString();
+                string pname = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
+                string mrp = SaleBill1_Grid.Rows[printRow].Cells["mrprate"].FormattedValue.ToString();
+                string price = SaleBill1_Grid.Rows[printRow].Cells["Price"].FormattedValue.ToString();
+                string hsn = SaleBill1_Grid.Rows[printRow].Cells["hsn"].FormattedValue.ToString();
+                string qty = SaleBill1_Grid.Rows[printRow].Cells["Qty"].FormattedValue.ToString();
+                string rate = SaleBill1_Grid.Rows[printRow].Cells["Price"].FormattedValue.ToString();
+                string rowamt = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
+                string dis = SaleBill1_Grid.Rows[printRow].Cells["Discountperc"].FormattedValue.ToString();
+                string tamt = SaleBill1_Grid.Rows[printRow].Cells["discountamt"].FormattedValue.ToString();
                 // The taxable amount is read by column index 13, not by name. Reordering the grid
                 // columns changes what gets printed here.
-                string taxableamount = SaleBill1_Grid.Rows[m].Cells[13].FormattedValue.ToString();
-                string sgst = SaleBill1_Grid.Rows[m].Cells["sgstperc"].FormattedValue.ToString();
-                string sgstamt = SaleBill1_Grid.Rows[m].Cells["sgstamount"].FormattedValue.ToString();
-                string cgst = SaleBill1_Grid.Rows[m].Cells["cgstperc"].FormattedValue.ToString();
-                string cgstamt = SaleBill1_Grid.Rows[m].Cells["cgstamount"].FormattedValue.ToString();
-                string igst = SaleBill1_Grid.Rows[m].Cells["igstperc"].FormattedValue.ToString();
-                string igstamt = SaleBill1_Grid.Rows[m].Cells["igstamount"].FormattedValue.ToString();
-                string finalamt = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
-                string finalamt1 = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                string taxableamount = SaleBill1_Grid.Rows[printRow].Cells[13].FormattedValue.ToString();
+                string sgst = SaleBill1_Grid.Rows[printRow].Cells["sgstperc"].FormattedValue.ToString();
+                string sgstamt = SaleBill1_Grid.Rows[printRow].Cells["sgstamount"].FormattedValue.ToString();
+                string cgst = SaleBill1_Grid.Rows[printRow].Cells["cgstperc"].FormattedValue.ToString();
+                string cgstamt = SaleBill1_Grid.Rows[printRow].Cells["cgstamount"].FormattedValue.ToString();
+                string igst = SaleBill1_Grid.Rows[printRow].Cells["igstperc"].FormattedValue.ToString();
+                string igstamt = SaleBill1_Grid.Rows[printRow].Cells["igstamount"].FormattedValue.ToString();
+                string finalamt = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
+                string finalamt1 = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
 
                 RectangleF rect = new RectangleF(10, 10, 200, 30);
                 // The serial number comes from the field serialno1, so numbering continues across
                 // pages instead of restarting on each page.
                 e.Graphics.DrawString(serialno1.ToString(), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, new Point(27, i));
-                string itemnamelocal = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
+                string itemnamelocal = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
                 int sizevalcount = itemnamelocal.Length;
                 Graphics billprint1 = e.Graphics;
                 SizeF billnameprintsize = billprint1.MeasureString(itemnamelocal, new Font(new FontFamily("Calibri"), 9,
@@ -578,13 +578,13 @@ namespace SelleBex.Sales
                     i = i + 15;
                 }
                 i = i + 25;
-                m++;
+                printRow++;
                 serialno1++;
             }
             // These are reached only after the last row has been drawn. Resetting them here means
             // the next print or preview starts from the first row with serial number 1. If a print
             // is cancelled part-way, these resets never run.
-            m = 0;
+            printRow = 0;
             pg = 1;
             serialno1 = 1;
 

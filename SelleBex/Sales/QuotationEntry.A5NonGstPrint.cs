@@ -236,10 +236,10 @@ namespace SelleBex.Sales
             e.Graphics.DrawString(Discount1_txt.Text, new Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, 570, 727, format);
             e.Graphics.DrawString(NetAmount1_txt.Text, new Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, 570, 747, format);
             int height = 255;
-            // m and serials are fields rather than locals because the item list can span several
-            // PrintPage calls. m is the next grid row to print and serials is the printed line
+            // printRow and serials are fields rather than locals because the item list can span several
+            // PrintPage calls. printRow is the next grid row to print and serials is the printed line
             // number.
-            while (m < SaleBill1_Grid.Rows.Count)
+            while (printRow < SaleBill1_Grid.Rows.Count)
             {
                 // The page-break check comes before a row is drawn, so a row is never split. With
                 // 15-pixel rows starting at 255, rows print at 255 through 510, which is 18 short
@@ -250,13 +250,13 @@ namespace SelleBex.Sales
                 {
                     e.HasMorePages = true;
                     // This local is rebuilt at 255 on every call anyway. The value that carries
-                    // over between pages is m.
+                    // over between pages is printRow.
                     height = 255;
                     return;
                 }
                 // The product name is used both to look up the HSN code and as the printed text.
-                string amt = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
-                string amt2 = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
+                string amt = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
+                string amt2 = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
                 string hsn = "";
                 string sea = "select * from Item_tbl where name=@name  ";
                 SqlCommand cmdsea = new SqlCommand(sea, DataBase.con);
@@ -269,11 +269,11 @@ namespace SelleBex.Sales
 
                 }
 
-                string qty = SaleBill1_Grid.Rows[m].Cells["Qty"].FormattedValue.ToString();
-                string price = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
-                string gstamt = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                string qty = SaleBill1_Grid.Rows[printRow].Cells["Qty"].FormattedValue.ToString();
+                string price = SaleBill1_Grid.Rows[printRow].Cells["Price"].FormattedValue.ToString();
+                string gstamt = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
                 string gstamt4 = "0";
-                string gstamt3 = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
+                string gstamt3 = SaleBill1_Grid.Rows[printRow].Cells["Amount"].FormattedValue.ToString();
                 Rectangle rt = new System.Drawing.Rectangle(10, 10, 200, 30);
                 e.Graphics.DrawString(serials.ToString(), new Font("Cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(20, height));
                 int Len = amt2.Length;
@@ -302,12 +302,12 @@ namespace SelleBex.Sales
                 {
                     height = height + 20;
                 }
-                height = height + 15; m = m + 1; serials = serials + 1;
+                height = height + 15; printRow = printRow + 1; serials = serials + 1;
             }
             // Reset only after the last row has been drawn. An early return for a new page skips
-            // this, so the next PrintPage call resumes at row m with the running serial number
+            // this, so the next PrintPage call resumes at row printRow with the running serial number
             // intact.
-            m = 0; serials = 1;
+            printRow = 0; serials = 1;
         }
     }
 }

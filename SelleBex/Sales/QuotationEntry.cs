@@ -268,7 +268,7 @@ namespace SelleBex.Sales
         private string PPrice = "";
         private decimal getigstperc = 0;
         private string igstcheked = "true";
-        private int m = 0;
+        private int printRow = 0;
         private int serials = 1;
         private string CusId = "";
         private string Gst = "";
