@@ -163,11 +163,11 @@ namespace SelleBex.Sales
                 // Convert.ToInt32 rounds to the nearest whole number with ties to even, so 1234.50
                 // becomes 1234 and 1235.50 becomes 1236. The paise are never written in words.
                 string words = ConvertNumbertoWords(Convert.ToInt32(finalAmount));
-                Graphics g2 = e.Graphics;
+                Graphics graphics = e.Graphics;
                 // Limiting the text to 277 pixels wraps the words within the left footer block,
                 // and the measured height sizes the rectangle.
-                SizeF sf = g2.MeasureString(words + " ONLY.", new Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), 277); //!important
-                g2.DrawString(words + " ONLY.", new Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(22, 730), sf), StringFormat.GenericTypographic);
+                SizeF sf = graphics.MeasureString(words + " ONLY.", new Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), 277); //!important
+                graphics.DrawString(words + " ONLY.", new Font(new FontFamily("Calibri"), 9, System.Drawing.FontStyle.Regular), Brushes.Black, new RectangleF(new PointF(22, 730), sf), StringFormat.GenericTypographic);
             }
             else
             {
@@ -200,13 +200,13 @@ namespace SelleBex.Sales
                     shadulls4 = "0";
                 }
                 string finalamt = "";
-                string fi1 = "select sum(finalamount) from SalesRound_tbl where cusname=@cusname and cashtype='Credit' ";
-                SqlCommand cmdfi1 = new SqlCommand(fi1, DataBase.con);
-                cmdfi1.Parameters.Add("@cusname", SqlDbType.NVarChar).Value = CustomerName1_txt.Text;
-                SqlDataReader dtrfi1 = cmdfi1.ExecuteReader();
-                if (dtrfi1.Read())
+                string creditsum = "select sum(finalamount) from SalesRound_tbl where cusname=@cusname and cashtype='Credit' ";
+                SqlCommand cmdcreditsum = new SqlCommand(creditsum, DataBase.con);
+                cmdcreditsum.Parameters.Add("@cusname", SqlDbType.NVarChar).Value = CustomerName1_txt.Text;
+                SqlDataReader dtrcreditsum = cmdcreditsum.ExecuteReader();
+                if (dtrcreditsum.Read())
                 {
-                    finalamt = dtrfi1[0].ToString();
+                    finalamt = dtrcreditsum[0].ToString();
                 }
                 if (finalamt == "")
                 {
@@ -258,14 +258,14 @@ namespace SelleBex.Sales
                 string amt = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
                 string amt2 = SaleBill1_Grid.Rows[printRow].Cells["ProductName"].FormattedValue.ToString();
                 string hsn = "";
-                string sea = "select * from Item_tbl where name=@name  ";
-                SqlCommand cmdsea = new SqlCommand(sea, DataBase.con);
-                cmdsea.Parameters.Add("@name", SqlDbType.NVarChar).Value = amt;
-                SqlDataReader dtrsea = cmdsea.ExecuteReader();
+                string itemhsn = "select * from Item_tbl where name=@name  ";
+                SqlCommand cmditemhsn = new SqlCommand(itemhsn, DataBase.con);
+                cmditemhsn.Parameters.Add("@name", SqlDbType.NVarChar).Value = amt;
+                SqlDataReader dtritemhsn = cmditemhsn.ExecuteReader();
                 // If no item of that name exists, the HSN column stays blank.
-                if (dtrsea.Read())
+                if (dtritemhsn.Read())
                 {
-                    hsn = dtrsea["hsn"].ToString();
+                    hsn = dtritemhsn["hsn"].ToString();
 
                 }
 

@@ -450,22 +450,22 @@ namespace SelleBex.Sales
                                 // For exclusive GST, tax is added on top of (total − discount).
                                 // For example, 200 with a 10% discount is 180, and 9% CGST on that
                                 // is 16.20.
-                                decimal iop = Convert.ToDecimal(amounttot) - Convert.ToDecimal(discamttt);
-                                get.Cells["taxable"].Value = iop.ToString("0.00");
+                                decimal rowTaxable = Convert.ToDecimal(amounttot) - Convert.ToDecimal(discamttt);
+                                get.Cells["taxable"].Value = rowTaxable.ToString("0.00");
 
-                                decimal cgstamt = iop * Convert.ToDecimal(getcgstperc);
+                                decimal cgstamt = rowTaxable * Convert.ToDecimal(getcgstperc);
                                 decimal cgstamt1 = cgstamt / 100;
                                 get.Cells["cgstamount"].Value = cgstamt1.ToString("0.00");
 
-                                decimal sgstamt = iop * Convert.ToDecimal(getsgstperc);
+                                decimal sgstamt = rowTaxable * Convert.ToDecimal(getsgstperc);
                                 decimal sgstamt1 = sgstamt / 100;
                                 get.Cells["sgstamount"].Value = sgstamt1.ToString("0.00");
 
-                                decimal igstamt = iop * Convert.ToDecimal(getigstperc);
+                                decimal igstamt = rowTaxable * Convert.ToDecimal(getigstperc);
                                 decimal igstamt1 = igstamt / 100;
                                 get.Cells["igstamount"].Value = igstamt1.ToString("0.000");
 
-                                decimal cessamt = iop * Convert.ToDecimal(getcessperc);
+                                decimal cessamt = rowTaxable * Convert.ToDecimal(getcessperc);
                                 decimal cessamt1 = cessamt / 100;
                                 get.Cells["cessamount"].Value = cessamt1.ToString("0.00");
 

@@ -404,38 +404,38 @@ namespace SelleBex.Sales
                 // Rows are bucketed by the SGST percentage text, which must match exactly "0",
                 // "2.5", "6", "9" or "14". For example, "2.50" or "12" falls to the message box,
                 // which appears once per such row.
-                for (int e1 = 0; e1 < SaleBill1_Grid.Rows.Count; ++e1)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; ++row)
                 {
-                    var sgstper = SaleBill1_Grid.Rows[e1].Cells["sgstperc"].Value.ToString(); 
+                    var sgstper = SaleBill1_Grid.Rows[row].Cells["sgstperc"].Value.ToString(); 
                     if (sgstper == "0")
                     {
-                        gam_zero += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["sgstamount"].Value);
+                        gam_zero += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
                         // The taxable amount for each rate is collected in both loops. Only the
                         // CGST-side taxable sums are printed.
-                        gam_ctwo += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["taxable"].Value);
+                        gam_ctwo += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if((sgstper == "2.5"))
                     {
-                        gam_five += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["sgstamount"].Value);
-                        gam_cfive += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["taxable"].Value);
+                        gam_five += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        gam_cfive += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 
                     }
                     else if((sgstper == "6"))
                     {
-                        gam_twelve += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["sgstamount"].Value);
-                        gam_ctwelve += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["taxable"].Value);
+                        gam_twelve += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        gam_ctwelve += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 
                     }
                     else if ((sgstper == "9"))
                     {
-                        gam_eighteen += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["sgstamount"].Value);
-                        gam_ceighteen += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["taxable"].Value);
+                        gam_eighteen += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        gam_ceighteen += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 
                     }
                     else if ((sgstper == "14"))
                     {
-                        gam_twentyeight += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["sgstamount"].Value);
-                        gam_ctwentyeight += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["taxable"].Value);
+                        gam_twentyeight += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        gam_ctwentyeight += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else
                     {
@@ -456,37 +456,37 @@ namespace SelleBex.Sales
 
                 // CGST is bucketed separately from SGST, so a row whose two percentages differ
                 // lands in two different slabs.
-                for (int e1 = 0; e1 < SaleBill1_Grid.Rows.Count; ++e1)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; ++row)
                 {
-                    var cgstper = SaleBill1_Grid.Rows[e1].Cells["cgstperc"].Value.ToString();
+                    var cgstper = SaleBill1_Grid.Rows[row].Cells["cgstperc"].Value.ToString();
 
                     if (cgstper == "0")
                     {
-                        gcam_zero += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["cgstamount"].Value);
-                        gcam_ctwo += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["taxable"].Value);
+                        gcam_zero += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        gcam_ctwo += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if ((cgstper == "2.5"))
                     {
-                        gcam_five += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["cgstamount"].Value);
-                        gcam_cfive += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["taxable"].Value);
+                        gcam_five += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        gcam_cfive += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 
                     }
                     else if ((cgstper == "6"))
                     {
-                        gcam_twelve += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["cgstamount"].Value);
-                        gcam_ctwelve += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["taxable"].Value);
+                        gcam_twelve += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        gcam_ctwelve += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 
                     }
                     else if ((cgstper == "9"))
                     {
-                        gcam_eighteen += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["cgstamount"].Value);
-                        gcam_ceighteen += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["taxable"].Value);
+                        gcam_eighteen += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        gcam_ceighteen += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
 
                     }
                     else if ((cgstper == "14"))
                     {
-                        gcam_twentyeight += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["cgstamount"].Value);
-                        gcam_ctwentyeight += Convert.ToDecimal(SaleBill1_Grid.Rows[e1].Cells["taxable"].Value);
+                        gcam_twentyeight += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        gcam_ctwentyeight += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else
                     {
