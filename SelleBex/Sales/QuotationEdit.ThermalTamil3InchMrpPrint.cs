@@ -292,9 +292,9 @@ namespace SelleBex.Sales
             totWeight = 0;
             // Sums Qty over every grid row as the total weight. Convert.ToDecimal turns a null
             // cell value into 0.
-            for (int b = 0; b < SaleBill1_Grid.Rows.Count; b++)
+            for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
             {
-                totWeight = totWeight + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["Qty"].Value);
+                totWeight = totWeight + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Qty"].Value);
             }
             string totalQtyText = totWeight.ToString();
             decimal weight = Convert.ToDecimal(totalQtyText);
@@ -302,9 +302,9 @@ namespace SelleBex.Sales
             decimal totMrp;
             totMrp = 0;
             // totMrp = Σ mrprate × Qty, the value at MRP. For example, MRP 50 × 2 = 100.
-            for (int b = 0; b < SaleBill1_Grid.Rows.Count; b++)
+            for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
             {
-                totMrp = totMrp + (Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["Qty"].Value));
+                totMrp = totMrp + (Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Qty"].Value));
             }
             string mrpTotalText = totMrp.ToString();
             decimal Mrp = Convert.ToDecimal(mrpTotalText);
@@ -312,9 +312,9 @@ namespace SelleBex.Sales
             qut = 0;
             // qut = Σ Price × Qty, the value at the selling price. For example, 45 × 2 = 90. It is
             // printed as the item subtotal.
-            for (int b = 0; b < SaleBill1_Grid.Rows.Count; b++)
+            for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
             {
-                qut = qut + (Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["Qty"].Value));
+                qut = qut + (Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["Qty"].Value));
             }
             string priceTotalText = qut.ToString();
             decimal quty = Convert.ToDecimal(priceTotalText);
@@ -337,7 +337,7 @@ namespace SelleBex.Sales
                 e.Graphics.DrawString("TaxableAmt", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 140, height = height + 22, format);
                 // Draws the same two headings at the same spot on each pass. One pass or many look
                 // the same on paper.
-                for (int b = 0; b < SaleBill1_Grid.Rows.Count; b++)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                 {
                     e.Graphics.DrawString("CGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 200, height, format);
                     e.Graphics.DrawString("SGST", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 260, height, format);
@@ -364,35 +364,35 @@ namespace SelleBex.Sales
                 total14SGST = 0;
                 // Tax is grouped by the exact text of sgstperc. "2.5" matches but "2.50" does not,
                 // and an unmatched row falls through to the message.
-                for (int b = 0; b < SaleBill1_Grid.Rows.Count; b++)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                 {
 
-                    string sgstpercentage = SaleBill1_Grid.Rows[b].Cells["sgstperc"].Value.ToString();
+                    string sgstpercentage = SaleBill1_Grid.Rows[row].Cells["sgstperc"].Value.ToString();
 
                     if (sgstpercentage == "0")
                     {
-                        Sgst0 = Sgst0 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["sgstamount"].Value);
-                        total0SGST = total0SGST + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["taxable"].Value);
+                        Sgst0 = Sgst0 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        total0SGST = total0SGST + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (sgstpercentage == "2.5")
                     {
-                        Sgst2 = Sgst2 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["sgstamount"].Value);
-                        total5SGST = total5SGST + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["taxable"].Value);
+                        Sgst2 = Sgst2 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        total5SGST = total5SGST + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (sgstpercentage == "6")
                     {
-                        Sgst6 = Sgst6 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["sgstamount"].Value);
-                        total6SGST = total6SGST + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["taxable"].Value);
+                        Sgst6 = Sgst6 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        total6SGST = total6SGST + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (sgstpercentage == "9")
                     {
-                        Sgst9 = Sgst9 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["sgstamount"].Value);
-                        total9SGST = total9SGST + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["taxable"].Value);
+                        Sgst9 = Sgst9 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        total9SGST = total9SGST + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (sgstpercentage == "14")
                     {
-                        Sgst14 = Sgst14 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["sgstamount"].Value);
-                        total14SGST = total14SGST + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["taxable"].Value);
+                        Sgst14 = Sgst14 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["sgstamount"].Value);
+                        total14SGST = total14SGST + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else
                     {
@@ -423,35 +423,35 @@ namespace SelleBex.Sales
                 totaltaxable14 = 0;
                 // Does the same grouping again by cgstperc. The cgst buckets decide which rate
                 // rows are printed.
-                for (int b = 0; b < SaleBill1_Grid.Rows.Count; b++)
+                for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                 {
-                    string cgstpercentage = SaleBill1_Grid.Rows[b].Cells["cgstperc"].Value.ToString();
+                    string cgstpercentage = SaleBill1_Grid.Rows[row].Cells["cgstperc"].Value.ToString();
 
 
                     if (cgstpercentage == "0")
                     {
-                        cgst0 = cgst0 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["cgstamount"].Value);
-                        totaltaxable0 = totaltaxable0 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["taxable"].Value);
+                        cgst0 = cgst0 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        totaltaxable0 = totaltaxable0 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (cgstpercentage == "2.5")
                     {
-                        cgst2 = cgst2 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["cgstamount"].Value);
-                        totaltaxable5 = totaltaxable5 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["taxable"].Value);
+                        cgst2 = cgst2 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        totaltaxable5 = totaltaxable5 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (cgstpercentage == "6")
                     {
-                        cgst6 = cgst6 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["cgstamount"].Value);
-                        totaltaxable6 = totaltaxable6 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["taxable"].Value);
+                        cgst6 = cgst6 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        totaltaxable6 = totaltaxable6 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (cgstpercentage == "9")
                     {
-                        cgst9 = cgst9 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["cgstamount"].Value);
-                        totaltaxable9 = totaltaxable9 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["taxable"].Value);
+                        cgst9 = cgst9 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        totaltaxable9 = totaltaxable9 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else if (cgstpercentage == "14")
                     {
-                        cgst14 = cgst14 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["cgstamount"].Value);
-                        totaltaxable14 = totaltaxable14 + Convert.ToDecimal(SaleBill1_Grid.Rows[b].Cells["taxable"].Value);
+                        cgst14 = cgst14 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["cgstamount"].Value);
+                        totaltaxable14 = totaltaxable14 + Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
                     }
                     else
                     {
