@@ -603,9 +603,9 @@ namespace SelleBex.Sales
             // rows or taxes.
             Total1 = Convert.ToDecimal(FinalAmount1_lbl.Text);
 
-            Font font22 = new Font("Tahoma", 14, FontStyle.Bold);
-            var fontWidth1 = e.Graphics.MeasureString("Total ₹: " + Total1.ToString("0.00"), font22).Width;
-            var totalX = (e.PageSettings.PrintableArea.Width - fontWidth1) / 2;
+            Font totalFont = new Font("Tahoma", 14, FontStyle.Bold);
+            var totalWidth = e.Graphics.MeasureString("Total ₹: " + Total1.ToString("0.00"), totalFont).Width;
+            var totalX = (e.PageSettings.PrintableArea.Width - totalWidth) / 2;
             int totalLeft = Convert.ToInt16(totalX);
             e.Graphics.DrawString("Total ₹: " + Total1.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalLeft, printLocation = printLocation + 33));
 
@@ -621,10 +621,10 @@ namespace SelleBex.Sales
             {
                 decimal TotalAmount;
                 TotalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
-                Font font12 = new Font("Calibri", 8, FontStyle.Bold);
+                Font captionFont = new Font("Calibri", 8, FontStyle.Bold);
                 // The caption is measured at size 8 but drawn at size 7, so the +3 offsets a
                 // slightly narrower string. The centring is approximate.
-                var fontWidth = e.Graphics.MeasureString("Scan here to pay", font12).Width;
+                var fontWidth = e.Graphics.MeasureString("Scan here to pay", captionFont).Width;
                 var x = (e.PageSettings.PrintableArea.Width - fontWidth) / 2;
                 int X = Convert.ToInt16(x);
                 e.Graphics.DrawString("Scan here to pay", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(X + 3, printLocation += 33));

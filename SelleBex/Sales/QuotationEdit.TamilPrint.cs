@@ -82,25 +82,25 @@ namespace SelleBex.Sales
             {
                 if (shopname != "")
                 {
-                    Font font1 = new Font("Cambria", 15, FontStyle.Bold);
-                    float widthSize1 = e.Graphics.MeasureString(shopname, font1).Width;
-                    float pos = (e.PageSettings.PrintableArea.Width - widthSize1) / 2;
+                    Font lineFont = new Font("Cambria", 15, FontStyle.Bold);
+                    float textWidth = e.Graphics.MeasureString(shopname, lineFont).Width;
+                    float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
                     // Convert.ToInt16 throws an OverflowException if the position falls outside
                     // the range of a short.
-                    int pos2 = Convert.ToInt16(pos);
-                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(pos2, space - 3));
+                    int textLeft = Convert.ToInt16(centredX);
+                    e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(textLeft, space - 3));
                 }
             }
             if (address != "")
             {
-                Font font11 = new Font("Calibri", 9, FontStyle.Bold);
-                float widthSize11 = e.Graphics.MeasureString(address, font11).Width;
-                float pos11 = (e.PageSettings.PrintableArea.Width - widthSize11) / 2;
-                int pos12 = Convert.ToInt16(pos11);
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(address, lineFont).Width;
+                float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
 
                 float maxWidth = e.PageSettings.PrintableArea.Width;
 
-                SizeF size = e.Graphics.MeasureString(address, font11, (int)maxWidth);
+                SizeF size = e.Graphics.MeasureString(address, lineFont, (int)maxWidth);
                 // The address top moves down 25. After drawing, the code adds the measured height
                 // and removes 16, because each later header line adds 16 before it draws. For a
                 // one-line address about 15 high, the net move is 25 + 15 − 16 = 24.
@@ -110,33 +110,33 @@ namespace SelleBex.Sales
                 format.LineAlignment = StringAlignment.Near;
                 // allow wrapping
                 format.FormatFlags = StringFormatFlags.LineLimit;
-                e.Graphics.DrawString(address, font11, Brushes.Black, rect, format);
+                e.Graphics.DrawString(address, lineFont, Brushes.Black, rect, format);
                 space = space + (int)(size.Height);
                 space = space - 16;
             }
             if (area2 != "")
             {
-                Font font122 = new Font("Calibri", 9, FontStyle.Bold);
-                float widthSize122 = e.Graphics.MeasureString(area2, font122).Width;
-                float pos122 = (e.PageSettings.PrintableArea.Width - widthSize122) / 2;
-                int pos123 = Convert.ToInt16(pos122);
-                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pos123, space = space + 16));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(area2, lineFont).Width;
+                float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, space = space + 16));
             }
             if (place != "")
             {
-                Font font13 = new Font("Calibri", 9, FontStyle.Bold);
-                float widthSize13 = e.Graphics.MeasureString(place, font13).Width;
-                float pos13 = (e.PageSettings.PrintableArea.Width - widthSize13) / 2;
-                int pos14 = Convert.ToInt16(pos13);
-                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pos14, space = space + 16));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(place, lineFont).Width;
+                float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, space = space + 16));
             }
             if (shopcontact != "")
             {
-                Font font15 = new Font("Calibri", 9, FontStyle.Bold);
-                float widthSize15 = e.Graphics.MeasureString("Contact : " + shopcontact, font15).Width;
-                float pos01 = (e.PageSettings.PrintableArea.Width - widthSize15) / 2;
-                int pos02 = Convert.ToInt16(pos01);
-                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pos02, space = space + 16));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString("Contact : " + shopcontact, lineFont).Width;
+                float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, space = space + 16));
             }
             // A GSTIN of "0" is treated the same as blank and prints nothing. The license number
             // below follows the same rule.
@@ -146,22 +146,22 @@ namespace SelleBex.Sales
             else
             {
 
-                Font font17 = new Font("Calibri", 9, FontStyle.Bold);
-                float widthSize17 = e.Graphics.MeasureString("GSTIN : " + gstno, font17).Width;
-                float pos18 = (e.PageSettings.PrintableArea.Width - widthSize17) / 2;
-                int pos19 = Convert.ToInt16(pos18);
-                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pos19, space = space + 16));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString("GSTIN : " + gstno, lineFont).Width;
+                float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, space = space + 16));
             }
             if (licenseno == "" || licenseno == "0")
             {
             }
             else
             {
-                Font font19 = new Font("Calibri", 9, FontStyle.Bold);
-                float widthSize19 = e.Graphics.MeasureString(licenseno, font19).Width;
-                float pos20 = (e.PageSettings.PrintableArea.Width - widthSize19) / 2;
-                int pos21 = Convert.ToInt16(pos20);
-                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(pos21, space = space + 16));
+                Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                float textWidth = e.Graphics.MeasureString(licenseno, lineFont).Width;
+                float centredX = (e.PageSettings.PrintableArea.Width - textWidth) / 2;
+                int textLeft = Convert.ToInt16(centredX);
+                e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, space = space + 16));
             }
             // The dash runs are longer than the paper is wide, and the printer clips them to a
             // full-width rule.
@@ -585,14 +585,14 @@ namespace SelleBex.Sales
 
             }
             var totalVal = Convert.ToDecimal(FinalAmount1_lbl.Text);            
-            Font font211 = new Font("Tahoma", 14, FontStyle.Bold);
+            Font totalFont = new Font("Tahoma", 14, FontStyle.Bold);
             // The grand total is centred from its measured width. For example, a printable width
             // of 280 and text 180 wide gives x = 50.
-            float widthSize211 = e.Graphics.MeasureString("மொத்தம் ₹: " + totalVal.ToString("0.00"), font211).Width;
-            float pos211 = (e.PageSettings.PrintableArea.Width - widthSize211) / 2;
-            int pos212 = Convert.ToInt16(pos211);
+            float totalWidth = e.Graphics.MeasureString("மொத்தம் ₹: " + totalVal.ToString("0.00"), totalFont).Width;
+            float totalX = (e.PageSettings.PrintableArea.Width - totalWidth) / 2;
+            int totalLeft = Convert.ToInt16(totalX);
 
-            e.Graphics.DrawString("மொத்தம் ₹: " + totalVal.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(pos212, space = space + 25));
+            e.Graphics.DrawString("மொத்தம் ₹: " + totalVal.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalLeft, space = space + 25));
 
 
 

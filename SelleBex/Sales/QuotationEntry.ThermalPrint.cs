@@ -675,11 +675,11 @@ namespace SelleBex.Sales
             // The grand total is centred in a larger font. A parse failure on the label text
             // throws here.
             decimal fibillamount = Convert.ToDecimal(FinalAmount1_lbl.Text);
-            Font font11 = new Font("Tahoma", 14, FontStyle.Bold);
-            float stramt = e.Graphics.MeasureString("மொத்தம் ₹: " + fibillamount.ToString("0.00"), font11).Width;
-            float cenamt = (e.PageSettings.PrintableArea.Width - stramt) / 2;
-            int yamt = Convert.ToInt16(cenamt);
-            e.Graphics.DrawString("மொத்தம் ₹: " + fibillamount.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(yamt, sno = sno + 33));
+            Font totalFont = new Font("Tahoma", 14, FontStyle.Bold);
+            float totalWidth = e.Graphics.MeasureString("மொத்தம் ₹: " + fibillamount.ToString("0.00"), totalFont).Width;
+            float totalX = (e.PageSettings.PrintableArea.Width - totalWidth) / 2;
+            int totalLeft = Convert.ToInt16(totalX);
+            e.Graphics.DrawString("மொத்தம் ₹: " + fibillamount.ToString("0.00"), new Font("Tahoma", 14, FontStyle.Bold), Brushes.Black, new Point(totalLeft, sno = sno + 33));
 
             if (Description1 != "" || Description2 != "")
             {
