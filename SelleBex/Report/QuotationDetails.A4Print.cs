@@ -190,15 +190,15 @@ namespace SelleBex.Report
             e.Graphics.DrawLine(linePen, Taxper_line, Taxper_line1);
 
             Pen pen = new Pen(Color.Black, 1);
-            PointF a = new PointF(20, 870);
-            PointF a1 = new PointF(800, 870);
-            e.Graphics.DrawLine(pen, a, a1);
+            PointF totalsBottomStart = new PointF(20, 870);
+            PointF totalsBottomEnd = new PointF(800, 870);
+            e.Graphics.DrawLine(pen, totalsBottomStart, totalsBottomEnd);
 
 
         
 
-            PointF b = new PointF(20, 800);
-            PointF b1 = new PointF(800, 800);
+            PointF footerTopStart = new PointF(20, 800);
+            PointF footerTopEnd = new PointF(800, 800);
 
 
 
@@ -467,15 +467,15 @@ namespace SelleBex.Report
 
 
             // new box
-            PointF d = new PointF(20, 840);
-            PointF d1 = new PointF(800, 840);
-            e.Graphics.DrawLine(linePen, d, d1);
+            PointF wordsBottomStart = new PointF(20, 840);
+            PointF wordsBottomEnd = new PointF(800, 840);
+            e.Graphics.DrawLine(linePen, wordsBottomStart, wordsBottomEnd);
 
 
 
             PointF e1 = new PointF(20, 800);
             PointF e2 = new PointF(800, 800);
-            e.Graphics.DrawLine(linePen, b, b1);
+            e.Graphics.DrawLine(linePen, footerTopStart, footerTopEnd);
 
             e.Graphics.DrawString("NoOf Prod :", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(40, 847));
 
