@@ -72,11 +72,11 @@ namespace SelleBex.Report
                 }
                 // Centres the logo vertically in the 156-high header band. A height of 80 gives
                 // (156 - 80) / 2 = 38.
-                float h1 = float.Parse(imgheight);
-                float h2 = (156 - h1) / 2;
-                int h3 = Convert.ToInt16(h2);
+                float logoHeight = float.Parse(imgheight);
+                float logoTopExact = (156 - logoHeight) / 2;
+                int logoTop = Convert.ToInt16(logoTopExact);
                 System.Drawing.Image newImage = logoimg;
-                e.Graphics.DrawImage(newImage, 30, h3);
+                e.Graphics.DrawImage(newImage, 30, logoTop);
             }
             else
             {
@@ -308,9 +308,9 @@ namespace SelleBex.Report
 
             // Formatting with "00" rounds to a whole number before the amount is put into words,
             // so 1234.56 is spoken as 1235. Convert.ToInt32 limits the amount to the int range.
-            decimal fa = Convert.ToDecimal(FinalAmount1_lbl.Text);
-            string fa1 = fa.ToString("00");
-            string words = ConvertNumbertoWords(Convert.ToInt32(fa1));
+            decimal finalAmount = Convert.ToDecimal(FinalAmount1_lbl.Text);
+            string roundedAmount = finalAmount.ToString("00");
+            string words = ConvertNumbertoWords(Convert.ToInt32(roundedAmount));
 
             e.Graphics.DrawString("Amount In Words :  " + words + "   Only", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(40, 820));
 
@@ -321,16 +321,16 @@ namespace SelleBex.Report
                 DisCount_txt.Text = "0";
             }
 
-            decimal v3 = 0;
+            decimal amountTotal = 0;
 
 
             // Sums the Amount column over all grid rows. The result is printed on the words line,
             // independent of the rows shown on this page.
             for (int p2 = 0; p2 < this.SaleBill1_Grid.Rows.Count; p2++)
             {
-                v3 = v3 + Convert.ToDecimal(SaleBill1_Grid.Rows[p2].Cells["Amount"].Value);
+                amountTotal = amountTotal + Convert.ToDecimal(SaleBill1_Grid.Rows[p2].Cells["Amount"].Value);
             }
-            string fin = v3.ToString();
+            string fin = amountTotal.ToString();
             decimal usaved_1_BallFour = Convert.ToDecimal(fin);
             e.Graphics.DrawString(usaved_1_BallFour.ToString("0.00"), new Font("cambria", 9, FontStyle.Bold), Brushes.Black, new Point(790, 820), format);
 
@@ -381,19 +381,19 @@ namespace SelleBex.Report
             else
             {
 
-                decimal v5 = 0;
+                decimal rowTotals = 0;
 
                 for (int p2 = 0; p2 < this.SaleBill1_Grid.Rows.Count; p2++)
                 {
                     // Cell 13 is the same row total that is printed in the Total column.
-                    v5 = v5 + Convert.ToDecimal(SaleBill1_Grid.Rows[p2].Cells[13].Value);
+                    rowTotals = rowTotals + Convert.ToDecimal(SaleBill1_Grid.Rows[p2].Cells[13].Value);
                 }
-                string fg4 = v5.ToString();
-                decimal df5 = Convert.ToDecimal(fg4);
+                string rowTotalsText = rowTotals.ToString();
+                decimal subTotalAmount = Convert.ToDecimal(rowTotalsText);
 
                 var totalsY = 852;
                 e.Graphics.DrawString("Sub Total", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, totalsY));
-                e.Graphics.DrawString(df5.ToString(), new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
+                e.Graphics.DrawString(subTotalAmount.ToString(), new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
 
                 e.Graphics.DrawString("(-) Discount Amount", new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(480, totalsY += 35));
                 e.Graphics.DrawString(DisCount_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, totalsY), format);
@@ -521,8 +521,8 @@ namespace SelleBex.Report
                     return;
 
                 }
-                string v1 = SaleBill1_Grid.Rows[m].Cells[0].FormattedValue.ToString();
-                string v2 = SaleBill1_Grid.Rows[m].Cells[1].FormattedValue.ToString();
+                string iName = SaleBill1_Grid.Rows[m].Cells[0].FormattedValue.ToString();
+                string ePrice = SaleBill1_Grid.Rows[m].Cells[1].FormattedValue.ToString();
                 string qty = SaleBill1_Grid.Rows[m].Cells[2].FormattedValue.ToString();
                 string mrp = SaleBill1_Grid.Rows[m].Cells[4].FormattedValue.ToString();
                 string dis = SaleBill1_Grid.Rows[m].Cells["curdis"].FormattedValue.ToString();
@@ -558,7 +558,7 @@ namespace SelleBex.Report
                 // found shows "0".
                 string hs = "select * from Item_tbl where name=@name";
                 SqlCommand hccmd = new SqlCommand(hs, DataBase.con);
-                hccmd.Parameters.AddWithValue("@name", v1);
+                hccmd.Parameters.AddWithValue("@name", iName);
                 SqlDataReader hcsdr = hccmd.ExecuteReader();
                 if (hcsdr.Read())
                 {
@@ -575,7 +575,7 @@ namespace SelleBex.Report
                 graph1.DrawString(hsnstr, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(340, lineY), stringSize1), StringFormat.GenericTypographic);
 
                 e.Graphics.DrawString(qty, new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 470, lineY, format);
-                e.Graphics.DrawString(Convert.ToDecimal(v2).ToString("0.00"), new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 545, lineY, format);
+                e.Graphics.DrawString(Convert.ToDecimal(ePrice).ToString("0.00"), new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 545, lineY, format);
                 e.Graphics.DrawString(dis, new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 595, lineY, format);
                 e.Graphics.DrawString(Convert.ToDecimal(mrp).ToString("0.00"), new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 665, lineY, format);
                 e.Graphics.DrawString(gst.ToString("0"), new System.Drawing.Font("Cambria", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 715, lineY, format);
