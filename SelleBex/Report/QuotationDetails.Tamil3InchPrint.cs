@@ -69,26 +69,26 @@ namespace SelleBex.Report
                     // drawn, because logosize is never "Yes" here.
                     if (shopname != "")
                     {
-                        Font font1000 = new Font("Cambria", 15, FontStyle.Bold);
-                        float len1000 = e.Graphics.MeasureString(shopname, font1000).Width;
-                        float length1000 = (e.PageSettings.PrintableArea.Width - len1000) / 2;
+                        Font lineFont = new Font("Cambria", 15, FontStyle.Bold);
+                        float lineWidth = e.Graphics.MeasureString(shopname, lineFont).Width;
+                        float centredX = (e.PageSettings.PrintableArea.Width - lineWidth) / 2;
                         // The centring offset is converted with Convert.ToInt16, which throws
                         // OverflowException outside ±32767. If the text is wider than the page,
                         // the offset is negative and the text starts left of the edge.
-                        int llength1000 = Convert.ToInt16(length1000);
+                        int textLeft = Convert.ToInt16(centredX);
 
-                        e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(llength1000, y - 3));
+                        e.Graphics.DrawString(shopname, new Font("Cambria", 15, FontStyle.Bold), Brushes.Black, new Point(textLeft, y - 3));
                     }
                 }
                 if (address != "")
                 {
-                    Font font10 = new Font("Calibri", 9, FontStyle.Bold);
-                    float len10 = e.Graphics.MeasureString(address, font10).Width;
-                    float length10 = (e.PageSettings.PrintableArea.Width - len10) / 2;
-                    int llength10 = Convert.ToInt16(length10);
+                    Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                    float lineWidth = e.Graphics.MeasureString(address, lineFont).Width;
+                    float centredX = (e.PageSettings.PrintableArea.Width - lineWidth) / 2;
+                    int textLeft = Convert.ToInt16(centredX);
 
                     float width = e.PageSettings.PrintableArea.Width;
-                    SizeF layoutSize = e.Graphics.MeasureString(address, font10, (int)width);
+                    SizeF layoutSize = e.Graphics.MeasureString(address, lineFont, (int)width);
                     // The address box starts 25 px below the previous line and spans the full
                     // printable width, so long addresses wrap and stay centred.
                     RectangleF layoutRectangle = new RectangleF(0, y+=25, width, layoutSize.Height);
@@ -98,7 +98,7 @@ namespace SelleBex.Report
                     stringFormat.LineAlignment = StringAlignment.Near;
                     stringFormat.FormatFlags = StringFormatFlags.LineLimit;
 
-                    e.Graphics.DrawString(address, font10, Brushes.Black, layoutRectangle, stringFormat);
+                    e.Graphics.DrawString(address, lineFont, Brushes.Black, layoutRectangle, stringFormat);
 
                     y += (int)layoutSize.Height;
                     // The net advance is the wrapped height minus 16, because each following
@@ -107,52 +107,52 @@ namespace SelleBex.Report
                 }
                 if (area2 != "")
                 {
-                    Font font102 = new Font("Calibri", 9, FontStyle.Bold);
-                    float len102 = e.Graphics.MeasureString(area2, font102).Width;
-                    float length102 = (e.PageSettings.PrintableArea.Width - len102) / 2;
-                    int llength102 = Convert.ToInt16(length102);
+                    Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                    float lineWidth = e.Graphics.MeasureString(area2, lineFont).Width;
+                    float centredX = (e.PageSettings.PrintableArea.Width - lineWidth) / 2;
+                    int textLeft = Convert.ToInt16(centredX);
 
                     // Each optional header line adds 16 px only when it is printed, so empty
                     // fields leave no blank gap.
-                    e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(llength102, y += 16));
+                    e.Graphics.DrawString(area2, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, y += 16));
                 }
                 if (place != "")
                 {
-                    Font font101 = new Font("Calibri", 9, FontStyle.Bold);
-                    float len101 = e.Graphics.MeasureString(place, font101).Width;
-                    float length101 = (e.PageSettings.PrintableArea.Width - len101) / 2;
-                    int llength101 = Convert.ToInt16(length101);
+                    Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                    float lineWidth = e.Graphics.MeasureString(place, lineFont).Width;
+                    float centredX = (e.PageSettings.PrintableArea.Width - lineWidth) / 2;
+                    int textLeft = Convert.ToInt16(centredX);
 
-                    e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(llength101, y += 16));
+                    e.Graphics.DrawString(place, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, y += 16));
                 }
                 if (shopcontact != "")
                 {
-                    Font font166 = new Font("Calibri", 9, FontStyle.Bold);
-                    float len166 = e.Graphics.MeasureString("Contact : " + shopcontact, font166).Width;
-                    float length166 = (e.PageSettings.PrintableArea.Width - len166) / 2;
-                    int llength166 = Convert.ToInt16(length166);
+                    Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                    float lineWidth = e.Graphics.MeasureString("Contact : " + shopcontact, lineFont).Width;
+                    float centredX = (e.PageSettings.PrintableArea.Width - lineWidth) / 2;
+                    int textLeft = Convert.ToInt16(centredX);
 
-                    e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(llength166, y += 16));
+                    e.Graphics.DrawString("Contact : " + shopcontact, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, y += 16));
                 }
                 // A GST number or licence number of "0" is treated as absent and not printed.
                 if (gstno != "" && gstno != "0")
                 {
-                    Font font16 = new Font("Calibri", 9, FontStyle.Bold);
-                    float len16 = e.Graphics.MeasureString("GSTIN : " + gstno, font16).Width;
-                    float length16 = (e.PageSettings.PrintableArea.Width - len16) / 2;
-                    int llength16 = Convert.ToInt16(length16);
+                    Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                    float lineWidth = e.Graphics.MeasureString("GSTIN : " + gstno, lineFont).Width;
+                    float centredX = (e.PageSettings.PrintableArea.Width - lineWidth) / 2;
+                    int textLeft = Convert.ToInt16(centredX);
 
-                    e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(llength16, y += 16));
+                    e.Graphics.DrawString("GSTIN : " + gstno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, y += 16));
                 }
 
                 if (licenseno != "" && licenseno != "0")
                 {
-                    Font font107 = new Font("Calibri", 9, FontStyle.Bold);
-                    float len107 = e.Graphics.MeasureString(licenseno, font107).Width;
-                    float length107 = (e.PageSettings.PrintableArea.Width - len107) / 2;
-                    int llength107 = Convert.ToInt16(length107);
+                    Font lineFont = new Font("Calibri", 9, FontStyle.Bold);
+                    float lineWidth = e.Graphics.MeasureString(licenseno, lineFont).Width;
+                    float centredX = (e.PageSettings.PrintableArea.Width - lineWidth) / 2;
+                    int textLeft = Convert.ToInt16(centredX);
 
-                    e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(llength107, y += 16));
+                    e.Graphics.DrawString(licenseno, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(textLeft, y += 16));
                 }
                 e.Graphics.DrawString("-----------------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(0, y += 10));
                 e.Graphics.DrawString("ர.எண் : " + BillNo_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(3, y += 13));
@@ -599,14 +599,14 @@ namespace SelleBex.Report
                     decimal amount2 = Convert.ToDecimal(FinalAmount1_lbl.Text);
 
 
-                    Font fonts108 = new Font("Calibri", 8, FontStyle.Bold);
-                    float len108 = e.Graphics.MeasureString("Scan here to pay", fonts108).Width;
-                    float length108 = (e.PageSettings.PrintableArea.Width - len108) / 2;
-                    int llength108 = Convert.ToInt16(length108);
+                    Font scanFont = new Font("Calibri", 8, FontStyle.Bold);
+                    float scanWidth = e.Graphics.MeasureString("Scan here to pay", scanFont).Width;
+                    float scanLeft = (e.PageSettings.PrintableArea.Width - scanWidth) / 2;
+                    int scanX = Convert.ToInt16(scanLeft);
 
                     // The caption's centre is measured in 8 pt but drawn in 7 pt, and the extra 3
                     // px shift it slightly right.
-                    e.Graphics.DrawString("Scan here to pay", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(llength108 + 3, ypos += 33));
+                    e.Graphics.DrawString("Scan here to pay", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(scanX + 3, ypos += 33));
                     QRCodeGenerator qrGenerator = new QRCodeGenerator();
                     QRCodeData qrCodeData = qrGenerator.CreateQrCode("upi://pay?pa=" + upi + "&pn=" + Bankname + "&am=" + amount2.ToString() + "&cu=INR", QRCodeGenerator.ECCLevel.Q);
                     QRCode qrCode = new QRCode(qrCodeData);
@@ -656,16 +656,16 @@ namespace SelleBex.Report
                 }
 
                 e.Graphics.DrawString("---------------------------------------------------------------------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, ypos += 25));
-                Font fonts = new Font("Calibri", 8, FontStyle.Bold);
-                float len = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", fonts).Width;
-                float length = (e.PageSettings.PrintableArea.Width - len) / 2;
-                int llength = Convert.ToInt16(length);
-                e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(llength, ypos += 15));
-                Font font = new Font("Calibri", 7, FontStyle.Bold);
-                float len1 = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", font).Width;
-                float length1 = (e.PageSettings.PrintableArea.Width - len1) / 2;
-                int llength1 = Convert.ToInt16(length1);
-                e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(llength1, ypos += 20));
+                Font thanksFont = new Font("Calibri", 8, FontStyle.Bold);
+                float thanksWidth = e.Graphics.MeasureString("*** நன்றி மீண்டும் வருக ***", thanksFont).Width;
+                float thanksCentredX = (e.PageSettings.PrintableArea.Width - thanksWidth) / 2;
+                int thanksLeft = Convert.ToInt16(thanksCentredX);
+                e.Graphics.DrawString("*** நன்றி மீண்டும் வருக ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksLeft, ypos += 15));
+                Font partnerFont = new Font("Calibri", 7, FontStyle.Bold);
+                float partnerWidth = e.Graphics.MeasureString("Technology Partner Velnomex - 1800 000 0000", partnerFont).Width;
+                float partnerCentredX = (e.PageSettings.PrintableArea.Width - partnerWidth) / 2;
+                int partnerLeft = Convert.ToInt16(partnerCentredX);
+                e.Graphics.DrawString("Technology Partner Velnomex - 1800 000 0000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(partnerLeft, ypos += 20));
                 // Resetting the row index makes the next print or preview start from the first
                 // grid row instead of continuing past the last one.
                 i = 0;
