@@ -24,8 +24,8 @@ namespace SelleBex.Report
             e.Graphics.DrawImage(img, 0, 10, img.Width, img.Height);
             if (shopnameE != "")
             {
-                Font MyFont56 = new Font("Cambria", 14, FontStyle.Bold);
-                float fontWidthshopname = e.Graphics.MeasureString(shopnameE, MyFont56).Width;
+                Font lineFont = new Font("Cambria", 14, FontStyle.Bold);
+                float fontWidthshopname = e.Graphics.MeasureString(shopnameE, lineFont).Width;
                 float xCenter = (e.PageBounds.Width - fontWidthshopname) / 2;
                 // Convert.ToInt16 throws OverflowException if the centred x falls outside the
                 // Int16 range.
@@ -34,32 +34,32 @@ namespace SelleBex.Report
             }
             if (addressE != "")
             {
-                Font MyFont57 = new Font("Calibri", 10, FontStyle.Bold);
-                float fontWidthaddress = e.Graphics.MeasureString(addressE, MyFont57).Width;
+                Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
+                float fontWidthaddress = e.Graphics.MeasureString(addressE, lineFont).Width;
                 float xCenter = (e.PageBounds.Width - fontWidthaddress) / 2;
                 int xCenterInt = Convert.ToInt16(xCenter);
                 e.Graphics.DrawString(addressE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(xCenterInt, pictureBox3YHeight += 20));
             }
             if (area2E != "")
             {
-                Font MyFont58 = new Font("Calibri", 10, FontStyle.Bold);
-                float fontWidtharea = e.Graphics.MeasureString(area2E, MyFont58).Width;
+                Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
+                float fontWidtharea = e.Graphics.MeasureString(area2E, lineFont).Width;
                 float xCenter = (e.PageBounds.Width - fontWidtharea) / 2;
                 int xCenterInt = Convert.ToInt16(xCenter);
                 e.Graphics.DrawString(area2E, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(xCenterInt, pictureBox3YHeight += 16));
             }
             if (placeE != "")
             {
-                Font MyFont59 = new Font("Calibri", 10, FontStyle.Bold);
-                float fontWidthplace = e.Graphics.MeasureString(placeE, MyFont59).Width;
+                Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
+                float fontWidthplace = e.Graphics.MeasureString(placeE, lineFont).Width;
                 float xCenter = (e.PageBounds.Width - fontWidthplace) / 2;
                 int xCenterInt = Convert.ToInt16(xCenter);
                 e.Graphics.DrawString(placeE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(xCenterInt, pictureBox3YHeight += 16));
             }
             if (shopcontactE != "")
             {
-                Font MyFont60 = new Font("Calibri", 10, FontStyle.Bold);
-                float fontWidthshopcontact = e.Graphics.MeasureString("Contact : " + shopcontactE, MyFont60).Width;
+                Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
+                float fontWidthshopcontact = e.Graphics.MeasureString("Contact : " + shopcontactE, lineFont).Width;
                 float xCenter = (e.PageBounds.Width - fontWidthshopcontact) / 2;
                 int xCenterInt = Convert.ToInt16(xCenter);
                 e.Graphics.DrawString("Contact : " + shopcontactE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(xCenterInt, pictureBox3YHeight += 16));
@@ -70,8 +70,8 @@ namespace SelleBex.Report
             }
             else
             {
-                Font MyFont61 = new Font("Calibri", 10, FontStyle.Bold);
-                float fontWidthgstno = e.Graphics.MeasureString("GSTIN : " + gstnoE, MyFont61).Width;
+                Font lineFont = new Font("Calibri", 10, FontStyle.Bold);
+                float fontWidthgstno = e.Graphics.MeasureString("GSTIN : " + gstnoE, lineFont).Width;
                 float xCenter = (e.PageBounds.Width - fontWidthgstno) / 2;
                 int xCenterInt = Convert.ToInt16(xCenter);
                 e.Graphics.DrawString("GSTIN : " + gstnoE, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(xCenterInt, pictureBox3YHeight += 16));
@@ -82,8 +82,8 @@ namespace SelleBex.Report
             }
             else
             {
-                Font MyFont610 = new Font("Calibri", 11, FontStyle.Bold);
-                float fontWidthgstno = e.Graphics.MeasureString(licenseno, MyFont610).Width;
+                Font lineFont = new Font("Calibri", 11, FontStyle.Bold);
+                float fontWidthgstno = e.Graphics.MeasureString(licenseno, lineFont).Width;
                 float xCenter = (e.PageBounds.Width - fontWidthgstno) / 2;
                 int xCenterInt = Convert.ToInt16(xCenter);
                 e.Graphics.DrawString(licenseno, new Font("Calibri", 11, FontStyle.Bold), Brushes.Black, new Point(xCenterInt, pictureBox3YHeight += 16));
