@@ -491,18 +491,18 @@ namespace SelleBex.Report
 
                         e.Graphics.DrawString("IGST : 0% ", new Font("Calibri", 9, FontStyle.Regular),
                     Brushes.Black, new Point(25, yPos = yPos + 25));
-                        decimal n39 = Convert.ToDecimal(igstTaxable0);
+                        decimal taxableValue = Convert.ToDecimal(igstTaxable0);
                         e.Graphics.DrawString(igstTaxable0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
-                        decimal n40 = Convert.ToDecimal(igstAmt0);
-                        e.Graphics.DrawString(n40.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
+                        decimal taxValue = Convert.ToDecimal(igstAmt0);
+                        e.Graphics.DrawString(taxValue.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
                     }
                     else if (cgstTaxable0 != 0)
                     {
                         e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular),
                     Brushes.Black, new Point(10, yPos = yPos + 25));
 
-                        decimal n41 = Convert.ToDecimal(cgstTaxable0);
-                        e.Graphics.DrawString(n41.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
+                        decimal taxableValue = Convert.ToDecimal(cgstTaxable0);
+                        e.Graphics.DrawString(taxableValue.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
 
                         e.Graphics.DrawString(cgstAmt0.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
 
@@ -515,17 +515,17 @@ namespace SelleBex.Report
 
                         e.Graphics.DrawString("IGST : 5% ", new Font("Calibri", 9, FontStyle.Regular),
                    Brushes.Black, new Point(25, yPos = yPos + 25));
-                        decimal n44 = Convert.ToDecimal(igstTaxable5);
+                        decimal taxableValue = Convert.ToDecimal(igstTaxable5);
                         e.Graphics.DrawString(igstTaxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
-                        decimal n45 = Convert.ToDecimal(igstAmt5);
-                        e.Graphics.DrawString(n45.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
+                        decimal taxValue = Convert.ToDecimal(igstAmt5);
+                        e.Graphics.DrawString(taxValue.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
                     }
                     else if (cgstAmt25 != 0)
                     {
                         e.Graphics.DrawString("SALES 5% ", new Font("Calibri", 9, FontStyle.Regular),
                     Brushes.Black, new Point(10, yPos = yPos + 25));
-                        decimal n47 = Convert.ToDecimal(cgstTaxable25);
-                        e.Graphics.DrawString(n47.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
+                        decimal taxableValue = Convert.ToDecimal(cgstTaxable25);
+                        e.Graphics.DrawString(taxableValue.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
 
                         e.Graphics.DrawString(cgstAmt25.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
 
@@ -537,18 +537,18 @@ namespace SelleBex.Report
                         e.Graphics.DrawString("IGST : 12% ", new Font("Calibri", 9, FontStyle.Regular),
                    Brushes.Black, new Point(25, yPos = yPos + 25));
 
-                        decimal n49 = Convert.ToDecimal(igstTaxable12);
+                        decimal taxableValue = Convert.ToDecimal(igstTaxable12);
                         e.Graphics.DrawString(igstTaxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
 
-                        decimal n50 = Convert.ToDecimal(igstAmt12);
-                        e.Graphics.DrawString(n50.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
+                        decimal taxValue = Convert.ToDecimal(igstAmt12);
+                        e.Graphics.DrawString(taxValue.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
                     }
                     else if (cgstAmt6 != 0)
                     {
                         e.Graphics.DrawString("SALES 12% ", new Font("Calibri", 9, FontStyle.Regular),
                     Brushes.Black, new Point(10, yPos = yPos + 25));
-                        decimal n52 = Convert.ToDecimal(cgstTaxable6);
-                        e.Graphics.DrawString(n52.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
+                        decimal taxableValue = Convert.ToDecimal(cgstTaxable6);
+                        e.Graphics.DrawString(taxableValue.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
                         e.Graphics.DrawString(cgstAmt6.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
                         e.Graphics.DrawString(sgstAmt6.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, yPos, format);
                     }
@@ -559,17 +559,17 @@ namespace SelleBex.Report
                         e.Graphics.DrawString("IGST : 18% ", new Font("Calibri", 9, FontStyle.Regular),
                    Brushes.Black, new Point(25, yPos = yPos + 25));
 
-                        decimal n54 = Convert.ToDecimal(igstTaxable18);
+                        decimal taxableValue = Convert.ToDecimal(igstTaxable18);
                         e.Graphics.DrawString(igstTaxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
-                        decimal n56 = Convert.ToDecimal(igstAmt18);
-                        e.Graphics.DrawString(n56.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
+                        decimal taxValue = Convert.ToDecimal(igstAmt18);
+                        e.Graphics.DrawString(taxValue.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
                     }
                     else if (cgstAmt9 != 0)
                     {
                         e.Graphics.DrawString("SALES 18% ", new Font("Calibri", 9, FontStyle.Regular),
                     Brushes.Black, new Point(10, yPos = yPos + 25));
-                        decimal n58 = Convert.ToDecimal(cgstTaxable9);
-                        e.Graphics.DrawString(n58.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
+                        decimal taxableValue = Convert.ToDecimal(cgstTaxable9);
+                        e.Graphics.DrawString(taxableValue.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
                         e.Graphics.DrawString(cgstAmt9.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
                         e.Graphics.DrawString(sgstAmt9.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, yPos, format);
                     }
@@ -579,17 +579,17 @@ namespace SelleBex.Report
 
                         e.Graphics.DrawString("IGST : 28% ", new Font("Calibri", 9, FontStyle.Regular),
                    Brushes.Black, new Point(25, yPos = yPos + 25));
-                        decimal n59 = Convert.ToDecimal(igstTaxable28);
+                        decimal taxableValue = Convert.ToDecimal(igstTaxable28);
                         e.Graphics.DrawString(igstTaxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 140, yPos, format);
-                        decimal n58 = Convert.ToDecimal(igstAmt28);
-                        e.Graphics.DrawString(n58.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
+                        decimal taxValue = Convert.ToDecimal(igstAmt28);
+                        e.Graphics.DrawString(taxValue.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
                     }
                     else if (cgstAmt14 != 0)
                     {
                         e.Graphics.DrawString("SALES 28% ", new Font("Calibri", 9, FontStyle.Regular),
                     Brushes.Black, new Point(10, yPos = yPos + 25));
-                        decimal n59 = Convert.ToDecimal(cgstTaxable14);
-                        e.Graphics.DrawString(n59.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
+                        decimal taxableValue = Convert.ToDecimal(cgstTaxable14);
+                        e.Graphics.DrawString(taxableValue.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, yPos, format);
                         e.Graphics.DrawString(cgstAmt14.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 200, yPos, format);
                         e.Graphics.DrawString(sgstAmt14.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 260, yPos, format);
                     }
