@@ -48,11 +48,11 @@ namespace SelleBex.Report
                 // ImgWidth is stored as text and must parse as a float, otherwise float.Parse
                 // throws and the page is not printed. The logo is drawn at its own pixel size; the
                 // stored width is used only to centre it.
-                float ws = float.Parse(imgwidth);
+                float logoWidth = float.Parse(imgwidth);
 
                 // Centres the logo within the printable area. For example, a printable width of
                 // 288 and a logo width of 200 give a left offset of 44.
-                float remainingWidthLogo = (e.PageSettings.PrintableArea.Width - ws) / 2;
+                float remainingWidthLogo = (e.PageSettings.PrintableArea.Width - logoWidth) / 2;
                 // Convert.ToInt16 throws OverflowException outside -32768..32767. A logo wider
                 // than the page gives a negative offset, which still fits in that range.
                 int RLogo = System.Convert.ToInt16(remainingWidthLogo);
@@ -325,8 +325,8 @@ namespace SelleBex.Report
                 TotalDiscount += Convert.ToDecimal(SaleBill1_Grid.Rows[index].Cells[13].Value);
             }
 
-            string TD = TotalDiscount.ToString();
-            decimal TD1 = Convert.ToDecimal(TD);
+            string totalDiscountText = TotalDiscount.ToString();
+            decimal totalDiscountAmount = Convert.ToDecimal(totalDiscountText);
 
 
             string addprintstatus = "";
@@ -795,8 +795,8 @@ namespace SelleBex.Report
             float stringWidth = e.Graphics.MeasureString("*** Thank You Visit Again ***", font).Width;
             float remainingWidth = (e.PageBounds.Width - stringWidth) / 2;
             // Footer lines are centred the same way as the header, using the page width.
-            int R = System.Convert.ToInt16(remainingWidth);
-            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(R, currentY = currentY + 15));
+            int thanksLeft = System.Convert.ToInt16(remainingWidth);
+            e.Graphics.DrawString("*** Thank You Visit Again ***", new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(thanksLeft, currentY = currentY + 15));
 
 
             Font font1 = new Font("Calibri", 7, FontStyle.Bold);
