@@ -330,11 +330,11 @@ namespace SelleBex.Report
             string tot = cou.ToString();
             decimal q = Convert.ToDecimal(tot);
             string sumText = sum.ToString();
-            decimal tt = Convert.ToDecimal(sumText);
+            decimal amountTotal = Convert.ToDecimal(sumText);
             e.Graphics.DrawString("Qty : " + q.ToString(), new Font("Calibri", 10, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new Point(100, y + 15));
             // The quantity total and the amount total share the count line, placed at fixed x
             // positions.
-            e.Graphics.DrawString(tt.ToString("0.00"), new Font("Calibri", 10, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, 270, y + 15, format);
+            e.Graphics.DrawString(amountTotal.ToString("0.00"), new Font("Calibri", 10, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, 270, y + 15, format);
 
             string check = "";
             //check="True" If GST is used, "False" if not;

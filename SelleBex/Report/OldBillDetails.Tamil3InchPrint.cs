@@ -382,8 +382,8 @@ namespace SelleBex.Report
             string dec_grdamt = total_cgst.ToString();
             decimal gdramt = Convert.ToDecimal(dec_grdamt);
 
-            string dec_rate_25 = totalRate.ToString();
-            decimal dec_rate_amt = Convert.ToDecimal(dec_rate_25);
+            string totalRateText = totalRate.ToString();
+            decimal dec_rate_amt = Convert.ToDecimal(totalRateText);
 
             e.Graphics.DrawString("எடை : " + gdramt.ToString(), new System.Drawing.Font("Calibri", 10, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(100, ysi + 15));
             // The summary line shows the item count, the total quantity at x = 100 and the total
