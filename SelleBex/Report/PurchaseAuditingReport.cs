@@ -102,8 +102,8 @@ namespace SelleBex.Report
         {
             Cursor.Current = Cursors.WaitCursor;
             int TableBodyStartAt = 3;
-            int m = 0;
-            int n = 0;
+            int sheetColumn = 0;
+            int sheetRow = 0;
             Microsoft.Office.Interop.Excel._Workbook Workbook;
             Microsoft.Office.Interop.Excel._Worksheet Worksheet;
             Microsoft.Office.Interop.Excel._Application exl;
@@ -127,9 +127,9 @@ namespace SelleBex.Report
             {
                 for (int j = 0; j < dataGridColumnList.Count; j++)
                 {
-                    m = j + 1;
-                    n = TableBodyStartAt + 2 + i;
-                    Worksheet.Cells[n, m] = dataGridView1.Rows[i].Cells[dataGridColumnList[j].Name].Value.ToString();
+                    sheetColumn = j + 1;
+                    sheetRow = TableBodyStartAt + 2 + i;
+                    Worksheet.Cells[sheetRow, sheetColumn] = dataGridView1.Rows[i].Cells[dataGridColumnList[j].Name].Value.ToString();
                 }
             }
             Worksheet.Cells[numRows + 1, 5] = Taxable_txt.Text;

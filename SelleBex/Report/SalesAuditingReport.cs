@@ -193,8 +193,8 @@ namespace SelleBex.Report
         {
             Cursor.Current = Cursors.WaitCursor;
             int TableBodyStartAt = 3;
-            int m = 0;
-            int n = 0;
+            int sheetColumn = 0;
+            int sheetRow = 0;
             Microsoft.Office.Interop.Excel._Workbook Workbook;
             Microsoft.Office.Interop.Excel._Worksheet Worksheet;
             Microsoft.Office.Interop.Excel._Application exl;
@@ -223,12 +223,12 @@ namespace SelleBex.Report
             {
                 for (int j = 0; j < dataGridColumnList.Count; j++)
                 {
-                    m = j + 1;
+                    sheetColumn = j + 1;
                     // Data starts one row below the headers: row 5 for the first grid row.
-                    n = TableBodyStartAt + 2 + i;
+                    sheetRow = TableBodyStartAt + 2 + i;
                     // Every cell is written as text, and headers are matched by column Name, not
                     // display index.
-                    Worksheet.Cells[n, m] = dataGridView1.Rows[i].Cells[dataGridColumnList[j].Name].Value.ToString();
+                    Worksheet.Cells[sheetRow, sheetColumn] = dataGridView1.Rows[i].Cells[dataGridColumnList[j].Name].Value.ToString();
                 }
             }
             // TaxableAmount is the 5th visible column (after SerialNo, Date, CustomerName and
