@@ -54,75 +54,75 @@ namespace SelleBex.Purchase
                     // existing bill line is replaced after it has been edited in the popup.
                     if (gridsignal == "no")
                     {
-                        int n = dataGridView1.Rows.Add();
+                        int newRow = dataGridView1.Rows.Add();
                         // With the group option checked, column 0 shows the group name while
                         // "prodname" still keeps the product name. Column 25 records which of the
                         // two column 0 holds.
                         if (Forgroupname_check.Checked)
                         {
-                            dataGridView1.Rows[n].Cells[0].Value = Groupname_combo.Text;
-                            dataGridView1.Rows[n].Cells["prodname"].Value = ProductName_combo.Text;
+                            dataGridView1.Rows[newRow].Cells[0].Value = Groupname_combo.Text;
+                            dataGridView1.Rows[newRow].Cells["prodname"].Value = ProductName_combo.Text;
                         }
                         else
                         {
-                            dataGridView1.Rows[n].Cells[0].Value = ProductName_combo.Text;
-                            dataGridView1.Rows[n].Cells["prodname"].Value = ProductName_combo.Text;
+                            dataGridView1.Rows[newRow].Cells[0].Value = ProductName_combo.Text;
+                            dataGridView1.Rows[newRow].Cells["prodname"].Value = ProductName_combo.Text;
 
                         }
 
-                        dataGridView1.Rows[n].Cells["hsn"].Value = guna2DataGridView2.Rows[i].Cells["AHsn"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["hsn"].Value = guna2DataGridView2.Rows[i].Cells["AHsn"].Value.ToString();
                         dataGridView1.Columns["hsn"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[n].Cells["puramount"].Value = guna2DataGridView2.Rows[i].Cells["APuramnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["puramount"].Value = guna2DataGridView2.Rows[i].Cells["APuramnt"].Value.ToString();
                         dataGridView1.Columns["puramount"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[n].Cells["qty"].Value = guna2DataGridView2.Rows[i].Cells["AQty"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["qty"].Value = guna2DataGridView2.Rows[i].Cells["AQty"].Value.ToString();
                         dataGridView1.Columns["qty"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[n].Cells["disperc"].Value = guna2DataGridView2.Rows[i].Cells["ADisPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["disperc"].Value = guna2DataGridView2.Rows[i].Cells["ADisPerc"].Value.ToString();
                         dataGridView1.Columns["disperc"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[n].Cells["disamount"].Value = guna2DataGridView2.Rows[i].Cells["ADisAmnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["disamount"].Value = guna2DataGridView2.Rows[i].Cells["ADisAmnt"].Value.ToString();
                         dataGridView1.Columns["disamount"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[n].Cells["taxable"].Value = guna2DataGridView2.Rows[i].Cells["ATaxable"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["taxable"].Value = guna2DataGridView2.Rows[i].Cells["ATaxable"].Value.ToString();
                         dataGridView1.Columns["taxable"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[n].Cells["cursgstperc"].Value = guna2DataGridView2.Rows[i].Cells["AsgstPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["cursgstperc"].Value = guna2DataGridView2.Rows[i].Cells["AsgstPerc"].Value.ToString();
                         dataGridView1.Columns["cursgstperc"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[n].Cells["cursgstamount"].Value = guna2DataGridView2.Rows[i].Cells["ASgstAmnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["cursgstamount"].Value = guna2DataGridView2.Rows[i].Cells["ASgstAmnt"].Value.ToString();
                         dataGridView1.Columns["cursgstamount"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[n].Cells["curcgstperc"].Value = guna2DataGridView2.Rows[i].Cells["AcgstPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["curcgstperc"].Value = guna2DataGridView2.Rows[i].Cells["AcgstPerc"].Value.ToString();
                         dataGridView1.Columns["curcgstperc"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[n].Cells["curcgstamount"].Value = guna2DataGridView2.Rows[i].Cells["ACgstAmnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["curcgstamount"].Value = guna2DataGridView2.Rows[i].Cells["ACgstAmnt"].Value.ToString();
                         dataGridView1.Columns["curcgstamount"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[n].Cells["igstperc"].Value = guna2DataGridView2.Rows[i].Cells["AigstPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["igstperc"].Value = guna2DataGridView2.Rows[i].Cells["AigstPerc"].Value.ToString();
                         dataGridView1.Columns["igstperc"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[n].Cells["Igstamount"].Value = guna2DataGridView2.Rows[i].Cells["AIgstAmnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["Igstamount"].Value = guna2DataGridView2.Rows[i].Cells["AIgstAmnt"].Value.ToString();
                         dataGridView1.Columns["Igstamount"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                         // From here on, cells are addressed by position (13 to 25) instead of by
                         // name. The column order of dataGridView1 in the designer must stay in
                         // step with these indexes and with the totals below, which also read by
                         // position.
-                        dataGridView1.Rows[n].Cells[13].Value = guna2DataGridView2.Rows[i].Cells["ACessPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[13].Value = guna2DataGridView2.Rows[i].Cells["ACessPerc"].Value.ToString();
                         dataGridView1.Columns[13].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[n].Cells[14].Value = guna2DataGridView2.Rows[i].Cells["ACessAmnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[14].Value = guna2DataGridView2.Rows[i].Cells["ACessAmnt"].Value.ToString();
                         dataGridView1.Columns[14].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[n].Cells[15].Value = guna2DataGridView2.Rows[i].Cells["ATotal"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[15].Value = guna2DataGridView2.Rows[i].Cells["ATotal"].Value.ToString();
                         dataGridView1.Columns[15].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[n].Cells[16].Value = guna2DataGridView2.Rows[i].Cells["ABatchNo"].Value.ToString();
-                        dataGridView1.Rows[n].Cells[17].Value = guna2DataGridView2.Rows[i].Cells["ASalesAmnt"].Value.ToString();
-                        dataGridView1.Rows[n].Cells[18].Value = ProdId1_txt.Text;
-                        dataGridView1.Rows[n].Cells[19].Value = guna2DataGridView2.Rows[i].Cells["AExpiryDt"].Value.ToString();
-                        dataGridView1.Rows[n].Cells[20].Value = guna2DataGridView2.Rows[i].Cells["AWSalesAmnt"].Value.ToString();
-                        dataGridView1.Rows[n].Cells[21].Value = guna2DataGridView2.Rows[i].Cells["AMrp"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[16].Value = guna2DataGridView2.Rows[i].Cells["ABatchNo"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[17].Value = guna2DataGridView2.Rows[i].Cells["ASalesAmnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[18].Value = ProdId1_txt.Text;
+                        dataGridView1.Rows[newRow].Cells[19].Value = guna2DataGridView2.Rows[i].Cells["AExpiryDt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[20].Value = guna2DataGridView2.Rows[i].Cells["AWSalesAmnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[21].Value = guna2DataGridView2.Rows[i].Cells["AMrp"].Value.ToString();
                         // The serial number is advanced only when a row is appended. An
                         // overwritten row keeps its earlier serial in column 22, so serials stay
                         // unique and in entry order.
                         pursno++;
-                        dataGridView1.Rows[n].Cells[22].Value = pursno.ToString();
-                        dataGridView1.Rows[n].Cells[23].Value = guna2DataGridView2.Rows[i].Cells["ASalesAmntPerc"].Value.ToString();
-                        dataGridView1.Rows[n].Cells[24].Value = guna2DataGridView2.Rows[i].Cells["AWSalesAmntPerc"].Value.ToString();
-                        dataGridView1.Rows[n].Cells["Cat"].Value = Category_combo.Text;
-                        dataGridView1.Rows[n].Cells["Measurements"].Value = Measurement_combo.Text;
-                        dataGridView1.Rows[n].Cells["Case"].Value = guna2DataGridView2.Rows[i].Cells["ACase"].Value.ToString();
-                        dataGridView1.Rows[n].Cells["CaseQty"].Value = guna2DataGridView2.Rows[i].Cells["ACaseQty"].Value.ToString();
-                        dataGridView1.Rows[n].Cells["Extras"].Value = guna2DataGridView2.Rows[i].Cells["AExtraPcs"].Value.ToString();
-                        dataGridView1.Rows[n].Cells["Free"].Value = guna2DataGridView2.Rows[i].Cells["AFree"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[22].Value = pursno.ToString();
+                        dataGridView1.Rows[newRow].Cells[23].Value = guna2DataGridView2.Rows[i].Cells["ASalesAmntPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[24].Value = guna2DataGridView2.Rows[i].Cells["AWSalesAmntPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["Cat"].Value = Category_combo.Text;
+                        dataGridView1.Rows[newRow].Cells["Measurements"].Value = Measurement_combo.Text;
+                        dataGridView1.Rows[newRow].Cells["Case"].Value = guna2DataGridView2.Rows[i].Cells["ACase"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["CaseQty"].Value = guna2DataGridView2.Rows[i].Cells["ACaseQty"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["Extras"].Value = guna2DataGridView2.Rows[i].Cells["AExtraPcs"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["Free"].Value = guna2DataGridView2.Rows[i].Cells["AFree"].Value.ToString();
                         // Column 25 stores "Group" or "Product", matching what was written into
                         // column 0 above.
                         string itemType = "";
@@ -134,7 +134,7 @@ namespace SelleBex.Purchase
                         {
                             itemType = "Product";
                         }
-                        dataGridView1.Rows[n].Cells[25].Value = itemType;
+                        dataGridView1.Rows[newRow].Cells[25].Value = itemType;
                     }
                     else
                     {

@@ -45,17 +45,17 @@ namespace SelleBex.Purchase
             string cessSumText;
             decimal cessTotal;
             decimal taxTotal;
-            int pp, rowCount;
+            int batchRow, rowCount;
             decimal SGST0 = 0, SGST25 = 0, SGST6 = 0, SGST9 = 0, SGST14 = 0;
             decimal CGST0 = 0, CGST25 = 0, CGST6 = 0, CGST9 = 0, CGST14 = 0;
             decimal IGST0 = 0, IGST5 = 0, IGST12 = 0, IGST18 = 0, IGST28 = 0;
             decimal cess1 = 0;
             bool copied = false;
-            for (pp = 0; pp < guna2DataGridView2.Rows.Count; pp++)
+            for (batchRow = 0; batchRow < guna2DataGridView2.Rows.Count; batchRow++)
             {
                 // A row counts as empty when ATotal is exactly the text "0" or "0.00". Any other
                 // zero form, such as "0.0" or "0.000", is copied into the list as a real line.
-                string rowTotalText = guna2DataGridView2.Rows[pp].Cells["ATotal"].Value.ToString();
+                string rowTotalText = guna2DataGridView2.Rows[batchRow].Cells["ATotal"].Value.ToString();
 
                 if (rowTotalText == "0" || rowTotalText == "0.00")
                 {
@@ -71,69 +71,69 @@ namespace SelleBex.Purchase
                     // at indexRow. Any value other than "no" is treated as edit mode.
                     if (gridsignal == "no")
                     {
-                        int vw;
-                        vw = dataGridView1.Rows.Add();
-                        dataGridView1.Rows[vw].Cells[0].Value = ProductName_combo.Text;
-                        dataGridView1.Rows[vw].Cells[1].Value = guna2DataGridView2.Rows[pp].Cells["AHsn"].Value.ToString();
+                        int newRow;
+                        newRow = dataGridView1.Rows.Add();
+                        dataGridView1.Rows[newRow].Cells[0].Value = ProductName_combo.Text;
+                        dataGridView1.Rows[newRow].Cells[1].Value = guna2DataGridView2.Rows[batchRow].Cells["AHsn"].Value.ToString();
                         dataGridView1.Columns[1].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[2].Value = guna2DataGridView2.Rows[pp].Cells["APuramnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[2].Value = guna2DataGridView2.Rows[batchRow].Cells["APuramnt"].Value.ToString();
                         dataGridView1.Columns[2].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[3].Value = guna2DataGridView2.Rows[pp].Cells["AQty"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[3].Value = guna2DataGridView2.Rows[batchRow].Cells["AQty"].Value.ToString();
                         dataGridView1.Columns[3].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[4].Value = guna2DataGridView2.Rows[pp].Cells["ADisPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[4].Value = guna2DataGridView2.Rows[batchRow].Cells["ADisPerc"].Value.ToString();
                         dataGridView1.Columns[4].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[5].Value = guna2DataGridView2.Rows[pp].Cells["ADisAmnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[5].Value = guna2DataGridView2.Rows[batchRow].Cells["ADisAmnt"].Value.ToString();
                         dataGridView1.Columns[5].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[6].Value = guna2DataGridView2.Rows[pp].Cells["ATaxable"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[6].Value = guna2DataGridView2.Rows[batchRow].Cells["ATaxable"].Value.ToString();
                         dataGridView1.Columns[6].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[7].Value = guna2DataGridView2.Rows[pp].Cells["AsgstPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[7].Value = guna2DataGridView2.Rows[batchRow].Cells["AsgstPerc"].Value.ToString();
                         dataGridView1.Columns[7].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[8].Value = guna2DataGridView2.Rows[pp].Cells["ASgstAmnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[8].Value = guna2DataGridView2.Rows[batchRow].Cells["ASgstAmnt"].Value.ToString();
                         dataGridView1.Columns[8].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[9].Value = guna2DataGridView2.Rows[pp].Cells["AcgstPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[9].Value = guna2DataGridView2.Rows[batchRow].Cells["AcgstPerc"].Value.ToString();
                         dataGridView1.Columns[9].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[10].Value = guna2DataGridView2.Rows[pp].Cells["ACgstAmnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[10].Value = guna2DataGridView2.Rows[batchRow].Cells["ACgstAmnt"].Value.ToString();
                         dataGridView1.Columns[10].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[11].Value = guna2DataGridView2.Rows[pp].Cells["AigstPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[11].Value = guna2DataGridView2.Rows[batchRow].Cells["AigstPerc"].Value.ToString();
                         dataGridView1.Columns[11].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[12].Value = guna2DataGridView2.Rows[pp].Cells["AIgstAmnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[12].Value = guna2DataGridView2.Rows[batchRow].Cells["AIgstAmnt"].Value.ToString();
                         dataGridView1.Columns[12].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[13].Value = guna2DataGridView2.Rows[pp].Cells["ACessPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[13].Value = guna2DataGridView2.Rows[batchRow].Cells["ACessPerc"].Value.ToString();
                         dataGridView1.Columns[13].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[14].Value = guna2DataGridView2.Rows[pp].Cells["ACessAmnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[14].Value = guna2DataGridView2.Rows[batchRow].Cells["ACessAmnt"].Value.ToString();
                         dataGridView1.Columns[14].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[15].Value = guna2DataGridView2.Rows[pp].Cells["ATotal"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[15].Value = guna2DataGridView2.Rows[batchRow].Cells["ATotal"].Value.ToString();
                         dataGridView1.Columns[15].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        dataGridView1.Rows[vw].Cells[16].Value = guna2DataGridView2.Rows[pp].Cells["ABatchNo"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[16].Value = guna2DataGridView2.Rows[batchRow].Cells["ABatchNo"].Value.ToString();
                         // Cell 18 takes the product id from ProdId1_txt and not from the batch
                         // grid, so every batch row copied in the same pass gets the same id and
                         // the same name.
-                        dataGridView1.Rows[vw].Cells[17].Value = guna2DataGridView2.Rows[pp].Cells["ASalesAmnt"].Value.ToString();
-                        dataGridView1.Rows[vw].Cells[18].Value = ProdId1_txt.Text;
-                        dataGridView1.Rows[vw].Cells[19].Value = guna2DataGridView2.Rows[pp].Cells["AExpiryDt"].Value.ToString();
-                        dataGridView1.Rows[vw].Cells[20].Value = guna2DataGridView2.Rows[pp].Cells["AWSalesAmnt"].Value.ToString();
-                        dataGridView1.Rows[vw].Cells[21].Value = guna2DataGridView2.Rows[pp].Cells["AMrp"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[17].Value = guna2DataGridView2.Rows[batchRow].Cells["ASalesAmnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[18].Value = ProdId1_txt.Text;
+                        dataGridView1.Rows[newRow].Cells[19].Value = guna2DataGridView2.Rows[batchRow].Cells["AExpiryDt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[20].Value = guna2DataGridView2.Rows[batchRow].Cells["AWSalesAmnt"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[21].Value = guna2DataGridView2.Rows[batchRow].Cells["AMrp"].Value.ToString();
                         // pursno is a running line number held on the form and stored in cell 22.
                         // It only grows here, and the edit branch leaves cell 22 alone, so an
                         // edited row keeps its old number.
                         pursno++;
-                        dataGridView1.Rows[vw].Cells[22].Value = pursno.ToString(); ;
-                        dataGridView1.Rows[vw].Cells[23].Value = guna2DataGridView2.Rows[pp].Cells["ASalesAmntPerc"].Value.ToString();
-                        dataGridView1.Rows[vw].Cells[24].Value = guna2DataGridView2.Rows[pp].Cells["AWSalesAmntPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[22].Value = pursno.ToString(); ;
+                        dataGridView1.Rows[newRow].Cells[23].Value = guna2DataGridView2.Rows[batchRow].Cells["ASalesAmntPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[24].Value = guna2DataGridView2.Rows[batchRow].Cells["AWSalesAmntPerc"].Value.ToString();
                         // Writing cell 24 a second time stores the same value again and has no
                         // other effect.
-                        dataGridView1.Rows[vw].Cells[24].Value = guna2DataGridView2.Rows[pp].Cells["AWSalesAmntPerc"].Value.ToString();
-                        dataGridView1.Rows[vw].Cells["Cat"].Value = Category_combo.Text;
-                        dataGridView1.Rows[vw].Cells["Measurements"].Value = Measurement_combo.Text;
-                        dataGridView1.Rows[vw].Cells["Case"].Value = guna2DataGridView2.Rows[pp].Cells["ACase"].Value.ToString();
-                        dataGridView1.Rows[vw].Cells["CaseQty"].Value = guna2DataGridView2.Rows[pp].Cells["ACaseQty"].Value.ToString();
-                        dataGridView1.Rows[vw].Cells["Extras"].Value = guna2DataGridView2.Rows[pp].Cells["AExtraPcs"].Value.ToString();
-                        dataGridView1.Rows[vw].Cells["Free"].Value = guna2DataGridView2.Rows[pp].Cells["AFree"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells[24].Value = guna2DataGridView2.Rows[batchRow].Cells["AWSalesAmntPerc"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["Cat"].Value = Category_combo.Text;
+                        dataGridView1.Rows[newRow].Cells["Measurements"].Value = Measurement_combo.Text;
+                        dataGridView1.Rows[newRow].Cells["Case"].Value = guna2DataGridView2.Rows[batchRow].Cells["ACase"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["CaseQty"].Value = guna2DataGridView2.Rows[batchRow].Cells["ACaseQty"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["Extras"].Value = guna2DataGridView2.Rows[batchRow].Cells["AExtraPcs"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["Free"].Value = guna2DataGridView2.Rows[batchRow].Cells["AFree"].Value.ToString();
                         // StockID and PurSerialno are only set when a new row is added. The edit
                         // branch leaves them as they were, so an edited row still refers to its
                         // original stock entry.
-                        dataGridView1.Rows[vw].Cells["StockID"].Value = guna2DataGridView2.Rows[pp].Cells["AStockID"].Value.ToString();
-                        dataGridView1.Rows[vw].Cells["PurSerialno"].Value = guna2DataGridView2.Rows[pp].Cells["APurSerialno"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["StockID"].Value = guna2DataGridView2.Rows[batchRow].Cells["AStockID"].Value.ToString();
+                        dataGridView1.Rows[newRow].Cells["PurSerialno"].Value = guna2DataGridView2.Rows[batchRow].Cells["APurSerialno"].Value.ToString();
 
 
 
@@ -141,7 +141,7 @@ namespace SelleBex.Purchase
                         itemType = "Product";
                         // Column 25 marks the row as a product line with the literal "Product".
                         // The edit branch writes the same marker.
-                        dataGridView1.Rows[vw].Cells[25].Value = itemType;
+                        dataGridView1.Rows[newRow].Cells[25].Value = itemType;
 
                     }
                     else
@@ -154,50 +154,50 @@ namespace SelleBex.Purchase
                         // row has been removed since it was chosen, this throws
                         // ArgumentOutOfRangeException.
                         DataGridViewRow row = this.dataGridView1.Rows[indexRow];
-                        row.Cells[1].Value = guna2DataGridView2.Rows[pp].Cells["AHsn"].Value.ToString();
+                        row.Cells[1].Value = guna2DataGridView2.Rows[batchRow].Cells["AHsn"].Value.ToString();
                         dataGridView1.Columns[1].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[2].Value = guna2DataGridView2.Rows[pp].Cells["APuramnt"].Value.ToString();
+                        row.Cells[2].Value = guna2DataGridView2.Rows[batchRow].Cells["APuramnt"].Value.ToString();
                         dataGridView1.Columns[2].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[3].Value = guna2DataGridView2.Rows[pp].Cells["AQty"].Value.ToString();
+                        row.Cells[3].Value = guna2DataGridView2.Rows[batchRow].Cells["AQty"].Value.ToString();
                         dataGridView1.Columns[3].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[4].Value = guna2DataGridView2.Rows[pp].Cells["ADisPerc"].Value.ToString();
+                        row.Cells[4].Value = guna2DataGridView2.Rows[batchRow].Cells["ADisPerc"].Value.ToString();
                         dataGridView1.Columns[4].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[5].Value = guna2DataGridView2.Rows[pp].Cells["ADisAmnt"].Value.ToString();
+                        row.Cells[5].Value = guna2DataGridView2.Rows[batchRow].Cells["ADisAmnt"].Value.ToString();
                         dataGridView1.Columns[5].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[6].Value = guna2DataGridView2.Rows[pp].Cells["ATaxable"].Value.ToString();
+                        row.Cells[6].Value = guna2DataGridView2.Rows[batchRow].Cells["ATaxable"].Value.ToString();
                         dataGridView1.Columns[6].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[7].Value = guna2DataGridView2.Rows[pp].Cells["AsgstPerc"].Value.ToString();
+                        row.Cells[7].Value = guna2DataGridView2.Rows[batchRow].Cells["AsgstPerc"].Value.ToString();
                         dataGridView1.Columns[7].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[8].Value = guna2DataGridView2.Rows[pp].Cells["ASgstAmnt"].Value.ToString();
+                        row.Cells[8].Value = guna2DataGridView2.Rows[batchRow].Cells["ASgstAmnt"].Value.ToString();
                         dataGridView1.Columns[8].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[9].Value = guna2DataGridView2.Rows[pp].Cells["AcgstPerc"].Value.ToString();
+                        row.Cells[9].Value = guna2DataGridView2.Rows[batchRow].Cells["AcgstPerc"].Value.ToString();
                         dataGridView1.Columns[9].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[10].Value = guna2DataGridView2.Rows[pp].Cells["ACgstAmnt"].Value.ToString();
+                        row.Cells[10].Value = guna2DataGridView2.Rows[batchRow].Cells["ACgstAmnt"].Value.ToString();
                         dataGridView1.Columns[10].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[11].Value = guna2DataGridView2.Rows[pp].Cells["AigstPerc"].Value.ToString();
+                        row.Cells[11].Value = guna2DataGridView2.Rows[batchRow].Cells["AigstPerc"].Value.ToString();
                         dataGridView1.Columns[11].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[12].Value = guna2DataGridView2.Rows[pp].Cells["AIgstAmnt"].Value.ToString();
+                        row.Cells[12].Value = guna2DataGridView2.Rows[batchRow].Cells["AIgstAmnt"].Value.ToString();
                         dataGridView1.Columns[12].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[13].Value = guna2DataGridView2.Rows[pp].Cells["ACessPerc"].Value.ToString();
+                        row.Cells[13].Value = guna2DataGridView2.Rows[batchRow].Cells["ACessPerc"].Value.ToString();
                         dataGridView1.Columns[13].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[14].Value = guna2DataGridView2.Rows[pp].Cells["ACessAmnt"].Value.ToString();
+                        row.Cells[14].Value = guna2DataGridView2.Rows[batchRow].Cells["ACessAmnt"].Value.ToString();
                         dataGridView1.Columns[14].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[15].Value = guna2DataGridView2.Rows[pp].Cells["ATotal"].Value.ToString();
+                        row.Cells[15].Value = guna2DataGridView2.Rows[batchRow].Cells["ATotal"].Value.ToString();
                         dataGridView1.Columns[15].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                        row.Cells[16].Value = guna2DataGridView2.Rows[pp].Cells["ABatchNo"].Value.ToString();
-                        row.Cells[17].Value = guna2DataGridView2.Rows[pp].Cells["ASalesAmnt"].Value.ToString();
+                        row.Cells[16].Value = guna2DataGridView2.Rows[batchRow].Cells["ABatchNo"].Value.ToString();
+                        row.Cells[17].Value = guna2DataGridView2.Rows[batchRow].Cells["ASalesAmnt"].Value.ToString();
                         row.Cells[18].Value = ProdId1_txt.Text;
-                        row.Cells[19].Value = guna2DataGridView2.Rows[pp].Cells["AExpiryDt"].Value.ToString();
-                        row.Cells[20].Value = guna2DataGridView2.Rows[pp].Cells["AWSalesAmnt"].Value.ToString();
-                        row.Cells[21].Value = guna2DataGridView2.Rows[pp].Cells["AMrp"].Value.ToString();
-                        row.Cells[23].Value = guna2DataGridView2.Rows[pp].Cells["ASalesAmntPerc"].Value.ToString();
-                        row.Cells[24].Value = guna2DataGridView2.Rows[pp].Cells["AWSalesAmntPerc"].Value.ToString();
+                        row.Cells[19].Value = guna2DataGridView2.Rows[batchRow].Cells["AExpiryDt"].Value.ToString();
+                        row.Cells[20].Value = guna2DataGridView2.Rows[batchRow].Cells["AWSalesAmnt"].Value.ToString();
+                        row.Cells[21].Value = guna2DataGridView2.Rows[batchRow].Cells["AMrp"].Value.ToString();
+                        row.Cells[23].Value = guna2DataGridView2.Rows[batchRow].Cells["ASalesAmntPerc"].Value.ToString();
+                        row.Cells[24].Value = guna2DataGridView2.Rows[batchRow].Cells["AWSalesAmntPerc"].Value.ToString();
                         row.Cells["Cat"].Value = Category_combo.Text;
                         row.Cells["Measurements"].Value = Measurement_combo.Text;
-                        row.Cells["Case"].Value = guna2DataGridView2.Rows[pp].Cells["ACase"].Value.ToString();
-                        row.Cells["CaseQty"].Value = guna2DataGridView2.Rows[pp].Cells["ACaseQty"].Value.ToString();
-                        row.Cells["Extras"].Value = guna2DataGridView2.Rows[pp].Cells["AExtraPcs"].Value.ToString();
-                        row.Cells["Free"].Value = guna2DataGridView2.Rows[pp].Cells["AFree"].Value.ToString();
+                        row.Cells["Case"].Value = guna2DataGridView2.Rows[batchRow].Cells["ACase"].Value.ToString();
+                        row.Cells["CaseQty"].Value = guna2DataGridView2.Rows[batchRow].Cells["ACaseQty"].Value.ToString();
+                        row.Cells["Extras"].Value = guna2DataGridView2.Rows[batchRow].Cells["AExtraPcs"].Value.ToString();
+                        row.Cells["Free"].Value = guna2DataGridView2.Rows[batchRow].Cells["AFree"].Value.ToString();
                         string itemType = "";
                         itemType = "Product";
                         row.Cells[25].Value = itemType;
