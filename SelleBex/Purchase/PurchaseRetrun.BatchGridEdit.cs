@@ -286,9 +286,10 @@ namespace SelleBex.Purchase
                     indexRow = row.Index;
                     gridsignal = "yes";
                     PurSerial = row.Cells["Sno"].Value.ToString();
-                    string PMRP = row.Cells[26].Value.ToString();
-                    // A row whose cell 26 reads "Group" is a group header and is not loaded.
-                    if (PMRP == "Group")
+                    string category = row.Cells[26].Value.ToString();
+                    // A row whose cell 26 reads "Group" is not loaded. Cell 26 is the Cat column
+                    // (the category); the "Group" marker itself is written to cell 25 (groupstatus).
+                    if (category == "Group")
                     {
                         MessageBox.Show("This Group name cannot be edited...", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
