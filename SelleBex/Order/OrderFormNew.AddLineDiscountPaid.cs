@@ -110,75 +110,75 @@ namespace SelleBex.Order
                                     // The row is added before any of its cells are filled. If a
                                     // later conversion throws, an incomplete row stays in the
                                     // grid.
-                                    int n1 = SaleBill1_Grid.Rows.Add();
+                                    int newRow = SaleBill1_Grid.Rows.Add();
                                     if (ShachetQty_txt.Text == "")
                                     {
                                         ShachetQty_txt.Text = "0";
                                     }
                                     SaleBill1_Grid.Columns["ProductName"].Width = 300;
-                                    SaleBill1_Grid.Rows[n1].Cells["ProductName"].Value = ProdName1_txt.Text;
+                                    SaleBill1_Grid.Rows[newRow].Cells["ProductName"].Value = ProdName1_txt.Text;
 
                                     if (mrp == "")
                                     {
                                         mrp = "0";
                                     }
                                     decimal mrp1 = Convert.ToDecimal(mrp);
-                                    SaleBill1_Grid.Rows[n1].Cells["mrprate"].Value = mrp1.ToString("0.00");
+                                    SaleBill1_Grid.Rows[newRow].Cells["mrprate"].Value = mrp1.ToString("0.00");
 
                                     decimal Units = Convert.ToDecimal(UnitPrice1_txt.Text);
-                                    SaleBill1_Grid.Rows[n1].Cells["price"].Value = Units;
+                                    SaleBill1_Grid.Rows[newRow].Cells["price"].Value = Units;
                                     SaleBill1_Grid.Columns["price"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
-                                    SaleBill1_Grid.Rows[n1].Cells["qty"].Value = finalqty;
+                                    SaleBill1_Grid.Rows[newRow].Cells["qty"].Value = finalqty;
                                     SaleBill1_Grid.Columns["qty"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
 
                                     decimal Amounts = Convert.ToDecimal(Amount1_txt.Text);
-                                    SaleBill1_Grid.Rows[n1].Cells["curdis"].Value = "0";
+                                    SaleBill1_Grid.Rows[newRow].Cells["curdis"].Value = "0";
                                     SaleBill1_Grid.Columns["curdis"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
-                                    SaleBill1_Grid.Rows[n1].Cells["amount"].Value = Amounts;
+                                    SaleBill1_Grid.Rows[newRow].Cells["amount"].Value = Amounts;
                                     SaleBill1_Grid.Columns["amount"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
-                                    SaleBill1_Grid.Rows[n1].Cells["cgstperc"].Value = getcgstperc;
+                                    SaleBill1_Grid.Rows[newRow].Cells["cgstperc"].Value = getcgstperc;
                                     decimal toatlpercentages = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc) + (getcessperc == "" ? 0 : Convert.ToDecimal(getcessperc));
                                     decimal cgstvalues = Convert.ToDecimal(Amounts) * Convert.ToDecimal(getcgstperc);
                                     // The line amount is tax-inclusive, so the CGST share is
                                     // amount × cgst / (100 + cgst + sgst + cess). With amount 118,
                                     // CGST 9, SGST 9 and no cess this gives 118 × 9 / 118 = 9.00.
                                     decimal cgstvalues1 = cgstvalues / (100 + toatlpercentages);
-                                    SaleBill1_Grid.Rows[n1].Cells["sgstperc"].Value = getsgstperc;
-                                    SaleBill1_Grid.Rows[n1].Cells["cgstamount"].Value = cgstvalues1.ToString("0.00");
+                                    SaleBill1_Grid.Rows[newRow].Cells["sgstperc"].Value = getsgstperc;
+                                    SaleBill1_Grid.Rows[newRow].Cells["cgstamount"].Value = cgstvalues1.ToString("0.00");
                                     decimal sgstvalues = Convert.ToDecimal(Amounts) * Convert.ToDecimal(getsgstperc);
                                     decimal sgstvalues1 = sgstvalues / (100 + toatlpercentages);
-                                    SaleBill1_Grid.Rows[n1].Cells["sgstamount"].Value = sgstvalues1.ToString("0.00");
+                                    SaleBill1_Grid.Rows[newRow].Cells["sgstamount"].Value = sgstvalues1.ToString("0.00");
 
                                     if (getcessperc == "")
                                     {
                                         getcessperc = "0";
                                     }
-                                    SaleBill1_Grid.Rows[n1].Cells["cessperc"].Value = getcessperc;
+                                    SaleBill1_Grid.Rows[newRow].Cells["cessperc"].Value = getcessperc;
                                     decimal cessvalues = Convert.ToDecimal(Amounts) * Convert.ToDecimal(getcessperc);
                                     // Cess is taken out of the amount with the same divisor as
                                     // CGST and SGST, so the three shares are worked out on one
                                     // common base.
                                     decimal cessvalues1 = cessvalues / (100 + toatlpercentages);
-                                    SaleBill1_Grid.Rows[n1].Cells["cessamount"].Value = cessvalues1.ToString("0.00");
+                                    SaleBill1_Grid.Rows[newRow].Cells["cessamount"].Value = cessvalues1.ToString("0.00");
                                     // The taxable value is whatever is left of the amount after
                                     // the CGST, SGST and cess shares. For 118 with 9% + 9% and no
                                     // cess this is 118 − 18 = 100.00.
                                     decimal taxables = Convert.ToDecimal(Amounts) - (Convert.ToDecimal(cgstvalues1) + Convert.ToDecimal(sgstvalues1) + Convert.ToDecimal(cessvalues1));
-                                    SaleBill1_Grid.Rows[n1].Cells["taxable"].Value = taxables.ToString("0.00");
+                                    SaleBill1_Grid.Rows[newRow].Cells["taxable"].Value = taxables.ToString("0.00");
 
                                     // purchaseprice adds the tax shares of this sale line to
                                     // purchaseamt.
                                     decimal purchaseprice = Convert.ToDecimal(purchaseamt) + (Convert.ToDecimal(cgstvalues1) + Convert.ToDecimal(sgstvalues1) + Convert.ToDecimal(cessvalues1));
-                                    SaleBill1_Grid.Rows[n1].Cells["purprice"].Value = purchaseprice.ToString("0.00");
+                                    SaleBill1_Grid.Rows[newRow].Cells["purprice"].Value = purchaseprice.ToString("0.00");
 
                                     // seno only ever increases in this handler, so serial numbers
                                     // keep counting up after lines are deleted.
                                     seno++;
-                                    SaleBill1_Grid.Rows[n1].Cells["Sno"].Value = seno;
+                                    SaleBill1_Grid.Rows[newRow].Cells["Sno"].Value = seno;
 
                                     if (SubTotal1_txt.Text == "")
                                     {
@@ -228,9 +228,9 @@ namespace SelleBex.Order
                                         double lineMrpTotal = rowMrp * Convert.ToDouble(SaleBill1_Grid.Rows[i].Cells["Qty"].Value);
                                         total6 += lineMrpTotal;
                                     }
-                                    SaleBill1_Grid.Rows[n1].Cells["box"].Value = 0;
+                                    SaleBill1_Grid.Rows[newRow].Cells["box"].Value = 0;
                                     SaleBill1_Grid.Columns["box"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                                    SaleBill1_Grid.Rows[n1].Cells["shachet"].Value = 0;
+                                    SaleBill1_Grid.Rows[newRow].Cells["shachet"].Value = 0;
                                     SaleBill1_Grid.Columns["shachet"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                                     ProdName1_txt.Text = "";
                                     Amount1_txt.Text = "";
@@ -456,8 +456,8 @@ namespace SelleBex.Order
                     Discount1_txt.Focus();
                     return;
                 }
-                decimal n1 = netValue - Convert.ToDecimal(Paid1_txt.Text);
-                Remaining1_txt.Text = n1.ToString("0.00");
+                decimal remaining = netValue - Convert.ToDecimal(Paid1_txt.Text);
+                Remaining1_txt.Text = remaining.ToString("0.00");
                 Save1_btn.Focus();
 
             }

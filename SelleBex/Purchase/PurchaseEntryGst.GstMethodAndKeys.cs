@@ -39,40 +39,40 @@ namespace SelleBex.Purchase
                         this.clearcheck = "Disable";
                         this.guna2DataGridView2.Rows.Clear();
                         this.clearcheck = "Enable";
-                        int n = this.guna2DataGridView2.Rows.Add();
-                        this.guna2DataGridView2.Rows[n].Cells["AHsn"].Value = row.Cells["hsn"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["ABatchNo"].Value = row.Cells["batchno"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["AExpiryDt"].Value = row.Cells["expdt"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["ACase"].Value = row.Cells["Case"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["ACaseQty"].Value = row.Cells["CaseQty"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["AExtraPcs"].Value = row.Cells["Extras"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["AQty"].Value = row.Cells["qty"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["AFree"].Value = row.Cells["Free"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["AMrp"].Value = row.Cells["MRPRate"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["APuramnt"].Value = row.Cells["puramount"].Value.ToString();
+                        int newRow = this.guna2DataGridView2.Rows.Add();
+                        this.guna2DataGridView2.Rows[newRow].Cells["AHsn"].Value = row.Cells["hsn"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["ABatchNo"].Value = row.Cells["batchno"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["AExpiryDt"].Value = row.Cells["expdt"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["ACase"].Value = row.Cells["Case"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["ACaseQty"].Value = row.Cells["CaseQty"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["AExtraPcs"].Value = row.Cells["Extras"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["AQty"].Value = row.Cells["qty"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["AFree"].Value = row.Cells["Free"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["AMrp"].Value = row.Cells["MRPRate"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["APuramnt"].Value = row.Cells["puramount"].Value.ToString();
                         // The line amount is recomputed as qty times purchase amount rather than
                         // copied, e.g. qty 12 at 8.50 gives "102.00". A non-numeric qty or
                         // puramount makes Convert.ToDecimal throw.
                         string qtyText = row.Cells["qty"].Value.ToString();
                         string purAmountText = row.Cells["puramount"].Value.ToString();
                         decimal lineAmount = System.Convert.ToDecimal(qtyText) * System.Convert.ToDecimal(purAmountText);
-                        this.guna2DataGridView2.Rows[n].Cells["AAmount"].Value = lineAmount.ToString("0.00");
-                        this.guna2DataGridView2.Rows[n].Cells["ADisperc"].Value = row.Cells["disperc"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["ADisamnt"].Value = row.Cells["disamount"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["ASalesAmntPerc"].Value = row.Cells["salesperc"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["ASalesAmnt"].Value = row.Cells["salesamount"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["AWSalesAmntPerc"].Value = row.Cells["Wholesalesperc"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["AWSalesAmnt"].Value = row.Cells["WholeSaleAmount"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["ATaxable"].Value = row.Cells["taxable"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["AsgstPerc"].Value = row.Cells["cursgstperc"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["ASgstAmnt"].Value = row.Cells["cursgstamount"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["AcgstPerc"].Value = row.Cells["curcgstperc"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["ACgstAmnt"].Value = row.Cells["curcgstamount"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["AigstPerc"].Value = row.Cells["igstperc"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["AIgstAmnt"].Value = row.Cells["Igstamount"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["ACessPerc"].Value = row.Cells["cessperc"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["ACessAmnt"].Value = row.Cells["cessamount"].Value.ToString();
-                        this.guna2DataGridView2.Rows[n].Cells["ATotal"].Value = row.Cells["total"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["AAmount"].Value = lineAmount.ToString("0.00");
+                        this.guna2DataGridView2.Rows[newRow].Cells["ADisperc"].Value = row.Cells["disperc"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["ADisamnt"].Value = row.Cells["disamount"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["ASalesAmntPerc"].Value = row.Cells["salesperc"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["ASalesAmnt"].Value = row.Cells["salesamount"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["AWSalesAmntPerc"].Value = row.Cells["Wholesalesperc"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["AWSalesAmnt"].Value = row.Cells["WholeSaleAmount"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["ATaxable"].Value = row.Cells["taxable"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["AsgstPerc"].Value = row.Cells["cursgstperc"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["ASgstAmnt"].Value = row.Cells["cursgstamount"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["AcgstPerc"].Value = row.Cells["curcgstperc"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["ACgstAmnt"].Value = row.Cells["curcgstamount"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["AigstPerc"].Value = row.Cells["igstperc"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["AIgstAmnt"].Value = row.Cells["Igstamount"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["ACessPerc"].Value = row.Cells["cessperc"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["ACessAmnt"].Value = row.Cells["cessamount"].Value.ToString();
+                        this.guna2DataGridView2.Rows[newRow].Cells["ATotal"].Value = row.Cells["total"].Value.ToString();
                         // panel5 holds the edit grid and is shown only while a line is loaded; the
                         // tax-method reset hides it again.
                         this.panel5.Visible = true;

@@ -388,13 +388,13 @@ namespace SelleBex.Setting
                             SqlDataReader drselcombos = cmdselcombos.ExecuteReader();
                             while(drselcombos.Read())
                             {
-                                int n = guna2DataGridView1.Rows.Add();
-                                guna2DataGridView1.Rows[n].Cells[0].Value = sno.ToString();
-                                guna2DataGridView1.Rows[n].Cells[1].Value = drselcombos["item"].ToString();
-                                guna2DataGridView1.Rows[n].Cells[2].Value = drselcombos["qty"].ToString();
+                                int newRow = guna2DataGridView1.Rows.Add();
+                                guna2DataGridView1.Rows[newRow].Cells[0].Value = sno.ToString();
+                                guna2DataGridView1.Rows[newRow].Cells[1].Value = drselcombos["item"].ToString();
+                                guna2DataGridView1.Rows[newRow].Cells[2].Value = drselcombos["qty"].ToString();
                                 // Cell 3 holds the ComboSetting_tbl id of a stored part. Rows
                                 // added by ComboAdd_btn_Click carry the text "null" here instead.
-                                guna2DataGridView1.Rows[n].Cells[3].Value = drselcombos["id"].ToString();
+                                guna2DataGridView1.Rows[newRow].Cells[3].Value = drselcombos["id"].ToString();
                                 sno++;
                             }
                             #endregion
@@ -694,13 +694,13 @@ namespace SelleBex.Setting
             // A part is added only with a combo name, an item and a non-zero quantity.
             if (ComboName_txt.Text != "" && ProdName_combo.Text != "" && ComboQty_txt.Text != "" && ComboQty_txt.Text != "0")
             {
-                int n = guna2DataGridView1.Rows.Add();
+                int newRow = guna2DataGridView1.Rows.Add();
                 // sno is shared with the grid load on double-click and increases by one for each
                 // row added.
-                guna2DataGridView1.Rows[n].Cells[0].Value = sno;
-                guna2DataGridView1.Rows[n].Cells[1].Value = ProdName_combo.Text;
-                guna2DataGridView1.Rows[n].Cells[2].Value = ComboQty_txt.Text;
-                guna2DataGridView1.Rows[n].Cells[3].Value = "null";
+                guna2DataGridView1.Rows[newRow].Cells[0].Value = sno;
+                guna2DataGridView1.Rows[newRow].Cells[1].Value = ProdName_combo.Text;
+                guna2DataGridView1.Rows[newRow].Cells[2].Value = ComboQty_txt.Text;
+                guna2DataGridView1.Rows[newRow].Cells[3].Value = "null";
                 sno++;
                 ProdName_combo.Text = null;
                 ProdCode_txt.Text = "";

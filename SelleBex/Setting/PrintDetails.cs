@@ -199,21 +199,21 @@ namespace SelleBex.Setting
 
                 // Kitchen rows and barcode rows share one grid. Cell 0 holds the id of whichever
                 // table the row came from, so ids from the two tables can repeat.
-                int n = dataGridView1.Rows.Add();
-                dataGridView1.Rows[n].Cells[0].Value = id1;
-                dataGridView1.Rows[n].Cells[1].Value = type;
-                dataGridView1.Rows[n].Cells[2].Value = name;
-                dataGridView1.Rows[n].Cells[3].Value = printername;
+                int newRow = dataGridView1.Rows.Add();
+                dataGridView1.Rows[newRow].Cells[0].Value = id1;
+                dataGridView1.Rows[newRow].Cells[1].Value = type;
+                dataGridView1.Rows[newRow].Cells[2].Value = name;
+                dataGridView1.Rows[newRow].Cells[3].Value = printername;
                 // Table field 4 (count) goes to cell 5 and field 5 (size) goes to cell 4. This
                 // puts the size from both tables in cell 4.
-                dataGridView1.Rows[n].Cells[5].Value = count;
-                dataGridView1.Rows[n].Cells[4].Value = size;
-                dataGridView1.Rows[n].Cells[6].Value = printtype;
-                dataGridView1.Rows[n].Cells[7].Value = mrp;
-                dataGridView1.Rows[n].Cells[8].Value = batch;
+                dataGridView1.Rows[newRow].Cells[5].Value = count;
+                dataGridView1.Rows[newRow].Cells[4].Value = size;
+                dataGridView1.Rows[newRow].Cells[6].Value = printtype;
+                dataGridView1.Rows[newRow].Cells[7].Value = mrp;
+                dataGridView1.Rows[newRow].Cells[8].Value = batch;
                 // Cell 9 holds the barcode sticker name. Kitchen rows have no such field, so it
                 // gets 0.
-                dataGridView1.Rows[n].Cells[9].Value = 0;
+                dataGridView1.Rows[newRow].Cells[9].Value = 0;
             }
 
             string bstr1 = "select * from BarcodeGen_tbl ";
@@ -231,19 +231,19 @@ namespace SelleBex.Setting
                 // the batch combo. Here it lands in the same cell 8 as the kitchen batch.
                 string batchstatus = dr11[6].ToString();
 
-                int n = dataGridView1.Rows.Add();
-                dataGridView1.Rows[n].Cells[0].Value = id1;
-                dataGridView1.Rows[n].Cells[1].Value = type;
-                dataGridView1.Rows[n].Cells[2].Value = name;
-                dataGridView1.Rows[n].Cells[3].Value = printername;
-                dataGridView1.Rows[n].Cells[4].Value = size;
+                int newRow = dataGridView1.Rows.Add();
+                dataGridView1.Rows[newRow].Cells[0].Value = id1;
+                dataGridView1.Rows[newRow].Cells[1].Value = type;
+                dataGridView1.Rows[newRow].Cells[2].Value = name;
+                dataGridView1.Rows[newRow].Cells[3].Value = printername;
+                dataGridView1.Rows[newRow].Cells[4].Value = size;
                 // Barcode rows have no count, print type or MRP fields, so cells 5 to 7 get 0 as a
                 // filler.
-                dataGridView1.Rows[n].Cells[5].Value = 0;
-                dataGridView1.Rows[n].Cells[6].Value = 0;
-                dataGridView1.Rows[n].Cells[7].Value = 0;
-                dataGridView1.Rows[n].Cells[8].Value = batchstatus;
-                dataGridView1.Rows[n].Cells[9].Value = barStickname;
+                dataGridView1.Rows[newRow].Cells[5].Value = 0;
+                dataGridView1.Rows[newRow].Cells[6].Value = 0;
+                dataGridView1.Rows[newRow].Cells[7].Value = 0;
+                dataGridView1.Rows[newRow].Cells[8].Value = batchstatus;
+                dataGridView1.Rows[newRow].Cells[9].Value = barStickname;
                 
             }
 
