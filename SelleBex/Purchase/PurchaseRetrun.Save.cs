@@ -112,16 +112,16 @@ namespace SelleBex.Purchase
                         SqlCommand pti = new SqlCommand(ftr, DataBase.con);
                         AddValues(pti, SerialNo_txt.Text, AgentName_combo.Text, Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"), prodName, id, purAmount, returnQty, discPerc, discAmount, taxableAmount, sgstPerc, sgstAmount, cgstPerc, cgstAmount, BarCode, ProdDiscounts, PerProdDisocunts, Pone, TotalDiscounts, BatchNo, BoxQty, Size, Color, ITC, CessperQTy, CessAmt, PriceqTy, Type, IType1, IGSTTot_Amt, CessNonAdvaval, FreeQTy, CurStock, PID, ITCTax, ExpiryDate);
                         pti.ExecuteNonQuery();
-                        // txt is used for the stock type text in the log row below: "GroupStock"
+                        // stockType is the stock type text for the log row below: "GroupStock"
                         // for group lines, "ProductStock" for everything else.
-                        string txt;
+                        string stockType;
                         if (IType == "Group")
                         {
-                            txt = "GroupStock";
+                            stockType = "GroupStock";
                         }
                         else
                         {
-                            txt = "ProductStock";
+                            stockType = "ProductStock";
                         }
 
                         decimal stock;
@@ -139,8 +139,8 @@ namespace SelleBex.Purchase
                                 // amount. Groups do not touch PurchaseStock_tbl batches.
                                 double newGroupQty = Convert.ToDouble(groupQtyText) - Convert.ToDouble(returnQty);
                                 double newGroupCurStock = Convert.ToDouble(groupCurStockText) - Convert.ToDouble(returnQty);
-                                string stg = "update GroupStock_tbl set qty=" + newGroupQty.ToString() + ",groupcurstock = " + newGroupCurStock.ToString() + " where groupname=N'" + prodName.Replace("'", "''") + "' ";
-                                SqlCommand cmd = new SqlCommand(stg, DataBase.con);
+                                string qtyUpdateQuery = "update GroupStock_tbl set qty=" + newGroupQty.ToString() + ",groupcurstock = " + newGroupCurStock.ToString() + " where groupname=N'" + prodName.Replace("'", "''") + "' ";
+                                SqlCommand cmd = new SqlCommand(qtyUpdateQuery, DataBase.con);
                                 cmd.ExecuteNonQuery();
                             }
                             ds.Close();
@@ -149,13 +149,13 @@ namespace SelleBex.Purchase
                         else
                         {
 
-                            string tr = "select * from item_tbl where name=N'" + prodName.Replace("'", "''") + "'";
-                            SqlCommand trt = new SqlCommand(tr, DataBase.con);
-                            SqlDataReader erg = trt.ExecuteReader();
+                            string itemQuery = "select * from item_tbl where name=N'" + prodName.Replace("'", "''") + "'";
+                            SqlCommand itemCmd = new SqlCommand(itemQuery, DataBase.con);
+                            SqlDataReader itemReader = itemCmd.ExecuteReader();
 
-                            if (erg.Read())
+                            if (itemReader.Read())
                             {
-                                string itemQtyText = erg["qty"].ToString();
+                                string itemQtyText = itemReader["qty"].ToString();
                                 if (itemQtyText == "")
                                 {
                                     itemQtyText = "0";
@@ -166,21 +166,21 @@ namespace SelleBex.Purchase
                                 // stock keeps the new item quantity for the stock log row. It
                                 // stays 0 for groups and for items not found in item_tbl.
                                 stock = Convert.ToDecimal(newItemQty);
-                                string stg = "update item_tbl set qty=" + newItemQty.ToString() + " where name=N'" + prodName.Replace("'", "''") + "' ";
-                                SqlCommand cmd = new SqlCommand(stg, DataBase.con);
+                                string qtyUpdateQuery = "update item_tbl set qty=" + newItemQty.ToString() + " where name=N'" + prodName.Replace("'", "''") + "' ";
+                                SqlCommand cmd = new SqlCommand(qtyUpdateQuery, DataBase.con);
                                 cmd.ExecuteNonQuery();
                             }
-                            erg.Close();
+                            itemReader.Close();
                             string autoaddbatch = "";
-                            string tra2 = "select * from KitchenPrinter_tbl where type='DebitNote'";
-                            SqlCommand erg2 = new SqlCommand(tra2, DataBase.con);
-                            SqlDataReader amd2 = erg2.ExecuteReader();
+                            string printerQuery = "select * from KitchenPrinter_tbl where type='DebitNote'";
+                            SqlCommand printerCmd = new SqlCommand(printerQuery, DataBase.con);
+                            SqlDataReader printerReader = printerCmd.ExecuteReader();
 
-                            if (amd2.Read())
+                            if (printerReader.Read())
                             {
-                                autoaddbatch = amd2["batch"].ToString();
+                                autoaddbatch = printerReader["batch"].ToString();
                             }
-                            amd2.Close();
+                            printerReader.Close();
 
                             // The DebitNote setting in KitchenPrinter_tbl decides how batches are
                             // reduced. "True" reduces only the batch whose id is in ITCTax (cell
@@ -188,13 +188,13 @@ namespace SelleBex.Purchase
                             // item's batches, largest current stock first.
                             if (autoaddbatch == "True")
                             {
-                                string asd = "select * from PurchaseStock_tbl where id=@p0";
-                                SqlCommand qwe = new SqlCommand(asd, DataBase.con);
-                                AddValues(qwe, ITCTax);
-                                SqlDataReader zxc = qwe.ExecuteReader();
-                                if (zxc.Read())
+                                string batchQuery = "select * from PurchaseStock_tbl where id=@p0";
+                                SqlCommand batchCmd = new SqlCommand(batchQuery, DataBase.con);
+                                AddValues(batchCmd, ITCTax);
+                                SqlDataReader batchReader = batchCmd.ExecuteReader();
+                                if (batchReader.Read())
                                 {
-                                    string stock1 = zxc["curstock"].ToString();
+                                    string stock1 = batchReader["curstock"].ToString();
                                     if (stock1 == "")
                                     {
                                         stock1 = "0";
@@ -202,23 +202,23 @@ namespace SelleBex.Purchase
                                     // Example: curstock 10, cell 3 value 5, PID 2 gives 3. Nothing
                                     // stops the result from going below zero.
                                     double newBatchStock = Convert.ToDouble(stock1) - (Convert.ToDouble(returnQty) + Convert.ToDouble(PID));
-                                    string tyre = "update PurchaseStock_tbl set curstock=" + newBatchStock.ToString() + " where id=@p0 ";
-                                    SqlCommand vcb = new SqlCommand(tyre, DataBase.con);
-                                    AddValues(vcb, ITCTax);
-                                    vcb.ExecuteNonQuery();
+                                    string batchUpdateQuery = "update PurchaseStock_tbl set curstock=" + newBatchStock.ToString() + " where id=@p0 ";
+                                    SqlCommand batchUpdateCmd = new SqlCommand(batchUpdateQuery, DataBase.con);
+                                    AddValues(batchUpdateCmd, ITCTax);
+                                    batchUpdateCmd.ExecuteNonQuery();
                                 }
-                                zxc.Close();
+                                batchReader.Close();
                             }
                             else
                             {
-                                string asdf = "select * from PurchaseStock_tbl where name=N'" + prodName.Replace("'", "''") + "' order by curstock desc ";
-                                SqlCommand uio = new SqlCommand(asdf, DataBase.con);
-                                SqlDataReader mnb = uio.ExecuteReader();
-                                if (mnb.Read())
+                                string batchesQuery = "select * from PurchaseStock_tbl where name=N'" + prodName.Replace("'", "''") + "' order by curstock desc ";
+                                SqlCommand batchesCmd = new SqlCommand(batchesQuery, DataBase.con);
+                                SqlDataReader batchesReader = batchesCmd.ExecuteReader();
+                                if (batchesReader.Read())
                                 {
-                                    string stock2 = mnb["curstock"].ToString();
-                                    string largestBatchId = mnb["id"].ToString();
-                                    string batchno = mnb["batchno"].ToString();
+                                    string stock2 = batchesReader["curstock"].ToString();
+                                    string largestBatchId = batchesReader["id"].ToString();
+                                    string batchno = batchesReader["batchno"].ToString();
                                     if (stock2 == "")
                                     {
                                         stock2 = "0";
@@ -325,7 +325,7 @@ namespace SelleBex.Purchase
                                         xdr.Close();
                                     }
                                 }
-                                mnb.Close();
+                                batchesReader.Close();
                             }
                         }
                         // The logged quantity is the same sum that was taken out of stock, written
@@ -336,10 +336,10 @@ namespace SelleBex.Purchase
                         // The column order of StockTransactionDetails_tbl must match this value
                         // list. 'Debitnote', the empty text, the stock type and 'Subtract' are
                         // fixed; the rest come from @p0 to @p11 in the order given to AddValues.
-                        string stgr = "insert into StockTransactionDetails_tbl values(@p0,@p1,'Debitnote',@p2,@p3,@p4,@p5,@p6,@p7,@p8,'','" + txt + "','Subtract',@p9,@p10,@p11)";
-                        SqlCommand ght = new SqlCommand(stgr, DataBase.con);
-                        AddValues(ght, SerialNo_txt.Text, Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"), AgentName_combo.Text, Size, prodName, BatchNo, Color, "-" + quantit.ToString(), purAmount, Convert.ToString(username), Convert.ToDateTime(DateTime.Now).ToString("hh:mm tt"), stock.ToString());
-                        ght.ExecuteNonQuery();
+                        string logQuery = "insert into StockTransactionDetails_tbl values(@p0,@p1,'Debitnote',@p2,@p3,@p4,@p5,@p6,@p7,@p8,'','" + stockType + "','Subtract',@p9,@p10,@p11)";
+                        SqlCommand logCmd = new SqlCommand(logQuery, DataBase.con);
+                        AddValues(logCmd, SerialNo_txt.Text, Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"), AgentName_combo.Text, Size, prodName, BatchNo, Color, "-" + quantit.ToString(), purAmount, Convert.ToString(username), Convert.ToDateTime(DateTime.Now).ToString("hh:mm tt"), stock.ToString());
+                        logCmd.ExecuteNonQuery();
                     }
 
                     // Header row is written only after every line and stock change. Its 35 values
