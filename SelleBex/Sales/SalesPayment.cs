@@ -294,9 +294,9 @@ namespace SelleBex.Sales
                             // holds what is still left to allocate.
                             while (rdr.Read())
                             {
-                                // After a partial bill curamount goes negative, so later bills in
-                                // the loop get nothing.
-                                if (curamount >= 0)
+                                // After a partial or exactly paid bill curamount is zero or
+                                // negative, so later bills in the loop get nothing.
+                                if (curamount > 0)
                                     {
                                         string customerno = rdr["customerno"].ToString();
                                         string getbillno = rdr["serialno"].ToString();

@@ -578,6 +578,35 @@ namespace SelleBex.Tests
             finally { pay.Close(); }
         }
 
+        [Theory]
+        [InlineData(500, 300, 0, 500, 0)]      // pays the older bill exactly: the newer one gets nothing
+        public void PaymentGoesToTheOlderBillFirst(decimal older, decimal newer, decimal newerPaidBefore, decimal amount, decimal newerPaid)
+        {
+            string name = Card(out string cardno, out _), today = DateTime.Today.ToString("yyyy-MM-dd");
+            foreach (var (bill, final, paid) in new[] { ("A-" + cardno, older, 0m), ("B-" + cardno, newer, newerPaidBefore) })
+                TestDatabase.Execute("insert into SalesRound_tbl(serialno,cusname,customerNo,dt,amount,finalamount,paid,remaining,returnamount,paystatus,status,cashtype) values(@p0,@p1,@p2,@p3,@p4,@p4,@p5,@p4-@p5,0,'Pending','Pending','Credit')",
+                    bill, name, cardno, today, final, paid);
+            if (newerPaidBefore > 0)
+                TestDatabase.Execute("insert into SalesPayment_tbl values('0',@p0,@p1,'SalesPayment','',@p2,'','Cash',@p3,@p4,'',@p0,@p0)", today, name, newerPaidBefore, "B-" + cardno, cardno);
+            var pay = Open(new Sales.SalesPayment());
+            try
+            {
+                var messages = Ui.Messages(() =>
+                {
+                    Type(pay, "Supplier_Combo", name);
+                    Ui.Field<DataGridView>(pay, "guna2DataGridView1").Rows[0].Cells[0].Selected = true;
+                    Key(pay, "guna2DataGridView1_KeyDown", Keys.Return);
+                    Type(pay, "PaymentType_combo", "Cash");
+                    Type(pay, "Amount_txt", amount.ToString());
+                    Ui.Click(pay, "Save_btn_Click");
+                });
+                Assert.Equal(new[] { "Successfully Saved.." }, messages);
+            }
+            finally { pay.Close(); }
+            Assert.Equal(amount, Num(TestDatabase.Scalar("select sum(amount) from SalesPayment_tbl where name=@p0", name)) - newerPaidBefore);
+            Assert.Equal(newerPaid, Num(TestDatabase.Scalar("select isnull(sum(amount),0) from SalesPayment_tbl where billno=@p0", "B-" + cardno)) - newerPaidBefore);
+        }
+
         [Fact]
         public void PointSettingGivesPointsOnTheCustomersBill()
         {
