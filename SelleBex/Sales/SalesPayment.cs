@@ -424,11 +424,11 @@ namespace SelleBex.Sales
                                         else
                                         {
                                              // After earlier bills were cleared, the amount
-                                             // applied here is computed as final amount minus the
-                                             // unpaid part. Example: final 1000, leftover 900, bal
-                                             // 1000 gives curamount -100, bal0 "100.00" and bal1
-                                             // 900.
-                                             bal1 = Convert.ToDecimal(getfinalamount) - Convert.ToDecimal(bal0);
+                                             // applied here is computed as this bill's balance
+                                             // minus the unpaid part. Example: final 1000, paid
+                                             // 400, leftover 200, bal 600 gives curamount -400,
+                                             // bal0 "400.00" and bal1 200.
+                                             bal1 = Convert.ToDecimal(bal) - Convert.ToDecimal(bal0);
 
                                              totpaid = Convert.ToDecimal(bal1) + Convert.ToDecimal(getpaid);
 

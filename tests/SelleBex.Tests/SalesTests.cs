@@ -580,6 +580,7 @@ namespace SelleBex.Tests
 
         [Theory]
         [InlineData(500, 300, 0, 500, 0)]      // pays the older bill exactly: the newer one gets nothing
+        [InlineData(500, 1000, 400, 700, 200)] // clears the older bill: the newer one, 400 paid before, gets the 200 left
         public void PaymentGoesToTheOlderBillFirst(decimal older, decimal newer, decimal newerPaidBefore, decimal amount, decimal newerPaid)
         {
             string name = Card(out string cardno, out _), today = DateTime.Today.ToString("yyyy-MM-dd");
