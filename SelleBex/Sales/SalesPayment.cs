@@ -60,6 +60,7 @@ namespace SelleBex.Sales
                 {
                     PaymentType_combo.Items.Add(rdrn["cat"]);
                 }
+                rdrn.Close();
             }
             catch (Exception ex)
             {
@@ -120,6 +121,7 @@ namespace SelleBex.Sales
                 billedTotal = rdr1[0].ToString();
                 BillAmount_txt.Text = rdr1[0].ToString();
             }
+            rdr1.Close();
 
             string qry = "select contact from CustomerCard_tbl where cardno=@cardno";
             SqlCommand cmd = new SqlCommand(qry, DataBase.con);
@@ -129,6 +131,7 @@ namespace SelleBex.Sales
             {
                 Contact_txt.Text = rdr[0].ToString();
             }
+            rdr.Close();
             
             string paidTotal = "";
             string qry2 = "select sum(amount) from SalesPayment_tbl where customerno=@customerno";
@@ -140,6 +143,7 @@ namespace SelleBex.Sales
                 paidTotal = rdr2[0].ToString();
                 PayAmount_txt.Text = rdr2[0].ToString();
             }                                   
+            rdr2.Close();
 
             string openingAmount = "";
             string qry4 = "select opnamnt from CustomerCard_tbl where cardno=@cardno";
@@ -151,6 +155,7 @@ namespace SelleBex.Sales
                 openingAmount = rdr4[0].ToString();
                 OpnBal_txt.Text = rdr4[0].ToString();
             }
+            rdr4.Close();
 
             string creditNoteTotal = "";
             string qry5 = "select sum(finalamount) from CreditNoteRound_tbl where customerno=@customerno";
@@ -162,6 +167,7 @@ namespace SelleBex.Sales
                 creditNoteTotal = rdr5[0].ToString();
                 DebitNote_txt.Text = rdr5[0].ToString();
             }
+            rdr5.Close();
 
             // SUM over no rows returns NULL, which reads back as an empty string, so each total
             // defaults to "0" before the arithmetic.
@@ -828,6 +834,7 @@ namespace SelleBex.Sales
                     {
                         guna2DataGridView1.Visible = false;
                     }
+                    rdr1.Close();
                 }
                 if (Supplier_Combo.Text == "" || Supplier_Combo.Text == "0")
                 {
@@ -867,6 +874,7 @@ namespace SelleBex.Sales
                 {
                     guna2DataGridView1.Visible = false;
                 }
+                rdr1.Close();
             }
             if (Contact_txt.Text == "")
             {
