@@ -227,6 +227,7 @@ namespace SelleBex.Sales
                 shopname = rrshop["shopname"].ToString();
                 shopcontact = rrshop["contact"].ToString();
             }
+            rrshop.Close();
         }
        
         private async void Save_btn_Click(object sender, EventArgs e)
@@ -319,6 +320,7 @@ namespace SelleBex.Sales
                                         {
                                             getpaid = rdr1[0].ToString();
                                         }
+                                        rdr1.Close();
                                         if (getpaid == "")
                                         {
                                             getpaid = "0";
@@ -334,6 +336,7 @@ namespace SelleBex.Sales
                                         {
                                             creditNoteTotal = rdr1d[0].ToString();
                                         }
+                                        rdr1d.Close();
                                         if (creditNoteTotal == "")
                                         {
                                             creditNoteTotal = "0";
@@ -478,6 +481,7 @@ namespace SelleBex.Sales
                                     }
                                 }
                             }
+                            rdr.Close();
 
 
                             // Sum of remaining amounts on the customer's bills, used to decide
@@ -491,6 +495,7 @@ namespace SelleBex.Sales
                             {
                                 totbal = rdrcb[0].ToString();
                             }
+                            rdrcb.Close();
 
                             if (totbal == "")
                             {
@@ -559,6 +564,7 @@ namespace SelleBex.Sales
                             cmd04.Parameters.AddWithValue("@chequedt", Convert.ToDateTime(dateTimePicker2.Text).ToString("yyyy-MM-dd"));
                             cmd04.ExecuteNonQuery();
                         }
+                        rdrc.Close();
                     }                                       
                       
                     // Reserves the number by storing SerialNo_txt, the number shown on screen.
@@ -644,6 +650,7 @@ namespace SelleBex.Sales
                                 });
                             }
                         }
+                        rdr21.Close();
                     }
 
                     MessageBox.Show("Successfully Saved..", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
