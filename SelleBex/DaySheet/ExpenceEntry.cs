@@ -129,9 +129,9 @@ namespace SelleBex.DaySheet
                     }
                     else
                     {
-                        // The warning shows only when all three fields are empty. If any one is
-                        // filled, the insert runs.
-                        if (Category_combo.Text == "" && Desc_txt.Text == "" && Amount_txt.Text == "")
+                        // The warning shows when the category or the amount is empty. The
+                        // description may be left empty.
+                        if (Category_combo.Text == "" || Amount_txt.Text == "")
                         {
                             MessageBox.Show("Kindly Follow Proper Method...", "Warning..!!", MessageBoxButtons.OK,
                                 MessageBoxIcon.Warning);
