@@ -366,9 +366,8 @@ namespace SelleBex.Setting
                         Mrp_txt.Text = dr1["mrp"].ToString();
                         PurchseAmount_txt.Text = dr1["puramount"].ToString();
                         BatchStatus_Combo.Text = dr1["BatchStatus"].ToString();
-                        // Any comboStatus other than "Normal" is treated as a combo. Its parts are
-                        // loaded into the combo grid, and numbering continues from the current sno
-                        // value.
+                        // Any comboStatus other than "Normal" is treated as a combo. Its parts
+                        // replace the rows of the combo grid and are numbered from 1.
                         string comboStatus = dr1["comboStatus"].ToString();
                         if (comboStatus == "Normal")
                         {
@@ -383,6 +382,8 @@ namespace SelleBex.Setting
                             ComboUpdate_btn.Enabled = true;
 
                             #region combo_Grid
+                            guna2DataGridView1.Rows.Clear();
+                            sno = 1;
                             string selcombos = "select * from ComboSetting_tbl where name='" + Item_txt.Text.Replace("'", "''") + "'";
                             SqlCommand cmdselcombos = new SqlCommand(selcombos, DataBase.con);
                             SqlDataReader drselcombos = cmdselcombos.ExecuteReader();

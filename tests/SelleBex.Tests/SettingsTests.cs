@@ -507,5 +507,23 @@ namespace SelleBex.Tests
             Text(product, "WholeSales_txt", ".");
             product.Close();
         }
+
+        [Fact]
+        public void ComboProductOpenedTwiceForEditShowsItsPartsOnce()
+        {
+            string name = "AACombo" + Id(); // first on the grid's first page
+            TestDatabase.Execute("insert into Item_tbl(name,barcode,itemcode,hsn,mrp,puramount,rtsaleperc,rtamount,sgstperc,cgstperc,cessperc,rtsaleamount,qty,status,cat,wholesaleamount,measure,comboStatus) " +
+                "values(@p0,@p1,'','0',70,50,20,0,0,0,0,60,0,'GST','Grocery',0,'Kg','Combo')", name, "B" + name);
+            TestDatabase.Execute("insert into ComboSetting_tbl(name,item,qty) values(@p0,'Soap',1)", name);
+            TestDatabase.Execute("insert into ComboSetting_tbl(name,item,qty) values(@p0,'Brush',2)", name);
+            var product = Open(new Setting.AddProductNew("admin"));
+            var grid = Ui.Field<DataGridView>(product, "dataGridView1");
+            grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[1].Value.ToString() == name).Selected = true;
+            Ui.Call(product, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(1, 0));
+            Ui.Call(product, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(1, 0));
+            var parts = Ui.Field<DataGridView>(product, "guna2DataGridView1").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow);
+            Assert.Equal(new[] { "1 Soap", "2 Brush" }, parts.Select(r => r.Cells[0].Value + " " + r.Cells[1].Value));
+            product.Close();
+        }
     }
 }
