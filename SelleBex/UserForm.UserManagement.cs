@@ -223,15 +223,14 @@ namespace SelleBex
             }
             else
             {
-                // When no Estimate row exists, the button hidden is Sales_btn.
-                Sales_btn.Visible = false;
+                // This form has no Estimate button, so a missing Estimate row hides nothing.
             }
 
             string saless = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' ";
             SqlCommand sales_cmd = UserManagementCommand(saless);
             SqlDataReader sales_sdr = sales_cmd.ExecuteReader();
-            // A missing Sales row changes nothing on screen. The else branch is empty and no
-            // button is hidden.
+            // A missing Sales row hides Sales_btn and skips the SalesEntry, SalesEdit,
+            // SalesPayment and TempSales lookups.
             if (sales_sdr.Read())
             {
                 string salesentrys = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='SalesEntry' ";
@@ -278,7 +277,7 @@ namespace SelleBex
             }
             else
             {
-              
+                Sales_btn.Visible = false;
             }
 
             string stocks = "select * from UserManagement_tbl where role=@role and username=@username and menu='Stock' ";
