@@ -26,7 +26,7 @@ namespace SelleBex
             // and no column of the parent row is used.
             string usermang = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' ";
             SqlCommand usermang_cmd = UserManagementCommand(usermang);
-            SqlDataReader usermang_sdr = usermang_cmd.ExecuteReader();
+            using (SqlDataReader usermang_sdr = usermang_cmd.ExecuteReader())
             // A missing Setting row hides the Settings button and skips all nine Setting submenu
             // lookups.
             if (usermang_sdr.Read())
@@ -36,7 +36,7 @@ namespace SelleBex
                 // groups, so copy each one from the data.
                 string printdetail = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Print Details' ";
                 SqlCommand photo_printdetail = UserManagementCommand(printdetail);
-                SqlDataReader photo_printdetails = photo_printdetail.ExecuteReader();               
+                using (SqlDataReader photo_printdetails = photo_printdetail.ExecuteReader())
                 {
                     // Only the first matching row is read. If the table holds duplicate rows for
                     // one submenu, which status wins is not fixed, because the query has no ORDER
@@ -51,7 +51,7 @@ namespace SelleBex
                 }
                 string gstdetail = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Gst Details' ";
                 SqlCommand photo_gstdetail = UserManagementCommand(gstdetail);
-                SqlDataReader photo_gstdetails = photo_gstdetail.ExecuteReader();
+                using (SqlDataReader photo_gstdetails = photo_gstdetail.ExecuteReader())
                 {
                     if (photo_gstdetails.Read())
                     {
@@ -60,7 +60,7 @@ namespace SelleBex
                 }
                 string bankdetail = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Bank Details' ";
                 SqlCommand photo_bankdetail = UserManagementCommand(bankdetail);
-                SqlDataReader photo_bankdetails = photo_bankdetail.ExecuteReader();
+                using (SqlDataReader photo_bankdetails = photo_bankdetail.ExecuteReader())
                 {
                     if (photo_bankdetails.Read())
                     {
@@ -69,7 +69,7 @@ namespace SelleBex
                 }
                 string paymentdetail = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Payment Details' ";
                 SqlCommand photo_paymentdetail = UserManagementCommand(paymentdetail);
-                SqlDataReader photo_paymentdetails = photo_paymentdetail.ExecuteReader();
+                using (SqlDataReader photo_paymentdetails = photo_paymentdetail.ExecuteReader())
                 {
                     if (photo_paymentdetails.Read())
                     {
@@ -78,7 +78,7 @@ namespace SelleBex
                 }
                 string logindetail = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Login Details' ";
                 SqlCommand photo_logindetail = UserManagementCommand(logindetail);
-                SqlDataReader photo_logindetails = photo_logindetail.ExecuteReader();
+                using (SqlDataReader photo_logindetails = photo_logindetail.ExecuteReader())
                 {
                     if (photo_logindetails.Read())
                     {
@@ -87,7 +87,7 @@ namespace SelleBex
                 }
                 string systemsetups = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='System Setup' ";
                 SqlCommand photo_systemsetup = UserManagementCommand(systemsetups);
-                SqlDataReader photo_systemsetup_sdr = photo_systemsetup.ExecuteReader();
+                using (SqlDataReader photo_systemsetup_sdr = photo_systemsetup.ExecuteReader())
                 {
                     if (photo_systemsetup_sdr.Read())
                     {
@@ -96,7 +96,7 @@ namespace SelleBex
                 }
                 string whatapps = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='WhatsApp Connection' ";
                 SqlCommand photo_whatsapp = UserManagementCommand(whatapps);
-                SqlDataReader photo_whatsapp_sdr = photo_whatsapp.ExecuteReader();
+                using (SqlDataReader photo_whatsapp_sdr = photo_whatsapp.ExecuteReader())
                 {
                     if (photo_whatsapp_sdr.Read())
                     {
@@ -105,7 +105,7 @@ namespace SelleBex
                 }
                 string backups = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Backup Path' ";
                 SqlCommand photo_backup = UserManagementCommand(backups);
-                SqlDataReader photo_backup_sdr = photo_backup.ExecuteReader();
+                using (SqlDataReader photo_backup_sdr = photo_backup.ExecuteReader())
                 {
                     if (photo_backup_sdr.Read())
                     {
@@ -116,7 +116,7 @@ namespace SelleBex
                 // read that field, not a value from the database.
                 string migrations = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Migration' ";
                 SqlCommand photo_migration = UserManagementCommand(migrations);
-                SqlDataReader photo_migration_sdr = photo_migration.ExecuteReader();
+                using (SqlDataReader photo_migration_sdr = photo_migration.ExecuteReader())
                 {
                     if (photo_migration_sdr.Read())
                     {
@@ -126,7 +126,7 @@ namespace SelleBex
                 // Stored in defaults, not in a field named after the submenu.
                 string defaultsetting = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Default Settings' ";
                 SqlCommand photo_defaultsetting = UserManagementCommand(defaultsetting);
-                SqlDataReader photo_defaultsetting_sdr = photo_defaultsetting.ExecuteReader();
+                using (SqlDataReader photo_defaultsetting_sdr = photo_defaultsetting.ExecuteReader())
                 {
                     if (photo_defaultsetting_sdr.Read())
                     {
@@ -143,14 +143,14 @@ namespace SelleBex
          
             string purchases = "select * from UserManagement_tbl where role=@role and username=@username and menu='Purchase' ";
             SqlCommand purchase_cmd = UserManagementCommand(purchases);
-            SqlDataReader purchase_sdr = purchase_cmd.ExecuteReader();
+            using (SqlDataReader purchase_sdr = purchase_cmd.ExecuteReader())
             // A missing Purchase row hides Purchase_btn and skips the PurchaseEntry, PurchaseEdit
             // and PurchasePayment lookups.
             if (purchase_sdr.Read())
             {
                 string purchaseentrys = "select * from UserManagement_tbl where role=@role and username=@username and menu='Purchase' and submenu='PurchaseEntry' ";
                 SqlCommand purchase_purchaseentry = UserManagementCommand(purchaseentrys);
-                SqlDataReader purchase_purchaseentry_sdr = purchase_purchaseentry.ExecuteReader();
+                using (SqlDataReader purchase_purchaseentry_sdr = purchase_purchaseentry.ExecuteReader())
                 {
                     if (purchase_purchaseentry_sdr.Read())
                     {
@@ -160,7 +160,7 @@ namespace SelleBex
 
                 string purchaseedits = "select * from UserManagement_tbl where role=@role and username=@username and menu='Purchase' and submenu='PurchaseEdit' ";
                 SqlCommand purchase_purchaseedit = UserManagementCommand(purchaseedits);
-                SqlDataReader purchase_purchaseedit_sdr = purchase_purchaseedit.ExecuteReader();
+                using (SqlDataReader purchase_purchaseedit_sdr = purchase_purchaseedit.ExecuteReader())
                 {
                     if (purchase_purchaseedit_sdr.Read())
                     {
@@ -171,7 +171,7 @@ namespace SelleBex
 
                 string purchasepays = "select * from UserManagement_tbl where role=@role and username=@username and menu='Purchase' and submenu='PurchasePayment' ";
                 SqlCommand purchase_purchasepay = UserManagementCommand(purchasepays);
-                SqlDataReader purchase_purchasepay_sdr = purchase_purchasepay.ExecuteReader();
+                using (SqlDataReader purchase_purchasepay_sdr = purchase_purchasepay.ExecuteReader())
                 {
                     if (purchase_purchasepay_sdr.Read())
                     {
@@ -186,14 +186,14 @@ namespace SelleBex
 
             string estimates = "select * from UserManagement_tbl where role=@role and username=@username and menu='Estimate' ";
             SqlCommand estimate_cmd = UserManagementCommand(estimates);
-            SqlDataReader estimate_sdr = estimate_cmd.ExecuteReader();
+            using (SqlDataReader estimate_sdr = estimate_cmd.ExecuteReader())
             // The Estimate group reads EstimateEntry, EstimateEdit and EstimatePayment into
             // estimateenty, estimateedit and estimatepay.
             if (estimate_sdr.Read())
             {
                 string estimateentrys = "select * from UserManagement_tbl where role=@role and username=@username and menu='Estimate' and submenu='EstimateEntry' ";
                 SqlCommand estimate_estimateentry = UserManagementCommand(estimateentrys);
-                SqlDataReader estimate_estimateentry_sdr = estimate_estimateentry.ExecuteReader();
+                using (SqlDataReader estimate_estimateentry_sdr = estimate_estimateentry.ExecuteReader())
                 {
                     if (estimate_estimateentry_sdr.Read())
                     {
@@ -203,7 +203,7 @@ namespace SelleBex
 
                 string estimateedits = "select * from UserManagement_tbl where role=@role and username=@username and menu='Estimate' and submenu='EstimateEdit' ";
                 SqlCommand estimate_estimateedit = UserManagementCommand(estimateedits);
-                SqlDataReader estimate_estimateedit_sdr = estimate_estimateedit.ExecuteReader();
+                using (SqlDataReader estimate_estimateedit_sdr = estimate_estimateedit.ExecuteReader())
                 {
                     if (estimate_estimateedit_sdr.Read())
                     {
@@ -213,7 +213,7 @@ namespace SelleBex
 
                 string estimatepays = "select * from UserManagement_tbl where role=@role and username=@username and menu='Estimate' and submenu='EstimatePayment' ";
                 SqlCommand estimate_estimatepay = UserManagementCommand(estimatepays);
-                SqlDataReader estimate_estimatepay_sdr = estimate_estimatepay.ExecuteReader();
+                using (SqlDataReader estimate_estimatepay_sdr = estimate_estimatepay.ExecuteReader())
                 {
                     if (estimate_estimatepay_sdr.Read())
                     {
@@ -228,14 +228,14 @@ namespace SelleBex
 
             string saless = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' ";
             SqlCommand sales_cmd = UserManagementCommand(saless);
-            SqlDataReader sales_sdr = sales_cmd.ExecuteReader();
+            using (SqlDataReader sales_sdr = sales_cmd.ExecuteReader())
             // A missing Sales row hides Sales_btn and skips the SalesEntry, SalesEdit,
             // SalesPayment and TempSales lookups.
             if (sales_sdr.Read())
             {
                 string salesentrys = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='SalesEntry' ";
                 SqlCommand sales_salesentry = UserManagementCommand(salesentrys);
-                SqlDataReader sales_salesentry_sdr = sales_salesentry.ExecuteReader();
+                using (SqlDataReader sales_salesentry_sdr = sales_salesentry.ExecuteReader())
                 {
                     if (sales_salesentry_sdr.Read())
                     {
@@ -247,7 +247,7 @@ namespace SelleBex
 
                 string salesedits = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='SalesEdit' ";
                 SqlCommand sales_salesedit = UserManagementCommand(salesedits);
-                SqlDataReader sales_salesedit_sdr = sales_salesedit.ExecuteReader();
+                using (SqlDataReader sales_salesedit_sdr = sales_salesedit.ExecuteReader())
                 {
                     if (sales_salesedit_sdr.Read())
                     {
@@ -257,7 +257,7 @@ namespace SelleBex
 
                 string salespays = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='SalesPayment' ";
                 SqlCommand sales_salespay = UserManagementCommand(salespays);
-                SqlDataReader sales_salespay_sdr = sales_salespay.ExecuteReader();
+                using (SqlDataReader sales_salespay_sdr = sales_salespay.ExecuteReader())
                 {
                     if (sales_salespay_sdr.Read())
                     {
@@ -267,7 +267,7 @@ namespace SelleBex
 
                 string tempsaless = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='TempSales' ";
                 SqlCommand sales_tempsales = UserManagementCommand(tempsaless);
-                SqlDataReader sales_tempsales_sdr = sales_tempsales.ExecuteReader();
+                using (SqlDataReader sales_tempsales_sdr = sales_tempsales.ExecuteReader())
                 {
                     if (sales_tempsales_sdr.Read())
                     {
@@ -282,14 +282,14 @@ namespace SelleBex
 
             string stocks = "select * from UserManagement_tbl where role=@role and username=@username and menu='Stock' ";
             SqlCommand stock_cmd = UserManagementCommand(stocks);
-            SqlDataReader stock_sdr = stock_cmd.ExecuteReader();
+            using (SqlDataReader stock_sdr = stock_cmd.ExecuteReader())
             // A missing Stock row hides Stock_btn and skips the CurrentStock, StockRange and
             // StockRangeReport lookups.
             if (stock_sdr.Read())
             {
                 string currstocks = "select * from UserManagement_tbl where role=@role and username=@username and menu='Stock' and submenu='CurrentStock' ";
                 SqlCommand currecnt_stock = UserManagementCommand(currstocks);
-                SqlDataReader currecnt_stock_sdr = currecnt_stock.ExecuteReader();
+                using (SqlDataReader currecnt_stock_sdr = currecnt_stock.ExecuteReader())
                 {
                     if (currecnt_stock_sdr.Read())
                     {
@@ -299,7 +299,7 @@ namespace SelleBex
 
                 string stockranges = "select * from UserManagement_tbl where role=@role and username=@username and menu='Stock' and submenu='StockRange' ";
                 SqlCommand stockrange_stock = UserManagementCommand(stockranges);
-                SqlDataReader stockrange_stock_sdr = stockrange_stock.ExecuteReader();
+                using (SqlDataReader stockrange_stock_sdr = stockrange_stock.ExecuteReader())
                 {
                     if (stockrange_stock_sdr.Read())
                     {
@@ -309,7 +309,7 @@ namespace SelleBex
 
                 string stockrangers = "select * from UserManagement_tbl where role=@role and username=@username and menu='Stock' and submenu='StockRangeReport' ";
                 SqlCommand stockrange_report = UserManagementCommand(stockrangers);
-                SqlDataReader stockrange_report_sdr = stockrange_report.ExecuteReader();
+                using (SqlDataReader stockrange_report_sdr = stockrange_report.ExecuteReader())
                 {
                     if (stockrange_report_sdr.Read())
                     {
@@ -324,14 +324,14 @@ namespace SelleBex
 
             string reports = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' ";
             SqlCommand report_cmd = UserManagementCommand(reports);
-            SqlDataReader report_sdr = report_cmd.ExecuteReader();
+            using (SqlDataReader report_sdr = report_cmd.ExecuteReader())
             // The Report group has no else branch. With no Report row, nothing is hidden and the
             // eleven report fields keep their earlier values.
             if (report_sdr.Read())
             {
                 string purchasedates = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Datewise Purchase' ";
                 SqlCommand report_purchasedate = UserManagementCommand(purchasedates);
-                SqlDataReader report_purchasedate_sdr = report_purchasedate.ExecuteReader();
+                using (SqlDataReader report_purchasedate_sdr = report_purchasedate.ExecuteReader())
                 {
                     if (report_purchasedate_sdr.Read())
                     {
@@ -341,7 +341,7 @@ namespace SelleBex
 
                 string purchasesups = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Supplierwise Purchase' ";
                 SqlCommand report_purchasesup = UserManagementCommand(purchasesups);
-                SqlDataReader report_purchasesup_sdr = report_purchasesup.ExecuteReader();
+                using (SqlDataReader report_purchasesup_sdr = report_purchasesup.ExecuteReader())
                 {
                     if (report_purchasesup_sdr.Read())
                     {
@@ -353,7 +353,7 @@ namespace SelleBex
                 // They are different rows from the Sales and Estimate menus.
                 string salesr = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Sales' ";
                 SqlCommand report_salesr = UserManagementCommand(salesr);
-                SqlDataReader report_salesr_sdr = report_salesr.ExecuteReader();
+                using (SqlDataReader report_salesr_sdr = report_salesr.ExecuteReader())
                 {
                     if (report_salesr_sdr.Read())
                     {
@@ -363,7 +363,7 @@ namespace SelleBex
 
                 string estimater = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Estimate' ";
                 SqlCommand report_estimater = UserManagementCommand(estimater);
-                SqlDataReader report_estimater_sdr = report_estimater.ExecuteReader();
+                using (SqlDataReader report_estimater_sdr = report_estimater.ExecuteReader())
                 {
                     if (report_estimater_sdr.Read())
                     {
@@ -373,7 +373,7 @@ namespace SelleBex
 
                 string daysheetr = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='DaySheet' ";
                 SqlCommand report_daysheetr = UserManagementCommand(daysheetr);
-                SqlDataReader report_daysheetr_sdr = report_daysheetr.ExecuteReader();
+                using (SqlDataReader report_daysheetr_sdr = report_daysheetr.ExecuteReader())
                 {
                     if (report_daysheetr_sdr.Read())
                     {
@@ -385,7 +385,7 @@ namespace SelleBex
                 // overlre.
                 string overallrebort = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Overall Report' ";
                 SqlCommand report_overallrebort = UserManagementCommand(overallrebort);
-                SqlDataReader report_overallrebort_sdr = report_overallrebort.ExecuteReader();
+                using (SqlDataReader report_overallrebort_sdr = report_overallrebort.ExecuteReader())
                 {
                     if (report_overallrebort_sdr.Read())
                     {
@@ -395,7 +395,7 @@ namespace SelleBex
 
                 string purchaseaudit = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Purchase Auditing' ";
                 SqlCommand report_purchaseaudit = UserManagementCommand(purchaseaudit);
-                SqlDataReader report_purchaseaudit_sdr = report_purchaseaudit.ExecuteReader();
+                using (SqlDataReader report_purchaseaudit_sdr = report_purchaseaudit.ExecuteReader())
                 {
                     if (report_purchaseaudit_sdr.Read())
                     {
@@ -405,7 +405,7 @@ namespace SelleBex
 
                 string salesc = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='SalesCount' ";
                 SqlCommand report_salesc = UserManagementCommand(salesc);
-                SqlDataReader report_salesc_sdr = report_salesc.ExecuteReader();
+                using (SqlDataReader report_salesc_sdr = report_salesc.ExecuteReader())
                 {
                     if (report_salesc_sdr.Read())
                     {
@@ -415,7 +415,7 @@ namespace SelleBex
 
                 string salesaudits = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Sales Auditing' ";
                 SqlCommand report_salesaudit = UserManagementCommand(salesaudits);
-                SqlDataReader report_salesaudit_sdr = report_salesaudit.ExecuteReader();
+                using (SqlDataReader report_salesaudit_sdr = report_salesaudit.ExecuteReader())
                 {
                     if (report_salesaudit_sdr.Read())
                     {
@@ -425,7 +425,7 @@ namespace SelleBex
 
                 string purledg = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Purchase Ledger' ";
                 SqlCommand report_purledg = UserManagementCommand(purledg);
-                SqlDataReader report_purledg_sdr = report_purledg.ExecuteReader();
+                using (SqlDataReader report_purledg_sdr = report_purledg.ExecuteReader())
                 {
                     if (report_purledg_sdr.Read())
                     {
@@ -435,7 +435,7 @@ namespace SelleBex
 
                 string saleled = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Sales Ledger' ";
                 SqlCommand report_saleled = UserManagementCommand(saleled);
-                SqlDataReader report_saleled_sdr = report_saleled.ExecuteReader();
+                using (SqlDataReader report_saleled_sdr = report_saleled.ExecuteReader())
                 {
                     if (report_saleled_sdr.Read())
                     {
@@ -446,14 +446,14 @@ namespace SelleBex
 
             string daysheets = "select * from UserManagement_tbl where role=@role and username=@username and menu='DaySheet' ";
             SqlCommand daysheet_cmd = UserManagementCommand(daysheets);
-            SqlDataReader daysheet_sdr = daysheet_cmd.ExecuteReader();
+            using (SqlDataReader daysheet_sdr = daysheet_cmd.ExecuteReader())
             // A missing DaySheet row hides nothing, because the else branch is empty. Only
             // IncomeEntry and ExpenseEntry are read under this menu.
             if (daysheet_sdr.Read())
             {
                 string incomeentrys = "select * from UserManagement_tbl where role=@role and username=@username and menu='DaySheet' and submenu='IncomeEntry' ";
                 SqlCommand daysheet_incomeentry = UserManagementCommand(incomeentrys);
-                SqlDataReader daysheet_incomeentry_sdr = daysheet_incomeentry.ExecuteReader();
+                using (SqlDataReader daysheet_incomeentry_sdr = daysheet_incomeentry.ExecuteReader())
                 {
                     if (daysheet_incomeentry_sdr.Read())
                     {
@@ -463,7 +463,7 @@ namespace SelleBex
 
                 string expenseentrys = "select * from UserManagement_tbl where role=@role and username=@username and menu='DaySheet' and submenu='ExpenseEntry' ";
                 SqlCommand daysheet_expenseentry = UserManagementCommand(expenseentrys);
-                SqlDataReader daysheet_expenseentry_sdr = daysheet_expenseentry.ExecuteReader();
+                using (SqlDataReader daysheet_expenseentry_sdr = daysheet_expenseentry.ExecuteReader())
                 {
                     if (daysheet_expenseentry_sdr.Read())
                     {
@@ -478,14 +478,14 @@ namespace SelleBex
 
             string charts = "select * from UserManagement_tbl where role=@role and username=@username and menu='Graph' ";
             SqlCommand graph_cmd = UserManagementCommand(charts);
-            SqlDataReader graph_sdr = graph_cmd.ExecuteReader();
+            using (SqlDataReader graph_sdr = graph_cmd.ExecuteReader())
             // A missing Graph row also hides nothing. The four graph statuses go into daygraph,
             // monthgraph, yeargraph and purchasegraph.
             if (graph_sdr.Read())
             {
                 string lastsevendayssales = "select * from UserManagement_tbl where role=@role and username=@username and menu='Graph' and submenu='Last 7 Days Sales' ";
                 SqlCommand graph_lastsevendayssale = UserManagementCommand(lastsevendayssales);
-                SqlDataReader graph_lastsevendayssale_sdr = graph_lastsevendayssale.ExecuteReader();
+                using (SqlDataReader graph_lastsevendayssale_sdr = graph_lastsevendayssale.ExecuteReader())
                 {
                     if (graph_lastsevendayssale_sdr.Read())
                     {
@@ -495,7 +495,7 @@ namespace SelleBex
 
                 string lastmonthsales = "select * from UserManagement_tbl where role=@role and username=@username and menu='Graph' and submenu='Last Month Sales' ";
                 SqlCommand graph_lastmonthsale = UserManagementCommand(lastmonthsales);
-                SqlDataReader graph_lastmonthsale_sdr = graph_lastmonthsale.ExecuteReader();
+                using (SqlDataReader graph_lastmonthsale_sdr = graph_lastmonthsale.ExecuteReader())
                 {
                     if (graph_lastmonthsale_sdr.Read())
                     {
@@ -505,7 +505,7 @@ namespace SelleBex
 
                 string lastyearssales = "select * from UserManagement_tbl where role=@role and username=@username and menu='Graph' and submenu='Yearly Sales' ";
                 SqlCommand graph_lastyearssale = UserManagementCommand(lastyearssales);
-                SqlDataReader graph_lastyearssale_sdr = graph_lastyearssale.ExecuteReader();
+                using (SqlDataReader graph_lastyearssale_sdr = graph_lastyearssale.ExecuteReader())
                 {
                     if (graph_lastyearssale_sdr.Read())
                     {
@@ -517,7 +517,7 @@ namespace SelleBex
                 // keeps the two apart.
                 string graphpurchases = "select * from UserManagement_tbl where role=@role and username=@username and menu='Graph' and submenu='Purchase' ";
                 SqlCommand graph_purchase = UserManagementCommand(graphpurchases);
-                SqlDataReader graph_purchase_sdr = graph_purchase.ExecuteReader();
+                using (SqlDataReader graph_purchase_sdr = graph_purchase.ExecuteReader())
                 {
                     if (graph_purchase_sdr.Read())
                     {
@@ -532,14 +532,14 @@ namespace SelleBex
 
             string configs = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' ";
             SqlCommand config_cmd = UserManagementCommand(configs);
-            SqlDataReader config_sdr = config_cmd.ExecuteReader();
+            using (SqlDataReader config_sdr = config_cmd.ExecuteReader())
             // The Config group has no else branch, and the Config permissions do not hide any
             // button here.
             if (config_sdr.Read())
             {
                 string brands = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Brand' ";
                 SqlCommand config_brand = UserManagementCommand(brands);
-                SqlDataReader config_brand_sdr = config_brand.ExecuteReader();
+                using (SqlDataReader config_brand_sdr = config_brand.ExecuteReader())
                 {
                     if (config_brand_sdr.Read())
                     {
@@ -549,7 +549,7 @@ namespace SelleBex
 
                 string types = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Type' ";
                 SqlCommand config_type = UserManagementCommand(types);
-                SqlDataReader config_type_sdr = config_type.ExecuteReader();
+                using (SqlDataReader config_type_sdr = config_type.ExecuteReader())
                 {
                     if (config_type_sdr.Read())
                     {
@@ -559,7 +559,7 @@ namespace SelleBex
 
                 string measures = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Measurement' ";
                 SqlCommand config_measure = UserManagementCommand(measures);
-                SqlDataReader config_measure_sdr = config_measure.ExecuteReader();
+                using (SqlDataReader config_measure_sdr = config_measure.ExecuteReader())
                 {
                     if (config_measure_sdr.Read())
                     {
@@ -569,7 +569,7 @@ namespace SelleBex
 
                 string addproducts = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Add Product' ";
                 SqlCommand config_addproduct = UserManagementCommand(addproducts);
-                SqlDataReader config_addproducts_sdr = config_addproduct.ExecuteReader();
+                using (SqlDataReader config_addproducts_sdr = config_addproduct.ExecuteReader())
                 {
                     if (config_addproducts_sdr.Read())
                     {
@@ -579,7 +579,7 @@ namespace SelleBex
 
                 string purchasecustomers = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Purchase Customer' ";
                 SqlCommand config_purchasecustomer = UserManagementCommand(purchasecustomers);
-                SqlDataReader config_purchasecustomer_sdr = config_purchasecustomer.ExecuteReader();
+                using (SqlDataReader config_purchasecustomer_sdr = config_purchasecustomer.ExecuteReader())
                 {
                     if (config_purchasecustomer_sdr.Read())
                     {
@@ -591,7 +591,7 @@ namespace SelleBex
                 SqlCommand config_salescustomer = UserManagementCommand(salescustomers);
                 // The reader variable carries an extra letter in its name
                 // (config_jsalescustomer_sdr). The status still goes into salescus.
-                SqlDataReader config_jsalescustomer_sdr = config_salescustomer.ExecuteReader();
+                using (SqlDataReader config_jsalescustomer_sdr = config_salescustomer.ExecuteReader())
                 {
                     if (config_jsalescustomer_sdr.Read())
                     {
@@ -601,7 +601,7 @@ namespace SelleBex
 
                 string incomecategorys = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Income Category' ";
                 SqlCommand config_incomecategory = UserManagementCommand(incomecategorys);
-                SqlDataReader config_incomecategory_sdr = config_incomecategory.ExecuteReader();
+                using (SqlDataReader config_incomecategory_sdr = config_incomecategory.ExecuteReader())
                 {
                     if (config_incomecategory_sdr.Read())
                     {
@@ -611,7 +611,7 @@ namespace SelleBex
 
                 string expensecategorys = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Expense Category' ";
                 SqlCommand config_expensecategory = UserManagementCommand(expensecategorys);
-                SqlDataReader config_expensecategory_sdr = config_expensecategory.ExecuteReader();
+                using (SqlDataReader config_expensecategory_sdr = config_expensecategory.ExecuteReader())
                 {
                     if (config_expensecategory_sdr.Read())
                     {
@@ -621,7 +621,7 @@ namespace SelleBex
 
                 string stockreduces = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Stock Reduce' ";
                 SqlCommand config_stockreduce = UserManagementCommand(stockreduces);
-                SqlDataReader config_stockreduce_sdr = config_stockreduce.ExecuteReader();
+                using (SqlDataReader config_stockreduce_sdr = config_stockreduce.ExecuteReader())
                 {
                     if (config_stockreduce_sdr.Read())
                     {
@@ -631,7 +631,7 @@ namespace SelleBex
 
                 string billresets = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Billno Reset' ";
                 SqlCommand config_billreset = UserManagementCommand(billresets);
-                SqlDataReader config_billreset_sdr = config_billreset.ExecuteReader();
+                using (SqlDataReader config_billreset_sdr = config_billreset.ExecuteReader())
                 {
                     if (config_billreset_sdr.Read())
                     {
@@ -641,7 +641,7 @@ namespace SelleBex
 
                 string categorys = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Category' ";
                 SqlCommand config_category = UserManagementCommand(categorys);
-                SqlDataReader config_category_sdr = config_category.ExecuteReader();
+                using (SqlDataReader config_category_sdr = config_category.ExecuteReader())
                 {
                     if (config_category_sdr.Read())
                     {
