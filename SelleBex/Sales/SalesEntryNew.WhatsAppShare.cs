@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
@@ -35,7 +36,7 @@ namespace SelleBex.Sales
                 // PrintableArea empty, which gave a page 0 inches tall). Short bills use a divisor
                 // of 130 for a shorter page, e.g. 1100 / 130 = 8.46, giving 8 inches.
                 var heightvalue = printsettings.DefaultPageSettings.PaperSize.Height / 130;
-                var heightvalue1 = heightvalue.ToString("0.00");
+                var heightvalue1 = heightvalue.ToString("0.00", CultureInfo.InvariantCulture);
                 // The text is cut at the decimal point, so the value is truncated rather than
                 // rounded: 8.46 becomes "8".
                 var heightvalue2 = heightvalue1.Substring(0, heightvalue1.IndexOf('.'));
@@ -47,14 +48,14 @@ namespace SelleBex.Sales
                 // From 3 rows up, the base height is the paper height/100 in whole inches, e.g. 1100
                 // gives 11. Larger bands then add extra inches.
                 var heightvalue = printsettings.DefaultPageSettings.PaperSize.Height / 100;
-                var heightvalue1 = heightvalue.ToString("0.00");
+                var heightvalue1 = heightvalue.ToString("0.00", CultureInfo.InvariantCulture);
                 var heightvalue2 = heightvalue1.Substring(0, heightvalue1.IndexOf('.'));
                 height = Convert.ToInt16(heightvalue2);
             }
             else if (SaleBill1_Grid.Rows.Count >= 7 && SaleBill1_Grid.Rows.Count <= 14)
             {
                 var heightvalue = printsettings.DefaultPageSettings.PaperSize.Height / 100;
-                var heightvalue1 = heightvalue.ToString("0.00");
+                var heightvalue1 = heightvalue.ToString("0.00", CultureInfo.InvariantCulture);
                 var heightvalue2 = heightvalue1.Substring(0, heightvalue1.IndexOf('.'));
                 // 7 to 14 rows add 2 inches to the base. Later bands add 7, 9 and 12 inches.
                 height = Convert.ToInt16(heightvalue2) + 2;
@@ -62,21 +63,21 @@ namespace SelleBex.Sales
             else if (SaleBill1_Grid.Rows.Count >= 15 && SaleBill1_Grid.Rows.Count <= 34)
             {
                 var heightvalue = printsettings.DefaultPageSettings.PaperSize.Height / 100;
-                var heightvalue1 = heightvalue.ToString("0.00");
+                var heightvalue1 = heightvalue.ToString("0.00", CultureInfo.InvariantCulture);
                 var heightvalue2 = heightvalue1.Substring(0, heightvalue1.IndexOf('.'));
                 height = Convert.ToInt16(heightvalue2) + 7;
             }
             else if (SaleBill1_Grid.Rows.Count >= 35 && SaleBill1_Grid.Rows.Count <= 40)
             {
                 var heightvalue = printsettings.DefaultPageSettings.PaperSize.Height / 100;
-                var heightvalue1 = heightvalue.ToString("0.00");
+                var heightvalue1 = heightvalue.ToString("0.00", CultureInfo.InvariantCulture);
                 var heightvalue2 = heightvalue1.Substring(0, heightvalue1.IndexOf('.'));
                 height = Convert.ToInt16(heightvalue2) + 9;
             }
             else if (SaleBill1_Grid.Rows.Count >= 41)
             {
                 var heightvalue = printsettings.DefaultPageSettings.PaperSize.Height / 100;
-                var heightvalue1 = heightvalue.ToString("0.00");
+                var heightvalue1 = heightvalue.ToString("0.00", CultureInfo.InvariantCulture);
                 var heightvalue2 = heightvalue1.Substring(0, heightvalue1.IndexOf('.'));
                 height = Convert.ToInt16(heightvalue2) + 12;
             }

@@ -1124,5 +1124,38 @@ namespace SelleBex.Tests
                 finally { form.Close(); }
             }
         }
+
+        [Fact]
+        public void SavedBillIsWrittenAsA4InchPdfWhereTheDecimalSeparatorIsAComma()
+        {
+            if (PdfSharp.Fonts.GlobalFontSettings.FontResolver == null)
+                PdfSharp.Fonts.GlobalFontSettings.FontResolver = new PdfFontResolver();
+            SalesSettings("IncludeGst", "4Inch", "True", whatsappPdf: "True");
+            string salt = Product("Salt", 20, 5, 3, 22);
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var bill = NewBill();
+            var messages = new List<string>();
+            try
+            {
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    // The bill is stored first (its amounts go to the database as text), then the PDF is written under a
+                    // locale whose decimal separator is a comma.
+                    timer.Tick += (s, e) =>
+                    {
+                        var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                        if (box == null) return;
+                        messages.Add((string)BoxText.GetValue(box));
+                        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                        box.Close();
+                    };
+                    timer.Start();
+                    Scan(bill, salt);
+                    Ui.Click(bill, "Save1_btn_Click");
+                }
+                Assert.Equal(new[] { "Do you want sales print.. ", "Successfully Converted..." }, messages);
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; bill.Close(); }
+        }
     }
 }
