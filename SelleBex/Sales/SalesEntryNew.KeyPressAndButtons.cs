@@ -78,8 +78,8 @@ namespace SelleBex.Sales
         }
 
         /// <summary>
-        /// Any conversion error, such as "1.2.3" or an empty unit price, is swallowed by the empty
-        /// catch and leaves the amount unchanged.
+        /// Any conversion error, such as "1.2.3" or an empty unit price, is shown in a message and
+        /// leaves the amount unchanged.
         /// </summary>
         private void Push_btn_Click(object sender, EventArgs e)
         {
@@ -130,8 +130,9 @@ namespace SelleBex.Sales
 
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("Exception" + ex);
             }
 
         }

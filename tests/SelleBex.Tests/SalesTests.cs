@@ -1157,5 +1157,21 @@ namespace SelleBex.Tests
             }
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; bill.Close(); }
         }
+
+        [Fact]
+        public void PushWithAnEmptyUnitPriceSaysWhyTheAmountIsNotWorkedOut()
+        {
+            SalesSettings("IncludeGst");
+            var bill = NewBill();
+            try
+            {
+                Type(bill, "ShachetQty_txt", "3");
+                Type(bill, "UnitPrice1_txt", "");
+                var messages = Ui.Messages(() => Ui.Click(bill, "Push_btn_Click"));
+                Assert.Single(messages);
+                Assert.StartsWith("Exception", messages[0]);
+            }
+            finally { bill.Close(); }
+        }
     }
 }
