@@ -374,6 +374,7 @@ namespace SelleBex.Sales
                     e.Graphics.DrawString(total.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular),
                    Brushes.Black, (float)(columnPositions["Amount"] + 40), ypos, format);
 
+                int rowTop = ypos;
                 if (columnPositions.ContainsKey("Item"))
                 {
                     string productName = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
@@ -391,6 +392,8 @@ namespace SelleBex.Sales
                     int itemHeight = (int)Math.Ceiling(itemSize.Height);
                     ypos += itemHeight + 3;
                 }
+                if (ypos == rowTop)
+                    ypos += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Regular).GetHeight(e.Graphics)) + 3;
 
                 string DiscPer = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
 

@@ -317,9 +317,10 @@ namespace SelleBex.Sales
                 if (unwantedColumn.ContainsKey("Amount"))
                     e.Graphics.DrawString(lineAmount.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, unwantedColumn["Amount"] + 40, llssgg, format);
 
-                // Only the item column moves the row down. Without an Item setting, or without an
-                // Item_tbl row matching the product name, every row prints at the same height on
-                // top of the previous one.
+                // The item column moves the row down by the wrapped name's height. Without an Item
+                // setting, or without an Item_tbl row matching the product name, the row moves
+                // down by one value line instead.
+                int rowTop = llssgg;
                 if (unwantedColumn.ContainsKey("Item"))
                 {
                     string productname = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
@@ -359,6 +360,8 @@ namespace SelleBex.Sales
                     sr5.Close();
 
                 }
+                if (llssgg == rowTop)
+                    llssgg += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Regular).GetHeight(e.Graphics)) + 3;
                 string discountPercText = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
 
                 string discountamt = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();

@@ -1173,5 +1173,40 @@ namespace SelleBex.Tests
             }
             finally { bill.Close(); }
         }
+
+        [Theory]
+        [InlineData("English", "English")]
+        [InlineData("Regional Language", "Tamil")]
+        public void NewBillPrintsEachRowBelowTheLastWithTheItemColumnHidden(string language, string document)
+        {
+            SalesSettings("IncludeGst", "3Inch");
+            TestDatabase.Execute("update KitchenPrinter_tbl set printtype=@p0 where type='Sales'", language);
+            TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=0 where ColumnName='Item' and PrintType='3INCH'");
+            try
+            {
+                // The lowest inked line of the printed page, for a bill of one row and one of three.
+                var bottoms = new[] { 1, 3 }.Select(rows =>
+                {
+                    var bill = NewBill();
+                    try
+                    {
+                        var preview = new System.Drawing.Printing.PreviewPrintController();
+                        Ui.Field<System.Drawing.Printing.PrintDocument>(bill, document).PrintController = preview;
+                        Answer(DialogResult.Yes, () =>
+                        {
+                            for (int row = 0; row < rows; row++) Scan(bill, Product("Tea", 100, 5, 3));
+                            Ui.Click(bill, "Save1_btn_Click");
+                        });
+                        var page = (System.Drawing.Bitmap)preview.GetPreviewPageInfo().Last().Image;
+                        int y = page.Height - 1;
+                        while (y > 0 && Enumerable.Range(0, page.Width).All(x => page.GetPixel(x, y).A < 128 || page.GetPixel(x, y).GetBrightness() > 0.5f)) y--;
+                        return y;
+                    }
+                    finally { bill.Close(); }
+                }).ToArray();
+                Assert.True(bottoms[1] > bottoms[0] + 10, string.Join(" ", bottoms));
+            }
+            finally { TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=1 where ColumnName='Item' and PrintType='3INCH'"); }
+        }
     }
 }
