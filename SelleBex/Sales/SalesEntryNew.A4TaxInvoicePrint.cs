@@ -25,9 +25,9 @@ namespace SelleBex.Sales
     public partial class SalesEntryNew : Form
     {
         /// <summary>
-        /// Draws the whole invoice in one call and never sets HasMorePages, so every grid row goes
-        /// on a single page. Rows that run past the bottom of the paper are lost, not carried onto
-        /// a second page.
+        /// Draws the invoice page by page: rows that would start below the bottom margin, and the
+        /// totals when they no longer fit under the last row, are carried onto a further page
+        /// (HasMorePages), which repeats the heading.
         /// </summary>
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
@@ -76,10 +76,21 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("Dis%", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(600, 210));
             e.Graphics.DrawString("Amount", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(665, 210));
             // The row counter here is the class field i, not a local. It is set to 0 here, so every
-            // print or preview starts from the first row, even after one that stopped early.
-            i = 0;
+            // print or preview starts from the first row, even after one that stopped early; a
+            // further page of the same print (a4NextPage) carries on from the first row not printed.
+            if (!a4NextPage)
+            {
+                i = 0;
+            }
+            a4NextPage = false;
             while (i < SaleBill1_Grid.Rows.Count)
             {
+                if (yPos > e.MarginBounds.Bottom)
+                {
+                    e.HasMorePages = true;
+                    a4NextPage = true;
+                    return;
+                }
                 // The grid's ProductName is the key for the hsn and regional-name lookups. If no
                 // item_tbl row has exactly that name, the HSN cell stays blank and the printed
                 // name falls back to the grid text.
@@ -156,6 +167,14 @@ namespace SelleBex.Sales
                 // or the summary will overlap the last item.
                 yPos += 25;
 
+            }
+            // The totals below take up to 280 under the last row (five slab lines), as the preview
+            // allows for; when they do not fit, they go on the next page under its heading.
+            if (yPos > 260 && yPos + 280 > e.PageBounds.Bottom)
+            {
+                e.HasMorePages = true;
+                a4NextPage = true;
+                return;
             }
 
 

@@ -41,6 +41,7 @@ namespace SelleBex.Sales
         private int pgno = 1;
         private int serials = 1;
         private int pageno = 0;
+        private bool a4NextPage = false;
         #endregion
 
         /// <summary>

@@ -1208,5 +1208,25 @@ namespace SelleBex.Tests
             }
             finally { TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=1 where ColumnName='Item' and PrintType='3INCH'"); }
         }
+
+        [Fact]
+        public void A4BillOfMoreRowsThanAPageHoldsGoesOnASecondPage()
+        {
+            SalesSettings("IncludeGst", "A4");
+            var bill = NewBill();
+            try
+            {
+                var preview = new System.Drawing.Printing.PreviewPrintController();
+                Ui.Field<System.Drawing.Printing.PrintDocument>(bill, "printDocument1").PrintController = preview;
+                var messages = Answer(DialogResult.Yes, () =>
+                {
+                    for (int row = 0; row < 45; row++) Scan(bill, Product("Tea", 100, 5, 3));
+                    Ui.Click(bill, "Save1_btn_Click");
+                });
+                Assert.Equal(new[] { "Do you want sales print.. " }, messages);
+                Assert.Equal(2, preview.GetPreviewPageInfo().Length);
+            }
+            finally { bill.Close(); }
+        }
     }
 }
