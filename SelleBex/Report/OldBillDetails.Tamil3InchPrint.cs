@@ -293,6 +293,7 @@ namespace SelleBex.Report
                     e.Graphics.DrawString(dec_amount.ToString("0.00"), new System.Drawing.Font("Calibri (Body)", 7, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, columnPositions["Amount"] + 40, ysi, format);
 
                 //Item
+                int rowTop = ysi;
                 if (columnPositions.ContainsKey("Item"))
                 {
                     string itemName = SaleBill1_Grid.Rows[i].Cells["Item"].FormattedValue.ToString();
@@ -301,8 +302,7 @@ namespace SelleBex.Report
                     cmd1.Parameters.AddWithValue("@name", itemName);
                     SqlDataReader dr1 = cmd1.ExecuteReader();
                     // The Tamil name comes from Item_tbl by exact name match. If no row matches,
-                    // no item text is drawn and ysi does not advance, so the next row starts at
-                    // the same height.
+                    // no item text is drawn and ysi advances by one line below.
                     if (dr1.Read())
                     {
                         itemName = dr1["Tamil"].ToString();
@@ -328,6 +328,9 @@ namespace SelleBex.Report
                         ysi = ysi + lineHeight + 3;
                     }
                 }
+
+                if (ysi == rowTop)
+                    ysi = ysi + (int)Math.Ceiling(new Font("Calibri (Body)", 7, System.Drawing.FontStyle.Regular).GetHeight(e.Graphics)) + 3;
 
                 string Amount_CurDis = SaleBill1_Grid.Rows[i].Cells["curdis"].FormattedValue.ToString();
 

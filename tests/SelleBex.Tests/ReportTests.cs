@@ -842,5 +842,44 @@ namespace SelleBex.Tests
             var chart = form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(form)).OfType<Chart>().Single();
             return chart.Series[0].Points.Select(p => p.AxisLabel + "=" + p.YValues[0]).ToArray();
         }
+
+        // ---------- printed bills ----------
+
+        [Fact]
+        public void OldBillTamilReprintGivesEachRowALineOfItsOwn()
+        {
+            // Item names that no Item_tbl row holds: each row still takes a line, so a second row makes the bill longer.
+            int Bottom(int rows)
+            {
+                string bill = Id("B"), cus = Id("Cus");
+                Bill(bill, cus, Mar(2051, 1), 100, 100, taxable: 100);
+                for (int r = 0; r < rows; r++)
+                    SalesLine(bill, cus, Mar(2051, 1), Id("P"), 1, 50, 40);
+                var old = new Report.OldBillDetails(bill, "2051-03-01", cus, "0", "100", "");
+                old.Show();
+                int bottom = InkBottom(old, "Tamil");
+                old.Close();
+                return bottom;
+            }
+            int one = Bottom(1), two = Bottom(2);
+            Assert.True(two > one, one + " " + two);
+        }
+
+        /// <summary>Prints the form's document into a preview page and gives the lowest row of the page that holds ink.</summary>
+        static int InkBottom(Form form, string document)
+        {
+            var print = Ui.Field<System.Drawing.Printing.PrintDocument>(form, document);
+            var preview = new System.Drawing.Printing.PreviewPrintController();
+            print.PrintController = preview;
+            Assert.Empty(Ui.Messages(() => print.Print()));
+            var page = (System.Drawing.Bitmap)preview.GetPreviewPageInfo()[0].Image;
+            for (int y = page.Height - 1; y >= 0; y--)
+                for (int x = 0; x < page.Width; x++)
+                {
+                    var c = page.GetPixel(x, y);
+                    if (c.A > 128 && c.GetBrightness() < 0.5) return y;
+                }
+            return -1;
+        }
     }
 }
