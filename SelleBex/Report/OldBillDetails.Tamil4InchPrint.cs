@@ -420,8 +420,9 @@ namespace SelleBex.Report
                 }
 
                 // These sums only decide which rate lines appear. The printed figures come from
-                // the form's fields, so those fields must already hold this bill's values.
-                if (cgstTaxable0 != decimal.Zero)
+                // the form's fields, so those fields must already hold this bill's values. On an
+                // IGST bill every row has a CGST rate of 0, so its 0% line follows the IGST sum.
+                if (IGST_Check.Checked ? igstTaxable0 != decimal.Zero : cgstTaxable0 != decimal.Zero)
                 {
                     e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new Point(10, rowY = rowY + 25));
                     e.Graphics.DrawString(gst0taxableamt.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 120f, rowY, format);
@@ -461,14 +462,50 @@ namespace SelleBex.Report
                     e.Graphics.DrawString(cgstTA28.ToString(), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 330f, rowY, format);
                 }
 
+                // IGST rows print their rate line with the IGST figure under the IGST heading.
+                if (igstTaxable5 != decimal.Zero)
+                {
+                    e.Graphics.DrawString("IGST 5% ", new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new Point(10, rowY = rowY + 25));
+                    e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 120f, rowY, format);
+                    e.Graphics.DrawString(igstTA5.ToString(), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 250f, rowY, format);
+                }
+
+                if (igstTaxable12 != decimal.Zero)
+                {
+                    e.Graphics.DrawString("IGST 12% ", new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new Point(10, rowY = rowY + 25));
+                    e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 120f, rowY, format);
+                    e.Graphics.DrawString(igstTA12.ToString(), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 250f, rowY, format);
+                }
+
+                if (igstTaxable18 != decimal.Zero)
+                {
+                    e.Graphics.DrawString("IGST 18% ", new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new Point(10, rowY = rowY + 25));
+                    e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 120f, rowY, format);
+                    e.Graphics.DrawString(igstTA18.ToString(), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 250f, rowY, format);
+                }
+
+                if (igstTaxable28 != decimal.Zero)
+                {
+                    e.Graphics.DrawString("IGST 28% ", new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new Point(10, rowY = rowY + 25));
+                    e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 120f, rowY, format);
+                    e.Graphics.DrawString(igstTA28.ToString(), new Font("Calibri (Body)", 9f, FontStyle.Regular), Brushes.Black, 250f, rowY, format);
+                }
+
                 // The dashes close the tax columns at the same x positions as the figures above
                 // them.
                 e.Graphics.DrawString("----------", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, 140f, rowY = rowY + 25, format);
                 e.Graphics.DrawString("----------", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, 240f, rowY, format);
                 e.Graphics.DrawString("----------", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, 330f, rowY, format);
                 e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, 120f, rowY = rowY + 25, format);
-                e.Graphics.DrawString(totcgst.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, 230f, rowY, format);
-                e.Graphics.DrawString(totcgst.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, 330f, rowY, format);
+                if (IGST_Check.Checked)
+                {
+                    e.Graphics.DrawString(totigst.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, 250f, rowY, format);
+                }
+                else
+                {
+                    e.Graphics.DrawString(totcgst.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, 230f, rowY, format);
+                    e.Graphics.DrawString(totcgst.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, 330f, rowY, format);
+                }
             }
             else
             {

@@ -865,6 +865,34 @@ namespace SelleBex.Tests
             Assert.True(two > one, one + " " + two);
         }
 
+        [Fact]
+        public void OldBillTamil4InchReprintGivesEachIgstRateALine()
+        {
+            // An interstate bill taxed at 12% and 18% prints one tax line more than one taxed twice at 18%.
+            int Bottom(double secondRate)
+            {
+                string bill = Id("B"), cus = Id("Cus");
+                Bill(bill, cus, Mar(2052, 1), 230, 230, taxable: 200, tax: 30);
+                TestDatabase.Execute("update SalesRound_tbl set cgst9=0, sgst9=0, totcgst=0, totsgst=0, totigst=30 where serialno=@p0", bill);
+                SalesLine(bill, cus, Mar(2052, 1), Id("P"), 1, 118, 100, gst: 18, igst: true);
+                SalesLine(bill, cus, Mar(2052, 1), Id("P"), 1, 112, 100, gst: secondRate, igst: true);
+                var old = new Report.OldBillDetails(bill, "2052-03-01", cus, "0", "230", "");
+                old.Show();
+                Ui.Call(old, "Discperc");   // as Print_btn_Click_1 does before it prints
+                int bottom = InkBottom(old, "Print4InchTamil");
+                old.Close();
+                return bottom;
+            }
+            object gstprint = TestDatabase.Scalar("select gstprint from GstSetting_tbl where type='Sales'");
+            TestDatabase.Execute("update GstSetting_tbl set gstprint='True' where type='Sales'");
+            try
+            {
+                int one = Bottom(18), two = Bottom(12);
+                Assert.True(two > one, one + " " + two);
+            }
+            finally { TestDatabase.Execute("update GstSetting_tbl set gstprint=@p0 where type='Sales'", gstprint); }
+        }
+
         /// <summary>Prints the form's document into a preview page and gives the lowest row of the page that holds ink.</summary>
         static int InkBottom(Form form, string document)
         {
