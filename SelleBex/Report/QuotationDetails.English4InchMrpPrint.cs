@@ -485,8 +485,10 @@ namespace SelleBex.Report
                     // For each rate, an IGST line is printed when it has an IGST taxable value.
                     // Otherwise a SALES line is printed, labelled with the full rate but showing
                     // the CGST-bucket taxable value, CGST and SGST. Each printed line moves down
-                    // 25 units. Rates with nothing in either bucket print nothing.
-                    if (igstTaxable0 == 0)
+                    // 25 units. Rates with nothing in either bucket print nothing. Every CGST/SGST
+                    // row has an IGST rate of 0 and every IGST row a CGST rate of 0, so the 0%
+                    // line follows the bill's IGST tick.
+                    if (IGST_Check.Checked && igstTaxable0 != 0)
                     {
 
                         e.Graphics.DrawString("IGST : 0% ", new Font("Calibri", 9, FontStyle.Regular),
@@ -496,7 +498,7 @@ namespace SelleBex.Report
                         decimal taxValue = Convert.ToDecimal(igstAmt0);
                         e.Graphics.DrawString(taxValue.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, yPos, format);
                     }
-                    else if (cgstTaxable0 != 0)
+                    else if (!IGST_Check.Checked && cgstTaxable0 != 0)
                     {
                         e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular),
                     Brushes.Black, new Point(10, yPos = yPos + 25));

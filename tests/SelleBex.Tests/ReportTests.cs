@@ -883,13 +883,43 @@ namespace SelleBex.Tests
                 old.Close();
                 return bottom;
             }
-            object gstprint = TestDatabase.Scalar("select gstprint from GstSetting_tbl where type='Sales'");
-            TestDatabase.Execute("update GstSetting_tbl set gstprint='True' where type='Sales'");
-            try
+            WithGstPrinted(() =>
             {
                 int one = Bottom(18), two = Bottom(12);
                 Assert.True(two > one, one + " " + two);
+            });
+        }
+
+        [Fact]
+        public void QuotationEnglish4InchMrpPrintsTheIgstZeroRateLineOnlyForZeroRateItems()
+        {
+            // An interstate quotation with a zero-rate item prints its IGST 0% line; one without prints no 0% line.
+            int Bottom(double secondRate)
+            {
+                string quote = Id("Q"), cus = Id("Cus");
+                Quotation(quote, cus, Mar(2053, 1), 236);
+                TestDatabase.Execute("update QuotationRound_tbl set totigst=18 where serialno=@p0", quote);
+                SalesLine(quote, cus, Mar(2053, 1), Id("P"), 1, 118, 100, gst: 18, igst: true, table: "QuotationDetails_tbl");
+                SalesLine(quote, cus, Mar(2053, 1), Id("P"), 1, 118, 100, gst: secondRate, igst: true, table: "QuotationDetails_tbl");
+                var details = new Report.QuotationDetails(quote, "2053-03-01", cus, "0", "236", "", "admin");
+                details.Show();
+                int bottom = InkBottom(details, "PrintEnglish4InchMrp");
+                details.Close();
+                return bottom;
             }
+            WithGstPrinted(() =>
+            {
+                int without = Bottom(18), with = Bottom(0);
+                Assert.True(with > without, without + " " + with);
+            });
+        }
+
+        /// <summary>Runs print with the sales GST table printed on bills (GstSetting_tbl 'Sales' gstprint True), then restores the setting.</summary>
+        static void WithGstPrinted(Action print)
+        {
+            object gstprint = TestDatabase.Scalar("select gstprint from GstSetting_tbl where type='Sales'");
+            TestDatabase.Execute("update GstSetting_tbl set gstprint='True' where type='Sales'");
+            try { print(); }
             finally { TestDatabase.Execute("update GstSetting_tbl set gstprint=@p0 where type='Sales'", gstprint); }
         }
 
