@@ -43,6 +43,8 @@ namespace SelleBex.Sales
 
                 using (MemoryStream imgstream = new MemoryStream(imgg))
                 {
+                    // The logo of the previous print is released before this one replaces it.
+                    if (logoimg != null) logoimg.Dispose();
                     using (Image logoSrc = Image.FromStream(imgstream)) logoimg = new Bitmap(logoSrc);
                 }
                 // ImgWidth is used only to centre the logo. The image itself is drawn at its
