@@ -240,8 +240,7 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(10, Topmargin + 15));
 
             decimal Qty1 = 0;
-            // Cells are read here by index: 7 is taken as quantity, 1 and 2 as per-unit amounts. A
-            // null cell converts to 0.
+            // Cell 7 is the quantity, read by index. A null cell converts to 0.
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
                 Qty1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value);
@@ -254,9 +253,9 @@ namespace SelleBex.Sales
             decimal sub1 = 0;
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
-                // sub1 is the sum of cell 1 × qty and subtotal is the sum of cell 2 × qty. Their
+                // sub1 is the sum of mrprate × qty and subtotal is the sum of Price × qty. Their
                 // difference later becomes TodaySavings. For example, 100 × 2 − 90 × 2 = 20.00.
-                sub1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value);
+                sub1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value);
             }
             string subtorate1 = sub1.ToString();
             decimal subtorate = Convert.ToDecimal(subtorate1);
@@ -265,7 +264,7 @@ namespace SelleBex.Sales
             decimal VatBilltotal = 0;
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
-                VatBilltotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value);
+                VatBilltotal += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value);
             }
 
             string Vatforsubtotal = VatBilltotal.ToString();

@@ -498,6 +498,44 @@ namespace SelleBex.Tests
             Assert.Equal(new[] { 84m, 0m, 84m }, new[] { "finalamount", "paid", "remaining" }.Select(c => Num(TestDatabase.Scalar("select " + c + " from CreditNoteRound_tbl where cusname=@p0", soap))));
         }
 
+        /// <summary>Saves a credit note of one product, answering Yes to its print, with the DotMatrix layout printed into a
+        /// preview; returns the page, or null when none was printed.</summary>
+        static System.Drawing.Bitmap DotMatrixNote(string product, List<string> messages)
+        {
+            SalesSettings("ExcludeGst");
+            TestDatabase.Execute("delete from KitchenPrinter_tbl where type='CreditNote'");
+            TestDatabase.Execute("insert into KitchenPrinter_tbl(type,name,printer,count,size,printtype,mrp,batch) values('CreditNote','CreditNote','PDF','1','DotMatrix','English','False','False')");
+            var note = new Sales.CreditNote("");
+            note.Show();
+            try
+            {
+                var preview = new System.Drawing.Printing.PreviewPrintController();
+                Ui.Field<System.Drawing.Printing.PrintDocument>(note, "DotMatrixPrint").PrintController = preview;
+                messages.AddRange(Answer(DialogResult.Yes, () =>
+                {
+                    Type(note, "CustomerName1_txt", product);
+                    Type(note, "ProdId1_txt", product);
+                    Key(note, "ProdId1_txt_KeyDown", Keys.Return);
+                    Ui.Click(note, "Save1_btn_Click");
+                }));
+                var pages = preview.GetPreviewPageInfo();
+                return pages.Length == 0 ? null : (System.Drawing.Bitmap)pages[0].Image;
+            }
+            finally
+            {
+                note.Close();
+                TestDatabase.Execute("delete from KitchenPrinter_tbl where type='CreditNote'");
+            }
+        }
+
+        [Fact]
+        public void CreditNotePrintsOnTheDotMatrixLayout()
+        {
+            var messages = new List<string>();
+            Assert.NotNull(DotMatrixNote(Product("Soap", 100, 5, 10), messages));
+            Assert.Equal(new[] { "Do you want credit note print.. " }, messages);
+        }
+
         [Fact]
         public void PaymentIsRecordedAgainstTheCustomersCreditBill()
         {
