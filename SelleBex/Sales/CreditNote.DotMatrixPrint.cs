@@ -362,7 +362,7 @@ namespace SelleBex.Sales
                 decimal cgstTaxable28 = 0;
 
                 // This is the same grouping done on the CGST percent cell. Which rate rows print
-                // below depends only on the CGST sums.
+                // below depends only on these CGST sums and, for 0%, its taxable sum.
                 for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
                 {
                     string vatperc = SaleBill1_Grid.Rows[j].Cells["cgstperc"].Value.ToString();
@@ -398,9 +398,10 @@ namespace SelleBex.Sales
                     }
                 }
 
-                // A rate row prints only when its CGST sum is not zero. The printed figures come
-                // from fields and textboxes, not from the sums just built here.
-                if (CGSTAmt != 0)
+                // A rate row prints only when its CGST sum is not zero; the 0% row, whose CGST is
+                // always zero, when its taxable sum is not zero. The printed figures come from
+                // fields and textboxes, not from the sums just built here.
+                if (cgstTaxable0 != 0)
                 {
                     e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, Topmargin = Topmargin + 25));
                     decimal Taxab = Convert.ToDecimal(cgstTaxable0);

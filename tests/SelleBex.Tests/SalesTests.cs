@@ -528,12 +528,29 @@ namespace SelleBex.Tests
             }
         }
 
+        /// <summary>The lowest row of the page with ink on it.</summary>
+        static int InkBottom(System.Drawing.Bitmap page)
+        {
+            for (int y = page.Height - 1; y >= 0; y--)
+                for (int x = 0; x < page.Width; x++)
+                    if (page.GetPixel(x, y).GetBrightness() < 0.5f) return y;
+            return -1;
+        }
+
         [Fact]
         public void CreditNotePrintsOnTheDotMatrixLayout()
         {
             var messages = new List<string>();
             Assert.NotNull(DotMatrixNote(Product("Soap", 100, 5, 10), messages));
             Assert.Equal(new[] { "Do you want credit note print.. " }, messages);
+        }
+
+        [Fact]
+        public void CreditNoteOnTheDotMatrixLayoutPrintsItsZeroRatedRow()
+        {
+            // One rate row each: SALES 5% for the first, SALES 0% for the second, so both pages end as low.
+            int fivePercent = InkBottom(DotMatrixNote(Product("Soap", 100, 5, 10), new List<string>()));
+            Assert.Equal(fivePercent, InkBottom(DotMatrixNote(Product("Rice", 100, 0, 10), new List<string>())));
         }
 
         [Fact]
