@@ -140,8 +140,10 @@ namespace SelleBex.Sales
                 }
             }
 
-            // Wait until file is ready for another process
-            while (IsFileLocked(new FileInfo(fullPath)))
+            // Wait until file is ready for another process. The PDF printer can create the file
+            // after Print returns, so a missing file is waited for too, but for 30 s at most.
+            int waited = 0;
+            while (File.Exists(fullPath) ? IsFileLocked(new FileInfo(fullPath)) : waited++ < 300)
             {
                 Thread.Sleep(100);
             }
