@@ -55,8 +55,10 @@ namespace SelleBex.Sales
                 rical.ToPDF(A4Print, fullPath);
             }
 
-            // Wait for file to be created
-            while (IsFileLocked(new FileInfo(fullPath)))
+            // Wait for file to be created. The PDF printer can create the file after Print
+            // returns, so a missing file is waited for too, but for 30 s at most.
+            int waited = 0;
+            while (File.Exists(fullPath) ? IsFileLocked(new FileInfo(fullPath)) : waited++ < 300)
             {
                 System.Threading.Thread.Sleep(100);
             }
