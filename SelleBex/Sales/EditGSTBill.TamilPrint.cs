@@ -240,6 +240,7 @@ namespace SelleBex.Sales
                 decimal lineAmount = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Qty"].FormattedValue.ToString()) * (price);
                 if (columnPositions.ContainsKey("Amount"))
                     e.Graphics.DrawString(lineAmount.ToString("0.00"), new Font("Calibri (Body)", 7, FontStyle.Regular), Brushes.Black, columnPositions["Amount"] + 40, y, format);
+                int rowTop = y;
                 if (columnPositions.ContainsKey("Item"))
                 {
                     string productname1 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
@@ -248,9 +249,9 @@ namespace SelleBex.Sales
                     cmd2s.Parameters.AddWithValue("@name", productname1);
                     SqlDataReader dr2s = cmd2s.ExecuteReader();
 
-                    // The item name is drawn and y advances only when Item_tbl has a row whose
-                    // name matches the grid's ProductName. The wrapped Tamil name's height sets
-                    // how far the next row moves down.
+                    // The item name is drawn only when Item_tbl has a row whose name matches the
+                    // grid's ProductName. The wrapped Tamil name's height sets how far the next
+                    // row moves down.
                     if (dr2s.Read())
                     {
                         productname1 = dr2s["Tamil"].ToString();
@@ -276,6 +277,10 @@ namespace SelleBex.Sales
                     }
                     dr2s.Close();
                 }
+                // A row whose name is not drawn (Item hidden, or no Item_tbl match) still takes a
+                // line of 15, so the next row is not printed over it.
+                if (y == rowTop)
+                    y += 15;
 
                 string discountperc = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
                 string discountAmt = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();

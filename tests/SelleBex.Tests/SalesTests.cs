@@ -553,6 +553,60 @@ namespace SelleBex.Tests
             Assert.Equal(fivePercent, InkBottom(DotMatrixNote(Product("Rice", 100, 0, 10), new List<string>())));
         }
 
+        /// <summary>Bills the products, one line each, and saves without printing; returns the bill number.</summary>
+        static string SaveLines(params string[] products)
+        {
+            var bill = NewBill();
+            string billno = null;
+            try
+            {
+                Answer(DialogResult.No, () =>
+                {
+                    foreach (string product in products) Scan(bill, product);
+                    billno = Text(bill, "Billno_txt");
+                    Ui.Click(bill, "Save1_btn_Click");
+                });
+            }
+            finally { bill.Close(); }
+            return billno;
+        }
+
+        /// <summary>Opens the bill in the bill edit, updates it and prints its 3-inch Tamil layout into a preview; returns the page.</summary>
+        static System.Drawing.Bitmap EditTamilPrint(string billno)
+        {
+            var edit = new Sales.EditGSTBill("");
+            edit.Show();
+            try
+            {
+                var preview = new System.Drawing.Printing.PreviewPrintController();
+                Ui.Field<System.Drawing.Printing.PrintDocument>(edit, "Tamil").PrintController = preview;
+                Answer(DialogResult.Yes, () =>
+                {
+                    Type(edit, "BillNo_txt", billno);
+                    Key(edit, "BillNo_KeyDown", Keys.Return);
+                    Ui.Click(edit, "Update_btn_Click");
+                });
+                return (System.Drawing.Bitmap)preview.GetPreviewPageInfo()[0].Image;
+            }
+            finally { edit.Close(); }
+        }
+
+        [Fact]
+        public void EditBillsTamilPrintGivesEachLineItsRowWithTheItemColumnHidden()
+        {
+            SalesSettings("IncludeGst", "3Inch");
+            TestDatabase.Execute("update KitchenPrinter_tbl set printtype='Regional Language' where type='Sales'");
+            string one = SaveLines(Product("Tea", 100, 5, 10));
+            string two = SaveLines(Product("Tea", 100, 5, 10), Product("Salt", 100, 5, 10));
+            TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=0 where ColumnName='Item' and PrintType='3INCH'");
+            try
+            {
+                var pages = new[] { EditTamilPrint(one), EditTamilPrint(two) };
+                Assert.True(InkBottom(pages[1]) > InkBottom(pages[0]));
+            }
+            finally { TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=1 where ColumnName='Item' and PrintType='3INCH'"); }
+        }
+
         [Fact]
         public void PaymentIsRecordedAgainstTheCustomersCreditBill()
         {
