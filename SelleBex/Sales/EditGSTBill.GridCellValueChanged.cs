@@ -67,6 +67,7 @@ namespace SelleBex.Sales
                 {
                     mainqty = mainread["qty"].ToString();
                 }
+                mainread.Close();
                 if (mainqty == "")
                 {
                     mainqty = "0";
@@ -85,6 +86,7 @@ namespace SelleBex.Sales
                     hsn = cread["hsn"].ToString();
                     comboSig = cread["comboStatus"].ToString();
                 }
+                cread.Close();
                 string compname = "";
                 string compqty = "";
                 string comquery = "select * from ComboSetting_tbl where name=@name ";
@@ -121,6 +123,8 @@ namespace SelleBex.Sales
                             // A combo shortfall puts the saved quantity back and returns at once.
                             // The row is not recalculated and the totals are not rebuilt in this
                             // call.
+                            cmainread.Close();
+                            comread.Close();
                             MessageBox.Show("Kindly Check Your Stock Value...", "VELNOMEX", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             r.Cells[SaleBill1_Grid.Columns["Qty"].Index].Value = mainqty;
                             combosignal = "no";
@@ -128,7 +132,9 @@ namespace SelleBex.Sales
                         }
 
                     }
+                    cmainread.Close();
                 }
+                comread.Close();
 
 
 
@@ -163,6 +169,7 @@ namespace SelleBex.Sales
                             combosignal = "yes";
                         }
                     }
+                    rdget.Close();
                 }
 
                 // On a failed check the quantity is clamped rather than rejected. It is set to the
