@@ -289,18 +289,18 @@ namespace SelleBex.Sales
             decimal wei1 = Convert.ToDecimal(w);
             e.Graphics.DrawString("எடை : " + wei1.ToString(), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(160, height1 + 15));
             decimal mrpTotal = 0;
-            // mrpTotal sums column 1 times column 7, and rt sums column 2 times column 7, row by row. For
+            // mrpTotal sums mrprate times column 7, and rt sums Price times column 7, row by row. For
             // example, two rows of (50, 45, 2) and (20, 18, 1) give mrpTotal = 120 and rt = 108.
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
-                mrpTotal = mrpTotal + (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
+                mrpTotal = mrpTotal + (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
             }
             string w1 = mrpTotal.ToString();
             decimal mrpTotalValue = Convert.ToDecimal(w1);
             decimal rt = 0;
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
-                rt = rt + (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
+                rt = rt + (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
             }
             string w1r = rt.ToString();
             decimal rateTotalValue = Convert.ToDecimal(w1r);
@@ -316,7 +316,7 @@ namespace SelleBex.Sales
                 gststatus = dgsts["gstprint"].ToString();
             }
             dgsts.Close();
-            // The total printed beside the weight is rt, the column 2 based sum.
+            // The total printed beside the weight is rt, the Price based sum.
             e.Graphics.DrawString(rateTotalValue.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, 330, height1 + 15, format);
             // 4 inch bill printing with gst
             if (gststatus == "True")
@@ -347,27 +347,27 @@ namespace SelleBex.Sales
                         // "05" matches no slab and raises a modal message box from inside the
                         // print handler, once for each such row. Printing pauses until the box is
                         // closed.
-                        string igstperc = SaleBill1_Grid.Rows[f].Cells[20].Value.ToString();
+                        string igstperc = SaleBill1_Grid.Rows[f].Cells["igstperc"].Value.ToString();
                         if (igstperc == "0")
                         {
-                            igst0 = igst0 + Convert.ToDecimal(SaleBill1_Grid.Rows[f].Cells[21].Value);
+                            igst0 = igst0 + Convert.ToDecimal(SaleBill1_Grid.Rows[f].Cells["igstamount"].Value);
                             tax0amt = tax0amt + Convert.ToDecimal(SaleBill1_Grid.Rows[f].Cells["taxable"].Value);
                         }
                         else if (igstperc == "5")
                         {
-                            igst5 = igst5 + Convert.ToDecimal(SaleBill1_Grid.Rows[f].Cells[21].Value);
+                            igst5 = igst5 + Convert.ToDecimal(SaleBill1_Grid.Rows[f].Cells["igstamount"].Value);
                         }
                         else if (igstperc == "12")
                         {
-                            igst12 = igst12 + Convert.ToDecimal(SaleBill1_Grid.Rows[f].Cells[21].Value);
+                            igst12 = igst12 + Convert.ToDecimal(SaleBill1_Grid.Rows[f].Cells["igstamount"].Value);
                         }
                         else if (igstperc == "18")
                         {
-                            igst18 = igst18 + Convert.ToDecimal(SaleBill1_Grid.Rows[f].Cells[21].Value);
+                            igst18 = igst18 + Convert.ToDecimal(SaleBill1_Grid.Rows[f].Cells["igstamount"].Value);
                         }
                         else if (igstperc == "28")
                         {
-                            igst28 = igst28 + Convert.ToDecimal(SaleBill1_Grid.Rows[f].Cells[21].Value);
+                            igst28 = igst28 + Convert.ToDecimal(SaleBill1_Grid.Rows[f].Cells["igstamount"].Value);
                         }
                         else
                         {

@@ -498,21 +498,22 @@ namespace SelleBex.Tests
             Assert.Equal(new[] { 84m, 0m, 84m }, new[] { "finalamount", "paid", "remaining" }.Select(c => Num(TestDatabase.Scalar("select " + c + " from CreditNoteRound_tbl where cusname=@p0", soap))));
         }
 
-        /// <summary>Saves a credit note of one product, answering Yes to its print, with the DotMatrix layout printed into a
-        /// preview; returns the page, or null when none was printed.</summary>
-        static System.Drawing.Bitmap DotMatrixNote(string product, List<string> messages)
+        /// <summary>Saves a credit note of one product, answering Yes to its print, with the 'CreditNote' printer setting's
+        /// layout (size, language, mrp) printed into a preview; returns the page, or null when none was printed.</summary>
+        static System.Drawing.Bitmap PrintedNote(string product, List<string> messages, string document = "DotMatrixPrint", string size = "DotMatrix", string printtype = "English", string mrp = "False", bool igst = false)
         {
             SalesSettings("ExcludeGst");
             TestDatabase.Execute("delete from KitchenPrinter_tbl where type='CreditNote'");
-            TestDatabase.Execute("insert into KitchenPrinter_tbl(type,name,printer,count,size,printtype,mrp,batch) values('CreditNote','CreditNote','PDF','1','DotMatrix','English','False','False')");
+            TestDatabase.Execute("insert into KitchenPrinter_tbl(type,name,printer,count,size,printtype,mrp,batch) values('CreditNote','CreditNote','PDF','1',@p0,@p1,@p2,'False')", size, printtype, mrp);
             var note = new Sales.CreditNote("");
             note.Show();
             try
             {
                 var preview = new System.Drawing.Printing.PreviewPrintController();
-                Ui.Field<System.Drawing.Printing.PrintDocument>(note, "DotMatrixPrint").PrintController = preview;
+                Ui.Field<System.Drawing.Printing.PrintDocument>(note, document).PrintController = preview;
                 messages.AddRange(Answer(DialogResult.Yes, () =>
                 {
+                    Ui.Field<CheckBox>(note, "IGST_Check").Checked = igst;
                     Type(note, "CustomerName1_txt", product);
                     Type(note, "ProdId1_txt", product);
                     Key(note, "ProdId1_txt_KeyDown", Keys.Return);
@@ -541,7 +542,17 @@ namespace SelleBex.Tests
         public void CreditNotePrintsOnTheDotMatrixLayout()
         {
             var messages = new List<string>();
-            Assert.NotNull(DotMatrixNote(Product("Soap", 100, 5, 10), messages));
+            Assert.NotNull(PrintedNote(Product("Soap", 100, 5, 10), messages));
+            Assert.Equal(new[] { "Do you want credit note print.. " }, messages);
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void CreditNotePrintsOnTheTamil4InchMrpLayout(bool igst)
+        {
+            var messages = new List<string>();
+            Assert.NotNull(PrintedNote(Product("Soap", 100, 5, 10), messages, "Print4InchMrpTamil", "4Inch", "Regional Language", "True", igst));
             Assert.Equal(new[] { "Do you want credit note print.. " }, messages);
         }
 
@@ -549,8 +560,8 @@ namespace SelleBex.Tests
         public void CreditNoteOnTheDotMatrixLayoutPrintsItsZeroRatedRow()
         {
             // One rate row each: SALES 5% for the first, SALES 0% for the second, so both pages end as low.
-            int fivePercent = InkBottom(DotMatrixNote(Product("Soap", 100, 5, 10), new List<string>()));
-            Assert.Equal(fivePercent, InkBottom(DotMatrixNote(Product("Rice", 100, 0, 10), new List<string>())));
+            int fivePercent = InkBottom(PrintedNote(Product("Soap", 100, 5, 10), new List<string>()));
+            Assert.Equal(fivePercent, InkBottom(PrintedNote(Product("Rice", 100, 0, 10), new List<string>())));
         }
 
         /// <summary>Bills the products, one line each, and saves without printing; returns the bill number.</summary>
