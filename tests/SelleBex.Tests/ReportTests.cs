@@ -930,14 +930,7 @@ namespace SelleBex.Tests
             var preview = new System.Drawing.Printing.PreviewPrintController();
             print.PrintController = preview;
             Assert.Empty(Ui.Messages(() => print.Print()));
-            var page = (System.Drawing.Bitmap)preview.GetPreviewPageInfo()[0].Image;
-            for (int y = page.Height - 1; y >= 0; y--)
-                for (int x = 0; x < page.Width; x++)
-                {
-                    var c = page.GetPixel(x, y);
-                    if (c.A > 128 && c.GetBrightness() < 0.5) return y;
-                }
-            return -1;
+            return SalesTests.InkBottom((System.Drawing.Bitmap)preview.GetPreviewPageInfo()[0].Image);
         }
     }
 }

@@ -530,11 +530,14 @@ namespace SelleBex.Tests
         }
 
         /// <summary>The lowest row of the page with ink on it.</summary>
-        static int InkBottom(System.Drawing.Bitmap page)
+        internal static int InkBottom(System.Drawing.Bitmap page)
         {
             for (int y = page.Height - 1; y >= 0; y--)
                 for (int x = 0; x < page.Width; x++)
-                    if (page.GetPixel(x, y).GetBrightness() < 0.5f) return y;
+                {
+                    var c = page.GetPixel(x, y);
+                    if (c.A >= 128 && c.GetBrightness() <= 0.5f) return y;
+                }
             return -1;
         }
 
@@ -1317,10 +1320,7 @@ namespace SelleBex.Tests
                             for (int row = 0; row < rows; row++) Scan(bill, Product("Tea", 100, 5, 3));
                             Ui.Click(bill, "Save1_btn_Click");
                         });
-                        var page = (System.Drawing.Bitmap)preview.GetPreviewPageInfo().Last().Image;
-                        int y = page.Height - 1;
-                        while (y > 0 && Enumerable.Range(0, page.Width).All(x => page.GetPixel(x, y).A < 128 || page.GetPixel(x, y).GetBrightness() > 0.5f)) y--;
-                        return y;
+                        return InkBottom((System.Drawing.Bitmap)preview.GetPreviewPageInfo().Last().Image);
                     }
                     finally { bill.Close(); }
                 }).ToArray();
