@@ -494,9 +494,9 @@ namespace SelleBex.Report
 
                 for (int index = 0; index < SaleBill1_Grid.Rows.Count; index++)
                 {
-                    // The CGST buckets decide which rate lines appear below. Each line appears
-                    // only when its bucket is non-zero; the 0% line is tested on its taxable sum,
-                    // since its tax is zero.
+                    // The CGST buckets decide which SALES rate lines appear below, and the IGST
+                    // buckets the IGST lines. Each line appears only when its bucket is non-zero;
+                    // the 0% line is tested on its taxable sum, since its tax is zero.
                     var CGSTPercentage = SaleBill1_Grid.Rows[index].Cells["cgstperc"].Value.ToString();
                     if (CGSTPercentage == "0")
                     {
@@ -532,7 +532,8 @@ namespace SelleBex.Report
 
                 }
                 #region cgstamt0
-                if (cgsttaxable0 != 0)
+                // On an IGST bill every row has a CGST rate of 0, so its 0% line follows the IGST sum.
+                if (IGST_Check.Checked ? igsttaxable0 != 0 : cgsttaxable0 != 0)
                 {
 
                     e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, currentY = currentY + 25));
@@ -592,6 +593,32 @@ namespace SelleBex.Report
 
                 }
 
+                // IGST rows print their rate line with the IGST figure under the IGST heading.
+                if (igsttaxable5 != 0)
+                {
+                    e.Graphics.DrawString("IGST 5% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, currentY = currentY + 25));
+                    e.Graphics.DrawString(taxable5.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, currentY, format);
+                    e.Graphics.DrawString(igstTA5.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, currentY, format);
+                }
+                if (igsttaxable12 != 0)
+                {
+                    e.Graphics.DrawString("IGST 12% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, currentY = currentY + 25));
+                    e.Graphics.DrawString(taxable12.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, currentY, format);
+                    e.Graphics.DrawString(igstTA12.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, currentY, format);
+                }
+                if (igsttaxable18 != 0)
+                {
+                    e.Graphics.DrawString("IGST 18% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, currentY = currentY + 25));
+                    e.Graphics.DrawString(taxable18.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, currentY, format);
+                    e.Graphics.DrawString(igstTA18.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, currentY, format);
+                }
+                if (igsttaxable28 != 0)
+                {
+                    e.Graphics.DrawString("IGST 28% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, currentY = currentY + 25));
+                    e.Graphics.DrawString(taxable28.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 120, currentY, format);
+                    e.Graphics.DrawString(igstTA28.ToString(), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 250, currentY, format);
+                }
+
                 e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 140, currentY = currentY + 25, format);
                 e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 240, currentY, format);
                 e.Graphics.DrawString("----------", new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, currentY, format);
@@ -619,11 +646,18 @@ namespace SelleBex.Report
                 }
 
                 // The taxable total is taken from the FinalTaxable_txt text as it is, and both tax
-                // columns print totcgst.
+                // columns print totcgst, or the IGST column totigst on an IGST bill.
                 e.Graphics.DrawString(FinalTaxable_txt.Text.ToString(), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 120, currentY = currentY + 25, format);
 
-                e.Graphics.DrawString(totcgst.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, currentY, format);
-                e.Graphics.DrawString(totcgst.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, currentY, format);
+                if (IGST_Check.Checked)
+                {
+                    e.Graphics.DrawString(totigst.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 250, currentY, format);
+                }
+                else
+                {
+                    e.Graphics.DrawString(totcgst.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 230, currentY, format);
+                    e.Graphics.DrawString(totcgst.ToString("0.00"), new Font("Calibri", 10, FontStyle.Regular), Brushes.Black, 330, currentY, format);
+                }
                 #endregion
             }
 

@@ -865,8 +865,10 @@ namespace SelleBex.Tests
             Assert.True(two > one, one + " " + two);
         }
 
-        [Fact]
-        public void OldBillTamil4InchReprintGivesEachIgstRateALine()
+        [Theory]
+        [InlineData("Print4InchTamil")]
+        [InlineData("PrintEnglish4InchMrp")]
+        public void OldBillTamil4InchReprintGivesEachIgstRateALine(string document)
         {
             // An interstate bill taxed at 12% and 18% prints one tax line more than one taxed twice at 18%.
             int Bottom(double secondRate)
@@ -879,7 +881,7 @@ namespace SelleBex.Tests
                 var old = new Report.OldBillDetails(bill, "2052-03-01", cus, "0", "230", "");
                 old.Show();
                 Ui.Call(old, "Discperc");   // as Print_btn_Click_1 does before it prints
-                int bottom = InkBottom(old, "Print4InchTamil");
+                int bottom = InkBottom(old, document);
                 old.Close();
                 return bottom;
             }
