@@ -294,7 +294,9 @@ namespace SelleBex.Report
                     MessageBox.Show("Invalid Vat Percentage..");
                 }
             }
-            if (totalgst7 == 0)
+            // Every CGST/SGST row has an IGST rate of 0 and every IGST row a CGST rate of 0, so
+            // the 0% line follows the bill's IGST tick and is tested on its taxable sum.
+            if (IGST_Check.Checked && totalgst7 != 0)
             {
                 e.Graphics.DrawString("IGST : 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(25, top = top + 25));
                 decimal igst1 = Convert.ToDecimal(totalgst7);
@@ -302,7 +304,7 @@ namespace SelleBex.Report
                 decimal igst2 = Convert.ToDecimal(totalgst);
                 e.Graphics.DrawString(totalgst.ToString("0.00"), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, (float)250, (float)top, format);
             }
-            else if (totalcgst != 0)
+            else if (!IGST_Check.Checked && totalcgst7 != 0)
             {
                 e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, top = top + 25));
                 decimal totsal6a = Convert.ToDecimal(totalcgst7);

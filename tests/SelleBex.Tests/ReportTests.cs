@@ -916,6 +916,27 @@ namespace SelleBex.Tests
             });
         }
 
+        [Fact]
+        public void OldBillLogoReceiptPrintsTheIgstZeroRateLineOnlyForZeroRateItems()
+        {
+            // An interstate bill with a zero-rate item prints its IGST 0% line; one without prints no 0% line.
+            int Bottom(double secondRate)
+            {
+                string bill = Id("B"), cus = Id("Cus");
+                Bill(bill, cus, Mar(2054, 1), 236, 236, taxable: 200, tax: 18);
+                TestDatabase.Execute("update SalesRound_tbl set cgst9=0, sgst9=0, totcgst=0, totsgst=0, totigst=18 where serialno=@p0", bill);
+                SalesLine(bill, cus, Mar(2054, 1), Id("P"), 1, 118, 100, gst: 18, igst: true);
+                SalesLine(bill, cus, Mar(2054, 1), Id("P"), 1, 118, 100, gst: secondRate, igst: true);
+                var old = new Report.OldBillDetails(bill, "2054-03-01", cus, "0", "236", "");
+                old.Show();
+                int bottom = InkBottom(old, "printDocument1");
+                old.Close();
+                return bottom;
+            }
+            int without = Bottom(18), with = Bottom(0);
+            Assert.True(with > without, without + " " + with);
+        }
+
         /// <summary>Runs print with the sales GST table printed on bills (GstSetting_tbl 'Sales' gstprint True), then restores the setting.</summary>
         static void WithGstPrinted(Action print)
         {
