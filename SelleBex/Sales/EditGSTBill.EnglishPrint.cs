@@ -276,6 +276,7 @@ namespace SelleBex.Sales
                     // not touch.
                     top = top + textHeight + 3;
                 }
+                else top += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Regular).GetHeight(e.Graphics)) + 3;
 
                 // --- Discount lines for the current row ---
                 string discount = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();

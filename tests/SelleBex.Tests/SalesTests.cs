@@ -585,15 +585,15 @@ namespace SelleBex.Tests
             return billno;
         }
 
-        /// <summary>Opens the bill in the bill edit, updates it and prints its 3-inch Tamil layout into a preview; returns the page.</summary>
-        static System.Drawing.Bitmap EditTamilPrint(string billno)
+        /// <summary>Opens the bill in the bill edit, updates it and prints its 3-inch layout (the named document) into a preview; returns the page.</summary>
+        static System.Drawing.Bitmap EditTamilPrint(string billno, string document)
         {
             var edit = new Sales.EditGSTBill("");
             edit.Show();
             try
             {
                 var preview = new System.Drawing.Printing.PreviewPrintController();
-                Ui.Field<System.Drawing.Printing.PrintDocument>(edit, "Tamil").PrintController = preview;
+                Ui.Field<System.Drawing.Printing.PrintDocument>(edit, document).PrintController = preview;
                 Answer(DialogResult.Yes, () =>
                 {
                     Type(edit, "BillNo_txt", billno);
@@ -605,17 +605,19 @@ namespace SelleBex.Tests
             finally { edit.Close(); }
         }
 
-        [Fact]
-        public void EditBillsTamilPrintGivesEachLineItsRowWithTheItemColumnHidden()
+        [Theory]
+        [InlineData("Regional Language", "Tamil")]
+        [InlineData("English", "English")]
+        public void EditBillsTamilPrintGivesEachLineItsRowWithTheItemColumnHidden(string language, string document)
         {
             SalesSettings("IncludeGst", "3Inch");
-            TestDatabase.Execute("update KitchenPrinter_tbl set printtype='Regional Language' where type='Sales'");
+            TestDatabase.Execute("update KitchenPrinter_tbl set printtype=@p0 where type='Sales'", language);
             string one = SaveLines(Product("Tea", 100, 5, 10));
             string two = SaveLines(Product("Tea", 100, 5, 10), Product("Salt", 100, 5, 10));
             TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=0 where ColumnName='Item' and PrintType='3INCH'");
             try
             {
-                var pages = new[] { EditTamilPrint(one), EditTamilPrint(two) };
+                var pages = new[] { EditTamilPrint(one, document), EditTamilPrint(two, document) };
                 Assert.True(InkBottom(pages[1]) > InkBottom(pages[0]));
             }
             finally { TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=1 where ColumnName='Item' and PrintType='3INCH'"); }
