@@ -286,6 +286,7 @@ namespace SelleBex.Report
                     // measured text height plus 3, so long names push the next row down.
                     y += linesUsed + 3;
                 }
+                else y += (int)Math.Ceiling(new Font("Calibri (Body)", 7, System.Drawing.FontStyle.Regular).GetHeight(e.Graphics)) + 3;
 
                 string disper;
                 disper = SaleBill1_Grid.Rows[i].Cells["curdis"].FormattedValue.ToString();

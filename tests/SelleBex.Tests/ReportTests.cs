@@ -845,10 +845,13 @@ namespace SelleBex.Tests
 
         // ---------- printed bills ----------
 
-        [Fact]
-        public void OldBillTamilReprintGivesEachRowALineOfItsOwn()
+        [Theory]
+        [InlineData("Tamil", 1)]
+        [InlineData("English", 0)]
+        public void OldBillTamilReprintGivesEachRowALineOfItsOwn(string document, int itemShown)
         {
-            // Item names that no Item_tbl row holds: each row still takes a line, so a second row makes the bill longer.
+            // Item names that no Item_tbl row holds (Tamil), or the Item column hidden (English): each row still takes a line, so a second row makes the bill longer.
+            TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=@p0 where ColumnName='Item' and PrintType='3INCH'", itemShown);
             int Bottom(int rows)
             {
                 string bill = Id("B"), cus = Id("Cus");
@@ -857,12 +860,16 @@ namespace SelleBex.Tests
                     SalesLine(bill, cus, Mar(2051, 1), Id("P"), 1, 50, 40);
                 var old = new Report.OldBillDetails(bill, "2051-03-01", cus, "0", "100", "");
                 old.Show();
-                int bottom = InkBottom(old, "Tamil");
+                int bottom = InkBottom(old, document);
                 old.Close();
                 return bottom;
             }
-            int one = Bottom(1), two = Bottom(2);
-            Assert.True(two > one, one + " " + two);
+            try
+            {
+                int one = Bottom(1), two = Bottom(2);
+                Assert.True(two > one, one + " " + two);
+            }
+            finally { TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=1 where ColumnName='Item' and PrintType='3INCH'"); }
         }
 
         [Theory]
