@@ -50,6 +50,7 @@ namespace SelleBex.Sales
 
                 using (var ms = new MemoryStream(logog))
                 {
+                    if (this.logoimg != null) this.logoimg.Dispose();
                     using (Image logoSrc = Image.FromStream(ms)) this.logoimg = new Bitmap(logoSrc);
                 }
 
@@ -318,6 +319,7 @@ namespace SelleBex.Sales
                         yPosition += numLines+3;
                         
                     }
+                    else yPosition += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Bold).GetHeight(e.Graphics)) + 3;
 
                     // A discount line is printed below the item only when its discount amount is
                     // above zero. The trailing "-" marks it as a deduction.
@@ -389,6 +391,7 @@ namespace SelleBex.Sales
 
                         yPosition += numLines+3;
                     }
+                    else yPosition += (int)Math.Ceiling(new Font("Calibri (Body)", 7, FontStyle.Bold).GetHeight(e.Graphics)) + 3;
 
                     string discountamount = SaleBill1_Grid.Rows[i].Cells["discountamt"].FormattedValue.ToString();
                     string discperc = SaleBill1_Grid.Rows[i].Cells["Discountperc"].FormattedValue.ToString();
