@@ -81,6 +81,7 @@ namespace SelleBex.Sales
                 // depends on the stream once the stream has been disposed.
                 using (MemoryStream mStrmImg = new MemoryStream(img))
                 {
+                    if (logoimg != null) logoimg.Dispose();
                     using (Image srcImg = Image.FromStream(mStrmImg))
                     {
                         logoimg = new Bitmap(srcImg);

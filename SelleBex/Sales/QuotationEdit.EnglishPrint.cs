@@ -43,6 +43,7 @@ namespace SelleBex.Sales
                 byte[] img = (byte[])(dr["Logo"]);
                 using (MemoryStream memStream = new MemoryStream(img))
                 {
+                    if (logoimg != null) logoimg.Dispose();
                     // The image is decoded while the stream is open. Every size below is taken
                     // from logoimg, so it must be loaded before the fit maths.
                     using (Image streamImg = Image.FromStream(memStream))

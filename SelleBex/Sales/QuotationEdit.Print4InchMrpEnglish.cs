@@ -35,6 +35,7 @@ namespace SelleBex.Sales
                 {
                     // The image is decoded while the stream is open and kept in the form field
                     // logoimg.
+                    if (logoimg != null) logoimg.Dispose();
                     using (Image srcImg = Image.FromStream(ms)) logoimg = new Bitmap(srcImg);
                 }
                 // The stored width and height are kept as text and must parse as numbers. An empty

@@ -41,6 +41,7 @@ namespace SelleBex.Sales
                 logoHeightAdjust = dr["Printheightlogoadjustno"].ToString();
                 using (var ms = new MemoryStream(images))
                 {
+                    if (logoimg != null) logoimg.Dispose();
                     using (Image logoSrc = Image.FromStream(ms)) logoimg = new Bitmap(logoSrc);
                 }
                 float width = float.Parse(imgWidth);

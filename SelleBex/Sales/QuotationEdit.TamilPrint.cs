@@ -41,6 +41,7 @@ namespace SelleBex.Sales
                 using (MemoryStream ms = new MemoryStream(img))
                 using (System.Drawing.Image tmpLogo = System.Drawing.Image.FromStream(ms))
                 {
+                    if (logoimg != null) logoimg.Dispose();
                     logoimg = new Bitmap(tmpLogo);
                 }
 

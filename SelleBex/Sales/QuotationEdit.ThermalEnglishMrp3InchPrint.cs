@@ -70,6 +70,7 @@ namespace SelleBex.Sales
 
                 using (var ms = new System.IO.MemoryStream(img))
                 {
+                    if (logoimg != null) logoimg.Dispose();
                     using (System.Drawing.Image logoSrc = System.Drawing.Image.FromStream(ms)) logoimg = new System.Drawing.Bitmap(logoSrc);
                 }
 

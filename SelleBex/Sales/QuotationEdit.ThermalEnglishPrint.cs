@@ -49,6 +49,7 @@ namespace SelleBex.Sales
                 printheightlogoadjustno = readp["Printheightlogoadjustno"].ToString();
                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream(logo))
                 {
+                    if (logoimg != null) logoimg.Dispose();
                     // The image is decoded inside the using block, and logoimg stays in a field
                     // after the stream is disposed.
                     using (Image srcimg = Image.FromStream(ms))
