@@ -848,7 +848,7 @@ namespace SelleBex.Tests
         [Theory]
         [InlineData("Tamil", 1)]
         [InlineData("English", 0)]
-        public void OldBillTamilReprintGivesEachRowALineOfItsOwn(string document, int itemShown)
+        public void OldBillReprintGivesEachRowALineOfItsOwn(string document, int itemShown)
         {
             // Item names that no Item_tbl row holds (Tamil), or the Item column hidden (English): each row still takes a line, so a second row makes the bill longer.
             TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=@p0 where ColumnName='Item' and PrintType='3INCH'", itemShown);

@@ -586,7 +586,7 @@ namespace SelleBex.Tests
         }
 
         /// <summary>Opens the bill in the bill edit, updates it and prints its 3-inch layout (the named document) into a preview; returns the page.</summary>
-        static System.Drawing.Bitmap EditTamilPrint(string billno, string document)
+        static System.Drawing.Bitmap EditPrint(string billno, string document)
         {
             var edit = new Sales.EditGSTBill("");
             edit.Show();
@@ -608,7 +608,7 @@ namespace SelleBex.Tests
         [Theory]
         [InlineData("Regional Language", "Tamil")]
         [InlineData("English", "English")]
-        public void EditBillsTamilPrintGivesEachLineItsRowWithTheItemColumnHidden(string language, string document)
+        public void EditBillsPrintGivesEachLineItsRowWithTheItemColumnHidden(string language, string document)
         {
             SalesSettings("IncludeGst", "3Inch");
             TestDatabase.Execute("update KitchenPrinter_tbl set printtype=@p0 where type='Sales'", language);
@@ -617,7 +617,7 @@ namespace SelleBex.Tests
             TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=0 where ColumnName='Item' and PrintType='3INCH'");
             try
             {
-                var pages = new[] { EditTamilPrint(one, document), EditTamilPrint(two, document) };
+                var pages = new[] { EditPrint(one, document), EditPrint(two, document) };
                 Assert.True(InkBottom(pages[1]) > InkBottom(pages[0]));
             }
             finally { TestDatabase.Execute("update PrintColumnSettings_tbl set IsVisible=1 where ColumnName='Item' and PrintType='3INCH'"); }
