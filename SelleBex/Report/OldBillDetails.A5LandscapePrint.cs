@@ -477,10 +477,10 @@ namespace SelleBex.Report
 
 
                 }
-                // A slab line appears only when its CGST amount is non-zero. Its taxable value
-                // comes from the CGST grouping, so a 0% slab, which always has zero tax, is never
-                // printed.
-                if (CGstZeroAmt != 0)
+                // A slab line appears only when its CGST amount is non-zero; the 0% slab, which
+                // always has zero tax, when its taxable value is non-zero. Its taxable value comes
+                // from the CGST grouping.
+                if (CgstZeroTaxable != 0)
                 {
                     decimal strCgstZerotaxable = Convert.ToDecimal(CgstZeroTaxable);
                     e.Graphics.DrawString("0 %  Taxable: Rs . " + strCgstZerotaxable.ToString("0.00"), new Font("tahoma", 7, FontStyle.Regular), Brushes.Black, 10, 415);

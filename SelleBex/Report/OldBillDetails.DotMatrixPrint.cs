@@ -416,9 +416,9 @@ namespace SelleBex.Report
                 }
 
 
-                // A slab line appears only when its bucket total is non-zero. Slabs with only
-                // zero-tax items are therefore not listed.
-                if (cgstAmt0 != 0)
+                // A slab line appears only when its bucket total is non-zero; the 0% line, whose
+                // tax is always zero, when its taxable total is non-zero.
+                if (cgstTaxable0 != 0)
                 {
                   
                     e.Graphics.DrawString("SALES 0% ", new Font("Calibri", 9, FontStyle.Regular), Brushes.Black, new Point(10, fp += 25));

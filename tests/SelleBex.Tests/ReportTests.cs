@@ -944,6 +944,29 @@ namespace SelleBex.Tests
             Assert.True(with > without, without + " " + with);
         }
 
+        [Fact]
+        public void OldBillDotMatrixReprintPrintsItsZeroRatedRow()
+        {
+            // A bill with a zero-rate item prints a SALES 0% line besides its 5% line; one taxed twice at 5% prints one.
+            int Bottom(double secondRate)
+            {
+                string bill = Id("B"), cus = Id("Cus");
+                Bill(bill, cus, Mar(2055, 1), 210, 210, taxable: 200, tax: 10);
+                SalesLine(bill, cus, Mar(2055, 1), Id("P"), 1, 105, 100, gst: 5);
+                SalesLine(bill, cus, Mar(2055, 1), Id("P"), 1, 105, 100, gst: secondRate);
+                var old = new Report.OldBillDetails(bill, "2055-03-01", cus, "0", "210", "");
+                old.Show();
+                int bottom = InkBottom(old, "DotMatrixPrint");
+                old.Close();
+                return bottom;
+            }
+            WithGstPrinted(() =>
+            {
+                int without = Bottom(5), with = Bottom(0);
+                Assert.True(with > without, without + " " + with);
+            });
+        }
+
         /// <summary>Runs print with the sales GST table printed on bills (GstSetting_tbl 'Sales' gstprint True), then restores the setting.</summary>
         static void WithGstPrinted(Action print)
         {
