@@ -245,7 +245,7 @@ namespace SelleBex.Sales
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, gridY));
             e.Graphics.DrawString("Count -: " + NoOfItem1_lbl.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(10, gridY + 15));
             decimal qtyTotal = 0m;
-            // Cells are addressed by position here (7, 1, 2) while other code uses names.
+            // Column 7, the quantity, is addressed by position here while other code uses names.
             // Reordering the grid columns changes these totals without any error.
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
@@ -259,16 +259,16 @@ namespace SelleBex.Sales
             decimal mrpTotal = 0m;
             for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
             {
-                // mrpTotal is the sum over rows of column 1 × column 7, and rateTotal is the sum of
-                // column 2 × column 7. Their difference becomes the savings figure further down.
-                mrpTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
+                // mrpTotal is the sum over rows of mrprate × column 7, and rateTotal is the sum of
+                // Price × column 7. Their difference becomes the savings figure further down.
+                mrpTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[7].Value);
             }
             string mrpTotalText = mrpTotal.ToString();
             decimal mrpTotalValue = Convert.ToDecimal(mrpTotalText);
             decimal rateTotal = 0m;
             for (int l = 0; l < SaleBill1_Grid.Rows.Count; l++)
             {
-                rateTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[7].Value);
+                rateTotal += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[7].Value);
             }
             string rateTotalText = rateTotal.ToString();
             decimal rateTotalValue = Convert.ToDecimal(rateTotalText);
@@ -283,7 +283,7 @@ namespace SelleBex.Sales
                 gstPrint = sqlDataReader3["gstprint"].ToString();
             }
             sqlDataReader3.Close();
-            // The figure on the count line is the column 2 × column 7 total, printed unformatted,
+            // The figure on the count line is the Price × column 7 total, printed unformatted,
             // so it keeps whatever decimal places the sum has.
             e.Graphics.DrawString(rateTotalValue.ToString(), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 330f, gridY + 15, format);
             // The tax breakdown prints only when the gstprint setting is exactly "True", including
@@ -338,30 +338,30 @@ namespace SelleBex.Sales
                 {
                     for (int l = 0; l < SaleBill1_Grid.Rows.Count; l++)
                     {
-                        // Cell 20 holds the IGST rate and cell 21 the IGST amount. Only the 0%
+                        // Cell igstperc holds the IGST rate and igstamount the IGST amount. Only the 0%
                         // bucket also collects a taxable total (igstTaxableAt0). The other rates print
                         // taxable values from the taxable5/12/18/28 fields.
-                        string igstRate = SaleBill1_Grid.Rows[l].Cells[20].Value.ToString();
+                        string igstRate = SaleBill1_Grid.Rows[l].Cells["igstperc"].Value.ToString();
                         if (igstRate == "0")
                         {
-                            igstAt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
+                            igstAt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["igstamount"].Value);
                             igstTaxableAt0 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["taxable"].Value);
                         }
                         else if (igstRate == "5")
                         {
-                            igstAt5 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
+                            igstAt5 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["igstamount"].Value);
                         }
                         else if (igstRate == "12")
                         {
-                            igstAt12 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
+                            igstAt12 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["igstamount"].Value);
                         }
                         else if (igstRate == "18")
                         {
-                            igstAt18 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
+                            igstAt18 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["igstamount"].Value);
                         }
                         else if (igstRate == "28")
                         {
-                            igstAt28 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells[21].Value);
+                            igstAt28 += Convert.ToDecimal(SaleBill1_Grid.Rows[l].Cells["igstamount"].Value);
                         }
                         else
                         {
@@ -572,7 +572,7 @@ namespace SelleBex.Sales
             {
                 Discount1_txt.Text = "0";
             }
-            // Savings = Σ(column 1 × qty) − Σ(column 2 × qty). For example, 2 units with values of
+            // Savings = Σ(mrprate × qty) − Σ(Price × qty). For example, 2 units with values of
             // 50 and 45 give 100 − 90 = 10.00.
             decimal todaySavings = Convert.ToDecimal(mrpTotalText) - Convert.ToDecimal(rateTotalText);
             e.Graphics.DrawString("----------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, gridY += 10));

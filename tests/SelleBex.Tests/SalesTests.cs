@@ -550,12 +550,14 @@ namespace SelleBex.Tests
         }
 
         [Theory]
-        [InlineData(false)]
-        [InlineData(true)]
-        public void CreditNotePrintsOnTheTamil4InchMrpLayout(bool igst)
+        [InlineData("Print4InchMrpTamil", "4Inch", "Regional Language", "True", false)]
+        [InlineData("Print4InchMrpTamil", "4Inch", "Regional Language", "True", true)]
+        [InlineData("Print4InchMrpEnglish", "4Inch", "English", "True", false)]
+        [InlineData("Print4InchMrpEnglish", "4Inch", "English", "True", true)]
+        public void CreditNotePrintsOnEachLayout(string document, string size, string printtype, string mrp, bool igst)
         {
             var messages = new List<string>();
-            Assert.NotNull(PrintedNote(Product("Soap", 100, 5, 10), messages, "Print4InchMrpTamil", "4Inch", "Regional Language", "True", igst));
+            Assert.NotNull(PrintedNote(Product("Soap", 100, 5, 10), messages, document, size, printtype, mrp, igst));
             Assert.Equal(new[] { "Do you want credit note print.. " }, messages);
         }
 
