@@ -325,11 +325,11 @@ namespace SelleBex.Sales
 
             decimal totalamountnew;
             totalamountnew = 0;
-            // Sum of column 1 × column 7 over all rows. This gives the gross figure that savings
+            // Sum of mrprate × column 7 over all rows. This gives the gross figure that savings
             // are measured from.
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
-                totalamountnew += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[1].Value) * System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value);
+                totalamountnew += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].Value) * System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value);
             }
             string tot1 = totalamountnew.ToString();
             decimal totalamountround = System.Convert.ToDecimal(tot1);
@@ -337,11 +337,11 @@ namespace SelleBex.Sales
 
             decimal total2;
             total2 = 0;
-            // Sum of column 2 × column 7. This is the figure printed beside the count, and the
+            // Sum of Price × column 7. This is the figure printed beside the count, and the
             // amount subtracted from the gross total to get savings.
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
-                total2 += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[2].Value) * System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value);
+                total2 += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].Value) * System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value);
             }
             string tot = total2.ToString();
             decimal mainamt = System.Convert.ToDecimal(tot);
@@ -409,36 +409,36 @@ namespace SelleBex.Sales
                 decimal cgst18amt = 0;
                 decimal cgst28amt = 0;
 
-                // IGST rates are read from column 20 and tax amounts from column 21. The rate is
+                // IGST rates are read from igstperc and tax amounts from igstamount. The rate is
                 // matched as exact text, so "5.0" or "5.00" does not match "5".
                 if (IGST_Check.Checked == true)
                 {
                     for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                     {
-                        string igst = SaleBill1_Grid.Rows[i].Cells[20].Value.ToString();
+                        string igst = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
                         if (igst == "0")
                         {
-                            igst0amt += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[21].Value);
+                            igst0amt += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["igstamount"].Value);
                             igst0taxableamt1 += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (igst == "5")
                         {
-                            igst5amt += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[21].Value);
+                            igst5amt += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["igstamount"].Value);
 
                         }
                         else if (igst == "12")
                         {
-                            igst12amt += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[21].Value);
+                            igst12amt += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["igstamount"].Value);
 
                         }
                         else if (igst == "18")
                         {
-                            igst18amt += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[21].Value);
+                            igst18amt += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["igstamount"].Value);
 
                         }
                         else if (igst == "28")
                         {
-                            igst28amt += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[21].Value);
+                            igst28amt += System.Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["igstamount"].Value);
 
                         }
                         else

@@ -554,6 +554,8 @@ namespace SelleBex.Tests
         [InlineData("Print4InchMrpTamil", "4Inch", "Regional Language", "True", true)]
         [InlineData("Print4InchMrpEnglish", "4Inch", "English", "True", false)]
         [InlineData("Print4InchMrpEnglish", "4Inch", "English", "True", true)]
+        [InlineData("Print4InchEnglish", "4Inch", "English", "False", false)]
+        [InlineData("Print4InchEnglish", "4Inch", "English", "False", true)]
         public void CreditNotePrintsOnEachLayout(string document, string size, string printtype, string mrp, bool igst)
         {
             var messages = new List<string>();
