@@ -301,10 +301,10 @@ namespace SelleBex.Sales
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
 
-                // This is the sum of Cells[1] × Cells[7] over all rows. It is used only in the
+                // This is the sum of mrprate × Cells[7] over all rows. It is used only in the
                 // savings line further down, where it is taken as savings = this total − the total
                 // below.
-                TotAllAmt = TotAllAmt + (Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[1].Value)) * (Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value));
+                TotAllAmt = TotAllAmt + (Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["mrprate"].Value)) * (Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value));
             }
             string ToattotalSum = TotAllAmt.ToString();
             var ToattotalAmt = Convert.ToDecimal(ToattotalSum);
@@ -312,9 +312,9 @@ namespace SelleBex.Sales
             decimal TotAllAmt1 = 0;
             for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
             {
-                // This is the sum of Cells[2] × Cells[7]. It is printed as the grand total in the
+                // This is the sum of Price × Cells[7]. It is printed as the grand total in the
                 // amount column. For example, rows of (2 × 50) and (1 × 30) give 130.00.
-                TotAllAmt1 = TotAllAmt1 + (Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[2].Value)) * (Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value));
+                TotAllAmt1 = TotAllAmt1 + (Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].Value)) * (Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[7].Value));
 
             }
             string ToattotalSum1 = TotAllAmt1.ToString();
@@ -357,33 +357,33 @@ namespace SelleBex.Sales
                 {
                     for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                     {
-                        // Cells[20] holds the IGST rate as text and Cells[21] the IGST amount. The
+                        // igstperc holds the IGST rate as text and igstamount the IGST amount. The
                         // rate is matched as an exact string, so "5.0" or "5.00" will not match
                         // "5". An unmatched rate shows a message box from inside the print
                         // handler, once for each such row, and that row's tax is left out of every
                         // bucket.
-                        string vatpercentage = SaleBill1_Grid.Rows[i].Cells[20].Value.ToString();
+                        string vatpercentage = SaleBill1_Grid.Rows[i].Cells["igstperc"].Value.ToString();
 
                         if (vatpercentage == "0")
                         {
-                            igst256 = igst256 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[21].Value);
+                            igst256 = igst256 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["igstamount"].Value);
                             freetaxableamt = freetaxableamt + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["taxable"].Value);
                         }
                         else if (vatpercentage == "5")
                         {
-                            igst5 = igst5 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[21].Value);
+                            igst5 = igst5 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["igstamount"].Value);
                         }
                         else if (vatpercentage == "12")
                         {
-                            igst12 = igst12 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[21].Value);
+                            igst12 = igst12 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["igstamount"].Value);
                         }
                         else if (vatpercentage == "18")
                         {
-                            igst18 = igst18 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[21].Value);
+                            igst18 = igst18 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["igstamount"].Value);
                         }
                         else if (vatpercentage == "28")
                         {
-                            igst28 = igst28 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[21].Value);
+                            igst28 = igst28 + Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["igstamount"].Value);
                         }
                         else
                         {
@@ -604,7 +604,7 @@ namespace SelleBex.Sales
             {
                 Discount1_txt.Text = "0";
             }
-            // Savings is the Cells[1]-based total minus the Cells[2]-based total. For example,
+            // Savings is the mrprate-based total minus the Price-based total. For example,
             // 150.00 − 130.00 gives savings of 20.00. It is printed only when positive and only
             // when the 'Print TodaySavings' setting row exists with status 'True'.
             decimal savings = Convert.ToDecimal(ToattotalAmt) - Convert.ToDecimal(ToattotalAmt1);

@@ -556,6 +556,8 @@ namespace SelleBex.Tests
         [InlineData("Print4InchMrpEnglish", "4Inch", "English", "True", true)]
         [InlineData("Print4InchEnglish", "4Inch", "English", "False", false)]
         [InlineData("Print4InchEnglish", "4Inch", "English", "False", true)]
+        [InlineData("print4InchTamil", "4Inch", "Regional Language", "False", false)]
+        [InlineData("print4InchTamil", "4Inch", "Regional Language", "False", true)]
         public void CreditNotePrintsOnEachLayout(string document, string size, string printtype, string mrp, bool igst)
         {
             var messages = new List<string>();
