@@ -423,16 +423,16 @@ namespace SelleBex.Sales
             decimal savemrps = 0;
             decimal mrptotalsavevalue = 0;
             decimal tsavemrps = 0;
-            // These totals read cells by index (1 = MRP, 2 = price, 7 = quantity), while the print
+            // These totals read the quantity by index (7) and MRP and price by name, while the print
             // loops read cells by name. Reordering the grid columns changes these sums but not the
             // printed rows. A null cell converts to 0.
             for (int ii = 0; ii < SaleBill1_Grid.Rows.Count; ++ii)
             {
                 Tquanty = Tquanty + Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[7].Value);
-                Tprice = Tprice + (Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[7].Value));
-                TMrp = TMrp + (Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[7].Value));
-                actualmrp1 = (Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[7].Value));
-                actualmrp = (Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[7].Value));
+                Tprice = Tprice + (Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[7].Value));
+                TMrp = TMrp + (Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[7].Value));
+                actualmrp1 = (Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[7].Value));
+                actualmrp = (Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[ii].Cells[7].Value));
                 // The saving per row is (MRP - price) × quantity. For example, MRP 50, price 45
                 // and quantity 2 give 100 - 90 = 10.
                 savemrps = Convert.ToDecimal(actualmrp) - Convert.ToDecimal(actualmrp1);
