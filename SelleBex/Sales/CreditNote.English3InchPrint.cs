@@ -531,18 +531,18 @@ namespace SelleBex.Sales
             decimal tototalsave = 0;
 
 
-            // Cells are addressed by position here (1 = MRP, 2 = rate, 7 = quantity), not by name
-            // as in the loops above. Reordering the grid columns changes these totals.
+            // The quantity is addressed by position here (7), not by name as in the loops
+            // above. Reordering the grid columns changes these totals.
             // Convert.ToDecimal of a null Value gives 0.
             for (int j = 0; j < SaleBill1_Grid.Rows.Count; j++)
             {
                 totorgqty += Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value);
-                totrateqty += (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
-                totmrpqty += (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
+                totrateqty += (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
+                totmrpqty += (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
                 // totrateamt and totmrpamt hold only the current row. They feed the saving for
                 // that row.
-                totrateamt = (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[2].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
-                totmrpamt = (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[1].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
+                totrateamt = (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["Price"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
+                totmrpamt = (Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells["mrprate"].Value) * Convert.ToDecimal(SaleBill1_Grid.Rows[j].Cells[7].Value));
                 totsaveamt = Convert.ToDecimal(totmrpamt) - Convert.ToDecimal(totrateamt);
 
                 // Only rows with a positive saving (MRP above rate) add to the MRP total, bill

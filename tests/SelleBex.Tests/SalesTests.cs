@@ -558,6 +558,7 @@ namespace SelleBex.Tests
         [InlineData("Print4InchEnglish", "4Inch", "English", "False", true)]
         [InlineData("print4InchTamil", "4Inch", "Regional Language", "False", false)]
         [InlineData("print4InchTamil", "4Inch", "Regional Language", "False", true)]
+        [InlineData("TermalEnglishPrint", "3Inch", "English", "False", false)]
         [InlineData("ThermalPrint", "3Inch", "Regional Language", "False", false)]
         public void CreditNotePrintsOnEachLayout(string document, string size, string printtype, string mrp, bool igst)
         {
