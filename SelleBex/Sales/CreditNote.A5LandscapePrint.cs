@@ -60,8 +60,9 @@ namespace SelleBex.Sales
 				imageHeight = sqlDataReader["ImgHeight"].ToString();
 				logoOffset += Convert.ToInt32(imageWidth);
 				using (MemoryStream memoryStream = new MemoryStream(logoBytes))
+				using (Image decoded = Image.FromStream(memoryStream))
 				{
-					this.logoimg = Image.FromStream(memoryStream);
+					this.logoimg = new Bitmap(decoded);
 				}
 				float logoHeight = float.Parse(imageHeight);
 				float logoTop = (120f - logoHeight) / 2f;
