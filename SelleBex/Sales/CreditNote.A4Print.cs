@@ -570,20 +570,20 @@ namespace SelleBex.Sales
 
 
 
-                // Column 0 holds the item name. It is both the lookup key for the HSN query and
-                // the printed name.
-                string p_code = SaleBill1_Grid.Rows[m].Cells[0].FormattedValue.ToString();
+                // The ProductName cell is both the lookup key for the HSN query and the printed
+                // name.
+                string p_code = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
                 string p_price = SaleBill1_Grid.Rows[m].Cells[1].FormattedValue.ToString();
                 string Qty = SaleBill1_Grid.Rows[m].Cells[2].FormattedValue.ToString();
                 string Free = SaleBill1_Grid.Rows[m].Cells[16].FormattedValue.ToString();
                 string disamt = SaleBill1_Grid.Rows[m].Cells[7].FormattedValue.ToString();
-                string Rate = SaleBill1_Grid.Rows[m].Cells[2].FormattedValue.ToString();
+                string Rate = SaleBill1_Grid.Rows[m].Cells["Price"].FormattedValue.ToString();
                 string Discount = SaleBill1_Grid.Rows[m].Cells[13].FormattedValue.ToString();
 
-                string amtx = SaleBill1_Grid.Rows[m].Cells[24].FormattedValue.ToString();
+                string amtx = SaleBill1_Grid.Rows[m].Cells["Discountperc"].FormattedValue.ToString();
                 string GST = SaleBill1_Grid.Rows[m].Cells[15].FormattedValue.ToString();
-                string Amount = SaleBill1_Grid.Rows[m].Cells[13].FormattedValue.ToString();
-                string taxa = SaleBill1_Grid.Rows[m].Cells[11].FormattedValue.ToString();
+                string Amount = SaleBill1_Grid.Rows[m].Cells["taxable"].FormattedValue.ToString();
+                string taxa = SaleBill1_Grid.Rows[m].Cells["cgstperc"].FormattedValue.ToString();
                 string cgsta = SaleBill1_Grid.Rows[m].Cells[8].FormattedValue.ToString();
 
                 string sgsta = SaleBill1_Grid.Rows[m].Cells[9].FormattedValue.ToString();
@@ -592,12 +592,12 @@ namespace SelleBex.Sales
                 string exc = SaleBill1_Grid.Rows[m].Cells[10].FormattedValue.ToString();
                 string totamt = SaleBill1_Grid.Rows[m].Cells[13].FormattedValue.ToString();
 
-                string famt = SaleBill1_Grid.Rows[m].Cells[6].FormattedValue.ToString();
+                string famt = SaleBill1_Grid.Rows[m].Cells["Amount"].FormattedValue.ToString();
 
 
                 e.Graphics.DrawString(serialno1.ToString(), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, new Point(27, y1));
 
-                string itemname = SaleBill1_Grid.Rows[m].Cells[0].FormattedValue.ToString();
+                string itemname = SaleBill1_Grid.Rows[m].Cells["ProductName"].FormattedValue.ToString();
                 int itemlen = itemname.Length;
 
                 Graphics g = e.Graphics;
@@ -633,14 +633,13 @@ namespace SelleBex.Sales
                 ghsn.DrawString(hsntext, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(340, y1), szhsn), StringFormat.GenericTypographic);
 
                 e.Graphics.DrawString(disamt, new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, 470, y1, format);
-                // Rate reads the same cell as Qty (column 2), so this column shows that value to
-                // two decimals.
+                // Rate is the Price cell, shown to two decimals.
                 e.Graphics.DrawString(Convert.ToDecimal(Rate).ToString("0.00"), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, 545, y1, format);
                 e.Graphics.DrawString(amtx, new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, 595, y1, format);
 
                 e.Graphics.DrawString(Convert.ToDecimal(Amount).ToString("0.00"), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, 665, y1, format);
 
-                // The printed Tax% is twice the value in column 11. For example, 9 prints as 18.
+                // The printed Tax% is twice the CGST rate. For example, 9 prints as 18.
                 decimal total = Convert.ToDecimal(taxa) * 2;
 
                 e.Graphics.DrawString(total.ToString("0"), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, 715, y1, format);

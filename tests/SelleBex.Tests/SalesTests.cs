@@ -575,6 +575,18 @@ namespace SelleBex.Tests
             Assert.Equal(fivePercent, InkBottom(PrintedNote(Product("Rice", 100, 0, 10), new List<string>())));
         }
 
+        [Fact]
+        public void CreditNoteOnTheA4LayoutPrintsItsLinesTaxableAndTotal()
+        {
+            // The Taxable, Tax% and Total columns of the first line: 100.00, 5, 105.00 against 200.00, 5, 210.00.
+            var strips = new[] { 100m, 200m }.Select(price =>
+            {
+                var page = PrintedNote(Product("Soap", price, 5, 10), new List<string>(), "A4Print", "A4");
+                return string.Concat(Enumerable.Range(350, 25).SelectMany(y => Enumerable.Range(601, 199).Select(x => page.GetPixel(x, y).GetBrightness() <= 0.5f ? '1' : '0')));
+            }).ToList();
+            Assert.NotEqual(strips[0], strips[1]);
+        }
+
         /// <summary>Bills the products, one line each, and saves without printing; returns the bill number.</summary>
         static string SaveLines(params string[] products)
         {
