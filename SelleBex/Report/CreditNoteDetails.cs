@@ -298,8 +298,8 @@ namespace SelleBex.Report
 
             ShopInfo();
 
-            // cuscardno and cuscontact are never assigned in this constructor, so PreBal runs with
-            // the empty starting value of cuscardno.
+            // getdisp above has set cuscardno from the note's customerNo, so PreBal looks up that
+            // card. cuscontact is never assigned in this constructor.
             PreBal();
             pointsetting();
             gststatus();
