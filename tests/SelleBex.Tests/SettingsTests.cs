@@ -52,6 +52,8 @@ namespace SelleBex.Tests
                     foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f is PrintPreviewDialog || f.GetType().Name == "MessageBoxForm").ToList())
                     {
                         if (dialog.GetType().Name == "MessageBoxForm") seen.Add((string)BoxText.GetValue(dialog));
+                        // A preview makes its pages when it paints, as a person sees it before closing it.
+                        foreach (var preview in dialog.Controls.OfType<PrintPreviewControl>()) preview.Refresh();
                         dialog.DialogResult = DialogResult.Yes;
                     }
                 };
