@@ -331,8 +331,15 @@ namespace SelleBex.Sales
                 gfx.DrawString("TaxbleAmt", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 115, yrow = yrow + 45, right);
                 for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
                 {
-                    gfx.DrawString("CGST", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 198, yrow, right);
-                    gfx.DrawString("SGST", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
+                    if (IGST_Check.Checked)
+                    {
+                        gfx.DrawString("IGST", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
+                    }
+                    else
+                    {
+                        gfx.DrawString("CGST", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 198, yrow, right);
+                        gfx.DrawString("SGST", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
+                    }
                 }
 
                 // Buckets are keyed by the half rate stored per row: 2.5, 6, 9 and 14 print as
@@ -488,6 +495,29 @@ namespace SelleBex.Sales
 
 
                 }
+                // An IGST bill's rows carry no CGST or SGST, so each IGST rate prints its own line
+                // with its taxable and IGST sums under the IGST heading.
+                if (IGST_Check.Checked)
+                {
+                    foreach (string igstRate in new[] { "5", "12", "18", "28" })
+                    {
+                        decimal igstTaxable = 0, igstAmount = 0;
+                        for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
+                        {
+                            if (SaleBill1_Grid.Rows[row].Cells["igstperc"].Value.ToString() == igstRate)
+                            {
+                                igstTaxable += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["taxable"].Value);
+                                igstAmount += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["igstamount"].Value);
+                            }
+                        }
+                        if (igstAmount != 0)
+                        {
+                            gfx.DrawString("IGST " + igstRate + "% ", new PdfSharp.Drawing.XFont("Calibri", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(10, yrow = yrow + 25));
+                            gfx.DrawString(igstTaxable.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 120, yrow, right);
+                            gfx.DrawString(igstAmount.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri (Body)", 9), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
+                        }
+                    }
+                }
                 // The dashes sit under the three right-aligned columns (120, 198, 280), so they
                 // need to move with those x values.
                 gfx.DrawString("----------", new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 120, yrow = yrow + 15, right);
@@ -513,8 +543,20 @@ namespace SelleBex.Sales
                 }
                 gfx.DrawString(taxableTotal.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 120, yrow = yrow + 15, right);
 
-                gfx.DrawString(tcg1.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 198, yrow, right);
-                gfx.DrawString(tsg1.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
+                if (IGST_Check.Checked)
+                {
+                    decimal tig1 = 0;
+                    for (int row = 0; row < SaleBill1_Grid.Rows.Count; row++)
+                    {
+                        tig1 += Convert.ToDecimal(SaleBill1_Grid.Rows[row].Cells["igstamount"].Value);
+                    }
+                    gfx.DrawString(tig1.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
+                }
+                else
+                {
+                    gfx.DrawString(tcg1.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 198, yrow, right);
+                    gfx.DrawString(tsg1.ToString("0.00"), new PdfSharp.Drawing.XFont("Calibri", 10), PdfSharp.Drawing.XBrushes.Black, 280, yrow, right);
+                }
             }
             else
             {

@@ -332,18 +332,30 @@ namespace SelleBex.Tests
             }
         }
 
-        [Fact]
-        public void SavedBillIsWrittenAsA4InchPdf()
+        [Theory]
+        [InlineData(false, "SALES 5% ", "0.48")]
+        [InlineData(true, "IGST 5% ", "0.95")]   // an interstate bill's tax is its IGST
+        public void SavedBillIsWrittenAsA4InchPdf(bool igst, string rateLine, string tax)
         {
             if (PdfSharp.Fonts.GlobalFontSettings.FontResolver == null)
                 PdfSharp.Fonts.GlobalFontSettings.FontResolver = new PdfFontResolver();   // as Program.Main sets it at start
             SalesSettings("IncludeGst", "4Inch", "True", whatsappPdf: "True");
             var messages = new List<string>();
-            string billno = SaveBill(DialogResult.No, Product("Salt", 20, 5, 3, 22), messages);
+            string salt = Product("Salt", 20, 5, 3, 22);   // with no regional name: the line prints its product name
+            string billno = SaveBill(DialogResult.No, salt, messages, igst);
             Assert.Equal(new[] { "Do you want sales print.. ", "Successfully Converted..." }, messages);
             var file = Directory.GetFiles(Environment.CurrentDirectory, "*_Sales_BillNo_" + billno + ".pdf", SearchOption.AllDirectories).Single();
             Assert.True(File.GetLastWriteTime(file) > DateTime.Now.AddMinutes(-1));
-            Assert.Equal(1, PdfSharp.Pdf.IO.PdfReader.Open(file, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).PageCount);
+            var pdf = PdfSharp.Pdf.IO.PdfReader.Open(file, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import);
+            Assert.Equal(1, pdf.PageCount);
+            IEnumerable<string> Texts(PdfSharp.Pdf.Content.Objects.CObject o) =>
+                o is PdfSharp.Pdf.Content.Objects.CString text ? new[] { text.Value }
+                : o is PdfSharp.Pdf.Content.Objects.COperator op ? op.Operands.SelectMany(Texts)
+                : o is PdfSharp.Pdf.Content.Objects.CSequence seq ? seq.SelectMany(Texts) : new string[0];
+            var texts = Texts(PdfSharp.Pdf.Content.ContentReader.ReadContent(pdf.Pages[0])).ToList();
+            Assert.Contains(salt, texts);
+            Assert.Contains(rateLine, texts);
+            Assert.Equal(igst ? 2 : 4, texts.Count(t => t == tax));   // in each tax column of its rate line and of the total
         }
 
         [Fact]
